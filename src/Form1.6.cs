@@ -1,0 +1,679 @@
+using DevComponents.DotNetBar;
+using RoutePro3000;
+using RoutePro3000.EditorSetup;
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+namespace RoutePro3000
+{
+	public partial class Form1 : RibbonForm
+	{
+		[STAThread]
+		private void RegisterXmlFile(object generatorList, System.EventArgs sessionSet)
+		{
+			StackTrace stackTrace = null;
+			StackFrame[] frames = null;
+			try
+			{
+				// The trace is captured only so a failure can be reported together with the
+				// frames.
+				stackTrace = new StackTrace();
+				frames = stackTrace.GetFrames();
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, stackTrace, frames);
+				throw;
+			}
+		}
+
+		private void UpdateMenu(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+				// Both chuck menu items and the changer's chuck toggle are kept in step with
+				// MOchuckOpenClose2. While it is checked, Start, the tool table actions and the
+				// spindle switch are disabled.
+				if (this.MOchuckOpenClose2.Checked)
+				{
+					Main.ATCSettings.ChuckToggleATC.Checked = true;
+					this.MOchuckOpenClose2.Checked = true;
+					this.MOchuckOpenClose.Checked = true;
+					this.Start.Enabled = false;
+					Main.ATCSettings.DropToolATCtable.Enabled = false;
+					Main.ATCSettings.PickToolATCtable.Enabled = false;
+					Main.ATCSettings.MeasureToolATCtable.Enabled = false;
+					this.MOspindleOnOff.Enabled = false;
+					SE.IntReq = LayerManager.iIdle;
+				}
+				else
+				{
+					Main.ATCSettings.ChuckToggleATC.Checked = false;
+					this.MOchuckOpenClose2.Checked = false;
+					this.MOchuckOpenClose.Checked = false;
+					this.Start.Enabled = true;
+					Main.ATCSettings.DropToolATCtable.Enabled = true;
+					Main.ATCSettings.PickToolATCtable.Enabled = true;
+					Main.ATCSettings.MeasureToolATCtable.Enabled = true;
+					this.MOspindleOnOff.Enabled = true;
+					SE.IntReq = LayerManager.iIdle;
+				}
+				this.UpdateStatus(0);
+				// The idle request is sent in both branches and is awaited before returning.
+				SE.SendIntReq();
+				Main.MainForm.WaitForIntReqAck(100, 10);
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		public void ATCtoolActive_Click(object sender, EventArgs e)
+		{
+			string text = null;
+			int i = 0;
+			try
+			{
+				// While the spindle is on the click is ignored, and the check state is left as the
+				// user set it.
+				if (this.MOspindleOnOff.Checked)
+				{
+					return;
+				}
+				if (this.ATCtoolActive.Checked)
+				{
+					text = Main.MainForm.NewMsgBox(
+						DataBase.instance.languageReader.Read("WishtoActivateATC"), 
+						User.ValueForKey(191, Globals.UsrData, true), 
+						System.Windows.Forms.MessageBoxButtons.OKCancel, 
+						MessageBoxExIcon.Question, 
+						18000, 
+						false, 
+						false);
+					if (text == "OK")
+					{
+						this.MOspindleOnOff.Enabled = false;
+						Main.ATCSettings.UIdisableForATC();
+						// Row 0 is the header, so there is one row per slot plus one. With 8 slots
+						// the grid has 9 rows, and rows 1 to 8 get their slot number in column 0.
+						Main.ATCSettings._flex.Rows.Count = Convert.ToInt32(Main.GMachineSettings.NrATCslots) + 1;
+						i = 1;
+						while (i <= Convert.ToInt32(Main.GMachineSettings.NrATCslots))
+						{
+							Main.ATCSettings._flex.SetData(i, 0, i);
+							i = i + 1;
+						}
+						// Columns 1 to 3 stay read-only while the changer is active. They are
+						// unlocked again when it is switched off.
+						Main.ATCSettings._flex.Cols[1].AllowEditing = false;
+						Main.ATCSettings._flex.Cols[2].AllowEditing = false;
+						Main.ATCSettings._flex.Cols[3].AllowEditing = false;
+						Main.ATCSettings.c1Button2.Enabled = true;
+					}
+					else
+					{
+						// Cancel, or the 18000 timeout which also returns Cancel, reverts the
+						// checkbox so the UI matches the changer state.
+						this.ATCtoolActive.Checked = false;
+					}
+				}
+				else
+				{
+					this.MOspindleOnOff.Enabled = true;
+					this.MOchuckOpenClose.Checked = false;
+					this.DeleteForm(sender, e);
+					Main.ATCSettings.UIenableAfterATCdisable();
+					Main.ATCSettings._flex.Cols[1].AllowEditing = true;
+					Main.ATCSettings._flex.Cols[2].AllowEditing = true;
+					Main.ATCSettings._flex.Cols[3].AllowEditing = true;
+					Main.ATCSettings.c1Button2.Enabled = false;
+				}
+				this.UpdateStatus(0);
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, sender, e, text, i);
+				throw;
+			}
+		}
+
+		private void DetachGroup(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void CloneDisk(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+				// Each side dock takes a quarter of the width, which leaves half for the centre
+				// area.
+				this.dockPanel.DockLeftPortion = 0.25;
+				this.dockPanel.DockRightPortion = 0.25;
+				this.dockPanel.Refresh();
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void TestResource(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				try
+				{
+					// A failure while trimming is only logged and not rethrown, so the outer
+					// handler never reports it.
+					this.basePlateThickness.Text = this.basePlateThickness.Text.Trim();
+				}
+				catch (Exception innerException)
+				{
+					ex = innerException;
+					Program.WriteLog(ex.Message, 0);
+				}
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		private void TestToolbar(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				try
+				{
+					this.BoardLength.Text = this.BoardLength.Text.Trim();
+				}
+				catch (Exception innerException)
+				{
+					ex = innerException;
+					Program.WriteLog(ex.Message, 0);
+				}
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		private void ReduceCommand(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				try
+				{
+					this.BoardWidth.Text = this.BoardWidth.Text.Trim();
+				}
+				catch (Exception innerException)
+				{
+					ex = innerException;
+					Program.WriteLog(ex.Message, 0);
+				}
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		private void ShowForm(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				try
+				{
+					this.BoardThickness.Text = this.BoardThickness.Text.Trim();
+				}
+				catch (Exception innerException)
+				{
+					ex = innerException;
+					Program.WriteLog(ex.Message, 0);
+				}
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		private void DisposeImage(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		private void EditFunction(object generatorList, System.EventArgs sessionSet)
+		{
+			bool stopHit = false;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				// The extra press path sets its own state, a fixed depth of 10 and clears stop and
+				// pause, then returns before any of the restart steps below.
+				if (this.ExtraPressButton.Checked)
+				{
+					Globals.keeptab = this.ribbonControl1.SelectedTab;
+					Globals.RepeatModeActive = false;
+					Globals.XtraDepth = 10m;
+					this.optionsPosition.Text = DataBase.instance.languageReader.Read("extrapressCaption");
+					Globals.XtraReq = false;
+					this.DisableHidTools();
+					Main.MainForm.TBtable.SelectedIndex = 0;
+					this.CBselectToolsOrData.SelectedIndex = 0;
+					this.FindToolbox(generatorList, sessionSet);
+					stopHit = false;
+					this.StopHit = stopHit;
+					this.PauseHit = stopHit;
+					this.UpdateStatus(0);
+					return;
+				}
+				Globals.RepeatModeActive = false;
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				this.restart(generatorList, sessionSet);
+				this.ManuellLooseTools.Checked = false;
+				this.SortAction(generatorList, sessionSet);
+				// A pending escape is consumed here and stops the rest of this handler once.
+				if (Globals.HandleEscape)
+				{
+					Globals.HandleEscape = false;
+					return;
+				}
+				this.MOchuckOpenClose2.Checked = false;
+				this.DeleteForm(generatorList, sessionSet);
+				if (SE.ATCtoolQuestionAsked)
+				{
+					string text = Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoActivateATC"), 
+						User.ValueForKey(191, Globals.UsrData, true), System.Windows.Forms.MessageBoxButtons.OKCancel, 
+						MessageBoxExIcon.Question, 18000, false, false);
+					this.Init_LaserAlign(generatorList, sessionSet);
+				}
+				else
+				{
+					Main.MainForm.ResumeEditing(generatorList, sessionSet);
+				}
+				if (this.YmaxButton.Checked)
+				{
+					this.YmaxButton.Checked = false;
+					this.OpenIcon(generatorList, sessionSet);
+				}
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, stopHit);
+				throw;
+			}
+		}
+
+		private void AllocateBitmap(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				// The slider is inverted onto the page value: 360 - value, so 100 gives 260 and
+				// 360 gives 0.
+				Main.cam1.vsw.Page = -(this.PresetZoom1.Value - 360);
+				Main.MainForm.SetCameraLightMode(0);
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void ExitDisk(object generatorList, System.EventArgs sessionSet)
+		{
+			Exception ex = null;
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				try
+				{
+					this.ScaleXY.Text = this.ScaleXY.Text.Trim();
+				}
+				catch (Exception innerException)
+				{
+					ex = innerException;
+					Program.WriteLog(ex.Message, 0);
+				}
+				// The update button is enabled even if trimming failed.
+				this.UpdateButton.Enabled = true;
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				throw;
+			}
+		}
+
+		public string NewMsgBox(string text, string caption, MessageBoxButtons buttons, MessageBoxExIcon icon, 
+								int Timer, bool Chuck, bool WiFi)
+		{
+			Form1.Options method = null;
+			string result = null;
+			object[] args = null;
+			try
+			{
+				// Any other thread is marshalled onto the UI thread. That caller always gets an
+				// empty string back, never the dialog result.
+				if (this.CBselectProcessLayer.InvokeRequired)
+				{
+					method = new Form1.Options(this.NewMsgBox);
+					args = new object[] { text, caption, buttons, icon, Timer, Chuck, WiFi };
+					base.Invoke(method, args);
+					return "";
+				}
+				// WiFi is forced to false, so the remote always receives false for it, whatever
+				// the caller passed.
+				WiFi = false;
+				// The flag is cleared before each dialog so a no-reply state from an earlier box
+				// does not carry over into this one's status update.
+				this.NoReplyToWiFiMsgBox = false;
+				if (Globals.WiFiConnected && Main.MainForm.myService != null)
+				{
+					// The remote gets the button set offset by 1000. The overload without buttons
+					// sends 1000 alone.
+					this.myService.Dialog(text, caption, buttons + 1000, icon, Timer, Chuck, WiFi);
+				}
+				this.msgBox = new MsgBoxSized();
+				this.msgBox.MsgBoxUpdateButtons(buttons);
+				this.msgBox.MsgBoxUpdateText(text);
+				this.msgBox.MsgBoxUpdateCaption(caption);
+				this.msgBox.MsgBoxUpdateChuck(Chuck);
+				this.msgBox.MsgBoxUpdateIcon(icon);
+				this.msgBox.MsgBoxUpdatecolour(Main.ATCSettings.FlexGridHeaderForeColor);
+				// A timer of zero or less means no timeout. A positive timer closes the box as
+				// Cancel when it runs out.
+				if (Timer > 0)
+				{
+					this.msgBox.MsgBoxUpdateTimer(Timer);
+					this.msgBox.MsgBoxUpdateTimerbegavior(TimeoutResult.Cancel);
+				}
+				result = this.msgBox.ShowDialog();
+				if (Globals.WiFiConnected)
+				{
+					if (this.NoReplyToWiFiMsgBox)
+					{
+						this.UpdateStatus(1);
+					}
+					else
+					{
+						this.UpdateStatus(0);
+					}
+				}
+				return result;
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, text, caption, buttons, icon, Timer, Chuck, WiFi, method, result, args);
+				throw;
+			}
+		}
+
+		public string NewMsgBox(string text, string caption, MessageBoxExIcon icon, int Timer, bool WiFi)
+		{
+			Form1.ActivatorStream method = null;
+			object[] args = null;
+			try
+			{
+				if (this.CBselectProcessLayer.InvokeRequired)
+				{
+					method = new Form1.ActivatorStream(this.NewMsgBox);
+					args = new object[] { text, caption, icon, Timer, WiFi };
+					base.Invoke(method, args);
+					return "";
+				}
+				if (Globals.WiFiConnected && Main.MainForm.myService != null)
+				{
+					// This box has no buttons, so the remote receives only the 1000 offset.
+					this.myService.Dialog(text, caption, (MessageBoxButtons)(1000), icon, Timer, false, WiFi);
+				}
+				this.msgBox = new MsgBoxSized();
+				this.msgBox.MsgBoxUpdateText(text);
+				this.msgBox.MsgBoxUpdateCaption(caption);
+				this.msgBox.MsgBoxUpdateChuck(false);
+				this.msgBox.MsgBoxUpdateIcon(icon);
+				this.msgBox.MsgBoxUpdatecolour(Main.ATCSettings.FlexGridHeaderForeColor);
+				if (Timer > 0)
+				{
+					this.msgBox.MsgBoxUpdateTimer(Timer);
+					this.msgBox.MsgBoxUpdateTimerbegavior(TimeoutResult.Cancel);
+				}
+				return this.msgBox.ShowDialog();
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, text, caption, icon, Timer, WiFi, method, args);
+				throw;
+			}
+		}
+
+		private void Form1_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
+		{
+			try
+			{
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void UnregisterEditor(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				if (this.CameraModeButton.Checked)
+				{
+					Globals.keeptab = this.ribbonControl1.SelectedTab;
+					this.CamViewMode.Visible = true;
+					this.YmaxButton.Checked = false;
+					// Layout is suspended while both sizes change, so the panel lays out once
+					// rather than after each one. ResumeLayout(false) skips the immediate layout
+					// pass.
+					this.CameraPanel.SuspendLayout();
+					// The camera view is shown at a fixed 640 by 480. A size of 0 by 0 below hides
+					// it without removing the control.
+					this.CameraView.Width = 640;
+					this.CameraView.Height = 480;
+					this.CameraPanel.ResumeLayout(false);
+					this.UpdateStatus(0);
+					return;
+				}
+				this.CameraPanel.SuspendLayout();
+				this.CameraView.Height = 0;
+				this.CameraView.Width = 0;
+				this.CameraPanel.ResumeLayout(false);
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				this.firstUserData.Checked = false;
+				this.CameraToolbar.Visible = false;
+				this.RefreshLayout();
+				this.rootVariable.Checked = false;
+				Main.LT.Refresh();
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void SplitClient(object generatorList, System.EventArgs sessionSet)
+		{
+			try
+			{
+				if (Globals.SkipEvent)
+				{
+					return;
+				}
+				this.AllocateBitmap(generatorList, sessionSet);
+				this.UpdateStatus(0);
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet);
+				throw;
+			}
+		}
+
+		private void FreeQueue(object generatorList, System.EventArgs sessionSet)
+		{
+			string text = "";
+			int num = 0;
+			int rpm0 = 0, rpm1 = 0, rpm4 = 0, rpm5 = 0, rpmDefault = 0;
+			try
+			{
+				text = "";
+				num = Convert.ToInt32(Main.GMachineSettings.SpindleType);
+				switch (num)
+				{
+				case 0:
+				case 2:
+					// The speed is 6000 plus 180 per slider step, so step 10 gives 7800. At step 0
+					// the number is still computed, but the label shows the "spindle off" text
+					// instead.
+					rpm0 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					text = Globals.ComputeRpmhex(ref rpm0);
+					if (this.SpeedTrackBar.Value == 0)
+					{
+						text = DataBase.instance.languageReader.Read("SpindleOff");
+					}
+					break;
+				case 1:
+				case 3:
+					rpm1 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					text = Globals.ComputeRpmhex(ref rpm1);
+					if (this.SpeedTrackBar.Value == 0)
+					{
+						text = DataBase.instance.languageReader.Read("SpindleOff");
+					}
+					break;
+				case 4:
+					// This spindle type uses 240 per step, so step 10 gives 8400 instead of 7800.
+					rpm4 = 6000 + (int)(this.SpeedTrackBar.Value * 240.0);
+					text = Globals.ComputeRpmhex(ref rpm4);
+					if (this.SpeedTrackBar.Value == 0)
+					{
+						text = DataBase.instance.languageReader.Read("SpindleOff");
+					}
+					break;
+				case 5:
+					rpm5 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					text = Globals.ComputeRpmhex(ref rpm5);
+					if (this.SpeedTrackBar.Value == 0)
+					{
+						text = DataBase.instance.languageReader.Read("SpindleOff");
+					}
+					break;
+				default:
+					rpmDefault = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					text = Globals.ComputeRpmhex(ref rpmDefault);
+					if (this.SpeedTrackBar.Value == 0)
+					{
+						text = DataBase.instance.languageReader.Read("SpindleOff");
+					}
+					break;
+				}
+				this.SpeedTrackBar.Text = User.ValueForKey(16, Globals.UsrData, true) + "  " + text + " " + 
+					User.ValueForKey(17, Globals.UsrData, true);
+				if (Globals.RouteProAPI)
+				{
+					// The slider value goes into shared memory before the message is posted, so
+					// the API side reads the new value when it handles the message.
+					if (Convert.ToBoolean(Main.GMachineSettings.RCBapi) && !Globals.SkipEvent)
+					{
+						Globals.sm.TrackBarValSpindle = this.SpeedTrackBar.Value;
+						SharedMemory.Write(Globals.Smem, Globals.sm);
+						int num2 = NativeMethods.SendMessage(Globals.sm.APIHandle, 
+							(uint)Globals.IDM_RP2_SPINDLE_SPEED_BTF_RX, 
+							0, 0);
+					}
+				}
+				if (this.MOspindleOnOff.Checked)
+				{
+					// Only the low 8 bits of the slider value are sent, so values above 255 wrap
+					// (300 becomes 44). When the spindle is off the stored speed is always 0.
+					SE.CurrentSpindleSpeed = (byte)(this.SpeedTrackBar.Value & byte.MaxValue);
+					SE.IntReq = LayerManager.iLaserAlign;
+					SE.SendIntReq();
+					Main.MainForm.WaitForIntReqAck(100, 10);
+				}
+				else
+				{
+					SE.CurrentSpindleSpeed = (byte)0;
+				}
+				this.UpdateStatus(0);
+			}
+			catch (Exception exception)
+			{
+				Program.ShowException(exception, this, generatorList, sessionSet, text, num, rpm0, rpm1, rpm4, rpm5, rpmDefault);
+				throw;
+			}
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+using System.Media;
+
+namespace RoutePro3000
+{
+}

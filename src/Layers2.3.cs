@@ -1,0 +1,381 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using DockFloat.Docking;
+
+namespace RoutePro3000
+{
+    // 生成图层信息列表
+    public partial class Layers2 : DockContent
+    {
+        private void _flex_OwnerDrawCell(object sender, OwnerDrawCellEventArgs e)
+        {
+            string[] strV;
+            Rectangle r;
+            Graphics g;
+            SolidBrush b;
+            Rectangle rectF;
+            Graphics gF;
+            SolidBrush bF;
+
+            // Row 0 is not a layer row and keeps its normal drawing.
+            if (e.Row < 1) return;
+
+            if (e.Col == 0)
+            {
+                if (!string.IsNullOrEmpty(e.Text))
+                {
+                    // One style per row number is created once and then reused on every repaint.
+                    // Its ForeColor is reset each time, so a row number taken over by another
+                    // layer still shows the right colour.
+                    if (this._flex.Styles.Contains("LayerColor" + e.Row))
+                    {
+                        ww = this._flex.Styles["LayerColor" + e.Row];
+                    }
+                    else
+                    {
+                        ww = this._flex.Styles.Add("LayerColor" + e.Row);
+                    }
+
+                    if ((e.Text == "3") || (e.Text == "4"))
+                    {
+                        strV = e.Text.Split(new char[] { ':', '(' });
+                        g = e.Graphics;
+
+                        b = new SolidBrush(Color.FromArgb(
+                                                            Convert.ToInt32(strV[1]),
+                                                            Convert.ToInt32(strV[3]),
+                                                            Convert.ToInt32(strV[5])
+                                                          )
+                                          );
+                        r = e.Bounds;
+                        // With a 20-pixel cell, Inflate(0, -2) leaves a 16-pixel height. The
+                        // swatch becomes 16 by 16, sits 10 pixels in from the left and 1 pixel
+                        // below the cell top.
+                        r.Inflate(0, -2);
+                        r.Width = r.Height;
+                        r.X += 10; //修改颜色示意图的位置靠左 - 边缘
+                        r.Y -= 1;
+
+                        g.FillRectangle(b, r);
+                        ww.ForeColor = Color.FromArgb(Convert.ToInt32(strV[1]), Convert.ToInt32(strV[3]), Convert.ToInt32(strV[5]));
+                    }
+                    else
+                    {
+                        gF = e.Graphics;
+                        // Color.FromName returns an all-zero colour for a name it does not know,
+                        // so such a layer draws no visible swatch.
+                        bF = new SolidBrush(Color.FromName(e.Text));
+
+                        rectF = e.Bounds;
+                        rectF.Inflate(0, -2);
+                        rectF.Width = rectF.Height;
+                        rectF.X += 10; //修改颜色示意图的位置靠左 - 边缘
+                        rectF.Y -= 1;
+
+                        gF.FillRectangle(bF, rectF);
+                        ww.ForeColor = Color.FromName(e.Text);
+                    }
+
+                    // Assigning the style makes the cell text draw in the layer colour as well.
+                    e.Style = ww;
+                }
+            }
+        }
+
+        //鼠标移动显示提示
+        void _flex_MouseMove(object sender, MouseEventArgs e)
+        {
+            int colSelected;
+
+            wv = _flex.HitTest(e.X, e.Y);
+            // Over the header or outside any row, the tooltip is cleared rather than left showing
+            // the last text.
+            if (wv.Row < 1)
+            {
+                c1SuperTooltip1.SetToolTip(_flex, "");
+
+                return;
+            }
+
+            colSelected = wv.Column;
+
+            switch (colSelected)
+            {
+                case 0:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2634", Main.lngSelectLang));
+                    break;
+                case 1:
+                    // Column 10 holds the layer's file path, the same value that double-click
+                    // offers to delete.
+                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.GetString("String2636", Main.lngSelectLang) + Convert.ToString(_flex[wv.Row, 10]));
+                    break;
+                case 2:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2637", Main.lngSelectLang));
+                    break;
+                case 3:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2638", Main.lngSelectLang));
+                    break;
+                case 5:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2639", Main.lngSelectLang));
+                    break;
+                case 4:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2640", Main.lngSelectLang));
+                    break;
+                case 6:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2641", Main.lngSelectLang));
+                    break;
+                case 7:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2642", Main.lngSelectLang));
+                    break;
+                case 8:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2643", Main.lngSelectLang));
+                    break;
+                case 9:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2644", Main.lngSelectLang));
+                    break;
+                case 10:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2645", Main.lngSelectLang));
+                    break;
+                case 11:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2646", Main.lngSelectLang));
+                    break;
+                case 12:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2647", Main.lngSelectLang));
+                    break;
+                case 13:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2648", Main.lngSelectLang));
+                    break;
+                case 14:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2649", Main.lngSelectLang));
+                    break;
+                case 15:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2650", Main.lngSelectLang));
+                    break;
+                case 16:
+                    c1SuperTooltip1.SetToolTip(_flex, "");
+                    break;
+                case 17:
+                    c1SuperTooltip1.SetToolTip(_flex, "");
+                    break;
+                case 18:
+                    c1SuperTooltip1.SetToolTip(_flex, "");
+                    break;
+                case 19:
+                    c1SuperTooltip1.SetToolTip(_flex, "");
+                    break;
+                case 21:
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2651", Main.lngSelectLang));
+                    break;
+                default:
+                    c1SuperTooltip1.SetToolTip(_flex, "");
+                    break;
+            }
+        }
+
+
+        //Double click: delete the layer or make it the active one
+        void _flex_DoubleClick(object sender, MouseEventArgs e)
+        {
+            string sBuffer;
+            MessageBoxButtons buttons;
+            string answer;
+            int colSelected;
+
+            wv = _flex.HitTest(e.X, e.Y);
+
+            if (wv.Row < 1) return;
+
+            // Previous and selected are both set before the column check. The else branch below
+            // only re-activates the viewer when the clicked layer differs from the one that was
+            // selected before.
+            Main.lyrArrayPrevious = Main.lyrArraySelected;
+            Main.lyrArraySelected = (int)_flex[wv.Row, 16];
+
+            //获取鼠标点击的列编号
+            colSelected = wv.Column;
+
+            if (colSelected == 1)
+            {
+                try
+                {
+                    sBuffer = Main.LT.GetString("String2652", Main.lngSelectLang) + Convert.ToString(_flex[wv.Row, 10]);
+                    buttons = MessageBoxButtons.YesNo;
+
+                    answer = MessageBoxEx.Show(Main.MainForm, sBuffer, "RoutePro3000", buttons, MessageBoxExIcon.Warning, 2, false, false);
+
+                    if (answer == "Yes")
+                    {
+                        try
+                        {
+                            // Only IOException is swallowed here. Any other exception jumps to the
+                            // outer catch, so the layer stays open in the viewer and its row stays
+                            // in the grid.
+                            File.Delete(Convert.ToString(_flex[wv.Row, 10]));
+                        }
+                        catch (IOException)
+                        {
+                        }
+
+                        // The viewer closes the layer before its LayerArray slot is disposed and
+                        // nulled. The index comes from column 16, read before the row is removed.
+                        Main.m_viewer.CloseLayer(Main.lyrArraySelected);
+
+                        //关闭对应层打开的pin块
+                        Main.m_viewer.ClosePinTable();
+
+                        Main.LayerArray[Main.lyrArraySelected].Dispose();
+                        Main.LayerArray[Main.lyrArraySelected] = null;
+
+                        _flex.RemoveItem(wv.Row);
+
+                        //判断该记录是否是最后一条记录
+                        if (_flex.Rows.Count < 2)
+                        {
+                            try
+                            {
+                                Main.LayerSaveButton.Enabled = false;
+                                Main.MainForm.Text = "RoutePro3000";
+                                Main.SetCurrentFile("");
+                            }
+                            catch (Exception ex)
+                            {
+                                UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+                            }
+
+                            Main.MainForm.ClearPickState(sender, e, false);
+                            Main.MainForm.SetupBaseGridsFromDB(sender, e);
+                        }
+                        else
+                        {
+                            Main.MainForm.ClearPickState(sender, e, false);
+                            // RemoveItem has already run, so the row above the deleted one becomes
+                            // the selection. If row 1 was deleted, row 1 now holds what used to be
+                            // row 2.
+                            if (wv.Row > 1) Main.lyrArraySelected = (int)_flex[wv.Row - 1, 16];
+                            else if (wv.Row == 1) Main.lyrArraySelected = (int)_flex[1, 16];
+                            Main.MainForm.RefreshBaseGrids(sender, e);
+                        }
+
+                        Main.Layerform2.UpdateDLTable(sender, e);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+                }
+            }
+            else if (Main.lyrArrayPrevious != Main.lyrArraySelected)
+            {
+                Main.m_viewer.SetActiveLayer((int)_flex[wv.Row, 16]);
+                Main.m_viewer.Shown = true;
+                Main.m_viewer.Visible = true;
+                Main.m_viewer.Invalidate();
+            }
+
+            try
+            {
+                // The tabs are compared by reference, so the combo box only follows the grid while
+                // the process tab is the selected one.
+                if ((object)Main.MainForm.ribbonControl1.Tabs["tabProcess"] == (object)Main.MainForm.ribbonControl1.SelectedTab)
+                {
+                    // The combo index is the grid row minus the header row.
+                    Main.MainForm.CBselectProcessLayer_5306.SelectedIndex = wv.Row - 1;
+                }
+            }
+            catch (Exception ex)
+            {
+                UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+            }
+        }
+
+        //计算所有图层的外形范围及板尺寸
+        private void UpdateBoardBounds()
+        {
+            int i;
+
+            // With no layer rows, the previous extents and labels are left as they were.
+            if (Main.Layerform2._flex.Rows.Count < 2) return;
+
+            // Row 1 seeds the running values, so no sentinel is needed. Columns 12 and 13 keep
+            // minimums, 14 and 15 keep maximums. The cells must hold boxed decimals or the
+            // unboxing cast throws.
+            wx = (decimal)_flex[1, 12];
+            wy = (decimal)_flex[1, 13];
+            pathPosition = (decimal)_flex[1, 14];
+            filterCache = (decimal)_flex[1, 15];
+
+            if (Main.Layerform2._flex.Rows.Count > 2)
+            {
+                i = 2;
+                while (i < Main.Layerform2._flex.Rows.Count)
+                {
+                    if ((decimal)_flex[i, 12] < wx)
+                    {
+                        wx = (decimal)_flex[i, 12];
+                    }
+                    if ((decimal)_flex[i, 13] < wy)
+                    {
+                        wy = (decimal)_flex[i, 13];
+                    }
+                    if ((decimal)_flex[i, 14] > pathPosition)
+                    {
+                        pathPosition = (decimal)_flex[i, 14];
+                    }
+                    if ((decimal)_flex[i, 15] > filterCache)
+                    {
+                        filterCache = (decimal)_flex[i, 15];
+                    }
+                    i += 1;
+                }
+            }
+
+            FormMain.Xmin = wx;
+            Main.MainForm.labelItem30.Text = Main.LT.GetString("String2657", Main.lngSelectLang);
+            Main.MainForm.XminLabel.Text = FormMain.Xmin.ToString("0.000");
+            FormMain.Ymin = wy;
+            Main.MainForm.labelItem38.Text = Main.LT.GetString("String2658", Main.lngSelectLang);
+            Main.MainForm.YminLabel.Text = FormMain.Ymin.ToString("0.000");
+            FormMain.Xmax = pathPosition;
+            Main.MainForm.labelItem31.Text = Main.LT.GetString("String2659", Main.lngSelectLang);
+            Main.MainForm.XmaxLabel.Text = FormMain.Xmax.ToString("0.000");
+            FormMain.Ymax = filterCache;
+            Main.MainForm.labelItem39.Text = Main.LT.GetString("String2660", Main.lngSelectLang);
+            Main.MainForm.YmaxLabel.Text = FormMain.Ymax.ToString("0.000");
+            // For example, row 1 spans X 0 to 100 and row 2 spans X -5 to 80. That gives Xmin -5,
+            // Xmax 100 and a width shown as "105.000".
+            FormMain.designWidth = FormMain.Xmax - FormMain.Xmin;
+            Main.MainForm.labelItem32.Text = Main.LT.GetString("String2661", Main.lngSelectLang);
+            Main.MainForm.BoardLengthLabel.Text = FormMain.designWidth.ToString("0.000");
+            FormMain.designHeight = FormMain.Ymax - FormMain.Ymin;
+            Main.MainForm.labelItem40.Text = Main.LT.GetString("String2662", Main.lngSelectLang);
+            Main.MainForm.BoardWidthLabel.Text = FormMain.designHeight.ToString("0.000");
+            Main.MainForm.ribbonControl1.Refresh();
+        }
+
+        //提示开关
+        private void buttonToolTipExpand_Click(object sender, EventArgs e)
+        {
+            if (xl.Pressed)
+            {
+                c1SuperTooltip1.Active = true;
+                return;
+            }
+            c1SuperTooltip1.Active = false;
+        }
+
+        public int ColorToInt32(Color color)
+        {
+            // Alpha is dropped. R=255, G=128, B=0 gives 0xFF8000, which is 16744448.
+            return color.R << 16 | color.G << 8 | color.B;
+        }
+
+        private void SortXmlFile(object sender, EventArgs e)
+        {
+            // wv holds the last hit test made by mouse move or double click.
+            if (wv.Row < 1) return;
+        }
+    }
+}

@@ -1,0 +1,313 @@
+using System;
+using System.IO;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using DockFloat.Docking;
+using System.Xml;
+using System.Media;
+using System.Text;
+
+
+
+
+namespace RoutePro3000
+{
+/// <summary>
+	/// Summary description for Layers2.
+	/// </summary>
+	public partial class Layers2 : DockFloat.Docking.DockContent
+	{
+        /// <summary>
+        /// Saves every project setting as one XML element per value, then the layer grid and each
+        /// layer's own tool grid. Nothing is written unless both early checks pass.
+        /// </summary>
+        public void WriteLayerXML(object sender, System.EventArgs e)
+		{
+			XmlTextWriter writer = null;
+            string cmd = "";
+            int i = 0;
+            int layerNr = 0;
+            Exception ex;
+            int index_4303 = 0;
+            int index_4604 = 0;
+            int index_4602 = 0;
+            int index_4603 = 0;
+            int index_4606 = 0;
+            int index_4607 = 0;
+            bool calib = false;
+            bool atcEnabled = false;
+            bool measure = false;
+            bool bufferMode = false;
+            int line_grid = 0;
+            int dot_grid = 0;
+            int line_intensity = 0;
+            int dot_intensity = 0;
+            int table_intensity = 0;
+            bool materialviewOn = false;
+            decimal PCBnrX = 0;
+            decimal PCBnrY = 0;
+            decimal VerSpacing = 0;
+            decimal HorSpacing = 0;
+            Color themeColor;
+            int theme;
+            int printerindex;
+
+            bool printLogo;
+            int SizeQR;
+            int SerialNr;
+            int SerialDigits;
+            int FontSel;
+            float Fontsize;
+
+
+			try
+			{
+               
+                // Controls on the main form are read below, so nothing is saved until that form
+                // reports it loaded.
+                if (!Main.MainForm.FormloadedOK)
+                {
+                    return;
+                }
+                // An empty result here means there is no file to write, so the method returns
+                // before creating the writer.
+                if (MemoryStream.DetachCommand() == "")
+                {
+                    return;
+                }
+
+				// The UTF8Encoding flag decides whether a byte-order mark is written at the start
+				// of the file.
+				writer = new XmlTextWriter(
+                    AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()),
+					new UTF8Encoding(ConfigSettings.DetachCommand(37780) != 0));
+                writer.Formatting = (System.Xml.Formatting)ConfigSettings.DetachCommand(37784);
+                writer.WriteStartDocument();
+
+                writer.WriteStartElement(StreamInvoker.DetachCommand(60546));
+
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60591), StreamInvoker.DetachCommand(60628));
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60651), StreamInvoker.DetachCommand(60628));
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60686), Main.MainForm.BoardLength_4801.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60709), Main.MainForm.BoardWidth_4801.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60730), Main.MainForm.BoardThickness_4801.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60759), Main.MainForm.Xoffset_4303.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60774), Main.MainForm.Yoffset_4303.Text.ToString());
+
+                // Combo boxes are saved by position, not text, and SelectedIndex gives -1 when
+                // nothing is selected, so the file can hold -1.
+                index_4303 = Main.MainForm.CBorigin_4303.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60789), index_4303.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60806), Main.MainForm.ScaleXY_4309.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60821), Main.MainForm.basePlateThickness_4304.Text.ToString());
+
+                index_4604 = Main.MainForm.CBhpglStepSize_4604.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60858), index_4604.ToString());
+                index_4602 = Main.MainForm.CBhpglSegmentsSmall_4602.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60887), index_4602.ToString());
+                index_4603 = Main.MainForm.CBhpglSegmentsBig_4603.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60926), index_4603.ToString());
+                index_4606 = Main.MainForm.CBexcellonStepSize_4606.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60961), index_4606.ToString());
+                index_4607 = Main.MainForm.CBexcellonSort_4607.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(60998), index_4607.ToString());
+
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61027), Main.MainForm.MaterialOffsetX.Text.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61058), Main.MainForm.MaterialOffsetY.Text.ToString());
+
+                calib = Main.MainForm.CBcalibrate_4309.Checked;
+                // Booleans are written as "True" or "False".
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61089), calib.ToString());
+                atcEnabled = Main.MainForm.CBATCenable_5332.Checked;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61112), atcEnabled.ToString());
+                measure = Main.MainForm.CBmeasure.Checked;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61145), measure.ToString());
+                bufferMode = Main.MainForm.RCBbufferMode.Checked;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61164), bufferMode.ToString());
+
+                line_grid = Main.MainForm.CBviewLineGrid_5502.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61191), line_grid.ToString());
+                dot_grid = Main.MainForm.CBviewDotGrid_5503.SelectedIndex;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61220), dot_grid.ToString());
+                line_intensity = Main.MainForm.IntensityLineGrid.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61247), line_intensity.ToString());
+                dot_intensity = Main.MainForm.IntensityDotGrid.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61282), dot_intensity.ToString());
+                table_intensity = Main.MainForm.IntensityTable.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61315), table_intensity.ToString());
+                materialviewOn = Main.MainForm.CBMaterialView.Checked;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61344), materialviewOn.ToString());
+
+                PCBnrX = Main.panelize.PCBnrX.Value;
+                // Decimals and the float font size are written with the current culture's format,
+                // so a value like 1.5 may appear as "1,5".
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61373), PCBnrX.ToString());
+                PCBnrY = Main.panelize.PCBnrY.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61386), PCBnrY.ToString());
+                VerSpacing = Main.panelize.VerSpacing.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61399), VerSpacing.ToString());
+                HorSpacing = Main.panelize.HorSpacing.Value;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61420), HorSpacing.ToString());
+
+                themeColor = Main.MainForm.styleManager1.ManagerColorTint;
+                // The tint is stored as a signed ARGB integer; opaque white (FF FF FF FF) is
+                // written as -1.
+                theme = themeColor.ToArgb();
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61441), theme.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61474), Main.MainForm.styleManager1.ManagerStyle.ToString());
+
+                printerindex = AssistantDesigner.DetachCommand(Main.qr_code.CBprinterSelection);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61499), printerindex.ToString());
+                printLogo = MethodType.DetachCommand(Main.qr_code.CBlogo);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61536), printLogo.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61549), Main.qr_code.LogoFilename);
+                SizeQR = FileLayout.DetachCommand(Main.qr_code.SizeQR);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61574), SizeQR.ToString());
+                SerialNr = FileLayout.DetachCommand(Main.qr_code.SerialCount);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61587), SerialNr.ToString());
+                SerialDigits = FileLayout.DetachCommand(Main.qr_code.SerialDigits);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61610), SerialDigits.ToString());
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61635), Main.qr_code.DateTimeFormat.Text);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61664), Main.qr_code.UserInfo.Text);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61681), Main.qr_code.UserProjectInfo.Text);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61712), Main.qr_code.userfont.Name);
+                // FontStyle is a flag set, so the stored integer combines styles; Bold plus Italic
+                // is 1 + 2 = 3.
+                FontSel = Convert.ToInt32((object)Main.qr_code.userfont.Style);
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61737), FontSel.ToString());
+                Fontsize = Main.qr_code.userfont.Size;
+                this.SetValueLayerXML(writer, StreamInvoker.DetachCommand(61764), Fontsize.ToString());
+
+                // The layer grid is written first as its own element, so a reader can rebuild the
+                // rows before the per-layer tool tables.
+                writer.WriteStartElement(ComponentService.DetachCommand(_flex));
+                ViewLayout.DetachCommand(_flex, writer);
+                writer.WriteEndElement();
+
+                // Errors inside this block are reported and swallowed, so everything written above
+                // stays in the file and the two calls after the block still run.
+                cmd = (""); 
+				try {
+                    
+					i = ConfigSettings.DetachCommand(37788);
+                    while (i < OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(_flex)))   // skip header
+					{
+						layerNr = (int)ConditionEditor.DetachCommand(_flex, i, ConfigSettings.DetachCommand(37792));
+                        int type = FileLayout.DetachCommand(SymbolDesigner.DetachCommand()[layerNr].ToolBoxType);
+                        // The element name ends in the layer number taken from the grid, so two
+                        // rows with the same number give two elements with the same name.
+                        cmd = StreamInvoker.DetachCommand(61789) + layerNr.ToString();
+					
+                        
+						// Empty layer slots get no element at all.
+						if (SymbolDesigner.DetachCommand()[layerNr] != null)
+						{
+							
+                            writer.WriteStartElement(cmd);
+                            ViewLayout.DetachCommand (
+								SymbolDesigner.DetachCommand()[layerNr]._flex, writer);
+
+                            writer.WriteEndElement();
+
+						}
+						
+                           i += ConfigSettings.DetachCommand(37796);
+				}
+
+			} catch (System.Exception ex2) {
+
+                    ex = ex2;
+                    FunctionInvoker.DetachCommand (StreamInvoker.DetachCommand(12420) + ex.ToString(), ConfigSettings.DetachCommand(37800));
+				}
+
+                // Reached whether or not a layer failed, because the inner catch does not rethrow.
+                DirectoryStack.DetachCommand(writer);
+                PcitureOptions.DetachCommand(writer);
+			}
+			catch(Exception){
+                throw;
+            }
+		}
+
+		/// <summary>
+		/// Empties the viewer, cuts the layer grid down to a fixed number of rows, then releases
+		/// every layer slot in a fixed range.
+		/// </summary>
+		public void ClearProject()
+		{
+			int i;
+            Exception ex;
+			try
+			{
+					Main.m_viewer.ClearViewer();
+                    // Each pass removes one row, so the row count drops by one per pass until it
+                    // is no longer above the configured limit.
+                    while (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) > ConfigSettings.DetachCommand(37960))     
+					{
+                        RowCollection rowc = ConnectionDictionary.DetachCommand(Main.Layerform2._flex);
+                        EmulatorSet.DetachCommand(rowc, OutlineSite.DetachCommand(rowc) - ConfigSettings.DetachCommand(37956));
+					}
+					for(i=ConfigSettings.DetachCommand(37964);i<ConfigSettings.DetachCommand(37976);i+=ConfigSettings.DetachCommand(37972))
+					{
+						// A failure on one slot is reported and the loop moves on, so one bad
+						// layer does not leave the others unreleased.
+						try
+						{
+							if(SymbolDesigner.DetachCommand()[i] != null)
+							{
+                                ComponentCollection.DetachCommand(SymbolDesigner.DetachCommand()[i]);
+								// The slot is set to null after release, so later null checks skip
+								// it and it is never released twice.
+								SymbolDesigner.DetachCommand()[i] = null;
+							}
+						}
+						catch (System.Exception ex1) {
+
+                            ex = ex1;
+                            FunctionInvoker.DetachCommand (StreamInvoker.DetachCommand(12420) + ex.ToString(), ConfigSettings.DetachCommand(37968));
+						}
+					}
+			}
+			catch(Exception){
+                throw;
+            }
+		}
+		/// <summary>
+		/// Writes one element holding the text in def; despite its name, def is the value to store,
+		/// not a fallback. WriteString escapes characters such as &lt; and &amp;.
+		/// </summary>
+		public void SetValueLayerXML(XmlTextWriter w, string Node, string def)
+		{
+			try {
+            w.WriteStartElement( Node);
+            w.WriteString(def);
+            w.WriteEndElement();
+            } catch(Exception){
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Returns the text of the named element under the document root, or def. An element
+        /// holding an empty string gives def, the same as a missing element.
+        /// </summary>
+        public string GetValueLayerXML(XmlDocument doc, string Node, string def)
+		{
+			XmlNode node = null, root = null;
+            try {
+				root = PartitionStack.DetachCommand(doc);
+				node = root.SelectSingleNode(StreamInvoker.DetachCommand(61802) + Node);
+				Node = ActivatorSettings.DetachCommand(EmulatorConverter.DetachCommand(node));
+				// Node is reused to hold the found text.
+				return Node == "" ? def : Node;
+			} catch(Exception) {
+
+				// Any failure during the lookup also gives def, so callers never see an exception
+				// from this method.
+				return def;
+			}
+		}
+	}
+}

@@ -1,0 +1,914 @@
+namespace RoutePro3000
+{
+    partial class LicenseDialog : C1.Win.C1Ribbon.C1RibbonForm
+    {
+        void DetachCommand()
+        {
+            System.ComponentModel.ComponentResourceManager resources = null;
+            try
+            {
+                this.components = ConnectionStream.DetachCommand();
+                resources = FunctionToken.DetachCommand(ComponentSite.DetachCommand(typeof(LicenseDialog).TypeHandle));
+                this.dockingTab1 = DockingPaneManager.DetachCommand();
+                this.tabPage1 = MethodOptions.DetachCommand();
+                this.button1 = SolutionInfo.DetachCommand();
+                this.button2 = SolutionInfo.DetachCommand();
+                this.groupBox3 = DirectoryLayout.DetachCommand();
+                this.pictureBox1 = NetworkContext.DetachCommand();
+                this.groupBox2 = DirectoryLayout.DetachCommand();
+                this.textBox1 = BitmapFactory.DetachCommand();
+                this.groupBox1 = DirectoryLayout.DetachCommand();
+                this.textBox2 = BitmapFactory.DetachCommand();
+                this.tabPage2 = MethodOptions.DetachCommand();
+                this.groupBox4 = DirectoryLayout.DetachCommand();
+                this.pictureBox2 = NetworkContext.DetachCommand();
+                this.parentVariable = PluginType.DetachCommand();
+                this.groupBox5 = DirectoryLayout.DetachCommand();
+                this.variableInstance = PluginType.DetachCommand();
+                this.TermsAcceptance = StreamTokenDiskLayout.DetachCommand();
+                this.rootLock = PluginType.DetachCommand();
+                this.button3 = SolutionInfo.DetachCommand();
+                this.button4 = SolutionInfo.DetachCommand();
+                this.progressBar1 = PluginStack.DetachCommand();
+                this.button5 = SolutionInfo.DetachCommand();
+                this.button6 = SolutionInfo.DetachCommand();
+                this.tabPage3 = MethodOptions.DetachCommand();
+                this.textBox3 = BitmapFactory.DetachCommand();
+                this.groupBox6 = DirectoryLayout.DetachCommand();
+                this.userDataInitialized = SolutionInfo.DetachCommand();
+                this.groupBox7 = DirectoryLayout.DetachCommand();
+                this.textBox4 = BitmapFactory.DetachCommand();
+                this.button7 = SolutionInfo.DetachCommand();
+                this.button8 = SolutionInfo.DetachCommand();
+                this.versionCount = SolutionInfo.DetachCommand();
+                this.tabPage4 = MethodOptions.DetachCommand();
+                this.groupBox8 = DirectoryLayout.DetachCommand();
+                this.button9 = SolutionInfo.DetachCommand();
+                this.button10 = SolutionInfo.DetachCommand();
+                this.groupBox9 = DirectoryLayout.DetachCommand();
+                this.label1 = PluginType.DetachCommand();
+                this.nextSyncObject = PluginType.DetachCommand();
+                this.textBox5 = BitmapFactory.DetachCommand();
+                this.sessionSet = PluginType.DetachCommand();
+                this.previousNames = PluginType.DetachCommand();
+                this.pathPosition = PluginType.DetachCommand();
+                this.textBox6 = BitmapFactory.DetachCommand();
+                this.textBox7 = BitmapFactory.DetachCommand();
+                this.filterCache = PluginType.DetachCommand();
+                this.nextCaption = PluginType.DetachCommand();
+                this.label2 = PluginType.DetachCommand();
+                this.optionsPosition = PluginType.DetachCommand();
+                this.textBox8 = BitmapFactory.DetachCommand();
+                this.textBox9 = BitmapFactory.DetachCommand();
+                this.namesToken = PluginType.DetachCommand();
+                this.firstPropStore = PluginType.DetachCommand();
+                this.label3 = PluginType.DetachCommand();
+                this.textBox10 = BitmapFactory.DetachCommand();
+                this.categoryCollection = PluginType.DetachCommand();
+                this.lineAvailable = PluginType.DetachCommand();
+                this.generatorList = MethodOptions.DetachCommand();
+                this.groupBox10 = DirectoryLayout.DetachCommand();
+                this.button11 = SolutionInfo.DetachCommand();
+                this.button12 = SolutionInfo.DetachCommand();
+                this.groupBox11 = DirectoryLayout.DetachCommand();
+                this.nextGenerator = PluginType.DetachCommand();
+                this.tabPage5 = MethodOptions.DetachCommand();
+                this.groupBox12 = DirectoryLayout.DetachCommand();
+                this.button13 = SolutionInfo.DetachCommand();
+                this.button14 = SolutionInfo.DetachCommand();
+                this.button15 = SolutionInfo.DetachCommand();
+                this.groupBox13 = DirectoryLayout.DetachCommand();
+                this.lastQuery = PluginType.DetachCommand();
+                this.textBox11 = BitmapFactory.DetachCommand();
+                this.wrapperInstance = PluginType.DetachCommand();
+                this.timer1 = AssemblyEditor.DetachCommand(this.components);
+                this.timer2 = AssemblyEditor.DetachCommand(this.components);
+                DockingPaneEventArgs.DetachCommand(this.dockingTab1);
+                ImageSite.SplitDisk(this.dockingTab1);
+                ImageSite.SplitDisk(this.tabPage1);
+                ImageSite.SplitDisk(this.groupBox3);
+                ImageSite.SplitDisk(this.groupBox2);
+                ImageSite.SplitDisk(this.groupBox1);
+                ImageSite.SplitDisk(this.tabPage2);
+                ImageSite.SplitDisk(this.groupBox4);
+                ImageSite.SplitDisk(this.groupBox5);
+                ImageSite.SplitDisk(this.tabPage3);
+                ImageSite.SplitDisk(this.groupBox6);
+                ImageSite.SplitDisk(this.groupBox7);
+                ImageSite.SplitDisk(this.tabPage4);
+                ImageSite.SplitDisk(this.groupBox8);
+                ImageSite.SplitDisk(this.groupBox9);
+                ImageSite.SplitDisk(this.generatorList);
+                ImageSite.SplitDisk(this.groupBox10);
+                ImageSite.SplitDisk(this.groupBox11);
+                ImageSite.SplitDisk(this.tabPage5);
+                ImageSite.SplitDisk(this.groupBox12);
+                ImageSite.SplitDisk(this.groupBox13);
+                ImageSite.DetachCommand(this);
+
+                FunctionList.DetachCommand(this.dockingTab1, ConfigSettings.DetachCommand(137072) != 0);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.tabPage1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.tabPage2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.tabPage3);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.tabPage4);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.generatorList);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.dockingTab1), this.tabPage5);
+                PageSettings.DetachCommand(this.dockingTab1, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.dockingTab1, new System.Drawing.Point(ConfigSettings.DetachCommand(137076), ConfigSettings.DetachCommand(137080)));
+                PackageAttribute.DetachCommand(this.dockingTab1, StreamInvoker.DetachCommand(183189));
+                StubList.DetachCommand(this.dockingTab1, new System.Drawing.Size(ConfigSettings.DetachCommand(137084), ConfigSettings.DetachCommand(137088)));
+                ViewDesigner.DetachCommand(this.dockingTab1, ConfigSettings.DetachCommand(137092));
+                PluginInfo.DetachCommand(this.dockingTab1, (C1.Win.C1Command.TabStyleEnum)ConfigSettings.DetachCommand(137096));
+                ImageOptions.DetachCommand(this.dockingTab1, (C1.Win.C1Command.VisualStyle)ConfigSettings.DetachCommand(137100));
+                AddinAttribute.DetachCommand(this.dockingTab1, (C1.Win.C1Command.VisualStyle)ConfigSettings.DetachCommand(137104));
+                StreamInfo.DetachCommand(this.dockingTab1, new System.EventHandler(BatchBuildAssistant));
+
+                DriveOptions.DetachCommand(this.tabPage1, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137108), ConfigSettings.DetachCommand(137112), ConfigSettings.DetachCommand(137116)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage1), this.button1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage1), this.button2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage1), this.groupBox3);
+                MenuSettings.DetachCommand(this.tabPage1, new System.Drawing.Point(ConfigSettings.DetachCommand(137120), ConfigSettings.DetachCommand(137124)));
+                PackageAttribute.DetachCommand(this.tabPage1, StreamInvoker.DetachCommand(183212));
+                StubList.DetachCommand(this.tabPage1, new System.Drawing.Size(ConfigSettings.DetachCommand(137128), ConfigSettings.DetachCommand(137132)));
+                ViewDesigner.DetachCommand(this.tabPage1, ConfigSettings.DetachCommand(137136));
+                Method.DetachCommand(this.tabPage1, StreamInvoker.DetachCommand(183217));
+
+                LineSite.DetachCommand(this.button1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137140), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137144), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137148), (byte)ConfigSettings.DetachCommand(137152)));
+                PageSettings.DetachCommand(this.button1, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button1, new System.Drawing.Point(ConfigSettings.DetachCommand(137156), ConfigSettings.DetachCommand(137160)));
+                PackageAttribute.DetachCommand(this.button1, StreamInvoker.DetachCommand(49765));
+                StubList.DetachCommand(this.button1, new System.Drawing.Size(ConfigSettings.DetachCommand(137164), ConfigSettings.DetachCommand(137168)));
+                ViewDesigner.DetachCommand(this.button1, ConfigSettings.DetachCommand(137172));
+                Method.DetachCommand(this.button1, StreamInvoker.DetachCommand(183238));
+                PackageType.DetachCommand(this.button1, ConfigSettings.DetachCommand(137176) != 0);
+                StreamInfo.DetachCommand(this.button1, new System.EventHandler(BuildBitmap));
+
+                LineSite.DetachCommand(this.button2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137180), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137184), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137188), (byte)ConfigSettings.DetachCommand(137192)));
+                PageSettings.DetachCommand(this.button2, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button2, new System.Drawing.Point(ConfigSettings.DetachCommand(137196), ConfigSettings.DetachCommand(137200)));
+                PackageAttribute.DetachCommand(this.button2, StreamInvoker.DetachCommand(183273));
+                StubList.DetachCommand(this.button2, new System.Drawing.Size(ConfigSettings.DetachCommand(137204), ConfigSettings.DetachCommand(137208)));
+                ViewDesigner.DetachCommand(this.button2, ConfigSettings.DetachCommand(137212));
+                Method.DetachCommand(this.button2, StreamInvoker.DetachCommand(33277));
+                PackageType.DetachCommand(this.button2, ConfigSettings.DetachCommand(137216) != 0);
+                StreamInfo.DetachCommand(this.button2, new System.EventHandler(ExitGroup));
+
+                DomainType.DetachCommand(this.groupBox3, ControlTable.DetachCommand());
+                PageProvider.DetachCommand(this.groupBox3, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(137220));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox3), this.pictureBox1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox3), this.groupBox2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox3), this.groupBox1);
+                LineSite.DetachCommand(this.groupBox3, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137224), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137228), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137232), (byte)ConfigSettings.DetachCommand(137236)));
+                PageSettings.DetachCommand(this.groupBox3, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox3, new System.Drawing.Point(ConfigSettings.DetachCommand(137240), ConfigSettings.DetachCommand(137244)));
+                PackageAttribute.DetachCommand(this.groupBox3, StreamInvoker.DetachCommand(39501));
+                StubList.DetachCommand(this.groupBox3, new System.Drawing.Size(ConfigSettings.DetachCommand(137248), ConfigSettings.DetachCommand(137252)));
+                ViewDesigner.DetachCommand(this.groupBox3, ConfigSettings.DetachCommand(137256));
+                StoreConverter.DetachCommand(this.groupBox3, ConfigSettings.DetachCommand(137260) != 0);
+                Method.DetachCommand(this.groupBox3, StreamInvoker.DetachCommand(183292));
+
+                MethodTable.DetachCommand(this.pictureBox1, (System.Drawing.Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(183341)));
+                PageProvider.DetachCommand(this.pictureBox1, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(137264));
+                MenuSettings.DetachCommand(this.pictureBox1, new System.Drawing.Point(ConfigSettings.DetachCommand(137268), ConfigSettings.DetachCommand(137272)));
+                PackageAttribute.DetachCommand(this.pictureBox1, StreamInvoker.DetachCommand(50245));
+                StubList.DetachCommand(this.pictureBox1, new System.Drawing.Size(ConfigSettings.DetachCommand(137276), ConfigSettings.DetachCommand(137280)));
+                ViewDesigner.DetachCommand(this.pictureBox1, ConfigSettings.DetachCommand(137284));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox2), this.textBox1);
+                LineSite.DetachCommand(this.groupBox2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137288), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137292), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137296), (byte)ConfigSettings.DetachCommand(137300)));
+                PageSettings.DetachCommand(this.groupBox2, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(137304), ConfigSettings.DetachCommand(137308)));
+                PackageAttribute.DetachCommand(this.groupBox2, StreamInvoker.DetachCommand(50620));
+                StubList.DetachCommand(this.groupBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(137312), ConfigSettings.DetachCommand(137316)));
+                ViewDesigner.DetachCommand(this.groupBox2, ConfigSettings.DetachCommand(137320));
+                StoreConverter.DetachCommand(this.groupBox2, ConfigSettings.DetachCommand(137324) != 0);
+                Method.DetachCommand(this.groupBox2, StreamInvoker.DetachCommand(183386));
+
+                DomainType.DetachCommand(this.textBox1, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137328), ConfigSettings.DetachCommand(137332), ConfigSettings.DetachCommand(137336)));
+                ResourceEditorDiskLayout.DetachCommand(this.textBox1, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137340));
+                LineSite.DetachCommand(this.textBox1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137344), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137348), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137352), (byte)ConfigSettings.DetachCommand(137356)));
+                PageSettings.DetachCommand(this.textBox1, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox1, new System.Drawing.Point(ConfigSettings.DetachCommand(137360), ConfigSettings.DetachCommand(137364)));
+                DockingPaneList.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137368) != 0);
+                PackageAttribute.DetachCommand(this.textBox1, StreamInvoker.DetachCommand(50163));
+                BuilderSet.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137372) != 0);
+                DirectorySettings.DetachCommand(this.textBox1, (System.Windows.Forms.ScrollBars)ConfigSettings.DetachCommand(137376));
+                StubList.DetachCommand(this.textBox1, new System.Drawing.Size(ConfigSettings.DetachCommand(137380), ConfigSettings.DetachCommand(137384)));
+                ViewDesigner.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137388));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox1), this.textBox2);
+                LineSite.DetachCommand(this.groupBox1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137392), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137396), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137400), (byte)ConfigSettings.DetachCommand(137404)));
+                PageSettings.DetachCommand(this.groupBox1, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox1, new System.Drawing.Point(ConfigSettings.DetachCommand(137408), ConfigSettings.DetachCommand(137412)));
+                PackageAttribute.DetachCommand(this.groupBox1, StreamInvoker.DetachCommand(39780));
+                StubList.DetachCommand(this.groupBox1, new System.Drawing.Size(ConfigSettings.DetachCommand(137416), ConfigSettings.DetachCommand(137420)));
+                ViewDesigner.DetachCommand(this.groupBox1, ConfigSettings.DetachCommand(137424));
+                StoreConverter.DetachCommand(this.groupBox1, ConfigSettings.DetachCommand(137428) != 0);
+                Method.DetachCommand(this.groupBox1, StreamInvoker.DetachCommand(183417));
+
+                DomainType.DetachCommand(this.textBox2, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137432), ConfigSettings.DetachCommand(137436), ConfigSettings.DetachCommand(137440)));
+                ResourceEditorDiskLayout.DetachCommand(this.textBox2, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137444));
+                LineSite.DetachCommand(this.textBox2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137448), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137452), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137456), (byte)ConfigSettings.DetachCommand(137460)));
+                PageSettings.DetachCommand(this.textBox2, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(137464), ConfigSettings.DetachCommand(137468)));
+                DockingPaneList.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137472) != 0);
+                PackageAttribute.DetachCommand(this.textBox2, StreamInvoker.DetachCommand(183446));
+                BuilderSet.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137476) != 0);
+                StubList.DetachCommand(this.textBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(137480), ConfigSettings.DetachCommand(137484)));
+                ViewDesigner.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137488));
+                Method.DetachCommand(this.textBox2, StreamInvoker.DetachCommand(183481));
+
+                DriveOptions.DetachCommand(this.tabPage2, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137492), ConfigSettings.DetachCommand(137496), ConfigSettings.DetachCommand(137500)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage2), this.groupBox4);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage2), this.groupBox5);
+                MenuSettings.DetachCommand(this.tabPage2, new System.Drawing.Point(ConfigSettings.DetachCommand(137504), ConfigSettings.DetachCommand(137508)));
+                PackageAttribute.DetachCommand(this.tabPage2, StreamInvoker.DetachCommand(183566));
+                StubList.DetachCommand(this.tabPage2, new System.Drawing.Size(ConfigSettings.DetachCommand(137512), ConfigSettings.DetachCommand(137516)));
+                ViewDesigner.DetachCommand(this.tabPage2, ConfigSettings.DetachCommand(137520));
+                Method.DetachCommand(this.tabPage2, StreamInvoker.DetachCommand(183571));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox4), this.pictureBox2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox4), this.parentVariable);
+                LineSite.DetachCommand(this.groupBox4, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137524), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137528), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137532), (byte)ConfigSettings.DetachCommand(137536)));
+                PageSettings.DetachCommand(this.groupBox4, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox4, new System.Drawing.Point(ConfigSettings.DetachCommand(137540), ConfigSettings.DetachCommand(137544)));
+                PackageAttribute.DetachCommand(this.groupBox4, StreamInvoker.DetachCommand(40387));
+                StubList.DetachCommand(this.groupBox4, new System.Drawing.Size(ConfigSettings.DetachCommand(137548), ConfigSettings.DetachCommand(137552)));
+                ViewDesigner.DetachCommand(this.groupBox4, ConfigSettings.DetachCommand(137556));
+                StoreConverter.DetachCommand(this.groupBox4, ConfigSettings.DetachCommand(137560) != 0);
+                Method.DetachCommand(this.groupBox4, StreamInvoker.DetachCommand(183592));
+
+                MethodTable.DetachCommand(this.pictureBox2, (System.Drawing.Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(183663)));
+                PageProvider.DetachCommand(this.pictureBox2, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(137564));
+                MenuSettings.DetachCommand(this.pictureBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(137568), ConfigSettings.DetachCommand(137572)));
+                PackageAttribute.DetachCommand(this.pictureBox2, StreamInvoker.DetachCommand(12810));
+                StubList.DetachCommand(this.pictureBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(137576), ConfigSettings.DetachCommand(137580)));
+                ViewDesigner.DetachCommand(this.pictureBox2, ConfigSettings.DetachCommand(137584));
+
+                DomainType.DetachCommand(this.parentVariable, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137588), ConfigSettings.DetachCommand(137592), ConfigSettings.DetachCommand(137596)));
+                LineSite.DetachCommand(this.parentVariable, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137600), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137604), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137608), (byte)ConfigSettings.DetachCommand(137612)));
+                PageSettings.DetachCommand(this.parentVariable, Reference.DetachCommand());
+                MenuSettings.DetachCommand(this.parentVariable, new System.Drawing.Point(ConfigSettings.DetachCommand(137616), ConfigSettings.DetachCommand(137620)));
+                PackageAttribute.DetachCommand(this.parentVariable, StreamInvoker.DetachCommand(26700));
+                StubList.DetachCommand(this.parentVariable, new System.Drawing.Size(ConfigSettings.DetachCommand(137624), ConfigSettings.DetachCommand(137628)));
+                ViewDesigner.DetachCommand(this.parentVariable, ConfigSettings.DetachCommand(137632));
+                Method.DetachCommand(this.parentVariable, StreamInvoker.DetachCommand(183708));
+                FormConverter.DetachCommand(this.parentVariable, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(137636));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.variableInstance);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.TermsAcceptance);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.rootLock);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.button3);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.button4);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.progressBar1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.button5);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox5), this.button6);
+                LineSite.DetachCommand(this.groupBox5, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137640), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137644), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137648), (byte)ConfigSettings.DetachCommand(137652)));
+                PageSettings.DetachCommand(this.groupBox5, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox5, new System.Drawing.Point(ConfigSettings.DetachCommand(137656), ConfigSettings.DetachCommand(137660)));
+                PackageAttribute.DetachCommand(this.groupBox5, StreamInvoker.DetachCommand(52336));
+                StubList.DetachCommand(this.groupBox5, new System.Drawing.Size(ConfigSettings.DetachCommand(137664), ConfigSettings.DetachCommand(137668)));
+                ViewDesigner.DetachCommand(this.groupBox5, ConfigSettings.DetachCommand(137672));
+                StoreConverter.DetachCommand(this.groupBox5, ConfigSettings.DetachCommand(137676) != 0);
+
+                LineSite.DetachCommand(this.variableInstance, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137680), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137684), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137688), (byte)ConfigSettings.DetachCommand(137692)));
+                PageSettings.DetachCommand(this.variableInstance, FormDiskLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.variableInstance, new System.Drawing.Point(ConfigSettings.DetachCommand(137696), ConfigSettings.DetachCommand(137700)));
+                PackageAttribute.DetachCommand(this.variableInstance, StreamInvoker.DetachCommand(183866));
+                StubList.DetachCommand(this.variableInstance, new System.Drawing.Size(ConfigSettings.DetachCommand(137704), ConfigSettings.DetachCommand(137708)));
+                ViewDesigner.DetachCommand(this.variableInstance, ConfigSettings.DetachCommand(137712));
+                Method.DetachCommand(this.variableInstance, StreamInvoker.DetachCommand(183877));
+                FormConverter.DetachCommand(this.variableInstance, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(137716));
+                ComponentContext.DetachCommand(this.variableInstance, ConfigSettings.DetachCommand(137720) != 0);
+
+                AssemblySetDiskLayout.DetachCommand(this.TermsAcceptance, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137724));
+                LineSite.DetachCommand(this.TermsAcceptance, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137728), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137732), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137736), (byte)ConfigSettings.DetachCommand(137740)));
+                PageSettings.DetachCommand(this.TermsAcceptance, PackageResolverDiskLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.TermsAcceptance, new System.Drawing.Point(ConfigSettings.DetachCommand(137744), ConfigSettings.DetachCommand(137748)));
+                PackageAttribute.DetachCommand(this.TermsAcceptance, StreamInvoker.DetachCommand(183892));
+                StubList.DetachCommand(this.TermsAcceptance, new System.Drawing.Size(ConfigSettings.DetachCommand(137752), ConfigSettings.DetachCommand(137756)));
+                ViewDesigner.DetachCommand(this.TermsAcceptance, ConfigSettings.DetachCommand(137760));
+                Method.DetachCommand(this.TermsAcceptance, StreamInvoker.DetachCommand(183923));
+                StubOptionsDiskLayout.DetachCommand(this.TermsAcceptance, null);
+                ComponentContext.DetachCommand(this.TermsAcceptance, ConfigSettings.DetachCommand(137764) != 0);
+                StubConverter.DetachCommand(this.TermsAcceptance, new System.EventHandler(TestRegistry));
+
+                LineSite.DetachCommand(this.rootLock, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137768), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137772), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137776), (byte)ConfigSettings.DetachCommand(137780)));
+                PageSettings.DetachCommand(this.rootLock, PackageResolverDiskLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.rootLock, new System.Drawing.Point(ConfigSettings.DetachCommand(137784), ConfigSettings.DetachCommand(137788)));
+                PackageAttribute.DetachCommand(this.rootLock, StreamInvoker.DetachCommand(39641));
+                StubList.DetachCommand(this.rootLock, new System.Drawing.Size(ConfigSettings.DetachCommand(137792), ConfigSettings.DetachCommand(137796)));
+                ViewDesigner.DetachCommand(this.rootLock, ConfigSettings.DetachCommand(137800));
+                Method.DetachCommand(this.rootLock, StreamInvoker.DetachCommand(184038));
+                FormConverter.DetachCommand(this.rootLock, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(137804));
+
+                LineSite.DetachCommand(this.button3, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137808), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137812), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137816), (byte)ConfigSettings.DetachCommand(137820)));
+                PageSettings.DetachCommand(this.button3, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button3, new System.Drawing.Point(ConfigSettings.DetachCommand(137824), ConfigSettings.DetachCommand(137828)));
+                PackageAttribute.DetachCommand(this.button3, StreamInvoker.DetachCommand(56024));
+                StubList.DetachCommand(this.button3, new System.Drawing.Size(ConfigSettings.DetachCommand(137832), ConfigSettings.DetachCommand(137836)));
+                ViewDesigner.DetachCommand(this.button3, ConfigSettings.DetachCommand(137840));
+                Method.DetachCommand(this.button3, StreamInvoker.DetachCommand(184071));
+                PackageType.DetachCommand(this.button3, ConfigSettings.DetachCommand(137844) != 0);
+                ComponentContext.DetachCommand(this.button3, ConfigSettings.DetachCommand(137848) != 0);
+                StreamInfo.DetachCommand(this.button3, new System.EventHandler(ListWindow));
+
+                LineSite.DetachCommand(this.button4, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137852), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137856), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137860), (byte)ConfigSettings.DetachCommand(137864)));
+                PageSettings.DetachCommand(this.button4, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button4, new System.Drawing.Point(ConfigSettings.DetachCommand(137868), ConfigSettings.DetachCommand(137872)));
+                PackageAttribute.DetachCommand(this.button4, StreamInvoker.DetachCommand(49746));
+                StubList.DetachCommand(this.button4, new System.Drawing.Size(ConfigSettings.DetachCommand(137876), ConfigSettings.DetachCommand(137880)));
+                ViewDesigner.DetachCommand(this.button4, ConfigSettings.DetachCommand(137884));
+                Method.DetachCommand(this.button4, StreamInvoker.DetachCommand(184080));
+                PackageType.DetachCommand(this.button4, ConfigSettings.DetachCommand(137888) != 0);
+                ComponentContext.DetachCommand(this.button4, ConfigSettings.DetachCommand(137892) != 0);
+                StreamInfo.DetachCommand(this.button4, new System.EventHandler(this.DetachCommand));
+
+                MenuSettings.DetachCommand(this.progressBar1, new System.Drawing.Point(ConfigSettings.DetachCommand(137896), ConfigSettings.DetachCommand(137900)));
+                DirectoryInvoker.DetachCommand(this.progressBar1, ConfigSettings.DetachCommand(137904));
+                PackageAttribute.DetachCommand(this.progressBar1, StreamInvoker.DetachCommand(39588));
+                StubList.DetachCommand(this.progressBar1, new System.Drawing.Size(ConfigSettings.DetachCommand(137908), ConfigSettings.DetachCommand(137912)));
+                FormHelper.DetachCommand(this.progressBar1, ConfigSettings.DetachCommand(137916));
+                ViewDesigner.DetachCommand(this.progressBar1, ConfigSettings.DetachCommand(137920));
+
+                LineSite.DetachCommand(this.button5, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137924), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137928), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137932), (byte)ConfigSettings.DetachCommand(137936)));
+                PageSettings.DetachCommand(this.button5, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button5, new System.Drawing.Point(ConfigSettings.DetachCommand(137940), ConfigSettings.DetachCommand(137944)));
+                PackageAttribute.DetachCommand(this.button5, StreamInvoker.DetachCommand(12791));
+                StubList.DetachCommand(this.button5, new System.Drawing.Size(ConfigSettings.DetachCommand(137948), ConfigSettings.DetachCommand(137952)));
+                ViewDesigner.DetachCommand(this.button5, ConfigSettings.DetachCommand(137956));
+                Method.DetachCommand(this.button5, StreamInvoker.DetachCommand(184107));
+                PackageType.DetachCommand(this.button5, ConfigSettings.DetachCommand(137960) != 0);
+                StreamInfo.DetachCommand(this.button5, new System.EventHandler(AllocateDirectory));
+
+                LineSite.DetachCommand(this.button6, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137964), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137968), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137972), (byte)ConfigSettings.DetachCommand(137976)));
+                PageSettings.DetachCommand(this.button6, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button6, new System.Drawing.Point(ConfigSettings.DetachCommand(137980), ConfigSettings.DetachCommand(137984)));
+                PackageAttribute.DetachCommand(this.button6, StreamInvoker.DetachCommand(184124));
+                StubList.DetachCommand(this.button6, new System.Drawing.Size(ConfigSettings.DetachCommand(137988), ConfigSettings.DetachCommand(137992)));
+                ViewDesigner.DetachCommand(this.button6, ConfigSettings.DetachCommand(137996));
+                Method.DetachCommand(this.button6, StreamInvoker.DetachCommand(184155));
+                PackageType.DetachCommand(this.button6, ConfigSettings.DetachCommand(138000) != 0);
+                StreamInfo.DetachCommand(this.button6, new System.EventHandler(ListLine));
+
+                BuilderScopeDiskLayout.DetachCommand(this.tabPage3, StreamInvoker.DetachCommand(184080));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.textBox3);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.groupBox6);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.groupBox7);
+                MenuSettings.DetachCommand(this.tabPage3, new System.Drawing.Point(ConfigSettings.DetachCommand(138004), ConfigSettings.DetachCommand(138008)));
+                PackageAttribute.DetachCommand(this.tabPage3, StreamInvoker.DetachCommand(184214));
+                StubList.DetachCommand(this.tabPage3, new System.Drawing.Size(ConfigSettings.DetachCommand(138012), ConfigSettings.DetachCommand(138016)));
+                ViewDesigner.DetachCommand(this.tabPage3, ConfigSettings.DetachCommand(138020));
+                Method.DetachCommand(this.tabPage3, StreamInvoker.DetachCommand(184219));
+
+                DomainType.DetachCommand(this.textBox3, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138024), ConfigSettings.DetachCommand(138028), ConfigSettings.DetachCommand(138032)));
+                ResourceEditorDiskLayout.DetachCommand(this.textBox3, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(138036));
+                LineSite.DetachCommand(this.textBox3, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138040), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138044), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138048), (byte)ConfigSettings.DetachCommand(138052)));
+                PageSettings.DetachCommand(this.textBox3, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox3, new System.Drawing.Point(ConfigSettings.DetachCommand(138056), ConfigSettings.DetachCommand(138060)));
+                DockingPaneList.DetachCommand(this.textBox3, ConfigSettings.DetachCommand(138064) != 0);
+                PackageAttribute.DetachCommand(this.textBox3, StreamInvoker.DetachCommand(184246));
+                StubList.DetachCommand(this.textBox3, new System.Drawing.Size(ConfigSettings.DetachCommand(138068), ConfigSettings.DetachCommand(138072)));
+                ViewDesigner.DetachCommand(this.textBox3, ConfigSettings.DetachCommand(138076));
+                Method.DetachCommand(this.textBox3, StreamInvoker.DetachCommand(111110));
+
+                DomainType.DetachCommand(this.groupBox6, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138080), ConfigSettings.DetachCommand(138084), ConfigSettings.DetachCommand(138088)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox6), this.userDataInitialized);
+                LineSite.DetachCommand(this.groupBox6, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138092), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138096), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138100), (byte)ConfigSettings.DetachCommand(138104)));
+                PageSettings.DetachCommand(this.groupBox6, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox6, new System.Drawing.Point(ConfigSettings.DetachCommand(138108), ConfigSettings.DetachCommand(138112)));
+                PackageAttribute.DetachCommand(this.groupBox6, StreamInvoker.DetachCommand(52112));
+                StubList.DetachCommand(this.groupBox6, new System.Drawing.Size(ConfigSettings.DetachCommand(138116), ConfigSettings.DetachCommand(138120)));
+                ViewDesigner.DetachCommand(this.groupBox6, ConfigSettings.DetachCommand(138124));
+                StoreConverter.DetachCommand(this.groupBox6, ConfigSettings.DetachCommand(138128) != 0);
+
+                LineSite.DetachCommand(this.userDataInitialized, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138132), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138136), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138140), (byte)ConfigSettings.DetachCommand(138144)));
+                PageSettings.DetachCommand(this.userDataInitialized, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.userDataInitialized, new System.Drawing.Point(ConfigSettings.DetachCommand(138148), ConfigSettings.DetachCommand(138152)));
+                PackageAttribute.DetachCommand(this.userDataInitialized, StreamInvoker.DetachCommand(49322));
+                StubList.DetachCommand(this.userDataInitialized, new System.Drawing.Size(ConfigSettings.DetachCommand(138156), ConfigSettings.DetachCommand(138160)));
+                ViewDesigner.DetachCommand(this.userDataInitialized, ConfigSettings.DetachCommand(138164));
+                Method.DetachCommand(this.userDataInitialized, StreamInvoker.DetachCommand(184295));
+                PackageType.DetachCommand(this.userDataInitialized, ConfigSettings.DetachCommand(138168) != 0);
+                StreamInfo.DetachCommand(this.userDataInitialized, new System.EventHandler(TestPage));
+
+                DomainType.DetachCommand(this.groupBox7, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138172), ConfigSettings.DetachCommand(138176), ConfigSettings.DetachCommand(138180)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.textBox4);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.button7);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.button8);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.versionCount);
+                LineSite.DetachCommand(this.groupBox7, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138184), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138188), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138192), (byte)ConfigSettings.DetachCommand(138196)));
+                PageSettings.DetachCommand(this.groupBox7, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox7, new System.Drawing.Point(ConfigSettings.DetachCommand(138200), ConfigSettings.DetachCommand(138204)));
+                PackageAttribute.DetachCommand(this.groupBox7, StreamInvoker.DetachCommand(50693));
+                StubList.DetachCommand(this.groupBox7, new System.Drawing.Size(ConfigSettings.DetachCommand(138208), ConfigSettings.DetachCommand(138212)));
+                ViewDesigner.DetachCommand(this.groupBox7, ConfigSettings.DetachCommand(138216));
+                StoreConverter.DetachCommand(this.groupBox7, ConfigSettings.DetachCommand(138220) != 0);
+                Method.DetachCommand(this.groupBox7, StreamInvoker.DetachCommand(184310));
+
+                ServerCollectionDiskLayout.DetachCommand(this.textBox4, (System.Windows.Forms.AnchorStyles)ConfigSettings.DetachCommand(138224));
+                DomainType.DetachCommand(this.textBox4, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138228), ConfigSettings.DetachCommand(138232), ConfigSettings.DetachCommand(138236)));
+                PageSettings.DetachCommand(this.textBox4, DialogQueue.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox4, new System.Drawing.Point(ConfigSettings.DetachCommand(138240), ConfigSettings.DetachCommand(138244)));
+                DockingPaneList.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138248) != 0);
+                PackageAttribute.DetachCommand(this.textBox4, StreamInvoker.DetachCommand(184373));
+                BuilderSet.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138252) != 0);
+                StubList.DetachCommand(this.textBox4, new System.Drawing.Size(ConfigSettings.DetachCommand(138256), ConfigSettings.DetachCommand(138260)));
+                ViewDesigner.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138264));
+
+                LineSite.DetachCommand(this.button7, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138268), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138272), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138276), (byte)ConfigSettings.DetachCommand(138280)));
+                PageSettings.DetachCommand(this.button7, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button7, new System.Drawing.Point(ConfigSettings.DetachCommand(138284), ConfigSettings.DetachCommand(138288)));
+                PackageAttribute.DetachCommand(this.button7, StreamInvoker.DetachCommand(49525));
+                StubList.DetachCommand(this.button7, new System.Drawing.Size(ConfigSettings.DetachCommand(138292), ConfigSettings.DetachCommand(138296)));
+                ViewDesigner.DetachCommand(this.button7, ConfigSettings.DetachCommand(138300));
+                Method.DetachCommand(this.button7, StreamInvoker.DetachCommand(184402));
+                PackageType.DetachCommand(this.button7, ConfigSettings.DetachCommand(138304) != 0);
+                StreamInfo.DetachCommand(this.button7, new System.EventHandler(SortXmlFile));
+
+                LineSite.DetachCommand(this.button8, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138308), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138312), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138316), (byte)ConfigSettings.DetachCommand(138320)));
+                PageSettings.DetachCommand(this.button8, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button8, new System.Drawing.Point(ConfigSettings.DetachCommand(138324), ConfigSettings.DetachCommand(138328)));
+                PackageAttribute.DetachCommand(this.button8, StreamInvoker.DetachCommand(49544));
+                StubList.DetachCommand(this.button8, new System.Drawing.Size(ConfigSettings.DetachCommand(138332), ConfigSettings.DetachCommand(138336)));
+                ViewDesigner.DetachCommand(this.button8, ConfigSettings.DetachCommand(138340));
+                Method.DetachCommand(this.button8, StreamInvoker.DetachCommand(184437));
+                PackageType.DetachCommand(this.button8, ConfigSettings.DetachCommand(138344) != 0);
+                StreamInfo.DetachCommand(this.button8, new System.EventHandler(RemoveDrive));
+
+                LineSite.DetachCommand(this.versionCount, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138348), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138352), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138356), (byte)ConfigSettings.DetachCommand(138360)));
+                PageSettings.DetachCommand(this.versionCount, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.versionCount, new System.Drawing.Point(ConfigSettings.DetachCommand(138364), ConfigSettings.DetachCommand(138368)));
+                PackageAttribute.DetachCommand(this.versionCount, StreamInvoker.DetachCommand(50258));
+                StubList.DetachCommand(this.versionCount, new System.Drawing.Size(ConfigSettings.DetachCommand(138372), ConfigSettings.DetachCommand(138376)));
+                ViewDesigner.DetachCommand(this.versionCount, ConfigSettings.DetachCommand(138380));
+                Method.DetachCommand(this.versionCount, StreamInvoker.DetachCommand(184464));
+                PackageType.DetachCommand(this.versionCount, ConfigSettings.DetachCommand(138384) != 0);
+                StreamInfo.DetachCommand(this.versionCount, new System.EventHandler(HideToolbox));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage4), this.groupBox8);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage4), this.groupBox9);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage4), this.lineAvailable);
+                MenuSettings.DetachCommand(this.tabPage4, new System.Drawing.Point(ConfigSettings.DetachCommand(138388), ConfigSettings.DetachCommand(138392)));
+                PackageAttribute.DetachCommand(this.tabPage4, StreamInvoker.DetachCommand(184505));
+                StubList.DetachCommand(this.tabPage4, new System.Drawing.Size(ConfigSettings.DetachCommand(138396), ConfigSettings.DetachCommand(138400)));
+                ViewDesigner.DetachCommand(this.tabPage4, ConfigSettings.DetachCommand(138404));
+                Method.DetachCommand(this.tabPage4, StreamInvoker.DetachCommand(184510));
+
+                DomainType.DetachCommand(this.groupBox8, ControlTable.DetachCommand());
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox8), this.button9);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox8), this.button10);
+                LineSite.DetachCommand(this.groupBox8, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138408), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138412), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138416), (byte)ConfigSettings.DetachCommand(138420)));
+                PageSettings.DetachCommand(this.groupBox8, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox8, new System.Drawing.Point(ConfigSettings.DetachCommand(138424), ConfigSettings.DetachCommand(138428)));
+                PackageAttribute.DetachCommand(this.groupBox8, StreamInvoker.DetachCommand(51655));
+                StubList.DetachCommand(this.groupBox8, new System.Drawing.Size(ConfigSettings.DetachCommand(138432), ConfigSettings.DetachCommand(138436)));
+                ViewDesigner.DetachCommand(this.groupBox8, ConfigSettings.DetachCommand(138440));
+                StoreConverter.DetachCommand(this.groupBox8, ConfigSettings.DetachCommand(138444) != 0);
+
+                LineSite.DetachCommand(this.button9, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138448), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138452), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138456), (byte)ConfigSettings.DetachCommand(138460)));
+                PageSettings.DetachCommand(this.button9, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button9, new System.Drawing.Point(ConfigSettings.DetachCommand(138464), ConfigSettings.DetachCommand(138468)));
+                PackageAttribute.DetachCommand(this.button9, StreamInvoker.DetachCommand(49166));
+                StubList.DetachCommand(this.button9, new System.Drawing.Size(ConfigSettings.DetachCommand(138472), ConfigSettings.DetachCommand(138476)));
+                ViewDesigner.DetachCommand(this.button9, ConfigSettings.DetachCommand(138480));
+                Method.DetachCommand(this.button9, StreamInvoker.DetachCommand(33277));
+                PackageType.DetachCommand(this.button9, ConfigSettings.DetachCommand(138484) != 0);
+                StreamInfo.DetachCommand(this.button9, new System.EventHandler(ToggleTreeNode));
+
+                LineSite.DetachCommand(this.button10, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138488), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138492), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138496), (byte)ConfigSettings.DetachCommand(138500)));
+                PageSettings.DetachCommand(this.button10, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button10, new System.Drawing.Point(ConfigSettings.DetachCommand(138504), ConfigSettings.DetachCommand(138508)));
+                PackageAttribute.DetachCommand(this.button10, StreamInvoker.DetachCommand(49301));
+                StubList.DetachCommand(this.button10, new System.Drawing.Size(ConfigSettings.DetachCommand(138512), ConfigSettings.DetachCommand(138516)));
+                ViewDesigner.DetachCommand(this.button10, ConfigSettings.DetachCommand(138520));
+                Method.DetachCommand(this.button10, StreamInvoker.DetachCommand(184071));
+                PackageType.DetachCommand(this.button10, ConfigSettings.DetachCommand(138524) != 0);
+                StreamInfo.DetachCommand(this.button10, new System.EventHandler(GenerateConnection));
+
+                DomainType.DetachCommand(this.groupBox9, ControlTable.DetachCommand());
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.label1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.nextSyncObject);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox5);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.sessionSet);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.previousNames);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.pathPosition);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox6);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox7);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.filterCache);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.nextCaption);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.label2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.optionsPosition);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox8);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox9);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.namesToken);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.firstPropStore);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.label3);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.textBox10);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox9), this.categoryCollection);
+                LineSite.DetachCommand(this.groupBox9, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138528), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138532), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138536), (byte)ConfigSettings.DetachCommand(138540)));
+                PageSettings.DetachCommand(this.groupBox9, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox9, new System.Drawing.Point(ConfigSettings.DetachCommand(138544), ConfigSettings.DetachCommand(138548)));
+                PackageAttribute.DetachCommand(this.groupBox9, StreamInvoker.DetachCommand(52062));
+                StubList.DetachCommand(this.groupBox9, new System.Drawing.Size(ConfigSettings.DetachCommand(138552), ConfigSettings.DetachCommand(138556)));
+                ViewDesigner.DetachCommand(this.groupBox9, ConfigSettings.DetachCommand(138560));
+                StoreConverter.DetachCommand(this.groupBox9, ConfigSettings.DetachCommand(138564) != 0);
+                Method.DetachCommand(this.groupBox9, StreamInvoker.DetachCommand(184535));
+
+                LineSite.DetachCommand(this.label1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(138568), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138572), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138576), (byte)ConfigSettings.DetachCommand(138580)));
+                PageSettings.DetachCommand(this.label1, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.label1, new System.Drawing.Point(ConfigSettings.DetachCommand(138584), ConfigSettings.DetachCommand(138588)));
+                PackageAttribute.DetachCommand(this.label1, StreamInvoker.DetachCommand(184601));
+                StubList.DetachCommand(this.label1, new System.Drawing.Size(ConfigSettings.DetachCommand(138592), ConfigSettings.DetachCommand(138596)));
+                ViewDesigner.DetachCommand(this.label1, ConfigSettings.DetachCommand(138600));
+                Method.DetachCommand(this.label1, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.label1, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138604));
+                ComponentContext.DetachCommand(this.label1, ConfigSettings.DetachCommand(138608) != 0);
+
+                DomainType.DetachCommand(this.nextSyncObject, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138612), ConfigSettings.DetachCommand(138616), ConfigSettings.DetachCommand(138620)));
+                LineSite.DetachCommand(this.nextSyncObject, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138624), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138628), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138632), (byte)ConfigSettings.DetachCommand(138636)));
+                PageSettings.DetachCommand(this.nextSyncObject, Reference.DetachCommand());
+                MenuSettings.DetachCommand(this.nextSyncObject, new System.Drawing.Point(ConfigSettings.DetachCommand(138640), ConfigSettings.DetachCommand(138644)));
+                PackageAttribute.DetachCommand(this.nextSyncObject, StreamInvoker.DetachCommand(40840));
+                StubList.DetachCommand(this.nextSyncObject, new System.Drawing.Size(ConfigSettings.DetachCommand(138648), ConfigSettings.DetachCommand(138652)));
+                ViewDesigner.DetachCommand(this.nextSyncObject, ConfigSettings.DetachCommand(138656));
+                Method.DetachCommand(this.nextSyncObject, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(184632)));
+                FormConverter.DetachCommand(this.nextSyncObject, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138660));
+
+                LineSite.DetachCommand(this.textBox5, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138664), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138668), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138672), (byte)ConfigSettings.DetachCommand(138676)));
+                PageSettings.DetachCommand(this.textBox5, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox5, new System.Drawing.Point(ConfigSettings.DetachCommand(138680), ConfigSettings.DetachCommand(138684)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox5, ConfigSettings.DetachCommand(138688));
+                PackageAttribute.DetachCommand(this.textBox5, StreamInvoker.DetachCommand(184657));
+                StubList.DetachCommand(this.textBox5, new System.Drawing.Size(ConfigSettings.DetachCommand(138692), ConfigSettings.DetachCommand(138696)));
+                ViewDesigner.DetachCommand(this.textBox5, ConfigSettings.DetachCommand(138700));
+
+                LineSite.DetachCommand(this.sessionSet, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(138704), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138708), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138712), (byte)ConfigSettings.DetachCommand(138716)));
+                PageSettings.DetachCommand(this.sessionSet, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.sessionSet, new System.Drawing.Point(ConfigSettings.DetachCommand(138720), ConfigSettings.DetachCommand(138724)));
+                PackageAttribute.DetachCommand(this.sessionSet, StreamInvoker.DetachCommand(184670));
+                StubList.DetachCommand(this.sessionSet, new System.Drawing.Size(ConfigSettings.DetachCommand(138728), ConfigSettings.DetachCommand(138732)));
+                ViewDesigner.DetachCommand(this.sessionSet, ConfigSettings.DetachCommand(138736));
+                Method.DetachCommand(this.sessionSet, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.sessionSet, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138740));
+                ComponentContext.DetachCommand(this.sessionSet, ConfigSettings.DetachCommand(138744) != 0);
+
+                LineSite.DetachCommand(this.previousNames, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138748), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138752), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138756), (byte)ConfigSettings.DetachCommand(138760)));
+                PageSettings.DetachCommand(this.previousNames, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.previousNames, new System.Drawing.Point(ConfigSettings.DetachCommand(138764), ConfigSettings.DetachCommand(138768)));
+                PackageAttribute.DetachCommand(this.previousNames, StreamInvoker.DetachCommand(50219));
+                StubList.DetachCommand(this.previousNames, new System.Drawing.Size(ConfigSettings.DetachCommand(138772), ConfigSettings.DetachCommand(138776)));
+                ViewDesigner.DetachCommand(this.previousNames, ConfigSettings.DetachCommand(138780));
+                Method.DetachCommand(this.previousNames, StreamInvoker.DetachCommand(24356));
+                FormConverter.DetachCommand(this.previousNames, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138784));
+
+                LineSite.DetachCommand(this.pathPosition, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(138788), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138792), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138796), (byte)ConfigSettings.DetachCommand(138800)));
+                PageSettings.DetachCommand(this.pathPosition, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.pathPosition, new System.Drawing.Point(ConfigSettings.DetachCommand(138804), ConfigSettings.DetachCommand(138808)));
+                PackageAttribute.DetachCommand(this.pathPosition, StreamInvoker.DetachCommand(184691));
+                StubList.DetachCommand(this.pathPosition, new System.Drawing.Size(ConfigSettings.DetachCommand(138812), ConfigSettings.DetachCommand(138816)));
+                ViewDesigner.DetachCommand(this.pathPosition, ConfigSettings.DetachCommand(138820));
+                Method.DetachCommand(this.pathPosition, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.pathPosition, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138824));
+                ComponentContext.DetachCommand(this.pathPosition, ConfigSettings.DetachCommand(138828) != 0);
+
+                LineSite.DetachCommand(this.textBox6, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138832), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138836), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138840), (byte)ConfigSettings.DetachCommand(138844)));
+                PageSettings.DetachCommand(this.textBox6, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox6, new System.Drawing.Point(ConfigSettings.DetachCommand(138848), ConfigSettings.DetachCommand(138852)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox6, ConfigSettings.DetachCommand(138856));
+                PackageAttribute.DetachCommand(this.textBox6, StreamInvoker.DetachCommand(184720));
+                StubList.DetachCommand(this.textBox6, new System.Drawing.Size(ConfigSettings.DetachCommand(138860), ConfigSettings.DetachCommand(138864)));
+                ViewDesigner.DetachCommand(this.textBox6, ConfigSettings.DetachCommand(138868));
+
+                LineSite.DetachCommand(this.textBox7, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138872), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138876), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138880), (byte)ConfigSettings.DetachCommand(138884)));
+                PageSettings.DetachCommand(this.textBox7, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox7, new System.Drawing.Point(ConfigSettings.DetachCommand(138888), ConfigSettings.DetachCommand(138892)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox7, ConfigSettings.DetachCommand(138896));
+                PackageAttribute.DetachCommand(this.textBox7, StreamInvoker.DetachCommand(184743));
+                StubList.DetachCommand(this.textBox7, new System.Drawing.Size(ConfigSettings.DetachCommand(138900), ConfigSettings.DetachCommand(138904)));
+                ViewDesigner.DetachCommand(this.textBox7, ConfigSettings.DetachCommand(138908));
+
+                LineSite.DetachCommand(this.filterCache, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(138912), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138916), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138920), (byte)ConfigSettings.DetachCommand(138924)));
+                PageSettings.DetachCommand(this.filterCache, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.filterCache, new System.Drawing.Point(ConfigSettings.DetachCommand(138928), ConfigSettings.DetachCommand(138932)));
+                PackageAttribute.DetachCommand(this.filterCache, StreamInvoker.DetachCommand(184758));
+                StubList.DetachCommand(this.filterCache, new System.Drawing.Size(ConfigSettings.DetachCommand(138936), ConfigSettings.DetachCommand(138940)));
+                ViewDesigner.DetachCommand(this.filterCache, ConfigSettings.DetachCommand(138944));
+                Method.DetachCommand(this.filterCache, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.filterCache, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138948));
+                ComponentContext.DetachCommand(this.filterCache, ConfigSettings.DetachCommand(138952) != 0);
+
+                LineSite.DetachCommand(this.nextCaption, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138956), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138960), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138964), (byte)ConfigSettings.DetachCommand(138968)));
+                PageSettings.DetachCommand(this.nextCaption, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.nextCaption, new System.Drawing.Point(ConfigSettings.DetachCommand(138972), ConfigSettings.DetachCommand(138976)));
+                PackageAttribute.DetachCommand(this.nextCaption, StreamInvoker.DetachCommand(50232));
+                StubList.DetachCommand(this.nextCaption, new System.Drawing.Size(ConfigSettings.DetachCommand(138980), ConfigSettings.DetachCommand(138984)));
+                ViewDesigner.DetachCommand(this.nextCaption, ConfigSettings.DetachCommand(138988));
+                Method.DetachCommand(this.nextCaption, StreamInvoker.DetachCommand(33421));
+                FormConverter.DetachCommand(this.nextCaption, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(138992));
+
+                LineSite.DetachCommand(this.label2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138996), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139000), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139004), (byte)ConfigSettings.DetachCommand(139008)));
+                PageSettings.DetachCommand(this.label2, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.label2, new System.Drawing.Point(ConfigSettings.DetachCommand(139012), ConfigSettings.DetachCommand(139016)));
+                PackageAttribute.DetachCommand(this.label2, StreamInvoker.DetachCommand(49639));
+                StubList.DetachCommand(this.label2, new System.Drawing.Size(ConfigSettings.DetachCommand(139020), ConfigSettings.DetachCommand(139024)));
+                ViewDesigner.DetachCommand(this.label2, ConfigSettings.DetachCommand(139028));
+                Method.DetachCommand(this.label2, StreamInvoker.DetachCommand(5133));
+                FormConverter.DetachCommand(this.label2, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139032));
+
+                LineSite.DetachCommand(this.optionsPosition, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(139036), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139040), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139044), (byte)ConfigSettings.DetachCommand(139048)));
+                PageSettings.DetachCommand(this.optionsPosition, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.optionsPosition, new System.Drawing.Point(ConfigSettings.DetachCommand(139052), ConfigSettings.DetachCommand(139056)));
+                PackageAttribute.DetachCommand(this.optionsPosition, StreamInvoker.DetachCommand(184783));
+                StubList.DetachCommand(this.optionsPosition, new System.Drawing.Size(ConfigSettings.DetachCommand(139060), ConfigSettings.DetachCommand(139064)));
+                ViewDesigner.DetachCommand(this.optionsPosition, ConfigSettings.DetachCommand(139068));
+                Method.DetachCommand(this.optionsPosition, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.optionsPosition, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139072));
+                ComponentContext.DetachCommand(this.optionsPosition, ConfigSettings.DetachCommand(139076) != 0);
+
+                LineSite.DetachCommand(this.textBox8, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139080), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139084), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139088), (byte)ConfigSettings.DetachCommand(139092)));
+                PageSettings.DetachCommand(this.textBox8, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox8, new System.Drawing.Point(ConfigSettings.DetachCommand(139096), ConfigSettings.DetachCommand(139100)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox8, ConfigSettings.DetachCommand(139104));
+                PackageAttribute.DetachCommand(this.textBox8, StreamInvoker.DetachCommand(184808));
+                StubList.DetachCommand(this.textBox8, new System.Drawing.Size(ConfigSettings.DetachCommand(139108), ConfigSettings.DetachCommand(139112)));
+                ViewDesigner.DetachCommand(this.textBox8, ConfigSettings.DetachCommand(139116));
+
+                LineSite.DetachCommand(this.textBox9, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139120), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139124), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139128), (byte)ConfigSettings.DetachCommand(139132)));
+                PageSettings.DetachCommand(this.textBox9, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox9, new System.Drawing.Point(ConfigSettings.DetachCommand(139136), ConfigSettings.DetachCommand(139140)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox9, ConfigSettings.DetachCommand(139144));
+                PackageAttribute.DetachCommand(this.textBox9, StreamInvoker.DetachCommand(184827));
+                StubList.DetachCommand(this.textBox9, new System.Drawing.Size(ConfigSettings.DetachCommand(139148), ConfigSettings.DetachCommand(139152)));
+                ViewDesigner.DetachCommand(this.textBox9, ConfigSettings.DetachCommand(139156));
+
+                LineSite.DetachCommand(this.namesToken, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(184586), ConfigSettings.btr(139160), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139164), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139168), (byte)ConfigSettings.DetachCommand(139172)));
+                PageSettings.DetachCommand(this.namesToken, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.namesToken, new System.Drawing.Point(ConfigSettings.DetachCommand(139176), ConfigSettings.DetachCommand(139180)));
+                PackageAttribute.DetachCommand(this.namesToken, StreamInvoker.DetachCommand(184852));
+                StubList.DetachCommand(this.namesToken, new System.Drawing.Size(ConfigSettings.DetachCommand(139184), ConfigSettings.DetachCommand(139188)));
+                ViewDesigner.DetachCommand(this.namesToken, ConfigSettings.DetachCommand(139192));
+                Method.DetachCommand(this.namesToken, StreamInvoker.DetachCommand(162351));
+                FormConverter.DetachCommand(this.namesToken, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139196));
+                ComponentContext.DetachCommand(this.namesToken, ConfigSettings.DetachCommand(139200) != 0);
+
+                LineSite.DetachCommand(this.firstPropStore, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139204), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139208), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139212), (byte)ConfigSettings.DetachCommand(139216)));
+                PageSettings.DetachCommand(this.firstPropStore, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.firstPropStore, new System.Drawing.Point(ConfigSettings.DetachCommand(139220), ConfigSettings.DetachCommand(139224)));
+                PackageAttribute.DetachCommand(this.firstPropStore, StreamInvoker.DetachCommand(41145));
+                StubList.DetachCommand(this.firstPropStore, new System.Drawing.Size(ConfigSettings.DetachCommand(139228), ConfigSettings.DetachCommand(139232)));
+                ViewDesigner.DetachCommand(this.firstPropStore, ConfigSettings.DetachCommand(139236));
+                Method.DetachCommand(this.firstPropStore, StreamInvoker.DetachCommand(184871));
+                FormConverter.DetachCommand(this.firstPropStore, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139240));
+
+                LineSite.DetachCommand(this.label3, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139244), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139248), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139252), (byte)ConfigSettings.DetachCommand(139256)));
+                PageSettings.DetachCommand(this.label3, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.label3, new System.Drawing.Point(ConfigSettings.DetachCommand(139260), ConfigSettings.DetachCommand(139264)));
+                PackageAttribute.DetachCommand(this.label3, StreamInvoker.DetachCommand(55952));
+                StubList.DetachCommand(this.label3, new System.Drawing.Size(ConfigSettings.DetachCommand(139268), ConfigSettings.DetachCommand(139272)));
+                ViewDesigner.DetachCommand(this.label3, ConfigSettings.DetachCommand(139276));
+                Method.DetachCommand(this.label3, StreamInvoker.DetachCommand(184886));
+                FormConverter.DetachCommand(this.label3, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139280));
+
+                LineSite.DetachCommand(this.textBox10, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139284), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139288), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139292), (byte)ConfigSettings.DetachCommand(139296)));
+                PageSettings.DetachCommand(this.textBox10, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox10, new System.Drawing.Point(ConfigSettings.DetachCommand(139300), ConfigSettings.DetachCommand(139304)));
+                SymbolQueueDiskLayout.DetachCommand(this.textBox10, ConfigSettings.DetachCommand(139308));
+                PackageAttribute.DetachCommand(this.textBox10, StreamInvoker.DetachCommand(184913));
+                StubList.DetachCommand(this.textBox10, new System.Drawing.Size(ConfigSettings.DetachCommand(139312), ConfigSettings.DetachCommand(139316)));
+                ViewDesigner.DetachCommand(this.textBox10, ConfigSettings.DetachCommand(139320));
+
+                LineSite.DetachCommand(this.categoryCollection, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139324), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139328), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139332), (byte)ConfigSettings.DetachCommand(139336)));
+                PageSettings.DetachCommand(this.categoryCollection, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.categoryCollection, new System.Drawing.Point(ConfigSettings.DetachCommand(139340), ConfigSettings.DetachCommand(139344)));
+                PackageAttribute.DetachCommand(this.categoryCollection, StreamInvoker.DetachCommand(40506));
+                StubList.DetachCommand(this.categoryCollection, new System.Drawing.Size(ConfigSettings.DetachCommand(139348), ConfigSettings.DetachCommand(139352)));
+                ViewDesigner.DetachCommand(this.categoryCollection, ConfigSettings.DetachCommand(139356));
+                Method.DetachCommand(this.categoryCollection, StreamInvoker.DetachCommand(39654));
+                FormConverter.DetachCommand(this.categoryCollection, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139360));
+
+                ServerCollectionDiskLayout.DetachCommand(this.lineAvailable, (System.Windows.Forms.AnchorStyles)ConfigSettings.DetachCommand(139364));
+                DomainType.DetachCommand(this.lineAvailable, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(139368), ConfigSettings.DetachCommand(139372), ConfigSettings.DetachCommand(139376)));
+                LineSite.DetachCommand(this.lineAvailable, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139380), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139384), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139388), (byte)ConfigSettings.DetachCommand(139392)));
+                PageSettings.DetachCommand(this.lineAvailable, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.lineAvailable, new System.Drawing.Point(ConfigSettings.DetachCommand(139396), ConfigSettings.DetachCommand(139400)));
+                PackageAttribute.DetachCommand(this.lineAvailable, StreamInvoker.DetachCommand(184932));
+                StubList.DetachCommand(this.lineAvailable, new System.Drawing.Size(ConfigSettings.DetachCommand(139404), ConfigSettings.DetachCommand(139408)));
+                ViewDesigner.DetachCommand(this.lineAvailable, ConfigSettings.DetachCommand(139412));
+                Method.DetachCommand(this.lineAvailable, StreamInvoker.DetachCommand(184957));
+                FormConverter.DetachCommand(this.lineAvailable, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139416));
+                ComponentContext.DetachCommand(this.lineAvailable, ConfigSettings.DetachCommand(139420) != 0);
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.generatorList), this.groupBox10);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.generatorList), this.groupBox11);
+                MenuSettings.DetachCommand(this.generatorList, new System.Drawing.Point(ConfigSettings.DetachCommand(139424), ConfigSettings.DetachCommand(139428)));
+                PackageAttribute.DetachCommand(this.generatorList, StreamInvoker.DetachCommand(185068));
+                StubList.DetachCommand(this.generatorList, new System.Drawing.Size(ConfigSettings.DetachCommand(139432), ConfigSettings.DetachCommand(139436)));
+                ViewDesigner.DetachCommand(this.generatorList, ConfigSettings.DetachCommand(139440));
+                Method.DetachCommand(this.generatorList, StreamInvoker.DetachCommand(185073));
+
+                DomainType.DetachCommand(this.groupBox10, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(139444), ConfigSettings.DetachCommand(139448), ConfigSettings.DetachCommand(139452)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox10), this.button11);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox10), this.button12);
+                LineSite.DetachCommand(this.groupBox10, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139456), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139460), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139464), (byte)ConfigSettings.DetachCommand(139468)));
+                PageSettings.DetachCommand(this.groupBox10, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox10, new System.Drawing.Point(ConfigSettings.DetachCommand(139472), ConfigSettings.DetachCommand(139476)));
+                PackageAttribute.DetachCommand(this.groupBox10, StreamInvoker.DetachCommand(50887));
+                StubList.DetachCommand(this.groupBox10, new System.Drawing.Size(ConfigSettings.DetachCommand(139480), ConfigSettings.DetachCommand(139484)));
+                ViewDesigner.DetachCommand(this.groupBox10, ConfigSettings.DetachCommand(139488));
+                StoreConverter.DetachCommand(this.groupBox10, ConfigSettings.DetachCommand(139492) != 0);
+
+                LineSite.DetachCommand(this.button11, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139496), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139500), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139504), (byte)ConfigSettings.DetachCommand(139508)));
+                PageSettings.DetachCommand(this.button11, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button11, new System.Drawing.Point(ConfigSettings.DetachCommand(139512), ConfigSettings.DetachCommand(139516)));
+                PackageAttribute.DetachCommand(this.button11, StreamInvoker.DetachCommand(12743));
+                StubList.DetachCommand(this.button11, new System.Drawing.Size(ConfigSettings.DetachCommand(139520), ConfigSettings.DetachCommand(139524)));
+                ViewDesigner.DetachCommand(this.button11, ConfigSettings.DetachCommand(139528));
+                Method.DetachCommand(this.button11, StreamInvoker.DetachCommand(184071));
+                PackageType.DetachCommand(this.button11, ConfigSettings.DetachCommand(139532) != 0);
+                StreamInfo.DetachCommand(this.button11, new System.EventHandler(ShowTreeNode));
+
+                LineSite.DetachCommand(this.button12, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139536), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139540), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139544), (byte)ConfigSettings.DetachCommand(139548)));
+                PageSettings.DetachCommand(this.button12, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button12, new System.Drawing.Point(ConfigSettings.DetachCommand(139552), ConfigSettings.DetachCommand(139556)));
+                PackageAttribute.DetachCommand(this.button12, StreamInvoker.DetachCommand(49124));
+                StubList.DetachCommand(this.button12, new System.Drawing.Size(ConfigSettings.DetachCommand(139560), ConfigSettings.DetachCommand(139564)));
+                ViewDesigner.DetachCommand(this.button12, ConfigSettings.DetachCommand(139568));
+                Method.DetachCommand(this.button12, StreamInvoker.DetachCommand(96267));
+                PackageType.DetachCommand(this.button12, ConfigSettings.DetachCommand(139572) != 0);
+                StreamInfo.DetachCommand(this.button12, new System.EventHandler(SaveAspect));
+
+                DomainType.DetachCommand(this.groupBox11, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(139576), ConfigSettings.DetachCommand(139580), ConfigSettings.DetachCommand(139584)));
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox11), this.nextGenerator);
+                LineSite.DetachCommand(this.groupBox11, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139588), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139592), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139596), (byte)ConfigSettings.DetachCommand(139600)));
+                PageSettings.DetachCommand(this.groupBox11, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox11, new System.Drawing.Point(ConfigSettings.DetachCommand(139604), ConfigSettings.DetachCommand(139608)));
+                PackageAttribute.DetachCommand(this.groupBox11, StreamInvoker.DetachCommand(50997));
+                StubList.DetachCommand(this.groupBox11, new System.Drawing.Size(ConfigSettings.DetachCommand(139612), ConfigSettings.DetachCommand(139616)));
+                ViewDesigner.DetachCommand(this.groupBox11, ConfigSettings.DetachCommand(139620));
+                StoreConverter.DetachCommand(this.groupBox11, ConfigSettings.DetachCommand(139624) != 0);
+                Method.DetachCommand(this.groupBox11, StreamInvoker.DetachCommand(185098));
+
+                DomainType.DetachCommand(this.nextGenerator, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(139628), ConfigSettings.DetachCommand(139632), ConfigSettings.DetachCommand(139636)));
+                LineSite.DetachCommand(this.nextGenerator, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139640), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139644), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139648), (byte)ConfigSettings.DetachCommand(139652)));
+                PageSettings.DetachCommand(this.nextGenerator, Reference.DetachCommand());
+                MenuSettings.DetachCommand(this.nextGenerator, new System.Drawing.Point(ConfigSettings.DetachCommand(139656), ConfigSettings.DetachCommand(139660)));
+                PackageAttribute.DetachCommand(this.nextGenerator, StreamInvoker.DetachCommand(39613));
+                StubList.DetachCommand(this.nextGenerator, new System.Drawing.Size(ConfigSettings.DetachCommand(139664), ConfigSettings.DetachCommand(139668)));
+                ViewDesigner.DetachCommand(this.nextGenerator, ConfigSettings.DetachCommand(139672));
+                Method.DetachCommand(this.nextGenerator, StreamInvoker.DetachCommand(185167));
+                FormConverter.DetachCommand(this.nextGenerator, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139676));
+
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage5), this.groupBox12);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage5), this.groupBox13);
+                MenuSettings.DetachCommand(this.tabPage5, new System.Drawing.Point(ConfigSettings.DetachCommand(139680), ConfigSettings.DetachCommand(139684)));
+                PackageAttribute.DetachCommand(this.tabPage5, StreamInvoker.DetachCommand(185533));
+                StubList.DetachCommand(this.tabPage5, new System.Drawing.Size(ConfigSettings.DetachCommand(139688), ConfigSettings.DetachCommand(139692)));
+                ViewDesigner.DetachCommand(this.tabPage5, ConfigSettings.DetachCommand(139696));
+                Method.DetachCommand(this.tabPage5, StreamInvoker.DetachCommand(185538));
+
+                DomainType.DetachCommand(this.groupBox12, ControlTable.DetachCommand());
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox12), this.button13);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox12), this.button14);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox12), this.button15);
+                LineSite.DetachCommand(this.groupBox12, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139700), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139704), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139708), (byte)ConfigSettings.DetachCommand(139712)));
+                PageSettings.DetachCommand(this.groupBox12, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox12, new System.Drawing.Point(ConfigSettings.DetachCommand(139716), ConfigSettings.DetachCommand(139720)));
+                PackageAttribute.DetachCommand(this.groupBox12, StreamInvoker.DetachCommand(51049));
+                StubList.DetachCommand(this.groupBox12, new System.Drawing.Size(ConfigSettings.DetachCommand(139724), ConfigSettings.DetachCommand(139728)));
+                ViewDesigner.DetachCommand(this.groupBox12, ConfigSettings.DetachCommand(139732));
+                StoreConverter.DetachCommand(this.groupBox12, ConfigSettings.DetachCommand(139736) != 0);
+
+                LineSite.DetachCommand(this.button13, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139740), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139744), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139748), (byte)ConfigSettings.DetachCommand(139752)));
+                PageSettings.DetachCommand(this.button13, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button13, new System.Drawing.Point(ConfigSettings.DetachCommand(139756), ConfigSettings.DetachCommand(139760)));
+                PackageAttribute.DetachCommand(this.button13, StreamInvoker.DetachCommand(48827));
+                StubList.DetachCommand(this.button13, new System.Drawing.Size(ConfigSettings.DetachCommand(139764), ConfigSettings.DetachCommand(139768)));
+                ViewDesigner.DetachCommand(this.button13, ConfigSettings.DetachCommand(139772));
+                Method.DetachCommand(this.button13, StreamInvoker.DetachCommand(96267));
+                PackageType.DetachCommand(this.button13, ConfigSettings.DetachCommand(139776) != 0);
+                StreamInfo.DetachCommand(this.button13, new System.EventHandler(OpenDrive));
+
+                LineSite.DetachCommand(this.button14, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139780), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139784), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139788), (byte)ConfigSettings.DetachCommand(139792)));
+                PageSettings.DetachCommand(this.button14, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button14, new System.Drawing.Point(ConfigSettings.DetachCommand(139796), ConfigSettings.DetachCommand(139800)));
+                PackageAttribute.DetachCommand(this.button14, StreamInvoker.DetachCommand(48983));
+                StubList.DetachCommand(this.button14, new System.Drawing.Size(ConfigSettings.DetachCommand(139804), ConfigSettings.DetachCommand(139808)));
+                ViewDesigner.DetachCommand(this.button14, ConfigSettings.DetachCommand(139812));
+                Method.DetachCommand(this.button14, StreamInvoker.DetachCommand(184295));
+                PackageType.DetachCommand(this.button14, ConfigSettings.DetachCommand(139816) != 0);
+                StreamInfo.DetachCommand(this.button14, new System.EventHandler(FormatResource));
+
+                LineSite.DetachCommand(this.button15, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139820), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139824), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139828), (byte)ConfigSettings.DetachCommand(139832)));
+                PageSettings.DetachCommand(this.button15, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.button15, new System.Drawing.Point(ConfigSettings.DetachCommand(139836), ConfigSettings.DetachCommand(139840)));
+                PackageAttribute.DetachCommand(this.button15, StreamInvoker.DetachCommand(48941));
+                StubList.DetachCommand(this.button15, new System.Drawing.Size(ConfigSettings.DetachCommand(139844), ConfigSettings.DetachCommand(139848)));
+                ViewDesigner.DetachCommand(this.button15, ConfigSettings.DetachCommand(139852));
+                Method.DetachCommand(this.button15, StreamInvoker.DetachCommand(185579));
+                PackageType.DetachCommand(this.button15, ConfigSettings.DetachCommand(139856) != 0);
+                ComponentContext.DetachCommand(this.button15, ConfigSettings.DetachCommand(139860) != 0);
+                StreamInfo.DetachCommand(this.button15, new System.EventHandler(PrintPage));
+
+                DomainType.DetachCommand(this.groupBox13, ControlTable.DetachCommand());
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox13), this.lastQuery);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox13), this.textBox11);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox13), this.wrapperInstance);
+                LineSite.DetachCommand(this.groupBox13, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139864), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139868), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139872), (byte)ConfigSettings.DetachCommand(139876)));
+                PageSettings.DetachCommand(this.groupBox13, FormLoader.DetachCommand());
+                MenuSettings.DetachCommand(this.groupBox13, new System.Drawing.Point(ConfigSettings.DetachCommand(139880), ConfigSettings.DetachCommand(139884)));
+                PackageAttribute.DetachCommand(this.groupBox13, StreamInvoker.DetachCommand(51230));
+                StubList.DetachCommand(this.groupBox13, new System.Drawing.Size(ConfigSettings.DetachCommand(139888), ConfigSettings.DetachCommand(139892)));
+                ViewDesigner.DetachCommand(this.groupBox13, ConfigSettings.DetachCommand(139896));
+                StoreConverter.DetachCommand(this.groupBox13, ConfigSettings.DetachCommand(139900) != 0);
+                Method.DetachCommand(this.groupBox13, StreamInvoker.DetachCommand(185614));
+
+                LineSite.DetachCommand(this.lastQuery, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139904), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139908), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139912), (byte)ConfigSettings.DetachCommand(139916)));
+                PageSettings.DetachCommand(this.lastQuery, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.lastQuery, new System.Drawing.Point(ConfigSettings.DetachCommand(139920), ConfigSettings.DetachCommand(139924)));
+                PackageAttribute.DetachCommand(this.lastQuery, StreamInvoker.DetachCommand(39541));
+                StubList.DetachCommand(this.lastQuery, new System.Drawing.Size(ConfigSettings.DetachCommand(139928), ConfigSettings.DetachCommand(139932)));
+                ViewDesigner.DetachCommand(this.lastQuery, ConfigSettings.DetachCommand(139936));
+                Method.DetachCommand(this.lastQuery, StreamInvoker.DetachCommand(185681));
+                FormConverter.DetachCommand(this.lastQuery, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(139940));
+
+                ServerCollectionDiskLayout.DetachCommand(this.textBox11, (System.Windows.Forms.AnchorStyles)ConfigSettings.DetachCommand(139944));
+                DomainType.DetachCommand(this.textBox11, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(139948), ConfigSettings.DetachCommand(139952), ConfigSettings.DetachCommand(139956)));
+                LineSite.DetachCommand(this.textBox11, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(139960), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(139964), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(139968), (byte)ConfigSettings.DetachCommand(139972)));
+                PageSettings.DetachCommand(this.textBox11, DialogQueue.DetachCommand());
+                MenuSettings.DetachCommand(this.textBox11, new System.Drawing.Point(ConfigSettings.DetachCommand(139976), ConfigSettings.DetachCommand(139980)));
+                DockingPaneList.DetachCommand(this.textBox11, ConfigSettings.DetachCommand(139984) != 0);
+                PackageAttribute.DetachCommand(this.textBox11, StreamInvoker.DetachCommand(185720));
+                BuilderSet.DetachCommand(this.textBox11, ConfigSettings.DetachCommand(139988) != 0);
+                DirectorySettings.DetachCommand(this.textBox11, (System.Windows.Forms.ScrollBars)ConfigSettings.DetachCommand(139992));
+                StubList.DetachCommand(this.textBox11, new System.Drawing.Size(ConfigSettings.DetachCommand(139996), ConfigSettings.DetachCommand(140000)));
+                ViewDesigner.DetachCommand(this.textBox11, ConfigSettings.DetachCommand(140004));
+
+                DomainType.DetachCommand(this.wrapperInstance, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(140008), ConfigSettings.DetachCommand(140012), ConfigSettings.DetachCommand(140016)));
+                LineSite.DetachCommand(this.wrapperInstance, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(140020), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(140024), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(140028), (byte)ConfigSettings.DetachCommand(140032)));
+                PageSettings.DetachCommand(this.wrapperInstance, Reference.DetachCommand());
+                MenuSettings.DetachCommand(this.wrapperInstance, new System.Drawing.Point(ConfigSettings.DetachCommand(140036), ConfigSettings.DetachCommand(140040)));
+                PackageAttribute.DetachCommand(this.wrapperInstance, StreamInvoker.DetachCommand(40469));
+                StubList.DetachCommand(this.wrapperInstance, new System.Drawing.Size(ConfigSettings.DetachCommand(140044), ConfigSettings.DetachCommand(140048)));
+                ViewDesigner.DetachCommand(this.wrapperInstance, ConfigSettings.DetachCommand(140052));
+                Method.DetachCommand(this.wrapperInstance, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(185759)));
+                FormConverter.DetachCommand(this.wrapperInstance, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(140056));
+
+                DiskResolver.DetachCommand(this.timer1, ConfigSettings.DetachCommand(140060));
+                DiskSite.DetachCommand(this.timer1, new System.EventHandler(ProcessStub));
+                DiskSite.DetachCommand(this.timer2, new System.EventHandler(ReplaceBuilder));
+
+                TextFileLoader.DetachCommand(this, new System.Drawing.Size(ConfigSettings.DetachCommand(140064), ConfigSettings.DetachCommand(140068)));
+                DialogSettings.DetachCommand(this, ConfigSettings.DetachCommand(140072) != 0);
+                GroupStream.DetachCommand(this, (System.Windows.Forms.AutoSizeMode)ConfigSettings.DetachCommand(140076));
+                DriveProvider.DetachCommand(this, new System.Drawing.Size(ConfigSettings.DetachCommand(140080), ConfigSettings.DetachCommand(140084)));
+                ConnectionConverter.DetachCommand(this, ConfigSettings.DetachCommand(140088) != 0);
+                DiskHelper.DetachCommand(XmlFileFactory.DetachCommand(this), this.dockingTab1);
+                LineSite.DetachCommand(this, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(140092), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(140096), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(140100), (byte)ConfigSettings.DetachCommand(140104)));
+                StreamContext.DetachCommand(this, (System.Windows.Forms.FormBorderStyle)ConfigSettings.DetachCommand(140108));
+                OptionsFactory.DetachCommand(this, (System.Drawing.Icon)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(27122)));
+                DeviceSite.DetachCommand(this, ConfigSettings.DetachCommand(140112) != 0);
+                ResourceScope.DetachCommand(this, ConfigSettings.DetachCommand(140116) != 0);
+                PackageAttribute.SplitDisk(this, StreamInvoker.DetachCommand(185782));
+                SolutionResolver.DetachCommand(this, (System.Windows.Forms.FormStartPosition)ConfigSettings.DetachCommand(140120));
+                Method.DetachCommand(this, StreamInvoker.DetachCommand(28001));
+                ConfigInvokerDiskLayout.DetachCommand(this, new System.ComponentModel.CancelEventHandler(this.DetachCommand));
+                FileStack.DetachCommand(this, new System.EventHandler(SplitDisk));
+
+                EmulatorStream.DetachCommand(this.dockingTab1);
+                ToolbarScope.SplitDisk(this.dockingTab1, ConfigSettings.DetachCommand(140124) != 0);
+                ToolbarScope.SplitDisk(this.tabPage1, ConfigSettings.DetachCommand(140128) != 0);
+                ToolbarScope.SplitDisk(this.groupBox3, ConfigSettings.DetachCommand(140132) != 0);
+                ToolbarScope.SplitDisk(this.groupBox2, ConfigSettings.DetachCommand(140136) != 0);
+                SymbolEditor.SplitDisk(this.groupBox2);
+                ToolbarScope.SplitDisk(this.groupBox1, ConfigSettings.DetachCommand(140140) != 0);
+                SymbolEditor.SplitDisk(this.groupBox1);
+                ToolbarScope.SplitDisk(this.tabPage2, ConfigSettings.DetachCommand(140144) != 0);
+                ToolbarScope.SplitDisk(this.groupBox4, ConfigSettings.DetachCommand(140148) != 0);
+                ToolbarScope.SplitDisk(this.groupBox5, ConfigSettings.DetachCommand(140152) != 0);
+                ToolbarScope.SplitDisk(this.tabPage3, ConfigSettings.DetachCommand(140156) != 0);
+                SymbolEditor.SplitDisk(this.tabPage3);
+                ToolbarScope.SplitDisk(this.groupBox6, ConfigSettings.DetachCommand(140160) != 0);
+                ToolbarScope.SplitDisk(this.groupBox7, ConfigSettings.DetachCommand(140164) != 0);
+                SymbolEditor.SplitDisk(this.groupBox7);
+                ToolbarScope.SplitDisk(this.tabPage4, ConfigSettings.DetachCommand(140168) != 0);
+                ToolbarScope.SplitDisk(this.groupBox8, ConfigSettings.DetachCommand(140172) != 0);
+                ToolbarScope.SplitDisk(this.groupBox9, ConfigSettings.DetachCommand(140176) != 0);
+                SymbolEditor.SplitDisk(this.groupBox9);
+                ToolbarScope.SplitDisk(this.generatorList, ConfigSettings.DetachCommand(140180) != 0);
+                ToolbarScope.SplitDisk(this.groupBox10, ConfigSettings.DetachCommand(140184) != 0);
+                ToolbarScope.SplitDisk(this.groupBox11, ConfigSettings.DetachCommand(140188) != 0);
+                ToolbarScope.SplitDisk(this.tabPage5, ConfigSettings.DetachCommand(140192) != 0);
+                ToolbarScope.SplitDisk(this.groupBox12, ConfigSettings.DetachCommand(140196) != 0);
+                ToolbarScope.SplitDisk(this.groupBox13, ConfigSettings.DetachCommand(140200) != 0);
+                SymbolEditor.SplitDisk(this.groupBox13);
+                ToolbarScope.DetachCommand(this, ConfigSettings.DetachCommand(140204) != 0);
+            }
+            catch (System.Exception ex)
+            {
+                BitmapSet.RemoveDrive(ex, this, resources);
+                throw;
+            }
+        }
+    }
+}

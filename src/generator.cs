@@ -1,0 +1,1421 @@
+#pragma warning disable 1591
+
+namespace RoutePro3000
+{
+
+    /// <summary>
+    /// Every class in this file follows the same shape. It is sealed and has only static readonly
+    /// fields of its own type, with no initializer and no static constructor, so each such field is
+    /// always null. Dereferencing it throws NullReferenceException. A readonly static can be given
+    /// a value only by an initializer or a static constructor inside the same class.
+    /// </summary>
+    internal sealed class ConnectionManager {
+
+        /// <summary>
+        /// On a sealed class, protected internal grants nothing beyond internal because no type can
+        /// derive from it. This field is therefore reachable from exactly the same code as the
+        /// fields marked only internal.
+        /// </summary>
+        protected internal static readonly ConnectionManager generatorList;
+    }
+    /// <summary>
+    /// This class declares no constructor, so the compiler supplies a parameterless one. new
+    /// ConnectionOptions() inside the assembly therefore yields an instance with no state, and two
+    /// such instances differ only by reference.
+    /// </summary>
+    internal sealed class ConnectionOptions {
+
+        internal static readonly ConnectionOptions generatorList;
+    }
+    internal sealed class ConnectionProvider {
+
+        protected internal static readonly ConnectionProvider generatorList;
+    }
+    internal sealed class ConnectionQueue {
+
+        protected internal static readonly ConnectionQueue generatorList;
+    }
+    internal sealed class ConnectionResolver {
+
+        internal static readonly ConnectionResolver generatorList;
+    }
+    internal sealed class ConnectionResolverDiskLayout {
+
+        protected internal static readonly ConnectionResolverDiskLayout generatorList;
+    }
+    internal sealed class ConnectionScopeDiskLayout {
+
+        internal static readonly ConnectionScopeDiskLayout generatorList;
+    }
+    internal sealed class ConnectionSerializer {
+
+        protected internal static readonly ConnectionSerializer generatorList;
+    }
+    internal sealed class ConnectionService {
+
+        internal static readonly ConnectionService generatorList;
+    }
+    internal sealed class ConnectionSet {
+
+        protected internal static readonly ConnectionSet generatorList;
+    }
+    internal sealed class ConnectionSettings {
+
+        internal static readonly ConnectionSettings generatorList;
+    }
+    internal sealed class ConnectionSite {
+
+        protected internal static readonly ConnectionSite generatorList;
+        /// <summary>
+        /// This field is never assigned either, so it is null just like generatorList.
+        /// ConnectionSite.generatorList == ConnectionSite.sessionSet is therefore true.
+        /// </summary>
+        internal static readonly ConnectionSite sessionSet;
+    }
+    internal sealed class ConnectionSiteDiskLayout {
+
+        internal static readonly ConnectionSiteDiskLayout generatorList;
+    }
+    internal sealed class ConnectionStack {
+
+        protected internal static readonly ConnectionStack generatorList;
+    }
+    internal sealed class ConnectionStackDiskLayout {
+
+        internal static readonly ConnectionStackDiskLayout generatorList;
+    }
+    internal sealed class ConnectionStream {
+
+        internal static readonly ConnectionStream generatorList;
+    }
+    internal sealed class ConnectionStreamDiskLayout {
+
+        internal static readonly ConnectionStreamDiskLayout generatorList;
+    }
+    internal sealed class ConnectionTable {
+
+        protected internal static readonly ConnectionTable generatorList;
+    }
+    internal sealed class ConnectionTableDiskLayout {
+
+        internal static readonly ConnectionTableDiskLayout generatorList;
+    }
+    internal sealed class ConnectionToken {
+
+        internal static readonly ConnectionToken generatorList;
+    }
+    internal sealed class ConnectionTokenDiskLayout {
+
+        protected internal static readonly ConnectionTokenDiskLayout generatorList;
+    }
+    internal sealed class ConnectionTreeDiskLayout {
+
+        internal static readonly ConnectionTreeDiskLayout generatorList;
+    }
+    internal sealed class ConnectionType {
+
+        protected internal static readonly ConnectionType generatorList;
+    }
+    internal sealed class ConnectionTypeDiskLayout {
+
+        protected internal static readonly ConnectionTypeDiskLayout generatorList;
+    }
+    /// <summary>
+    /// This shares its simple name with System.Runtime.Remoting.Contexts.Context. Inside this
+    /// namespace the unqualified name resolves to this shell.
+    /// </summary>
+    internal sealed class Context {
+
+        protected internal static readonly Context generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so despite the suffix it cannot appear
+    /// inside square brackets as an attribute. Its name also matches
+    /// System.Runtime.Remoting.Contexts.ContextAttribute, and the same namespace-precedence rule as
+    /// for Context applies.
+    /// </summary>
+    internal sealed class ContextAttribute {
+
+        protected internal static readonly ContextAttribute generatorList;
+    }
+    internal sealed class ContextCollection {
+
+        protected internal static readonly ContextCollection generatorList;
+    }
+    internal sealed class ContextContext {
+
+        protected internal static readonly ContextContext generatorList;
+    }
+    internal sealed class ContextConverter {
+
+        protected internal static readonly ContextConverter generatorList;
+    }
+    internal sealed class ContextConverterDiskLayout {
+
+        protected internal static readonly ContextConverterDiskLayout generatorList;
+    }
+    internal sealed class ContextDesigner {
+
+        internal static readonly ContextDesigner generatorList;
+    }
+    internal sealed class ContextDictionary {
+
+        protected internal static readonly ContextDictionary generatorList;
+    }
+    internal sealed class ContextDictionaryDiskLayout {
+
+        protected internal static readonly ContextDictionaryDiskLayout generatorList;
+    }
+    internal sealed class ContextDiskLayout {
+
+        protected internal static readonly ContextDiskLayout generatorList;
+    }
+    internal sealed class ContextEditor {
+
+        protected internal static readonly ContextEditor generatorList;
+    }
+    internal sealed class ContextEventArgs {
+
+        /// <summary>
+        /// This type does not derive from System.EventArgs, so on .NET Framework 4.0 it cannot be
+        /// used as the type argument of EventHandler&lt;TEventArgs&gt;.
+        /// </summary>
+        protected internal static readonly ContextEventArgs generatorList;
+    }
+    internal sealed class ContextFactory {
+
+        internal static readonly ContextFactory generatorList;
+    }
+    internal sealed class ContextHelperDiskLayout {
+
+        internal static readonly ContextHelperDiskLayout generatorList;
+    }
+    internal sealed class ContextInfo {
+
+        protected internal static readonly ContextInfo generatorList;
+    }
+    internal sealed class ContextInfoDiskLayout {
+
+        protected internal static readonly ContextInfoDiskLayout generatorList;
+    }
+    internal sealed class ContextInvoker {
+
+        internal static readonly ContextInvoker generatorList;
+    }
+    internal sealed class ContextLayout {
+
+        internal static readonly ContextLayout generatorList;
+    }
+    internal sealed class ContextList {
+
+        protected internal static readonly ContextList generatorList;
+    }
+    internal sealed class ContextLoader {
+
+        protected internal static readonly ContextLoader generatorList;
+        /// <summary>
+        /// This field is never assigned, so it is always null, the same as generatorList above it.
+        /// </summary>
+        internal static readonly ContextLoader sessionSet;
+    }
+    internal sealed class ContextLoaderDiskLayout {
+
+        internal static readonly ContextLoaderDiskLayout generatorList;
+    }
+    internal sealed class ContextManager {
+
+        protected internal static readonly ContextManager generatorList;
+    }
+    internal sealed class ContextOptionsDiskLayout {
+
+        internal static readonly ContextOptionsDiskLayout generatorList;
+    }
+    internal sealed class ContextProvider {
+
+        protected internal static readonly ContextProvider generatorList;
+    }
+    internal sealed class ContextQueue {
+
+        protected internal static readonly ContextQueue generatorList;
+    }
+    internal sealed class ContextQueueDiskLayout {
+
+        protected internal static readonly ContextQueueDiskLayout generatorList;
+    }
+    internal sealed class ContextResolver {
+
+        internal static readonly ContextResolver generatorList;
+    }
+    internal sealed class ContextScope {
+
+        protected internal static readonly ContextScope generatorList;
+    }
+    internal sealed class ContextSerializer {
+
+        protected internal static readonly ContextSerializer generatorList;
+    }
+    internal sealed class ContextSerializerDiskLayout {
+
+        internal static readonly ContextSerializerDiskLayout generatorList;
+    }
+    internal sealed class ContextService {
+
+        protected internal static readonly ContextService generatorList;
+    }
+    internal sealed class ContextSet {
+
+        internal static readonly ContextSet generatorList;
+    }
+    internal sealed class ContextSettings {
+
+        protected internal static readonly ContextSettings generatorList;
+    }
+    internal sealed class ContextSite {
+
+        internal static readonly ContextSite generatorList;
+    }
+    internal sealed class ContextSiteDiskLayout {
+
+        internal static readonly ContextSiteDiskLayout generatorList;
+    }
+    internal sealed class ContextStack {
+
+        protected internal static readonly ContextStack generatorList;
+    }
+    internal sealed class ContextStream {
+
+        internal static readonly ContextStream generatorList;
+    }
+    internal sealed class ContextStreamDiskLayout {
+
+        internal static readonly ContextStreamDiskLayout generatorList;
+    }
+    internal sealed class ContextTable {
+
+        protected internal static readonly ContextTable generatorList;
+        /// <summary>
+        /// This field has no initializer, so it stays null for the life of the process.
+        /// </summary>
+        internal static readonly ContextTable sessionSet;
+    }
+    internal sealed class ContextTableDiskLayout {
+
+        protected internal static readonly ContextTableDiskLayout generatorList;
+    }
+    internal sealed class ContextToken {
+
+        protected internal static readonly ContextToken generatorList;
+    }
+    internal sealed class ContextTree {
+
+        protected internal static readonly ContextTree generatorList;
+    }
+    internal sealed class ContextTreeDiskLayout {
+
+        internal static readonly ContextTreeDiskLayout generatorList;
+    }
+    internal sealed class ContextTypeDiskLayout {
+
+        internal static readonly ContextTypeDiskLayout generatorList;
+    }
+    /// <summary>
+    /// This class shares its simple name with System.Windows.Forms.Control. Inside namespace
+    /// RoutePro3000, a type declared in the namespace takes precedence over one imported by a using
+    /// directive. Unqualified Control here means this shell, so WinForms code in this namespace
+    /// needs the full name or an alias.
+    /// </summary>
+    internal sealed class Control {
+
+        protected internal static readonly Control generatorList;
+    }
+    /// <summary>
+    /// This is not an attribute class because it does not derive from System.Attribute. Writing
+    /// [Control] or [ControlAttribute] will not compile against it.
+    /// </summary>
+    internal sealed class ControlAttribute {
+
+        internal static readonly ControlAttribute generatorList;
+    }
+    internal sealed class ControlCollection {
+
+        protected internal static readonly ControlCollection generatorList;
+    }
+    internal sealed class ControlContext {
+
+        protected internal static readonly ControlContext generatorList;
+    }
+    internal sealed class ControlConverter {
+
+        internal static readonly ControlConverter generatorList;
+        /// <summary>
+        /// The two fields carry different modifiers, but in a sealed class both are effectively
+        /// internal. Both are always null.
+        /// </summary>
+        protected internal static readonly ControlConverter sessionSet;
+    }
+    internal sealed class ControlConverterDiskLayout {
+
+        internal static readonly ControlConverterDiskLayout generatorList;
+    }
+    /// <summary>
+    /// This shares its simple name with System.Windows.Forms.Design.ControlDesigner. Inside this
+    /// namespace the unqualified name binds to this shell.
+    /// </summary>
+    internal sealed class ControlDesigner {
+
+        protected internal static readonly ControlDesigner generatorList;
+    }
+    internal sealed class ControlDictionaryDiskLayout {
+
+        internal static readonly ControlDictionaryDiskLayout generatorList;
+    }
+    internal sealed class ControlEditor {
+
+        protected internal static readonly ControlEditor generatorList;
+    }
+    internal sealed class ControlEditorDiskLayout {
+
+        protected internal static readonly ControlEditorDiskLayout generatorList;
+    }
+    /// <summary>
+    /// This shares its simple name with System.Windows.Forms.ControlEventArgs. It does not derive
+    /// from System.EventArgs. On .NET Framework 4.0, EventHandler&lt;TEventArgs&gt; constrains
+    /// TEventArgs to EventArgs, so this type cannot be its type argument.
+    /// </summary>
+    internal sealed class ControlEventArgs {
+
+        protected internal static readonly ControlEventArgs generatorList;
+    }
+    internal sealed class ControlEventArgsDiskLayout {
+
+        protected internal static readonly ControlEventArgsDiskLayout generatorList;
+    }
+    internal sealed class ControlFactory {
+
+        protected internal static readonly ControlFactory generatorList;
+    }
+    internal sealed class ControlHelper {
+
+        internal static readonly ControlHelper generatorList;
+    }
+    internal sealed class ControlInfo {
+
+        protected internal static readonly ControlInfo generatorList;
+    }
+    internal sealed class ControlInvoker {
+
+        protected internal static readonly ControlInvoker generatorList;
+    }
+    internal sealed class ControlLayout {
+
+        protected internal static readonly ControlLayout generatorList;
+    }
+    internal sealed class ControlList {
+
+        internal static readonly ControlList generatorList;
+    }
+    internal sealed class ControlLoader {
+
+        internal static readonly ControlLoader generatorList;
+    }
+    internal sealed class ControlManager {
+
+        internal static readonly ControlManager generatorList;
+    }
+    internal sealed class ControlOptions {
+
+        internal static readonly ControlOptions generatorList;
+    }
+    /// <summary>
+    /// With Flags, ToString and Enum.Parse accept comma-separated member names. A value that
+    /// exactly equals a named composite, such as 6 or 36352, formats as that single name, not as a
+    /// list of its bits.
+    /// </summary>
+    [global::System.Flags]
+    internal enum ControlProvider : uint {
+        /// <summary>
+        /// Zero is the empty mask and also default(ControlProvider). HasFlag(generatorList) returns
+        /// true for every value, so check for "no flags" with == generatorList.
+        /// </summary>
+        generatorList = 0,
+        sessionSet = 1,
+        pathPosition = 2,
+        filterCache = 4,
+        /// <summary>
+        /// Not a single bit. 6 is pathPosition | filterCache (2 | 4), so HasFlag(optionsPosition)
+        /// is true only when both of those bits are set. Clearing optionsPosition from a value also
+        /// clears pathPosition and filterCache.
+        /// </summary>
+        optionsPosition = 6,
+        namesToken = 8,
+        lineAvailable = 16,
+        nextSyncObject = 32,
+        variableInstance = 64,
+        nextGenerator = 128,
+        lastQuery = 256,
+        wrapperInstance = 512,
+        rootLock = 1024,
+        parentVariable = 2048,
+        versionCount = 4096,
+        userDataInitialized = 8192,
+        previousNames = 16384,
+        nextCaption = 32768,
+        firstPropStore = 65536,
+        categoryCollection = 131072,
+        logInstance = 262144,
+        variableLength = 524288,
+        lockPosition = 1048576,
+        outputList = 2097152,
+        namesMap = 4194304,
+        colorMap = 8388608,
+        handlerInitialized = 16777216,
+        syncObjectList = 33554432,
+        pathInitialized = 67108864,
+        firstPath = 134217728,
+        colorToken = 268435456,
+        rootCancel = 536870912,
+        windowInstance = 1073741824,
+        /// <summary>
+        /// 2147483648 is 0x80000000, one past int.MaxValue, so the enum needs uint as its
+        /// underlying type. With int as the base type this member would not compile, and casting
+        /// the value to int gives a negative number.
+        /// </summary>
+        rootVariable = 2147483648,
+        /// <summary>
+        /// Worked value: 32768 + 2048 + 1024 + 512 = 36352. It shares the nextCaption bit with
+        /// rootSession, so these two masks overlap. Clearing one of them also strips that bit from
+        /// the other.
+        /// </summary>
+        firstUserData = nextCaption | parentVariable | rootLock | wrapperInstance,
+        /// <summary>
+        /// Worked value: 268435456 + 33554432 + 131072 + 32768 + 16384 + 8192 + 4096 + 256 + 64 =
+        /// 302182720. It holds every bit of nameEnabled, so any value with rootSession fully set
+        /// also passes HasFlag(nameEnabled).
+        /// </summary>
+        rootSession = colorToken | syncObjectList | categoryCollection | nextCaption | previousNames | userDataInitialized | versionCount | lastQuery | variableInstance,
+        /// <summary>
+        /// Worked value: 536870912 + 67108864 + 33554432 + 4194304 = 641728512. It shares
+        /// syncObjectList with both rootSession and nameEnabled. No other bit is shared.
+        /// </summary>
+        versionInstance = rootCancel | pathInitialized | syncObjectList | namesMap,
+        /// <summary>
+        /// Worked value: 33554432 + 131072 + 256 = 33685760. This is a strict subset of
+        /// rootSession, so a test for rootSession implies this one but not the reverse.
+        /// </summary>
+        nameEnabled = syncObjectList | categoryCollection | lastQuery,
+    }
+    internal sealed class ControlProviderDiskLayout {
+
+        protected internal static readonly ControlProviderDiskLayout generatorList;
+    }
+    internal sealed class ControlQueue {
+
+        protected internal static readonly ControlQueue generatorList;
+    }
+    internal sealed class ControlQueueDiskLayout {
+
+        internal static readonly ControlQueueDiskLayout generatorList;
+    }
+    internal sealed class ControlResolver {
+
+        protected internal static readonly ControlResolver generatorList;
+    }
+    internal sealed class ControlScope {
+
+        protected internal static readonly ControlScope generatorList;
+    }
+    internal sealed class ControlSerializer {
+
+        internal static readonly ControlSerializer generatorList;
+    }
+    internal sealed class ControlService {
+
+        internal static readonly ControlService generatorList;
+    }
+    internal sealed class ControlSet {
+
+        internal static readonly ControlSet generatorList;
+    }
+    internal sealed class ControlSetDiskLayout {
+
+        internal static readonly ControlSetDiskLayout generatorList;
+    }
+    internal sealed class ControlSettings {
+
+        internal static readonly ControlSettings generatorList;
+    }
+    internal sealed class ControlSite {
+
+        protected internal static readonly ControlSite generatorList;
+    }
+    internal sealed class ControlStack {
+
+        internal static readonly ControlStack generatorList;
+    }
+    internal sealed class ControlStream {
+
+        internal static readonly ControlStream generatorList;
+    }
+    internal sealed class ControlTable {
+
+        internal static readonly ControlTable generatorList;
+    }
+    internal sealed class ControlTableDiskLayout {
+
+        internal static readonly ControlTableDiskLayout generatorList;
+    }
+    internal sealed class ControlToken {
+
+        internal static readonly ControlToken generatorList;
+    }
+    internal sealed class ControlTree {
+
+        internal static readonly ControlTree generatorList;
+    }
+    internal sealed class ControlType {
+
+        protected internal static readonly ControlType generatorList;
+    }
+    internal sealed class Database {
+
+        internal static readonly Database generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
+    /// </summary>
+    internal sealed class DatabaseAttribute {
+
+        internal static readonly DatabaseAttribute generatorList;
+    }
+    internal sealed class DatabaseCollectionDiskLayout {
+
+        protected internal static readonly DatabaseCollectionDiskLayout generatorList;
+    }
+    internal sealed class DatabaseContext {
+
+        protected internal static readonly DatabaseContext generatorList;
+    }
+    internal sealed class DatabaseContextDiskLayout {
+
+        protected internal static readonly DatabaseContextDiskLayout generatorList;
+    }
+    internal sealed class DatabaseConverterDiskLayout {
+
+        protected internal static readonly DatabaseConverterDiskLayout generatorList;
+    }
+    internal sealed class DatabaseDesigner {
+
+        internal static readonly DatabaseDesigner generatorList;
+    }
+    internal sealed class DatabaseDesignerDiskLayout {
+
+        protected internal static readonly DatabaseDesignerDiskLayout generatorList;
+    }
+    internal sealed class DatabaseDictionary {
+
+        internal static readonly DatabaseDictionary generatorList;
+    }
+    internal sealed class DatabaseDiskLayout {
+
+        protected internal static readonly DatabaseDiskLayout generatorList;
+    }
+    internal sealed class DatabaseEditor {
+
+        protected internal static readonly DatabaseEditor generatorList;
+    }
+    internal sealed class DatabaseEditorDiskLayout {
+
+        protected internal static readonly DatabaseEditorDiskLayout generatorList;
+    }
+    /// <summary>
+    /// The EventArgs suffix does not make this an EventArgs subclass. The
+    /// EventHandler&lt;TEventArgs&gt; constraint rules it out as a type argument.
+    /// </summary>
+    internal sealed class DatabaseEventArgs {
+
+        internal static readonly DatabaseEventArgs generatorList;
+    }
+    internal sealed class DatabaseFactory {
+
+        protected internal static readonly DatabaseFactory generatorList;
+        /// <summary>
+        /// This is a second null field. Comparing it with generatorList yields true.
+        /// </summary>
+        internal static readonly DatabaseFactory sessionSet;
+    }
+    internal sealed class DatabaseHelper {
+
+        internal static readonly DatabaseHelper generatorList;
+    }
+    internal sealed class DatabaseInfo {
+
+        protected internal static readonly DatabaseInfo generatorList;
+    }
+    internal sealed class DatabaseInvoker {
+
+        protected internal static readonly DatabaseInvoker generatorList;
+    }
+    internal sealed class DatabaseInvokerDiskLayout {
+
+        protected internal static readonly DatabaseInvokerDiskLayout generatorList;
+    }
+    internal sealed class DatabaseLayout {
+
+        protected internal static readonly DatabaseLayout generatorList;
+    }
+    internal sealed class DatabaseList {
+
+        internal static readonly DatabaseList generatorList;
+    }
+    internal sealed class DatabaseLoader {
+
+        internal static readonly DatabaseLoader generatorList;
+    }
+    internal sealed class DatabaseManager {
+
+        protected internal static readonly DatabaseManager generatorList;
+    }
+    internal sealed class DatabaseManagerDiskLayout {
+
+        internal static readonly DatabaseManagerDiskLayout generatorList;
+    }
+    internal sealed class DatabaseOptions {
+
+        protected internal static readonly DatabaseOptions generatorList;
+    }
+    internal sealed class DatabaseProviderDiskLayout {
+
+        internal static readonly DatabaseProviderDiskLayout generatorList;
+    }
+    internal sealed class DatabaseQueue {
+
+        internal static readonly DatabaseQueue generatorList;
+    }
+    internal sealed class DatabaseQueueDiskLayout {
+
+        protected internal static readonly DatabaseQueueDiskLayout generatorList;
+    }
+    internal sealed class DatabaseResolver {
+
+        protected internal static readonly DatabaseResolver generatorList;
+    }
+    internal sealed class DatabaseScope {
+
+        protected internal static readonly DatabaseScope generatorList;
+    }
+    internal sealed class DatabaseSerializer {
+
+        protected internal static readonly DatabaseSerializer generatorList;
+    }
+    internal sealed class DatabaseService {
+
+        internal static readonly DatabaseService generatorList;
+    }
+    internal sealed class DatabaseSetDiskLayout {
+
+        internal static readonly DatabaseSetDiskLayout generatorList;
+    }
+    internal sealed class DatabaseSettingsDiskLayout {
+
+        internal static readonly DatabaseSettingsDiskLayout generatorList;
+    }
+    internal sealed class DatabaseSite {
+
+        protected internal static readonly DatabaseSite generatorList;
+    }
+    internal sealed class DatabaseStack {
+
+        protected internal static readonly DatabaseStack generatorList;
+    }
+    internal sealed class DatabaseStream {
+
+        protected internal static readonly DatabaseStream generatorList;
+    }
+    internal sealed class DatabaseTable {
+
+        internal static readonly DatabaseTable generatorList;
+        /// <summary>
+        /// The access modifiers are swapped relative to ControlConverter, but in a sealed class
+        /// both fields are reachable from the same code, and both are null.
+        /// </summary>
+        protected internal static readonly DatabaseTable sessionSet;
+    }
+    internal sealed class DatabaseTableDiskLayout {
+
+        protected internal static readonly DatabaseTableDiskLayout generatorList;
+    }
+    internal sealed class DatabaseToken {
+
+        protected internal static readonly DatabaseToken generatorList;
+    }
+    internal sealed class DatabaseTree {
+
+        protected internal static readonly DatabaseTree generatorList;
+    }
+    internal sealed class DatabaseTreeDiskLayout {
+
+        internal static readonly DatabaseTreeDiskLayout generatorList;
+    }
+    internal sealed class DatabaseType {
+
+        protected internal static readonly DatabaseType generatorList;
+    }
+    internal sealed class DatabaseTypeDiskLayout {
+
+        internal static readonly DatabaseTypeDiskLayout generatorList;
+    }
+    internal sealed class Deployment {
+
+        protected internal static readonly Deployment generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
+    /// </summary>
+    internal sealed class DeploymentAttribute {
+
+        protected internal static readonly DeploymentAttribute generatorList;
+    }
+    internal sealed class DeploymentCollection {
+
+        protected internal static readonly DeploymentCollection generatorList;
+    }
+    internal sealed class DeploymentContext {
+
+        protected internal static readonly DeploymentContext generatorList;
+    }
+    internal sealed class DeploymentConverter {
+
+        internal static readonly DeploymentConverter generatorList;
+    }
+    internal sealed class DeploymentConverterDiskLayout {
+
+        internal static readonly DeploymentConverterDiskLayout generatorList;
+    }
+    internal sealed class DeploymentDesigner {
+
+        protected internal static readonly DeploymentDesigner generatorList;
+    }
+    internal sealed class DeploymentDictionary {
+
+        protected internal static readonly DeploymentDictionary generatorList;
+    }
+    internal sealed class DeploymentEditor {
+
+        protected internal static readonly DeploymentEditor generatorList;
+    }
+    /// <summary>
+    /// The class is not derived from System.EventArgs, so the same limit on
+    /// EventHandler&lt;TEventArgs&gt; applies.
+    /// </summary>
+    internal sealed class DeploymentEventArgs {
+
+        internal static readonly DeploymentEventArgs generatorList;
+    }
+    internal sealed class DeploymentFactory {
+
+        internal static readonly DeploymentFactory generatorList;
+    }
+    internal sealed class DeploymentHelper {
+
+        internal static readonly DeploymentHelper generatorList;
+    }
+    internal sealed class DeploymentInfo {
+
+        protected internal static readonly DeploymentInfo generatorList;
+    }
+    internal sealed class DeploymentInvoker {
+
+        protected internal static readonly DeploymentInvoker generatorList;
+    }
+    internal sealed class DeploymentInvokerDiskLayout {
+
+        protected internal static readonly DeploymentInvokerDiskLayout generatorList;
+    }
+    internal sealed class DeploymentLayout {
+
+        protected internal static readonly DeploymentLayout generatorList;
+        /// <summary>
+        /// This field is never assigned and reads as null.
+        /// </summary>
+        internal static readonly DeploymentLayout sessionSet;
+    }
+    internal sealed class DeploymentLayoutDiskLayout {
+
+        internal static readonly DeploymentLayoutDiskLayout generatorList;
+    }
+    internal sealed class DeploymentListDiskLayout {
+
+        internal static readonly DeploymentListDiskLayout generatorList;
+    }
+    internal sealed class DeploymentLoaderDiskLayout {
+
+        protected internal static readonly DeploymentLoaderDiskLayout generatorList;
+    }
+    internal sealed class DeploymentManager {
+
+        protected internal static readonly DeploymentManager generatorList;
+    }
+    internal sealed class DeploymentManagerDiskLayout {
+
+        internal static readonly DeploymentManagerDiskLayout generatorList;
+    }
+    internal sealed class DeploymentOptions {
+
+        internal static readonly DeploymentOptions generatorList;
+    }
+    internal sealed class DeploymentProvider {
+
+        internal static readonly DeploymentProvider generatorList;
+    }
+    internal sealed class DeploymentQueue {
+
+        internal static readonly DeploymentQueue generatorList;
+    }
+    internal sealed class DeploymentResolver {
+
+        internal static readonly DeploymentResolver generatorList;
+    }
+    internal sealed class DeploymentScope {
+
+        internal static readonly DeploymentScope generatorList;
+    }
+    internal sealed class DeploymentScopeDiskLayout {
+
+        internal static readonly DeploymentScopeDiskLayout generatorList;
+    }
+    internal sealed class DeploymentSerializer {
+
+        protected internal static readonly DeploymentSerializer generatorList;
+    }
+    internal sealed class DeploymentSerializerDiskLayout {
+
+        protected internal static readonly DeploymentSerializerDiskLayout generatorList;
+    }
+    internal sealed class DeploymentServiceDiskLayout {
+
+        internal static readonly DeploymentServiceDiskLayout generatorList;
+    }
+    internal sealed class DeploymentSet {
+
+        protected internal static readonly DeploymentSet generatorList;
+    }
+    /// <summary>
+    /// This enum is public, unlike the internal shells around it, so other assemblies can see and
+    /// use it. Enum members are compile-time constants that get copied into callers. Renumbering
+    /// them changes their meaning for any assembly built against the old numbers until that
+    /// assembly is rebuilt.
+    /// </summary>
+    public enum DeploymentSettings : int {
+        /// <summary>
+        /// Zero is default(DeploymentSettings), which is the value of an unassigned field or of a
+        /// new array element of this type.
+        /// </summary>
+        generatorList = 0,
+        sessionSet = 1,
+        pathPosition = 2,
+    }
+    internal sealed class DeploymentSettingsDiskLayout {
+
+        internal static readonly DeploymentSettingsDiskLayout generatorList;
+    }
+    internal sealed class DeploymentSite {
+
+        internal static readonly DeploymentSite generatorList;
+    }
+    internal sealed class DeploymentStack {
+
+        internal static readonly DeploymentStack generatorList;
+    }
+    internal sealed class DeploymentStream {
+
+        internal static readonly DeploymentStream generatorList;
+    }
+    internal sealed class DeploymentTableDiskLayout {
+
+        internal static readonly DeploymentTableDiskLayout generatorList;
+    }
+    internal sealed class DeploymentToken {
+
+        internal static readonly DeploymentToken generatorList;
+    }
+    internal sealed class DeploymentTree {
+
+        protected internal static readonly DeploymentTree generatorList;
+    }
+    internal sealed class DeploymentType {
+
+        internal static readonly DeploymentType generatorList;
+    }
+    internal sealed class Device {
+
+        internal static readonly Device generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
+    /// </summary>
+    internal sealed class DeviceAttribute {
+
+        protected internal static readonly DeviceAttribute generatorList;
+    }
+    internal sealed class DeviceAttributeDiskLayout {
+
+        protected internal static readonly DeviceAttributeDiskLayout generatorList;
+    }
+    internal sealed class DeviceCollection {
+
+        protected internal static readonly DeviceCollection generatorList;
+        /// <summary>
+        /// This field is never assigned and reads as null. Dereferencing it throws
+        /// NullReferenceException.
+        /// </summary>
+        internal static readonly DeviceCollection sessionSet;
+    }
+    internal sealed class DeviceCollectionDiskLayout {
+
+        protected internal static readonly DeviceCollectionDiskLayout generatorList;
+    }
+    internal sealed class DeviceContext {
+
+        protected internal static readonly DeviceContext generatorList;
+    }
+    internal sealed class DeviceConverter {
+
+        protected internal static readonly DeviceConverter generatorList;
+    }
+    internal sealed class DeviceDesigner {
+
+        internal static readonly DeviceDesigner generatorList;
+    }
+    internal sealed class DeviceDictionary {
+
+        protected internal static readonly DeviceDictionary generatorList;
+    }
+    internal sealed class DeviceDictionaryDiskLayout {
+
+        protected internal static readonly DeviceDictionaryDiskLayout generatorList;
+    }
+    internal sealed class DeviceDiskLayout {
+
+        internal static readonly DeviceDiskLayout generatorList;
+        /// <summary>
+        /// The modifiers differ from generatorList, but the effective access is the same in a
+        /// sealed class. The value is always null.
+        /// </summary>
+        protected internal static readonly DeviceDiskLayout sessionSet;
+    }
+    internal sealed class DeviceEditor {
+
+        protected internal static readonly DeviceEditor generatorList;
+    }
+    /// <summary>
+    /// The class is not derived from System.EventArgs, so it cannot parameterize
+    /// EventHandler&lt;TEventArgs&gt; on this framework.
+    /// </summary>
+    internal sealed class DeviceEventArgs {
+
+        internal static readonly DeviceEventArgs generatorList;
+    }
+    /// <summary>
+    /// This is an internal enum with int as its base type. A cast such as (DeviceFactory)5 still
+    /// compiles and runs, yielding an unnamed value. Enum.IsDefined returns false for it, and
+    /// ToString prints "5".
+    /// </summary>
+    internal enum DeviceFactory : int {
+        /// <summary>
+        /// Zero is default(DeviceFactory), so an uninitialized field of this type reads as
+        /// generatorList.
+        /// </summary>
+        generatorList = 0,
+        sessionSet = 1,
+    }
+    internal sealed class DeviceFactoryDiskLayout {
+
+        internal static readonly DeviceFactoryDiskLayout generatorList;
+    }
+    internal sealed class DeviceHelper {
+
+        protected internal static readonly DeviceHelper generatorList;
+        /// <summary>
+        /// This field is never assigned, so it is null, just like generatorList.
+        /// </summary>
+        internal static readonly DeviceHelper sessionSet;
+    }
+    internal sealed class DeviceInfo {
+
+        internal static readonly DeviceInfo generatorList;
+    }
+    internal sealed class DeviceInvoker {
+
+        internal static readonly DeviceInvoker generatorList;
+    }
+    internal sealed class DeviceLayoutDiskLayout {
+
+        internal static readonly DeviceLayoutDiskLayout generatorList;
+    }
+    internal sealed class DeviceList {
+
+        protected internal static readonly DeviceList generatorList;
+    }
+    internal sealed class DeviceLoader {
+
+        internal static readonly DeviceLoader generatorList;
+    }
+    internal sealed class DeviceManager {
+
+        protected internal static readonly DeviceManager generatorList;
+    }
+    internal sealed class DeviceOptions {
+
+        protected internal static readonly DeviceOptions generatorList;
+    }
+    internal sealed class DeviceOptionsDiskLayout {
+
+        internal static readonly DeviceOptionsDiskLayout generatorList;
+    }
+    internal sealed class DeviceProvider {
+
+        protected internal static readonly DeviceProvider generatorList;
+    }
+    internal sealed class DeviceProviderDiskLayout {
+
+        internal static readonly DeviceProviderDiskLayout generatorList;
+    }
+    internal sealed class DeviceQueue {
+
+        internal static readonly DeviceQueue generatorList;
+    }
+    internal sealed class DeviceResolver {
+
+        protected internal static readonly DeviceResolver generatorList;
+    }
+    internal sealed class DeviceScope {
+
+        protected internal static readonly DeviceScope generatorList;
+    }
+    internal sealed class DeviceSerializer {
+
+        internal static readonly DeviceSerializer generatorList;
+    }
+    /// <summary>
+    /// This enum is public, so it is visible outside the assembly. As with DeploymentSettings,
+    /// callers compile these numbers in, so keep existing values stable when adding members.
+    /// </summary>
+    public enum DeviceService : int {
+        /// <summary>
+        /// Zero is default(DeviceService), which is what an unassigned field of this type holds.
+        /// </summary>
+        generatorList = 0,
+        sessionSet = 1,
+        pathPosition = 2,
+    }
+    internal sealed class DeviceServiceDiskLayout {
+
+        protected internal static readonly DeviceServiceDiskLayout generatorList;
+    }
+    internal sealed class DeviceSet {
+
+        protected internal static readonly DeviceSet generatorList;
+    }
+    internal sealed class DeviceSettings {
+
+        internal static readonly DeviceSettings generatorList;
+    }
+    internal sealed class DeviceSite {
+
+        internal static readonly DeviceSite generatorList;
+    }
+    internal sealed class DeviceSiteDiskLayout {
+
+        protected internal static readonly DeviceSiteDiskLayout generatorList;
+    }
+    internal sealed class DeviceStack {
+
+        internal static readonly DeviceStack generatorList;
+    }
+    internal sealed class DeviceStream {
+
+        internal static readonly DeviceStream generatorList;
+    }
+    internal sealed class DeviceTable {
+
+        internal static readonly DeviceTable generatorList;
+    }
+    internal sealed class DeviceToken {
+
+        internal static readonly DeviceToken generatorList;
+    }
+    internal sealed class DeviceTokenDiskLayout {
+
+        protected internal static readonly DeviceTokenDiskLayout generatorList;
+    }
+    internal sealed class DeviceTree {
+
+        internal static readonly DeviceTree generatorList;
+    }
+    internal sealed class DeviceType {
+
+        internal static readonly DeviceType generatorList;
+    }
+    internal sealed class Dialog {
+
+        protected internal static readonly Dialog generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
+    /// </summary>
+    internal sealed class DialogAttribute {
+
+        protected internal static readonly DialogAttribute generatorList;
+    }
+    internal sealed class DialogAttributeDiskLayout {
+
+        internal static readonly DialogAttributeDiskLayout generatorList;
+    }
+    internal sealed class DialogCollection {
+
+        protected internal static readonly DialogCollection generatorList;
+    }
+    internal sealed class DialogContext {
+
+        protected internal static readonly DialogContext generatorList;
+    }
+    internal sealed class DialogConverter {
+
+        protected internal static readonly DialogConverter generatorList;
+    }
+    internal sealed class DialogDesigner {
+
+        internal static readonly DialogDesigner generatorList;
+    }
+    internal sealed class DialogDictionary {
+
+        protected internal static readonly DialogDictionary generatorList;
+    }
+    internal sealed class DialogEditor {
+
+        protected internal static readonly DialogEditor generatorList;
+        /// <summary>
+        /// This field has no initializer and the class has no static constructor, so the field is
+        /// null.
+        /// </summary>
+        internal static readonly DialogEditor sessionSet;
+    }
+    internal sealed class DialogEditorDiskLayout {
+
+        protected internal static readonly DialogEditorDiskLayout generatorList;
+    }
+    /// <summary>
+    /// The class is not derived from System.EventArgs, so the same EventHandler&lt;TEventArgs&gt;
+    /// restriction applies.
+    /// </summary>
+    internal sealed class DialogEventArgs {
+
+        internal static readonly DialogEventArgs generatorList;
+    }
+    internal sealed class DialogFactory {
+
+        protected internal static readonly DialogFactory generatorList;
+    }
+    internal sealed class DialogHelper {
+
+        protected internal static readonly DialogHelper generatorList;
+    }
+    internal sealed class DialogHelperDiskLayout {
+
+        protected internal static readonly DialogHelperDiskLayout generatorList;
+    }
+    internal sealed class DialogInfo {
+
+        internal static readonly DialogInfo generatorList;
+    }
+    internal sealed class DialogInvoker {
+
+        protected internal static readonly DialogInvoker generatorList;
+    }
+    internal sealed class DialogInvokerDiskLayout {
+
+        internal static readonly DialogInvokerDiskLayout generatorList;
+    }
+    internal sealed class DialogLayout {
+
+        protected internal static readonly DialogLayout generatorList;
+    }
+    internal sealed class DialogList {
+
+        protected internal static readonly DialogList generatorList;
+    }
+    internal sealed class DialogListDiskLayout {
+
+        protected internal static readonly DialogListDiskLayout generatorList;
+    }
+    internal sealed class DialogLoader {
+
+        protected internal static readonly DialogLoader generatorList;
+    }
+    internal sealed class DialogManager {
+
+        internal static readonly DialogManager generatorList;
+    }
+    internal sealed class DialogOptions {
+
+        protected internal static readonly DialogOptions generatorList;
+    }
+    internal sealed class DialogProvider {
+
+        internal static readonly DialogProvider generatorList;
+    }
+    internal sealed class DialogQueue {
+
+        internal static readonly DialogQueue generatorList;
+    }
+    internal sealed class DialogQueueDiskLayout {
+
+        protected internal static readonly DialogQueueDiskLayout generatorList;
+    }
+    internal sealed class DialogResolver {
+
+        internal static readonly DialogResolver generatorList;
+    }
+    internal sealed class DialogScope {
+
+        protected internal static readonly DialogScope generatorList;
+    }
+    internal sealed class DialogSerializer {
+
+        protected internal static readonly DialogSerializer generatorList;
+    }
+    internal sealed class DialogService {
+
+        protected internal static readonly DialogService generatorList;
+    }
+    internal sealed class DialogSet {
+
+        internal static readonly DialogSet generatorList;
+        /// <summary>
+        /// This field is effectively internal, since the sealed class has no subclasses, and it is
+        /// always null.
+        /// </summary>
+        protected internal static readonly DialogSet sessionSet;
+    }
+    internal sealed class DialogSettings {
+
+        protected internal static readonly DialogSettings generatorList;
+    }
+    internal sealed class DialogSettingsDiskLayout {
+
+        internal static readonly DialogSettingsDiskLayout generatorList;
+    }
+    internal sealed class DialogSite {
+
+        internal static readonly DialogSite generatorList;
+    }
+    internal sealed class DialogSiteDiskLayout {
+
+        protected internal static readonly DialogSiteDiskLayout generatorList;
+    }
+    internal sealed class DialogStack {
+
+        protected internal static readonly DialogStack generatorList;
+    }
+    internal sealed class DialogStream {
+
+        protected internal static readonly DialogStream generatorList;
+    }
+    internal sealed class DialogTable {
+
+        internal static readonly DialogTable generatorList;
+    }
+    internal sealed class DialogTableDiskLayout {
+
+        protected internal static readonly DialogTableDiskLayout generatorList;
+    }
+    internal sealed class DialogToken {
+
+        protected internal static readonly DialogToken generatorList;
+    }
+    internal sealed class DialogTree {
+
+        protected internal static readonly DialogTree generatorList;
+    }
+    internal sealed class DialogType {
+
+        internal static readonly DialogType generatorList;
+    }
+    /// <summary>
+    /// This shares its simple name with System.IO.Directory. The same lookup rule as for Control
+    /// applies: inside this namespace the shell wins, so file-system calls need System.IO.Directory
+    /// spelled out.
+    /// </summary>
+    internal sealed class Directory {
+
+        protected internal static readonly Directory generatorList;
+    }
+    /// <summary>
+    /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
+    /// </summary>
+    internal sealed class DirectoryAttribute {
+
+        protected internal static readonly DirectoryAttribute generatorList;
+    }
+    internal sealed class DirectoryCollection {
+
+        protected internal static readonly DirectoryCollection generatorList;
+    }
+    internal sealed class DirectoryContext {
+
+        protected internal static readonly DirectoryContext generatorList;
+    }
+    internal sealed class DirectoryContextDiskLayout {
+
+        internal static readonly DirectoryContextDiskLayout generatorList;
+    }
+    internal sealed class DirectoryConverter {
+
+        protected internal static readonly DirectoryConverter generatorList;
+    }
+    internal sealed class DirectoryDesigner {
+
+        internal static readonly DirectoryDesigner generatorList;
+    }
+    internal sealed class DirectoryDictionary {
+
+        protected internal static readonly DirectoryDictionary generatorList;
+    }
+    internal sealed class DirectoryEditorDiskLayout {
+
+        protected internal static readonly DirectoryEditorDiskLayout generatorList;
+    }
+    /// <summary>
+    /// The class is not derived from System.EventArgs, so the same EventHandler&lt;TEventArgs&gt;
+    /// restriction applies.
+    /// </summary>
+    internal sealed class DirectoryEventArgs {
+
+        protected internal static readonly DirectoryEventArgs generatorList;
+    }
+    internal sealed class DirectoryFactory {
+
+        protected internal static readonly DirectoryFactory generatorList;
+    }
+    internal sealed class DirectoryHelperDiskLayout {
+
+        internal static readonly DirectoryHelperDiskLayout generatorList;
+    }
+    /// <summary>
+    /// This shares its simple name with System.IO.DirectoryInfo, and the same lookup rule applies.
+    /// Both fields are never assigned and are always null.
+    /// </summary>
+    internal sealed class DirectoryInfo {
+
+        protected internal static readonly DirectoryInfo generatorList;
+        internal static readonly DirectoryInfo sessionSet;
+    }
+    internal sealed class DirectoryInfoDiskLayout {
+
+        internal static readonly DirectoryInfoDiskLayout generatorList;
+    }
+    internal sealed class DirectoryInvoker {
+
+        protected internal static readonly DirectoryInvoker generatorList;
+    }
+}
