@@ -1,4 +1,4 @@
-namespace GarsaVel
+namespace RoutePro3000
 {
     using DevComponents.DotNetBar.Controls;
     using System;

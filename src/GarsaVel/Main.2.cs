@@ -8,7 +8,7 @@ using C1.Win.C1Ribbon;
 using System.Management;
 using System.Security.Cryptography;
 
-namespace GarsaVel
+namespace RoutePro3000
 {
     public partial class LicenseDialog : C1RibbonForm
     {

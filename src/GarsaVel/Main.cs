@@ -1,22 +1,18 @@
-using GarsaVel.Common;
 using DirectShowLib;
 using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using GarsaVel.Properties;
-using GarsaVel.Interfaces;
 using System.Drawing.Imaging;
 using System.Threading;
 using System.Linq;
-using HidInterface;
 using Eneter.Messaging.EndPoints.TypedMessages;
 using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
 using Eneter.Messaging.MessagingSystems.TcpMessagingSystem;
 using AMS.Profile;
 
-namespace GarsaVel
+namespace RoutePro3000
 {
     /// <summary>
     /// Start-up window: loads settings and language in Main_Load, waits on startupTimer, then
