@@ -1065,7 +1065,7 @@ namespace RoutePro3000
                 SE.RequestedToolSlot = Config.DetachCommand(_flex) - ConfigSettings.DetachCommand(99768);
 
 				TextFileInvoker.SplitDisk(this, sender, e);
-                Bitmap.SplitDisk(this, sender, e);
+                BitmapAdapter.SplitDisk(this, sender, e);
 			}
 			catch(Exception chx) 
 			{
@@ -1276,8 +1276,8 @@ namespace RoutePro3000
                 ContextContext.DetachCommand(_cmb, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(63443)));
                 ActionType.DetachCommand(_num, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(100076), ConfigSettings.DetachCommand(100080), ConfigSettings.DetachCommand(100084)));
                 DriveScope.DetachCommand(_num, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(100088));
-				DomainType.DetachCommand(Process.DetachCommand(_num), MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(100092), ConfigSettings.DetachCommand(100096), ConfigSettings.DetachCommand(100100)));
-                BookmarkSettings.DetachCommand(Process.DetachCommand(_num), (C1.Win.C1Input.VisualStyle)ConfigSettings.DetachCommand(100104));
+				DomainType.DetachCommand(ProcessAdapter.DetachCommand(_num), MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(100092), ConfigSettings.DetachCommand(100096), ConfigSettings.DetachCommand(100100)));
+                BookmarkSettings.DetachCommand(ProcessAdapter.DetachCommand(_num), (C1.Win.C1Input.VisualStyle)ConfigSettings.DetachCommand(100104));
                 numIncrement = new int[ConfigSettings.DetachCommand(100108)];
                 numIncrement[ConfigSettings.DetachCommand(100112)] = ConfigSettings.DetachCommand(100116);
                 numIncrement[ConfigSettings.DetachCommand(100120)] = ConfigSettings.DetachCommand(100124);
@@ -1412,7 +1412,7 @@ namespace RoutePro3000
 				statusBarItems[ConfigSettings.DetachCommand(100604)] = this.DropToolATCtable_7916;
 				statusBarItems[ConfigSettings.DetachCommand(100608)] = this.MeasureToolATCtable_7917;
 				statusBarItems[ConfigSettings.DetachCommand(100612)] = this.ChuckToggleATC_7918;
-				MethodInfo.DetachCommand(statusBarSubItems, statusBarItems);
+				MethodInfoAdapter.DetachCommand(statusBarSubItems, statusBarItems);
 				BuilderQueue.DetachCommand(c1StatusBar1, new System.Drawing.Point(ConfigSettings.DetachCommand(100616), ConfigSettings.DetachCommand(100620)));
 				ActivatorDictionary.DetachCommand(c1StatusBar1, new System.Drawing.Size(ConfigSettings.DetachCommand(100624), ConfigSettings.DetachCommand(100628)));
 				ActivityProvider.DetachCommand(c1StatusBar1, StreamInvoker.DetachCommand(36331));
@@ -1476,7 +1476,7 @@ namespace RoutePro3000
 				DevComponents.DotNetBar.SubItemsCollection bar3SubItems = ClientType.DetachCommand(bar3);
 				bar3Items = new DevComponents.DotNetBar.BaseItem[ConfigSettings.DetachCommand(100732)];
 				bar3Items[ConfigSettings.DetachCommand(100736)] = labelItem1;
-				MethodInfo.DetachCommand(bar3SubItems, bar3Items);
+				MethodInfoAdapter.DetachCommand(bar3SubItems, bar3Items);
 				BuilderQueue.DetachCommand(bar3, new System.Drawing.Point(ConfigSettings.DetachCommand(100740), ConfigSettings.DetachCommand(100744)));
 				ActivatorDictionary.DetachCommand(bar3, new System.Drawing.Size(ConfigSettings.DetachCommand(100748), ConfigSettings.DetachCommand(100752)));
 				ActivityProvider.DetachCommand(bar3, StreamInvoker.DetachCommand(156420));

@@ -913,7 +913,7 @@ namespace RoutePro3000
             ConditionCollection.DetachCommand(pictureBoxPreview, new System.EventHandler(PrintPage));
             ServerTypeDiskLayout.DetachCommand(pictureBoxPreview, new System.EventHandler(OpenDrive));
             PageProvider.DetachCommand(pictureBoxOverlay, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(117092));
-            MethodInvoker.DetachCommand(pictureBoxOverlay, DomainLoader.DetachCommand());
+            MethodInvokerAdapter.DetachCommand(pictureBoxOverlay, DomainLoader.DetachCommand());
             MenuSettings.DetachCommand(pictureBoxOverlay, new System.Drawing.Point(ConfigSettings.DetachCommand(117096), ConfigSettings.DetachCommand(117100)));
             ServerResolver.DetachCommand(pictureBoxOverlay, new System.Windows.Forms.Padding(ConfigSettings.DetachCommand(117104)));
             PackageAttribute.DetachCommand(pictureBoxOverlay, StreamInvoker.DetachCommand(70517));
@@ -1064,7 +1064,7 @@ namespace RoutePro3000
             // object of any other type throws InvalidCastException during construction.
             MethodTable.DetachCommand(pictureBox2, (System.Drawing.Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(168509)));
             PageProvider.DetachCommand(pictureBox2, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(117520));
-            MethodInvoker.DetachCommand(pictureBox2, AddinCollection.DetachCommand());
+            MethodInvokerAdapter.DetachCommand(pictureBox2, AddinCollection.DetachCommand());
             MenuSettings.DetachCommand(pictureBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(117524), ConfigSettings.DetachCommand(117528)));
             PackageAttribute.DetachCommand(pictureBox2, StreamInvoker.DetachCommand(168574));
             StubList.DetachCommand(pictureBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(117532), ConfigSettings.DetachCommand(117536)));

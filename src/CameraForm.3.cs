@@ -73,7 +73,7 @@ namespace RoutePro3000
                 {
                     ex = sys_e;
                     Method.DetachCommand(comboBoxCameras_4918,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(118740),StreamInvoker.DetachCommand(167431)));
-                    string res = ClientService.DetachCommand(Main.MainForm, Form.DetachCommand(ex), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(118744),  (MessageBoxExIcon)ConfigSettings.DetachCommand(118748), ConfigSettings.DetachCommand(118752), ConfigSettings.DetachCommand(118756) != 0, ConfigSettings.DetachCommand(118760) != 0);
+                    string res = ClientService.DetachCommand(Main.MainForm, FormAdapter.DetachCommand(ex), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(118744),  (MessageBoxExIcon)ConfigSettings.DetachCommand(118748), ConfigSettings.DetachCommand(118752), ConfigSettings.DetachCommand(118756) != 0, ConfigSettings.DetachCommand(118760) != 0);
                 }
                 Globals.CurrentCameraIndex = AssistantDesigner.DetachCommand(comboBoxCameras_4918);
                 TestPage();
@@ -237,7 +237,7 @@ namespace RoutePro3000
                     // Too few parts or a non-numeric part throws here, before either size is
                     // applied. The inner catch reports it, so the camera's width and height stay
                     // unchanged.
-                    xy = FormCollection.DetachCommand(s, delimiter);
+                    xy = FormCollectionAdapter.DetachCommand(s, delimiter);
                     x = BitmapScope.DetachCommand(xy[ConfigSettings.DetachCommand(118804)]);
                     y = BitmapScope.DetachCommand(xy[ConfigSettings.DetachCommand(118808)]);
                     EditorServiceDiskLayout.DetachCommand(MemoryFactoryDiskLayout.DetachCommand(bku), x);
@@ -454,7 +454,7 @@ namespace RoutePro3000
                     Group.DetachCommand(Main.MainForm.dockPanel);
                 }
                 // This runs after either branch, so m_viewer is updated on both show and hide.
-                Action.DetachCommand(Main.m_viewer);
+                ActionAdapter.DetachCommand(Main.m_viewer);
             }
             catch (Exception __ex)
             {
@@ -543,7 +543,7 @@ namespace RoutePro3000
                 string s = VectorStack.DetachCommand(CBresolution);
                 delimiter = new char[ConfigSettings.DetachCommand(118948)];
                 delimiter[ConfigSettings.DetachCommand(118952)] = (char)ConfigSettings.DetachCommand(118956);
-                xy = FormCollection.DetachCommand(s, delimiter);
+                xy = FormCollectionAdapter.DetachCommand(s, delimiter);
                 int x = BitmapScope.DetachCommand(xy[ConfigSettings.DetachCommand(118960)]);
                 int y = BitmapScope.DetachCommand(xy[ConfigSettings.DetachCommand(118964)]);
                 ProjectInfoDiskLayout.DetachCommand(bjn, (LineCap)ConfigSettings.DetachCommand(118968));

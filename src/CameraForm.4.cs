@@ -444,14 +444,14 @@ namespace RoutePro3000
 		private void OpenDrive(object sender, EventArgs e) 
 		{
 			FunctionAttribute.DetachCommand(biu, ConfigSettings.DetachCommand(120220));
-			File.DetachCommand(biu, ConfigSettings.DetachCommand(120224));
+			FileAdapter.DetachCommand(biu, ConfigSettings.DetachCommand(120224));
 		}
 		
 		
 		private void PrintPage(object sender, EventArgs e) 
 		{
 			FunctionAttribute.DetachCommand(biu, ConfigSettings.DetachCommand(120228));
-			File.DetachCommand(biu, ConfigSettings.DetachCommand(120232));
+			FileAdapter.DetachCommand(biu, ConfigSettings.DetachCommand(120232));
 		}
 		
 

@@ -77,7 +77,7 @@ namespace RoutePro3000
                 string command = pageCollectionDiskLayout;
                 formDiskLayout = new char[ConfigSettings.DetachCommand(157356)];
                 formDiskLayout[ConfigSettings.DetachCommand(157360)] = (char)ConfigSettings.DetachCommand(157364);
-                renderingEventArgsDiskLayout = FormCollection.DetachCommand(command, formDiskLayout);
+                renderingEventArgsDiskLayout = FormCollectionAdapter.DetachCommand(command, formDiskLayout);
                 // Fewer entries than the minimum means there is not even one full record, so the
                 // whole table is skipped and only the handler registration at 122 still happens.
                 if (renderingEventArgsDiskLayout != null && renderingEventArgsDiskLayout.Length >= ConfigSettings.DetachCommand(157368))
@@ -240,11 +240,11 @@ namespace RoutePro3000
                     string command = generatorList;
                     richTextBoxDiskLayout = new char[ConfigSettings.DetachCommand(157488)];
                     richTextBoxDiskLayout[ConfigSettings.DetachCommand(157492)] = (char)ConfigSettings.DetachCommand(157496);
-                    panePositionDiskLayout = FormCollection.DetachCommand(command, richTextBoxDiskLayout);
+                    panePositionDiskLayout = FormCollectionAdapter.DetachCommand(command, richTextBoxDiskLayout);
                     string command1 = sessionSet;
                     tabbedMdiEventArgsDiskLayout = new char[ConfigSettings.DetachCommand(157500)];
                     tabbedMdiEventArgsDiskLayout[ConfigSettings.DetachCommand(157504)] = (char)ConfigSettings.DetachCommand(157508);
-                    logManagerDiskLayout = FormCollection.DetachCommand(command1, tabbedMdiEventArgsDiskLayout);
+                    logManagerDiskLayout = FormCollectionAdapter.DetachCommand(command1, tabbedMdiEventArgsDiskLayout);
                     paneDescriptorDiskLayout = ConfigSettings.DetachCommand(157512);
                     for (; paneDescriptorDiskLayout < panePositionDiskLayout.Length; paneDescriptorDiskLayout += ConfigSettings.DetachCommand(157516))
                     {

@@ -79,7 +79,7 @@ namespace RoutePro3000
                         // materialTypes and drillToolTypes come from splitting the tool lists on a
                         // single separator. The fixed indices read from them later must exist in
                         // those lists, or the read throws into the surrounding catch.
-                        string[] materialTypes = FormCollection.DetachCommand(drillMaterialTypes, materialSeparators);
+                        string[] materialTypes = FormCollectionAdapter.DetachCommand(drillMaterialTypes, materialSeparators);
                         try
                         {
                             AssemblySettings.DetachCommand(PathQueue.DetachCommand(barcodeParts[ConfigSettings.DetachCommand(68192)], StreamInvoker.DetachCommand(97848)));
@@ -203,7 +203,7 @@ namespace RoutePro3000
                         string drillToolTypesText = Tools.DrillToolTypes;
                         char[] toolSeparators = new char[ConfigSettings.DetachCommand(68632)];
                         toolSeparators[ConfigSettings.DetachCommand(68636)] = (char)ConfigSettings.DetachCommand(68640);
-                        string[] drillToolTypes = FormCollection.DetachCommand(drillToolTypesText, toolSeparators);
+                        string[] drillToolTypes = FormCollectionAdapter.DetachCommand(drillToolTypesText, toolSeparators);
                         C1.Win.C1FlexGrid.C1FlexGrid layerToolGrid = SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]._flex;
                         // The default-tool form for each table index is created on first use and
                         // cached in the global array. Later loads reuse it, so the grid read below
@@ -339,9 +339,9 @@ namespace RoutePro3000
                         // and file loads consistent.
                         if (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) > ConfigSettings.DetachCommand(68888))
                         {
-                            Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStream.DetachCommand()));
-                            FunctionInvoker.DetachCommand(DockingPaneToken.DetachCommand(StreamInvoker.DetachCommand(98019), ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()), ConfigSettings.DetachCommand(68892));
-                            DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()), ConfigSettings.DetachCommand(68896)));
+                            Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStreamAdapter.DetachCommand()));
+                            FunctionInvoker.DetachCommand(DockingPaneToken.DetachCommand(StreamInvoker.DetachCommand(98019), ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()), ConfigSettings.DetachCommand(68892));
+                            DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()), ConfigSettings.DetachCommand(68896)));
                             StreamEventArgs.DetachCommand(Main.MainForm, sender, e, ConfigSettings.DetachCommand(68900) != 0);
                             OutlineDictionary.DetachCommand(Main.MainForm.timer5, ConfigSettings.DetachCommand(68904) != 0);
                         }
@@ -418,9 +418,9 @@ namespace RoutePro3000
                 Layers2.SuspendRepaintViewer = ConfigSettings.DetachCommand(68972) != 0;
                 if (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) > ConfigSettings.DetachCommand(68976))
                 {
-                    Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStream.DetachCommand()));
-                    FunctionInvoker.DetachCommand(DockingPaneToken.DetachCommand(StreamInvoker.DetachCommand(98019), ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()), ConfigSettings.DetachCommand(68980));
-                    DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()), ConfigSettings.DetachCommand(68984)));
+                    Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStreamAdapter.DetachCommand()));
+                    FunctionInvoker.DetachCommand(DockingPaneToken.DetachCommand(StreamInvoker.DetachCommand(98019), ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()), ConfigSettings.DetachCommand(68980));
+                    DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()), ConfigSettings.DetachCommand(68984)));
                     StreamEventArgs.DetachCommand(Main.MainForm, sender, e, ConfigSettings.DetachCommand(68988) != 0);
                     OutlineDictionary.DetachCommand(Main.MainForm.timer5, ConfigSettings.DetachCommand(68992) != 0);
                 }

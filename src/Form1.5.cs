@@ -673,8 +673,8 @@ namespace RoutePro3000
                     Group.DetachCommand(dockPanel);
                     Page.DetachCommand(Main.cam1.vsw_4922, ConfigSettings.DetachCommand(78420));
                     // Action is called twice on the viewer when opening and once when closing.
-                    Action.DetachCommand(Main.m_viewer);
-                    Action.DetachCommand(Main.m_viewer);
+                    ActionAdapter.DetachCommand(Main.m_viewer);
+                    ActionAdapter.DetachCommand(Main.m_viewer);
                     ResourceLoader.DetachCommand(MOspindleOnOff_4910, ConfigSettings.DetachCommand(78424) != 0);
                     SelectionEditor.DetachCommand(MOspindleOnOff_4910, ConfigSettings.DetachCommand(78428) != 0);
                     SelectionEditor.DetachCommand(MOchuckOpenClose2_5330, ConfigSettings.DetachCommand(78432) != 0);
@@ -690,7 +690,7 @@ namespace RoutePro3000
                 EditorStack.DetachCommand(Main.cam1);
                 ComponentContext.DetachCommand(Main.cam1.GBcalibratie, ConfigSettings.DetachCommand(78444) != 0);
                 ComponentContext.DetachCommand(Main.cam1.DistanceCalGroup, ConfigSettings.DetachCommand(78448) != 0);
-                Action.DetachCommand(Main.m_viewer);
+                ActionAdapter.DetachCommand(Main.m_viewer);
                 ResourceLoader.DetachCommand(MOspindleOnOff_4910, ConfigSettings.DetachCommand(78452) != 0);
                 SelectionEditor.DetachCommand(MOspindleOnOff_4910, ConfigSettings.DetachCommand(78456) != 0);
                 SelectionEditor.DetachCommand(MOchuckOpenClose2_5330, ConfigSettings.DetachCommand(78460) != 0);

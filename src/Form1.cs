@@ -177,7 +177,7 @@ namespace RoutePro3000
                         // A separator array of one char for the split below. The index read from
                         // sa0 must exist in the split result, or the outer catch rethrows.
                         ch = new char[ConfigSettings.DetachCommand(67372)]; ch[ConfigSettings.DetachCommand(67376)] = (char)ConfigSettings.DetachCommand(67380);
-                        sa0 = FormCollection.DetachCommand(selected, ch);
+                        sa0 = FormCollectionAdapter.DetachCommand(selected, ch);
                         Language.LanguageNr = sa0[ConfigSettings.DetachCommand(67384)];
                         // The help file path is built from the chosen language, so it has to
                         // follow the LanguageNr update.
@@ -304,7 +304,7 @@ namespace RoutePro3000
                 // Separator array of one char. Each piece of Tools.LaserPowerNegative becomes one
                 // list entry, in the order it appears in the string.
                 ch2 = new char[ConfigSettings.DetachCommand(67552)]; ch2[ConfigSettings.DetachCommand(67556)] = (char)ConfigSettings.DetachCommand(67560);
-                sa1 = FormCollection.DetachCommand(st800, ch2);
+                sa1 = FormCollectionAdapter.DetachCommand(st800, ch2);
 
                 sa3 = sa1;
                 index = ConfigSettings.DetachCommand(67564);
@@ -465,7 +465,7 @@ namespace RoutePro3000
         {
             try
             {
-                Action.DetachCommand(Main.m_viewer);
+                ActionAdapter.DetachCommand(Main.m_viewer);
             }
             catch (Exception serr)
             {

@@ -184,7 +184,7 @@ namespace RoutePro3000
 				{
 					fileName = PathQueue.DetachCommand(DockingPaneService.DetachCommand(),
 						StreamInvoker.DetachCommand(73751));
-					data = ImageLayout.DetachCommand();
+					data = ImageLayoutAdapter.DetachCommand();
 
 					XmlFileInvoker.DetachCommand(fileName, data);
 				}

@@ -2515,7 +2515,7 @@ namespace RoutePro3000
                 ActionScope.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
                 QueueType.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
                 // ListLine is the selector's third handler, then CleanMethod at 2199.
-                DirectoryInfo.DetachCommand(MachineType_6901, new EventHandler(ListLine));
+                DirectoryInfoAdapter.DetachCommand(MachineType_6901, new EventHandler(ListLine));
                 AddinInvoker.DetachCommand(MachineType_6901, new EventHandler(CleanMethod));
                 // 
                 // machineStartButton

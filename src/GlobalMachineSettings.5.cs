@@ -241,7 +241,7 @@ namespace RoutePro3000 {
 
         private void ListWindow( object generatorList, System.EventArgs sessionSet ) {
             try {
-                FileInfo.DetachCommand(Main.Paramet,StreamInvoker.DetachCommand(27186));                
+                FileInfoAdapter.DetachCommand(Main.Paramet,StreamInvoker.DetachCommand(27186));                
             }
             catch( System.Exception g ) {
                 BitmapSet.SplitDisk( g, this, generatorList, sessionSet ); throw ;
@@ -405,7 +405,7 @@ namespace RoutePro3000 {
 
                 // This call is paired with the DomainLoader call at the end. An exception that
                 // escapes between them skips the closing call, because the outer catch rethrows.
-                MethodInvoker.DetachCommand(this,DockingPaneSettings.DetachCommand());
+                MethodInvokerAdapter.DetachCommand(this,DockingPaneSettings.DetachCommand());
 
                 try {
                     // Whether the machine type is adjusted depends on the CCD type. For the new
@@ -462,7 +462,7 @@ namespace RoutePro3000 {
                     SkipMachineReading = ConfigSettings.DetachCommand(4804)!=0;
                 }
 
-                MethodInvoker.DetachCommand(this,DomainLoader.DetachCommand());
+                MethodInvokerAdapter.DetachCommand(this,DomainLoader.DetachCommand());
             }
             catch( System.Exception @do ) {
                 // Passes both stored inner failures along with the exception that escaped.

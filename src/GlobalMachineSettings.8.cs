@@ -368,7 +368,7 @@ namespace RoutePro3000
 
 				materialSeparators=new char[ConfigSettings.DetachCommand(6260)];
 				materialSeparators[ConfigSettings.DetachCommand(6264)]=(char)ConfigSettings.DetachCommand(6268);
-				parts=FormCollection.DetachCommand(materialList, materialSeparators);
+				parts=FormCollectionAdapter.DetachCommand(materialList, materialSeparators);
 
 				materialTypes=parts;
 				// The start and step come from ConfigSettings, and the step must be positive for
@@ -386,7 +386,7 @@ namespace RoutePro3000
 
 				routeSeparators=new char[ConfigSettings.DetachCommand(6284)];
 				routeSeparators[ConfigSettings.DetachCommand(6288)]=(char)ConfigSettings.DetachCommand(6292);
-				parts=FormCollection.DetachCommand(routeToolList, routeSeparators);
+				parts=FormCollectionAdapter.DetachCommand(routeToolList, routeSeparators);
 
 				routeToolTypes=parts;
 				for (routeIndex=ConfigSettings.DetachCommand(6296); routeIndex<routeToolTypes.Length; routeIndex+=ConfigSettings.DetachCommand(6300))
@@ -402,7 +402,7 @@ namespace RoutePro3000
 
 				drillSeparators=new char[ConfigSettings.DetachCommand(6308)];
 				drillSeparators[ConfigSettings.DetachCommand(6312)]=(char)ConfigSettings.DetachCommand(6316);
-				parts=FormCollection.DetachCommand(drillToolList, drillSeparators);
+				parts=FormCollectionAdapter.DetachCommand(drillToolList, drillSeparators);
 
 				drillToolTypes=parts;
 				for (drillIndex=ConfigSettings.DetachCommand(6320); drillIndex<drillToolTypes.Length; drillIndex+=ConfigSettings.DetachCommand(6324))
@@ -424,7 +424,7 @@ namespace RoutePro3000
 				catch (Exception ex)
 				{
 					dockError = ex;
-					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(12420), Form.DetachCommand(dockError)), ConfigSettings.DetachCommand(6340));
+					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(12420), FormAdapter.DetachCommand(dockError)), ConfigSettings.DetachCommand(6340));
 				}
 
 				// Each call takes one boolean looked up from ConfigSettings. The lookup values

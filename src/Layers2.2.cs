@@ -243,14 +243,14 @@ namespace RoutePro3000
                 // Two separate flags are applied to this column, each converted from its own
                 // setting by testing against zero.
                 ToolboxProvider.DetachCommand( processColumn, ConfigSettings.DetachCommand( 36324 ) == 0 ? false : true ) ;
-                TreeNode.DetachCommand( processColumn, ConfigSettings.DetachCommand( 36328 ) == 0 ? false : true ) ;
+                TreeNodeAdapter.DetachCommand( processColumn, ConfigSettings.DetachCommand( 36328 ) == 0 ? false : true ) ;
                 materialColumn =  AssistantStack.DetachCommand( TreeNodeDictionary.DetachCommand( this._flex ), ConfigSettings.DetachCommand( 36332 ) ) ;
                 // This uses the same pattern as the column above, with its list taken from
                 // Tools.MaterialTypesAll.
                 StubService.DetachCommand( materialColumn, Tools.MaterialTypesAll ) ;
                 ProcessTree.DetachCommand( materialColumn, ConfigSettings.DetachCommand( 36336 ) ) ;
                 ToolboxProvider.DetachCommand( materialColumn, ConfigSettings.DetachCommand( 36340 ) == 0 ? false : true ) ;
-                TreeNode.DetachCommand( materialColumn, ConfigSettings.DetachCommand( 36344 ) == 0 ? false : true ) ;
+                TreeNodeAdapter.DetachCommand( materialColumn, ConfigSettings.DetachCommand( 36344 ) == 0 ? false : true ) ;
                 checkColumnA =  AssistantStack.DetachCommand( TreeNodeDictionary.DetachCommand( this._flex ), ConfigSettings.DetachCommand( 36348 ) ) ;
                 // The data type is given as a runtime type handle and converted back by
                 // ComponentSite before it is applied to the column. Bool, Color, float, int,

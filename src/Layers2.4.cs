@@ -27,7 +27,7 @@ namespace RoutePro3000
             try
             {
                 layerKind = ConfigSettings.DetachCommand(37344);
-                if (LineQueue.DetachCommand(MemoryStream.DetachCommand(), ""))
+                if (LineQueue.DetachCommand(MemoryStreamAdapter.DetachCommand(), ""))
                 {
                 }
                 else

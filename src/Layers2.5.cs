@@ -73,7 +73,7 @@ namespace RoutePro3000
                 }
                 // An empty result here means there is no file to write, so the method returns
                 // before creating the writer.
-                if (MemoryStream.DetachCommand() == "")
+                if (MemoryStreamAdapter.DetachCommand() == "")
                 {
                     return;
                 }
@@ -81,7 +81,7 @@ namespace RoutePro3000
 				// The UTF8Encoding flag decides whether a byte-order mark is written at the start
 				// of the file.
 				writer = new XmlTextWriter(
-                    AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()),
+                    AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()),
 					new UTF8Encoding(ConfigSettings.DetachCommand(37780) != 0));
                 writer.Formatting = (System.Xml.Formatting)ConfigSettings.DetachCommand(37784);
                 writer.WriteStartDocument();

@@ -120,7 +120,7 @@ namespace RoutePro3000
                         if (exc != null)
                         {
                             // Add additional information to the error message...
-                            errorToReport = AssistantFactory.DetachCommand(errorToReport, StreamInvoker.DetachCommand(186522), Form.DetachCommand(exc));
+                            errorToReport = AssistantFactory.DetachCommand(errorToReport, StreamInvoker.DetachCommand(186522), FormAdapter.DetachCommand(exc));
                         }
                         Method.DetachCommand(bpp, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140688), StreamInvoker.DetachCommand(186557)));
                         ActivityToken.SplitDisk(Main.MainForm, errorToReport, 5);
@@ -132,7 +132,7 @@ namespace RoutePro3000
             {
                 // Errors are shown in bpp and not rethrown, so the dialog stays open.
                 exc = ex;
-                Method.DetachCommand(bpp, AssistantFactory.DetachCommand(DiskQueue.DetachCommand(AssistantStreamDiskLayout.DetachCommand(exc)), StreamInvoker.DetachCommand(171108), Form.DetachCommand(exc)));
+                Method.DetachCommand(bpp, AssistantFactory.DetachCommand(DiskQueue.DetachCommand(AssistantStreamDiskLayout.DetachCommand(exc)), StreamInvoker.DetachCommand(171108), FormAdapter.DetachCommand(exc)));
                 ComponentContext.DetachCommand(bpp, false);
             }
 

@@ -734,7 +734,7 @@ namespace RoutePro3000
                 {
                     // With no separators at all, splitting is left to FormCollection with a null
                     // separator list.
-                    return FormCollection.DetachCommand(text, null);
+                    return FormCollectionAdapter.DetachCommand(text, null);
                 }
 
                 // At most one separator can start at each character, so arrays the length of the

@@ -1166,7 +1166,7 @@ namespace RoutePro3000
                         (char)ConfigSettings.DetachCommand(134552),
                         (char)ConfigSettings.DetachCommand(134560)
                     };
-                    vv = FormCollection.DetachCommand(temp, colorSeparators);
+                    vv = FormCollectionAdapter.DetachCommand(temp, colorSeparators);
                     // The element taken after splitting must exist. Too few parts throws here and
                     // is caught below.
                     temp = vv[ConfigSettings.DetachCommand(134564)];
@@ -1182,7 +1182,7 @@ namespace RoutePro3000
                         };
                         // The four parts must parse as numbers in the order the colour factory
                         // expects. A missing part or bad number lands in the catch.
-                        argb = FormCollection.DetachCommand(temp, argbSeparators);
+                        argb = FormCollectionAdapter.DetachCommand(temp, argbSeparators);
                         DomainType.DetachCommand(Main.cam1.PnlColor_4936, MemoryConverter.DetachCommand(PackageContext.DetachCommand(argb[ConfigSettings.DetachCommand(134596)]), 
                             PackageContext.DetachCommand(argb[ConfigSettings.DetachCommand(134600)]), PackageContext.DetachCommand(argb[ConfigSettings.DetachCommand(134604)]), 
                             PackageContext.DetachCommand(argb[ConfigSettings.DetachCommand(134608)])));

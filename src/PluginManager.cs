@@ -59,7 +59,7 @@ namespace RoutePro3000
 					catch (Exception ex)
 					{
 						copyError = ex;
-						FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(12420), DiskQueue.DetachCommand(Form.DetachCommand(copyError))), ConfigSettings.DetachCommand(121360));
+						FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(12420), DiskQueue.DetachCommand(FormAdapter.DetachCommand(copyError))), ConfigSettings.DetachCommand(121360));
 					}
 				}
 				subDirectories = ContextDiskLayout.DetachCommand(source);

@@ -164,7 +164,7 @@ namespace RoutePro3000
                 separators[ConfigSettings.DetachCommand(15428)] = (char)ConfigSettings.DetachCommand(15432);
                 // generatorList is static, so every ProjectWizard instance sees the list from the
                 // most recent split.
-                ProjectWizard.generatorList = FormCollection.DetachCommand(materialTypes, separators);
+                ProjectWizard.generatorList = FormCollectionAdapter.DetachCommand(materialTypes, separators);
                 materials = ProjectWizard.generatorList;
                 index = ConfigSettings.DetachCommand(15436);
                 while (index < materials.Length)
@@ -276,7 +276,7 @@ namespace RoutePro3000
                 {
                     // When this check succeeds, the user must confirm before going on. Only an
                     // answer equal to the fixed string lets the handler continue.
-                    if (DeploymentStack.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand())))
+                    if (DeploymentStack.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand())))
                     {
                         message = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15560), StreamInvoker.DetachCommand(41916));
                         caption = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15564), StreamInvoker.DetachCommand(42023));

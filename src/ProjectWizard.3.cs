@@ -217,7 +217,7 @@ namespace RoutePro3000
                 answer = ClientService.DetachCommand(Main.MainForm, text, caption, buttons, (MessageBoxExIcon)ConfigSettings.DetachCommand(16212), ConfigSettings.DetachCommand(16216), ConfigSettings.DetachCommand(16220) != 0, ConfigSettings.DetachCommand(16224) != 0);
                 if (LineQueue.DetachCommand(answer, StreamInvoker.DetachCommand(29469)))
                 {
-                    if (!DeploymentStack.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand())))
+                    if (!DeploymentStack.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand())))
                     {
                         // The row count is re-read on every pass, so this loop stops as soon as
                         // the count is no longer above the limit. Each pass shrinks the collection
@@ -257,8 +257,8 @@ namespace RoutePro3000
                 // a message.
                 if (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) > ConfigSettings.DetachCommand(16240))
                 {
-                    Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStream.DetachCommand()));
-                    DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStream.DetachCommand()), ConfigSettings.DetachCommand(16244)));
+                    Method.DetachCommand(Main.MainForm, PathQueue.DetachCommand(StreamInvoker.DetachCommand(42521), MemoryStreamAdapter.DetachCommand()));
+                    DriveService.DetachCommand(Main.Layerform2, BuilderScope.DetachCommand(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()), ConfigSettings.DetachCommand(16244)));
                     StreamEventArgs.DetachCommand(Main.MainForm, sender, e, ConfigSettings.DetachCommand(16248) != 0);
                     OutlineDictionary.DetachCommand(Main.MainForm.timer5, ConfigSettings.DetachCommand(16252) != 0);
                 }

@@ -37,7 +37,7 @@ namespace RoutePro3000
                         AddinHelper.DetachCommand(this.rp, row, ConfigSettings.DetachCommand(16480), (object)(ConfigSettings.DetachCommand(16484) != 0));
                         // This call on the main form is paired with the one at the end of the
                         // load. An exception skips the second call.
-                        MethodInvoker.DetachCommand(Main.MainForm, DockingPaneSettings.DetachCommand());
+                        MethodInvokerAdapter.DetachCommand(Main.MainForm, DockingPaneSettings.DetachCommand());
                         Group.DetachCommand(this);
                         OptionsHelper.DetachCommand(DiskQueue.DetachCommand(ConditionEditor.DetachCommand(this.rp, row, ConfigSettings.DetachCommand(16488))));
                         AssemblySettings.DetachCommand(PageTable.DetachCommand(DiskQueue.DetachCommand(ConditionEditor.DetachCommand(this.rp, row, ConfigSettings.DetachCommand(16492)))));
@@ -90,7 +90,7 @@ namespace RoutePro3000
                         // split entry is added to the list as it comes, with no filtering.
                         separators = new char[ConfigSettings.DetachCommand(16512)];
                         separators[ConfigSettings.DetachCommand(16516)] = (char)ConfigSettings.DetachCommand(16520);
-                        generatorList = FormCollection.DetachCommand(routeMaterialTypes, separators);
+                        generatorList = FormCollectionAdapter.DetachCommand(routeMaterialTypes, separators);
                         materialTypes = generatorList;
                         index = ConfigSettings.DetachCommand(16524);
                         while (index < materialTypes.Length)
@@ -105,7 +105,7 @@ namespace RoutePro3000
                         ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(16540));
                         TextFileDesigner.DetachCommand(this.rx);
                         StubSettings.DetachCommand(this.rm, ConfigSettings.DetachCommand(16544) != 0);
-                        MethodInvoker.DetachCommand(Main.MainForm, DomainLoader.DetachCommand());
+                        MethodInvokerAdapter.DetachCommand(Main.MainForm, DomainLoader.DetachCommand());
                         // Returning here means a row was found and loaded. The return after the
                         // loop means no row matched.
                         return ConfigSettings.DetachCommand(16548) != 0;

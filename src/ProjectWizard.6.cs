@@ -55,7 +55,7 @@ namespace RoutePro3000
 				{
 					routeSeparators = new char[ConfigSettings.DetachCommand(19116)];
 					routeSeparators[ConfigSettings.DetachCommand(19120)] = (char)ConfigSettings.DetachCommand(19124);
-					data = FormCollection.DetachCommand(Tools.RouteMaterialTypes, routeSeparators);
+					data = FormCollectionAdapter.DetachCommand(Tools.RouteMaterialTypes, routeSeparators);
 					routeItems = data;
 					for (routeIndex = ConfigSettings.DetachCommand(19128); routeIndex < routeItems.Length; routeIndex += ConfigSettings.DetachCommand(19132))
 					{
@@ -70,7 +70,7 @@ namespace RoutePro3000
 				{
 					drillSeparators = new char[ConfigSettings.DetachCommand(19140)];
 					drillSeparators[ConfigSettings.DetachCommand(19144)] = (char)ConfigSettings.DetachCommand(19148);
-					dataArray = FormCollection.DetachCommand(Tools.DrillMaterialTypes, drillSeparators);
+					dataArray = FormCollectionAdapter.DetachCommand(Tools.DrillMaterialTypes, drillSeparators);
 					drillItems = dataArray;
 					for (drillIndex = ConfigSettings.DetachCommand(19152); drillIndex < drillItems.Length; drillIndex += ConfigSettings.DetachCommand(19156))
 					{
@@ -85,7 +85,7 @@ namespace RoutePro3000
 					lineLaserSeparators = new char[ConfigSettings.DetachCommand(19164)];
 					lineLaserSeparators[ConfigSettings.DetachCommand(19168)] = (char)ConfigSettings.DetachCommand(19172);
 					// Line laser and dot laser both read Tools.LaserMaterialTypes.
-					dataCollection = FormCollection.DetachCommand(Tools.LaserMaterialTypes, lineLaserSeparators);
+					dataCollection = FormCollectionAdapter.DetachCommand(Tools.LaserMaterialTypes, lineLaserSeparators);
 					lineLaserItems = dataCollection;
 					for (lineLaserIndex = ConfigSettings.DetachCommand(19176); lineLaserIndex < lineLaserItems.Length; lineLaserIndex += ConfigSettings.DetachCommand(19180))
 					{
@@ -99,7 +99,7 @@ namespace RoutePro3000
 				{
 					dotLaserSeparators = new char[ConfigSettings.DetachCommand(19188)];
 					dotLaserSeparators[ConfigSettings.DetachCommand(19192)] = (char)ConfigSettings.DetachCommand(19196);
-					dataDictionary = FormCollection.DetachCommand(Tools.LaserMaterialTypes, dotLaserSeparators);
+					dataDictionary = FormCollectionAdapter.DetachCommand(Tools.LaserMaterialTypes, dotLaserSeparators);
 					dotLaserItems = dataDictionary;
 					for (dotLaserIndex = ConfigSettings.DetachCommand(19200); dotLaserIndex < dotLaserItems.Length; dotLaserIndex += ConfigSettings.DetachCommand(19204))
 					{
@@ -114,7 +114,7 @@ namespace RoutePro3000
 					lineDispenseSeparators = new char[ConfigSettings.DetachCommand(19212)];
 					lineDispenseSeparators[ConfigSettings.DetachCommand(19216)] = (char)ConfigSettings.DetachCommand(19220);
 					// Line dispense and dot dispense both read Tools.DispenseTypes.
-					dataCollection2 = FormCollection.DetachCommand(Tools.DispenseTypes, lineDispenseSeparators);
+					dataCollection2 = FormCollectionAdapter.DetachCommand(Tools.DispenseTypes, lineDispenseSeparators);
 					lineDispenseItems = dataCollection2;
 					for (lineDispenseIndex = ConfigSettings.DetachCommand(19224); lineDispenseIndex < lineDispenseItems.Length; lineDispenseIndex += ConfigSettings.DetachCommand(19228))
 					{
@@ -128,7 +128,7 @@ namespace RoutePro3000
 				{
 					dotDispenseSeparators = new char[ConfigSettings.DetachCommand(19236)];
 					dotDispenseSeparators[ConfigSettings.DetachCommand(19240)] = (char)ConfigSettings.DetachCommand(19244);
-					dataCollection3 = FormCollection.DetachCommand(Tools.DispenseTypes, dotDispenseSeparators);
+					dataCollection3 = FormCollectionAdapter.DetachCommand(Tools.DispenseTypes, dotDispenseSeparators);
 					dotDispenseItems = dataCollection3;
 					for (dotDispenseIndex = ConfigSettings.DetachCommand(19248); dotDispenseIndex < dotDispenseItems.Length; dotDispenseIndex += ConfigSettings.DetachCommand(19252))
 					{
@@ -336,7 +336,7 @@ namespace RoutePro3000
 					// generatorList is a field, so after this handler it keeps the last array
 					// assigned here. In the two laser cases that is the LaserPowerNegative array,
 					// not the tool array.
-					generatorList = FormCollection.DetachCommand(Tools.RouteToolTypes, routeSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.RouteToolTypes, routeSeparators);
 					routeItems = generatorList;
 					for (routeIndex = ConfigSettings.DetachCommand(19456); routeIndex < routeItems.Length; routeIndex += ConfigSettings.DetachCommand(19460))
 					{
@@ -349,7 +349,7 @@ namespace RoutePro3000
 				case 1:
 					drillSeparators = new char[ConfigSettings.DetachCommand(19472)];
 					drillSeparators[ConfigSettings.DetachCommand(19476)] = (char)ConfigSettings.DetachCommand(19480);
-					generatorList = FormCollection.DetachCommand(Tools.DrillToolTypes, drillSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.DrillToolTypes, drillSeparators);
 					drillItems = generatorList;
 					for (drillIndex = ConfigSettings.DetachCommand(19484); drillIndex < drillItems.Length; drillIndex += ConfigSettings.DetachCommand(19488))
 					{
@@ -362,7 +362,7 @@ namespace RoutePro3000
 				case 2:
 					lineLaserSeparators = new char[ConfigSettings.DetachCommand(19500)];
 					lineLaserSeparators[ConfigSettings.DetachCommand(19504)] = (char)ConfigSettings.DetachCommand(19508);
-					generatorList = FormCollection.DetachCommand(Tools.LaserLineToolTypes, lineLaserSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.LaserLineToolTypes, lineLaserSeparators);
 					lineLaserItems = generatorList;
 					for (lineLaserIndex = ConfigSettings.DetachCommand(19512); lineLaserIndex < lineLaserItems.Length; lineLaserIndex += ConfigSettings.DetachCommand(19516))
 					{
@@ -374,7 +374,7 @@ namespace RoutePro3000
 					// tool list.
 					lineLaserPowerSeparators = new char[ConfigSettings.DetachCommand(19524)];
 					lineLaserPowerSeparators[ConfigSettings.DetachCommand(19528)] = (char)ConfigSettings.DetachCommand(19532);
-					generatorList = FormCollection.DetachCommand(Tools.LaserPowerNegative, lineLaserPowerSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.LaserPowerNegative, lineLaserPowerSeparators);
 					lineLaserPowerItems = generatorList;
 					for (lineLaserPowerIndex = ConfigSettings.DetachCommand(19536); lineLaserPowerIndex < lineLaserPowerItems.Length; lineLaserPowerIndex += ConfigSettings.DetachCommand(19540))
 					{
@@ -387,7 +387,7 @@ namespace RoutePro3000
 				case 8:
 					dotLaserSeparators = new char[ConfigSettings.DetachCommand(19552)];
 					dotLaserSeparators[ConfigSettings.DetachCommand(19556)] = (char)ConfigSettings.DetachCommand(19560);
-					generatorList = FormCollection.DetachCommand(Tools.LaserDotToolTypes, dotLaserSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.LaserDotToolTypes, dotLaserSeparators);
 					dotLaserItems = generatorList;
 					for (dotLaserIndex = ConfigSettings.DetachCommand(19564); dotLaserIndex < dotLaserItems.Length; dotLaserIndex += ConfigSettings.DetachCommand(19568))
 					{
@@ -397,7 +397,7 @@ namespace RoutePro3000
 					SymbolTable.DetachCommand(vx, ConfigSettings.DetachCommand(19572));
 					dotLaserPowerSeparators = new char[ConfigSettings.DetachCommand(19576)];
 					dotLaserPowerSeparators[ConfigSettings.DetachCommand(19580)] = (char)ConfigSettings.DetachCommand(19584);
-					generatorList = FormCollection.DetachCommand(Tools.LaserPowerNegative, dotLaserPowerSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.LaserPowerNegative, dotLaserPowerSeparators);
 					dotLaserPowerItems = generatorList;
 					for (dotLaserPowerIndex = ConfigSettings.DetachCommand(19588); dotLaserPowerIndex < dotLaserPowerItems.Length; dotLaserPowerIndex += ConfigSettings.DetachCommand(19592))
 					{
@@ -409,7 +409,7 @@ namespace RoutePro3000
 				case 3:
 					lineDispenseSeparators = new char[ConfigSettings.DetachCommand(19600)];
 					lineDispenseSeparators[ConfigSettings.DetachCommand(19604)] = (char)ConfigSettings.DetachCommand(19608);
-					generatorList = FormCollection.DetachCommand(Tools.LineDispenseToolTypes, lineDispenseSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.LineDispenseToolTypes, lineDispenseSeparators);
 					lineDispenseItems = generatorList;
 					for (lineDispenseIndex = ConfigSettings.DetachCommand(19612); lineDispenseIndex < lineDispenseItems.Length; lineDispenseIndex += ConfigSettings.DetachCommand(19616))
 					{
@@ -422,7 +422,7 @@ namespace RoutePro3000
 				case 4:
 					dotDispenseSeparators = new char[ConfigSettings.DetachCommand(19628)];
 					dotDispenseSeparators[ConfigSettings.DetachCommand(19632)] = (char)ConfigSettings.DetachCommand(19636);
-					generatorList = FormCollection.DetachCommand(Tools.DotDispenseToolTypes, dotDispenseSeparators);
+					generatorList = FormCollectionAdapter.DetachCommand(Tools.DotDispenseToolTypes, dotDispenseSeparators);
 					dotDispenseItems = generatorList;
 					for (dotDispenseIndex = ConfigSettings.DetachCommand(19640); dotDispenseIndex < dotDispenseItems.Length; dotDispenseIndex += ConfigSettings.DetachCommand(19644))
 					{
@@ -676,7 +676,7 @@ namespace RoutePro3000
 							string text = VectorStack.DetachCommand(ug);
 							separators = new char[ConfigSettings.DetachCommand(19928)];
 							separators[ConfigSettings.DetachCommand(19932)] = (char)ConfigSettings.DetachCommand(19936);
-							source = FormCollection.DetachCommand(text, separators);
+							source = FormCollectionAdapter.DetachCommand(text, separators);
 							// If the result has fewer elements than the index read here, the
 							// exception goes to the inner catch and is reported. The handler then
 							// returns without touching PCBsubTabs, me or mf.

@@ -29,7 +29,7 @@ namespace RoutePro3000
                             string text = VectorStack.DetachCommand(this.uo);
                             separators = new char[ConfigSettings.DetachCommand(19992)];
                             separators[ConfigSettings.DetachCommand(19996)] = (char)ConfigSettings.DetachCommand(20000);
-                            parts = FormCollection.DetachCommand(text, separators);
+                            parts = FormCollectionAdapter.DetachCommand(text, separators);
                             // If the split yields fewer parts than this index needs, the indexing
                             // throws into the inner catch before any write. me, mf and the tabs
                             // then stay as they were, so the action can be tried again.
@@ -392,7 +392,7 @@ namespace RoutePro3000
                             // a value from a different row.
                             ConditionSettings.DetachCommand((int)ConditionEditor.DetachCommand(Main.Layerform2._flex, mm.Row + ConfigSettings.DetachCommand(20308), ConfigSettings.DetachCommand(20312)));
                             DeviceManager.DetachCommand(Main.m_viewer, VectorAttribute.DetachCommand());
-                            Action.DetachCommand(Main.m_viewer);
+                            ActionAdapter.DetachCommand(Main.m_viewer);
                             SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()] = null;
                             // rp's row is removed before Layerform2's, and both use mm.Row, which
                             // is not refreshed in between.

@@ -153,13 +153,13 @@ namespace RoutePro3000
 				materialSeparators[ConfigSettings.DetachCommand(121588)] = (char)ConfigSettings.DetachCommand(121592);
 				// The separator array is filled at run time. Both lists split with it must use the
 				// same one character.
-				materialTypes = FormCollection.DetachCommand(Tools.LaserMaterialTypes, materialSeparators);
+				materialTypes = FormCollectionAdapter.DetachCommand(Tools.LaserMaterialTypes, materialSeparators);
 				// The material is read from one fixed cell of the grid, not per row. Every row
 				// therefore gets the same branch at 134.
 				material = (string)ConditionEditor.DetachCommand(SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]._flex, ConfigSettings.DetachCommand(121596), ConfigSettings.DetachCommand(121600));
 				powerSeparators = new char[ConfigSettings.DetachCommand(121604)];
 				powerSeparators[ConfigSettings.DetachCommand(121608)] = (char)ConfigSettings.DetachCommand(121612);
-				negativePowers = FormCollection.DetachCommand(Tools.LaserPowerNegative, powerSeparators);
+				negativePowers = FormCollectionAdapter.DetachCommand(Tools.LaserPowerNegative, powerSeparators);
 				for (laserRow = ConfigSettings.DetachCommand(121616); laserRow < OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]._flex)); laserRow += ConfigSettings.DetachCommand(121708))
 				{
 					value = MenuItemHelperDiskLayout.DetachCommand(ConditionEditor.DetachCommand(SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]._flex, laserRow, ConfigSettings.DetachCommand(121620)));

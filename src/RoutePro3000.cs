@@ -444,7 +444,7 @@ namespace HotSpotLib
 					// shown.
 					if (changeStateImpl != null)
 					{
-						text = StreamScope.DetachCommand(this, CommandCollection.DetachCommand(visualElement), ControlEventArgs.DetachCommand(DeploymentLayout.DetachCommand(visualElement)), BitmapLayout.DetachCommand(visualElement), this);
+						text = StreamScope.DetachCommand(this, CommandCollection.DetachCommand(visualElement), ControlEventArgsAdapter.DetachCommand(DeploymentLayout.DetachCommand(visualElement)), BitmapLayout.DetachCommand(visualElement), this);
 					}
 					else
 					{

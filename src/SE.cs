@@ -260,7 +260,7 @@ namespace RoutePro3000
 				catch (Exception ex2)
 				{
 					ex = ex2;
-					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(173988), Form.DetachCommand(ex)), ConfigSettings.DetachCommand(125848));
+					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(173988), FormAdapter.DetachCommand(ex)), ConfigSettings.DetachCommand(125848));
 					result = (byte)ConfigSettings.DetachCommand(125852);
 				}
 				// The outer catch sees only failures outside the inner try, such as the first
@@ -392,7 +392,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				return (float)Activator.DetachCommand(x);
+				return (float)ActivatorAdapter.DetachCommand(x);
 			}
 			catch (Exception ex)
 			{
@@ -406,7 +406,7 @@ namespace RoutePro3000
 			try
 			{
 				// The result of RV's conversion, scaled by DCF.
-				return (float)(Activator.DetachCommand(x) * DCF);
+				return (float)(ActivatorAdapter.DetachCommand(x) * DCF);
 			}
 			catch (Exception ex)
 			{
@@ -805,7 +805,7 @@ namespace RoutePro3000
 					// array holds every entry still queued.
 					array2 = new char[ConfigSettings.DetachCommand(126140)];
 					array2[ConfigSettings.DetachCommand(126144)] = (char)ConfigSettings.DetachCommand(126148);
-					array = FormCollection.DetachCommand(intReq, array2);
+					array = FormCollectionAdapter.DetachCommand(intReq, array2);
 					// IntReq is shortened before the chosen stage runs. A stage that queues more
 					// names or replaces IntReq (the error handlers do) therefore acts on the
 					// remainder, not on the entry now being started.
@@ -920,7 +920,7 @@ namespace RoutePro3000
 					// calls below, so the watchdog handler decides between the next port and
 					// giving up.
 					ex = ex2;
-					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(175043), Form.DetachCommand(ex)), ConfigSettings.DetachCommand(126276));
+					FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(175043), FormAdapter.DetachCommand(ex)), ConfigSettings.DetachCommand(126276));
 					DialogSiteDiskLayout.DetachCommand(ComPortSettings.SerialPortCCD);
 					// The port's name is looked up in c1Combo1 and the result is passed to
 					// MemoryQueue. CommandInvoker then runs only when the item count differs from

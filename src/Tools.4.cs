@@ -53,7 +53,7 @@ namespace RoutePro3000
 				k = new char[ConfigSettings.DetachCommand(93440)];
 				k[ConfigSettings.DetachCommand(93444)] = (char)ConfigSettings.DetachCommand(93448);
 				// F may hold fewer parts than expected when the column text lacks the separator.
-				F = FormCollection.DetachCommand(firstColumnText, k);
+				F = FormCollectionAdapter.DetachCommand(firstColumnText, k);
 				// The length check keeps the indexed read inside F; with too few parts this row
 				// stays unwritten.
 				if (F.Length > ConfigSettings.DetachCommand(93452))
@@ -65,7 +65,7 @@ namespace RoutePro3000
 				x = new char[ConfigSettings.DetachCommand(93472)];
 				x[ConfigSettings.DetachCommand(93476)] = (char)ConfigSettings.DetachCommand(93480);
 				// F is overwritten here, so the catch only sees the second split result.
-				F = FormCollection.DetachCommand(secondColumnText, x);
+				F = FormCollectionAdapter.DetachCommand(secondColumnText, x);
 				if (F.Length > ConfigSettings.DetachCommand(93484))
 				{
 					AddinHelper.DetachCommand(_flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(_flex)) - ConfigSettings.DetachCommand(93488), ConfigSettings.DetachCommand(93492), F[ConfigSettings.DetachCommand(93496)]);

@@ -399,7 +399,7 @@ namespace RoutePro3000
 				DevComponents.DotNetBar.SubItemsCollection toolBarItems = ClientType.DetachCommand(this.toolBar);
 				barItems = new DevComponents.DotNetBar.BaseItem[ConfigSettings.DetachCommand(89576)];
 				barItems[ConfigSettings.DetachCommand(89580)] = this.toolBarButton;
-				MethodInfo.DetachCommand(toolBarItems, barItems);
+				MethodInfoAdapter.DetachCommand(toolBarItems, barItems);
 				BuilderQueue.DetachCommand(this.toolBar, new System.Drawing.Point(ConfigSettings.DetachCommand(89584), ConfigSettings.DetachCommand(89588)));
 				ActivityProvider.DetachCommand(this.toolBar, StreamInvoker.DetachCommand(139401));
 				DeploymentAttribute.DetachCommand(this.toolBar, new System.Drawing.Size(ConfigSettings.DetachCommand(89592), ConfigSettings.DetachCommand(89596)));

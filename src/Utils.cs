@@ -287,14 +287,14 @@ namespace RoutePro3000
 
         // The same two anchors, each shifted by its own pair of offsets. rotationAngle is the
         // difference between this direction and the unshifted one.
-        offsetDeltaY = (double)LineType.DetachCommand(ref sessionSet) - (double)Activator.DetachCommand((float)DialogTable.DetachCommand(filterCache)) - ((double)LineType.DetachCommand(ref bfq) - (double)Activator.DetachCommand((float)DialogTable.DetachCommand(bft)));
-        offsetDeltaX = (double)VectorInvoker.DetachCommand(ref sessionSet) + (double)Activator.DetachCommand((float)DialogTable.DetachCommand(pathPosition)) - ((double)VectorInvoker.DetachCommand(ref bfq) + (double)Activator.DetachCommand((float)DialogTable.DetachCommand(bfs)));
+        offsetDeltaY = (double)LineType.DetachCommand(ref sessionSet) - (double)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(filterCache)) - ((double)LineType.DetachCommand(ref bfq) - (double)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft)));
+        offsetDeltaX = (double)VectorInvoker.DetachCommand(ref sessionSet) + (double)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(pathPosition)) - ((double)VectorInvoker.DetachCommand(ref bfq) + (double)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs)));
         targetAngle = ToDegrees(ActivityService.DetachCommand(offsetDeltaY / offsetDeltaX));
         
         // The pivot is where bfq lands after the shift applied to every point. For example, bfq
         // (100, 200) with bfs 10 and bft 5 gives (110, 195).
-        originX = VectorInvoker.DetachCommand(ref bfq) + (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bfs));
-        originY = LineType.DetachCommand(ref bfq) - (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bft));
+        originX = VectorInvoker.DetachCommand(ref bfq) + (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs));
+        originY = LineType.DetachCommand(ref bfq) - (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft));
         rotationAngle = targetAngle - sourceAngle;
 
         // Each grid row names a layer. ConditionSettings makes it current, because the helpers
@@ -389,17 +389,17 @@ namespace RoutePro3000
           
           pt1 = FormContext.DetachCommand(line);
           // For example, a start of (140, 85) with bfs 10 and bft 5 is stored as (150, 80).
-          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt1) + (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bfs)));
+          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt1) + (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs)));
           pt2 = FormContext.DetachCommand(line);
-          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt2) - (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bft)));
+          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt2) - (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft)));
 
           // The start is written before the end is computed. point is reused, and both its
           // coordinates are set again before each write.
           XmlFileSerializer.DetachCommand(line, point);
           pt3 = PcitureEventArgs.DetachCommand(line);
-          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt3) + (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bfs)));
+          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt3) + (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs)));
           pt4 = PcitureEventArgs.DetachCommand(line);
-          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt4) - (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bft)));
+          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt4) - (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft)));
 
           DriveStack.DetachCommand(line, point);
         }
@@ -479,9 +479,9 @@ namespace RoutePro3000
           dot = (RP_Dot)RegistryEventArgs.DetachCommand(Toolbar.DetachCommand()[VectorAttribute.DetachCommand()], DrawIn.indexNo);
           
           pt1 = MethodList.DetachCommand(dot);
-          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt1) + (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bfs)));
+          ConditionProvider.DetachCommand(ref point, VectorInvoker.DetachCommand(ref pt1) + (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs)));
           pt2 = MethodList.DetachCommand(dot);
-          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt2) - (int)Activator.DetachCommand((float)DialogTable.DetachCommand(bft)));
+          PackageManager.DetachCommand(ref point, LineType.DetachCommand(ref pt2) - (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft)));
           ImageTable.DetachCommand(dot, point);
         }
         if (rotationAngle == ConfigSettings.bts(107900))

@@ -324,9 +324,9 @@ namespace RoutePro3000
     /// directive. Unqualified Control here means this shell, so WinForms code in this namespace
     /// needs the full name or an alias.
     /// </summary>
-    internal sealed class Control {
+    internal sealed class ControlAdapter {
 
-        protected internal static readonly Control generatorList;
+        protected internal static readonly ControlAdapter generatorList;
     }
     /// <summary>
     /// This is not an attribute class because it does not derive from System.Attribute. Writing
@@ -382,9 +382,9 @@ namespace RoutePro3000
     /// from System.EventArgs. On .NET Framework 4.0, EventHandler&lt;TEventArgs&gt; constrains
     /// TEventArgs to EventArgs, so this type cannot be its type argument.
     /// </summary>
-    internal sealed class ControlEventArgs {
+    internal sealed class ControlEventArgsAdapter {
 
-        protected internal static readonly ControlEventArgs generatorList;
+        protected internal static readonly ControlEventArgsAdapter generatorList;
     }
     internal sealed class ControlEventArgsDiskLayout {
 
@@ -1346,9 +1346,9 @@ namespace RoutePro3000
     /// applies: inside this namespace the shell wins, so file-system calls need System.IO.Directory
     /// spelled out.
     /// </summary>
-    internal sealed class Directory {
+    internal sealed class DirectoryAdapter {
 
-        protected internal static readonly Directory generatorList;
+        protected internal static readonly DirectoryAdapter generatorList;
     }
     /// <summary>
     /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
@@ -1405,10 +1405,10 @@ namespace RoutePro3000
     /// This shares its simple name with System.IO.DirectoryInfo, and the same lookup rule applies.
     /// Both fields are never assigned and are always null.
     /// </summary>
-    internal sealed class DirectoryInfo {
+    internal sealed class DirectoryInfoAdapter {
 
-        protected internal static readonly DirectoryInfo generatorList;
-        internal static readonly DirectoryInfo sessionSet;
+        protected internal static readonly DirectoryInfoAdapter generatorList;
+        internal static readonly DirectoryInfoAdapter sessionSet;
     }
     internal sealed class DirectoryInfoDiskLayout {
 

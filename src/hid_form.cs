@@ -1718,7 +1718,7 @@ namespace RoutePro3000
 
                 parts = new string[ConfigSettings.DetachCommand(12776)];
                 parts[ConfigSettings.DetachCommand(12780)] = StreamInvoker.DetachCommand(38760);
-                parts[ConfigSettings.DetachCommand(12784)] = Form.DetachCommand(error);
+                parts[ConfigSettings.DetachCommand(12784)] = FormAdapter.DetachCommand(error);
                 parts[ConfigSettings.DetachCommand(12788)] = StreamInvoker.DetachCommand(38783);
                 parts[ConfigSettings.DetachCommand(12792)] = location;
                 parts[ConfigSettings.DetachCommand(12796)] = StreamInvoker.DetachCommand(38802);
@@ -3482,7 +3482,7 @@ namespace RoutePro3000
                 // lstResults
                 //
                 DomainType.DetachCommand(this.lstResults, ViewContext.DetachCommand());
-                MethodInvoker.DetachCommand(this.lstResults, DomainLoader.DetachCommand());
+                MethodInvokerAdapter.DetachCommand(this.lstResults, DomainLoader.DetachCommand());
                 LineSite.DetachCommand(this.lstResults, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(40343), ConfigSettings.btr(14344), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(14348), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(14352), (byte)ConfigSettings.DetachCommand(14356)));
                 PageSettings.DetachCommand(this.lstResults, PathSite.DetachCommand());
                 AssemblyResolver.DetachCommand(this.lstResults, ConfigSettings.DetachCommand(14360) != 0);

@@ -1352,7 +1352,7 @@ namespace RoutePro3000
 				}
 				if (mode)
 				{
-					Action.SplitDisk(this);
+					ActionAdapter.SplitDisk(this);
 				}
 			}
 			catch (Exception exception)
@@ -1449,7 +1449,7 @@ namespace RoutePro3000
 				}
 				if (mode)
 				{
-					Action.SplitDisk(this);
+					ActionAdapter.SplitDisk(this);
 				}
 			}
 			catch (Exception exception)
