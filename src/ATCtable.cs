@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
-using SolEngineAutomation;
 using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
@@ -1095,6 +1094,70 @@ namespace RoutePro3000
 			}
 		}
 
+        /// <summary>
+        /// Fits the grid's height to its rows, so every slot row shows without scrolling. Called
+        /// once the slot rows have been written.
+        /// </summary>
+        public void Set_Grid_Height(object sender, System.EventArgs e, string PreFix)
+        {
+            int height = 0;
+            try
+            {
+                for (int row = 0; row < _flex.Rows.Count; row++)
+                {
+                    height += _flex.Rows[row].HeightDisplay;
+                }
+                _flex.Height = height + _flex.Height - _flex.ClientSize.Height;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.SortXmlFile(ex, this, sender, e, PreFix, height);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// While the tool changer is active its table is not confirmed again, so the OK button is
+        /// off until UIenableAfterATCdisable.
+        /// </summary>
+        public void UIdisableForATC()
+        {
+            try
+            {
+                c1Button1.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Undoes UIdisableForATC once the tool changer is switched off.
+        /// </summary>
+        public void UIenableAfterATCdisable()
+        {
+            try
+            {
+                c1Button1.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The text colour of the grid's header cells. The main form gives its message boxes the
+        /// same colour.
+        /// </summary>
+        public Color FlexGridHeaderForeColor
+        {
+            get { return _flex.Styles.Fixed.ForeColor; }
+        }
+
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
@@ -1247,6 +1310,7 @@ namespace RoutePro3000
                 DialogInvoker.DetachCommand(_flex, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(37364)));
                 ViewDesigner.DetachCommand(_flex, ConfigSettings.DetachCommand(100004));
                 PcitureInfo.DetachCommand(_flex, (C1.Win.C1FlexGrid.VisualStyle)ConfigSettings.DetachCommand(100008));
+                _flex.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(_flex_AfterEdit);
                 ProjectSite.DetachCommand(_flex, new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(_flex_OwnerDrawCell));
                 AddinTable.DetachCommand(_flex, new System.Windows.Forms.MouseEventHandler(_flex_MouseDown));
                 BuilderProvider.DetachCommand(_flex, new System.Windows.Forms.MouseEventHandler(_flex_MouseMove));
@@ -1334,6 +1398,7 @@ namespace RoutePro3000
                 ViewDesigner.DetachCommand(c1Button3, ConfigSettings.DetachCommand(100296));
                 Method.DetachCommand(c1Button3, StreamInvoker.DetachCommand(155542));
                 PackageType.DetachCommand(c1Button3, ConfigSettings.DetachCommand(100300) != 0);
+                StreamInfo.DetachCommand(c1Button3, new System.EventHandler(ClearResultsColumn));
                 DialogSettings.DetachCommand(label1, ConfigSettings.DetachCommand(100304) != 0);
 				MenuSettings.DetachCommand(label1, new System.Drawing.Point(ConfigSettings.DetachCommand(100308),ConfigSettings.DetachCommand(100312)));
 				PackageAttribute.DetachCommand(label1, StreamInvoker.DetachCommand(26700));

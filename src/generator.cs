@@ -25,7 +25,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class ConnectionOptions {
 
-        internal static readonly ConnectionOptions generatorList;
+        internal static DevComponents.DotNetBar.LabelItem DetachCommand() { return new DevComponents.DotNetBar.LabelItem(); }
     }
     internal sealed class ConnectionProvider {
 
@@ -144,7 +144,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextContext {
 
-        protected internal static readonly ContextContext generatorList;
+        internal static void DetachCommand(C1.Win.C1List.C1Combo generatorList, string sessionSet) { generatorList.PropBag = sessionSet; }
     }
     internal sealed class ContextConverter {
 
@@ -172,7 +172,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextEditor {
 
-        protected internal static readonly ContextEditor generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.SuperTooltip generatorList, System.ComponentModel.IComponent sessionSet, DevComponents.DotNetBar.SuperTooltipInfo info) { generatorList.SetSuperTooltip(sessionSet, info); }
     }
     internal sealed class ContextEventArgs {
 
@@ -192,7 +192,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextInfo {
 
-        protected internal static readonly ContextInfo generatorList;
+        internal static void DetachCommand(C1.Win.C1FlexGrid.C1FlexGrid generatorList, C1.Win.C1FlexGrid.AllowMergingEnum sessionSet) { generatorList.AllowMergingFixed = sessionSet; }
     }
     internal sealed class ContextInfoDiskLayout {
 
@@ -208,7 +208,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextList {
 
-        protected internal static readonly ContextList generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.BaseItem generatorList, string sessionSet) { generatorList.Name = sessionSet; }
     }
     internal sealed class ContextLoader {
 
@@ -236,7 +236,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextQueue {
 
-        protected internal static readonly ContextQueue generatorList;
+        internal static void DetachCommand(C1.Win.C1FlexGrid.C1FlexGrid generatorList, System.Xml.XmlNode sessionSet) { generatorList.ReadXml(sessionSet); }
     }
     internal sealed class ContextQueueDiskLayout {
 
@@ -248,7 +248,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextScope {
 
-        protected internal static readonly ContextScope generatorList;
+        internal static void DetachCommand(C1.Win.C1List.C1Combo generatorList, System.Windows.Forms.CharacterCasing sessionSet) { generatorList.CharacterCasing = sessionSet; }
     }
     internal sealed class ContextSerializer {
 
@@ -260,7 +260,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextService {
 
-        protected internal static readonly ContextService generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.ButtonItem generatorList, bool sessionSet) { generatorList.AutoCheckOnClick = sessionSet; }
     }
     internal sealed class ContextSet {
 
@@ -355,7 +355,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlConverterDiskLayout {
 
-        internal static readonly ControlConverterDiskLayout generatorList;
+        internal static decimal DetachCommand(double generatorList) { return (decimal)generatorList; }
     }
     /// <summary>
     /// This shares its simple name with System.Windows.Forms.Design.ControlDesigner. Inside this
@@ -550,11 +550,11 @@ namespace RoutePro3000
     }
     internal sealed class ControlStack {
 
-        internal static readonly ControlStack generatorList;
+        internal static C1.Win.C1List.C1Combo DetachCommand() { return new C1.Win.C1List.C1Combo(); }
     }
     internal sealed class ControlStream {
 
-        internal static readonly ControlStream generatorList;
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.DarkGray; }
     }
     internal sealed class ControlTable {
 
@@ -773,7 +773,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DeploymentAttribute {
 
-        protected internal static readonly DeploymentAttribute generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.Bar generatorList, System.Drawing.Size sessionSet) { generatorList.Size = sessionSet; }
     }
     internal sealed class DeploymentCollection {
 
@@ -853,7 +853,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentManager {
 
-        protected internal static readonly DeploymentManager generatorList;
+        internal static void DetachCommand(System.Xml.XmlWriter generatorList) { generatorList.WriteEndElement(); }
     }
     internal sealed class DeploymentManagerDiskLayout {
 
@@ -984,7 +984,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceDesigner {
 
-        internal static readonly DeviceDesigner generatorList;
+        internal static System.Drawing.Bitmap DetachCommand() { return Properties.Resources._1356740484_Info; }
     }
     internal sealed class DeviceDictionary {
 
@@ -1013,7 +1013,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DeviceEventArgs {
 
-        internal static readonly DeviceEventArgs generatorList;
+        internal static void DetachCommand(string generatorList) { Globals.SourceFilePath = generatorList; }
     }
     /// <summary>
     /// This is an internal enum with int as its base type. A cast such as (DeviceFactory)5 still
@@ -1058,7 +1058,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceLoader {
 
-        internal static readonly DeviceLoader generatorList;
+        internal static System.Drawing.Bitmap DetachCommand() { return Properties.Resources.Arrow2Down; }
     }
     internal sealed class DeviceManager {
 
@@ -1090,7 +1090,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceScope {
 
-        protected internal static readonly DeviceScope generatorList;
+        internal static void DetachCommand(C1.Win.C1FlexGrid.Column generatorList, System.Type sessionSet) { generatorList.DataType = sessionSet; }
     }
     internal sealed class DeviceSerializer {
 
@@ -1218,7 +1218,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogHelper {
 
-        protected internal static readonly DialogHelper generatorList;
+        internal static void DetachCommand(C1.Win.C1FlexGrid.C1FlexGrid generatorList, C1.Win.C1FlexGrid.AllowDraggingEnum sessionSet) { generatorList.AllowDragging = sessionSet; }
     }
     internal sealed class DialogHelperDiskLayout {
 
@@ -1230,7 +1230,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogInvoker {
 
-        protected internal static readonly DialogInvoker generatorList;
+        internal static void DetachCommand(C1.Win.C1FlexGrid.C1FlexGrid generatorList, string sessionSet) { generatorList.StyleInfo = sessionSet; }
     }
     internal sealed class DialogInvokerDiskLayout {
 
@@ -1242,7 +1242,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogList {
 
-        protected internal static readonly DialogList generatorList;
+        internal static void DetachCommand(System.Xml.XmlWriter generatorList) { generatorList.WriteStartDocument(); }
     }
     internal sealed class DialogListDiskLayout {
 
