@@ -715,7 +715,7 @@ namespace RoutePro3000
                 // RequestedToolSlot is the selected grid row minus an offset. PickTool, DropTool
                 // and PositionOverToolSlot add an offset back to find the row, so they land on the
                 // selected row only while the two offsets agree.
-                SE.RequestedToolSlot = Config.DetachCommand(_flex)-ConfigSettings.DetachCommand(99348);
+                SE.RequestedToolSlot = ConfigAdapter.DetachCommand(_flex)-ConfigSettings.DetachCommand(99348);
 
                 TextFileInvoker.SplitDisk(this, sender, e);
             }
@@ -1041,7 +1041,7 @@ namespace RoutePro3000
 			try
 			{
                 Globals.HandleEscape = ConfigSettings.DetachCommand(99756) != 0;
-                SE.RequestedToolSlot = Config.DetachCommand(_flex)-ConfigSettings.DetachCommand(99760);
+                SE.RequestedToolSlot = ConfigAdapter.DetachCommand(_flex)-ConfigSettings.DetachCommand(99760);
 
 				TextFileInvoker.SplitDisk(this, sender, e);
 				BuilderLoader.SplitDisk(this, sender, e);
@@ -1061,7 +1061,7 @@ namespace RoutePro3000
 			try
 			{
                 Globals.HandleEscape = ConfigSettings.DetachCommand(99764) != 0;
-                SE.RequestedToolSlot = Config.DetachCommand(_flex) - ConfigSettings.DetachCommand(99768);
+                SE.RequestedToolSlot = ConfigAdapter.DetachCommand(_flex) - ConfigSettings.DetachCommand(99768);
 
 				TextFileInvoker.SplitDisk(this, sender, e);
                 BitmapAdapter.SplitDisk(this, sender, e);
@@ -1082,7 +1082,7 @@ namespace RoutePro3000
 			try
 			{
                 Globals.HandleEscape = ConfigSettings.DetachCommand(99772) != 0;
-                SE.RequestedToolSlot = Config.DetachCommand(_flex) - ConfigSettings.DetachCommand(99776);
+                SE.RequestedToolSlot = ConfigAdapter.DetachCommand(_flex) - ConfigSettings.DetachCommand(99776);
 
 				FileSettings.DetachCommand(Main.GMachineSettings, sender, e);
                 OutlineStack.DetachCommand(Main.GMachineSettings, sender, e, ConfigSettings.DetachCommand(99780) != 0);

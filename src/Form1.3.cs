@@ -9,7 +9,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Runtime.Remoting;
 using System.Text;
-using Docking;
 using System.Timers;
 using AMS.Profile;
 
@@ -17,7 +16,6 @@ namespace RoutePro3000
 {
 	using System.Runtime.InteropServices;
 	using DevComponents.DotNetBar.Controls;
-	using MemoryProcess;
 	using ICSharpCode.SharpZipLib.Zip;
 	using DevComponents.DotNetBar;
 	using System.Linq;
@@ -266,7 +264,7 @@ namespace RoutePro3000
 			ATCtoolActive_4913.Enabled = false;
 
 			// When no db5 data file name is set, SplitDisk is run.
-			if (MemoryStream.Equals(MemoryStream.db5DataFile_Name, ""))
+			if (MemoryStreamAdapter.Equals(MemoryStreamAdapter.DetachCommand(), ""))
 			{
 				SelectionService.SplitDisk(this);
 			}
@@ -327,7 +325,7 @@ namespace RoutePro3000
 			Main.ATCSettings.c1StatusBar1.Enabled = false;
 			ATCtoolActive_4913.Enabled = false;
 
-			if (MemoryStream.Equals(MemoryStream.db5DataFile_Name, ""))
+			if (MemoryStreamAdapter.Equals(MemoryStreamAdapter.DetachCommand(), ""))
 			{
 				SelectionService.SplitDisk(this);
 			}

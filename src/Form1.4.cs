@@ -16,9 +16,9 @@ namespace RoutePro3000
 
             // Stroke = limit - base plate + gap - board - tool Z offset, e.g. 20000 - 3000 + 500 -
             // 1600 - 100 = 15800.
-            SE.SM -= (float)Convert.ToDecimal(basePlateThickness.Text);
+            SE.SM -= (float)Convert.ToDecimal(basePlateThickness_4304.Text);
             SE.SM += (float)Convert.ToDecimal(Main.GMachineSettings.Sgap.Text);
-            SE.SM -= (float)Convert.ToDecimal(BoardThickness.Text);
+            SE.SM -= (float)Convert.ToDecimal(BoardThickness_4801.Text);
 
             SE.SM -= (float)Tool[t, (int)ToolCol.AddZoffset];
 
@@ -43,8 +43,8 @@ namespace RoutePro3000
 
             UsageLabel.Enabled = true;
             UsageCaption.Enabled = true;
-            InfoToolUsage.Enabled = true;
-            InfoToolUsage.Text = "";
+            InfoToolUsage_5323.Enabled = true;
+            InfoToolUsage_5323.Text = "";
             ModeLabel.Enabled = true;
             ModeCaption.Enabled = true;
             InfoToolMode.Enabled = true;
@@ -60,15 +60,15 @@ namespace RoutePro3000
 
             if (Globals.XtraDepth == 0)
             {
-                InfoXtraDepth.Text = Main.LT.GetText(1, "");
+                InfoXtraDepth.Text = Main.LT.T(1, "");
             }
             else if (Globals.XtraDepth > 0)
             {
-                InfoXtraDepth.Text = Main.LT.GetText(2, "") + "" + Globals.XtraDepth.ToString("") + "";
+                InfoXtraDepth.Text = Main.LT.T(2, "") + "" + Globals.XtraDepth.ToString("") + "";
             }
             else
             {
-                InfoXtraDepth.Text = Main.LT.GetText(3, "") + "" + Globals.XtraDepth.ToString("") + "";
+                InfoXtraDepth.Text = Main.LT.T(3, "") + "" + Globals.XtraDepth.ToString("") + "";
             }
 
             // The XY speed comes from the tool table only when laser is true, otherwise from the
@@ -86,7 +86,7 @@ namespace RoutePro3000
                 SE.SM = 50000;
             }
 
-            InfoToolGroup.Refresh();
+            InfoToolGroup_5318.Refresh();
             // Lets the info group repaint before the controller requests that follow.
             Application.DoEvents();
 
@@ -101,7 +101,7 @@ namespace RoutePro3000
         public int AskForToolForLaserOrDispense(object sender, System.EventArgs e, C1.Win.C1FlexGrid.C1FlexGrid Tool, int t, bool laser, bool mode,
             bool buffer_handling)   //buffer handling added 20150325
         {
-            if (CBselectProcessLayer.InvokeRequired)
+            if (CBselectProcessLayer_5306.InvokeRequired)
             {
                 Form1.MemoryToken dsd = new Form1.MemoryToken(AskForToolForLaserOrDispense);
                 // The call is replayed on the UI thread, but this path always returns 0 whatever
@@ -132,7 +132,7 @@ namespace RoutePro3000
             if (!Globals.HomePosDone)
             {
                 SE.IntReq = Operation_V_Message.Doing_PositionToHome;
-                SE.SendRequest();
+                SE.CmdStageEntry();
                 if (Main.MainForm.WaitForReply(255, 2) > 0) return 1;
                 // 1 means the reply wait failed and 11 means the controller answered but homing is
                 // still not done.
@@ -156,7 +156,7 @@ namespace RoutePro3000
                             ProcessLayerPanel.Enabled = false;
                             speedtest = DateTime.Now;
                             DateTime now = DateTime.Now;
-                            Globals.WriteLog("" + now.ToString(""), 1);
+                            Program.WriteLog("" + now.ToString(""), 1);
                             Delay(50);
                         }
                     }
@@ -193,7 +193,7 @@ namespace RoutePro3000
             else
                 SE.IntReq = Operation_V_Message.Doing_FindStartPointForDisp;
 
-            SE.SendRequest();
+            SE.CmdStageEntry();
             if (Main.MainForm.WaitForReply(255, 2) > 0) return 1;
 
             return 0;
@@ -218,7 +218,7 @@ namespace RoutePro3000
                 SE.IntReq = Operation_V_Message.Doing_New_CCD_SearchingForFiducial;
             }
 
-            SE.SendRequest();
+            SE.CmdStageEntry();
 
             if (Main.MainForm.WaitForReply(255, 2) > 0)
                 return true;
@@ -238,19 +238,19 @@ namespace RoutePro3000
             {
                 if (Globals.ToolResult == (int)ToolExch.ReleaseTool_GetTestTool)
                 {
-                    Commands.GetToolResultATC(Main.ATCSettings, sender, e, true);
+                    Main.ATCSettings.GotoToolTesterAndMeasure(sender, e, true);
                     if (Globals.HandleEscape) { return; }
 
                     // Sends the current tool back to its own slot before slot 0 is requested.
                     SE.RequestedToolSlot = SE.CurrentToolSlot;
                     Globals.RequestedAdd2mmATC = Globals.CurrentAdd2mmATC;
-                    Commands.MyInitGenerator(Main.ATCSettings, sender, e);
+                    Main.ATCSettings.PositionOverToolSlot(sender, e);
                     if (Globals.HandleEscape) { return; }
 
-                    Commands.StartHWCollectPosdatafromkey(Main.ATCSettings, sender, e);
+                    Main.ATCSettings.DropTool(sender, e);
 
                     if (Globals.HandleEscape) { return; }
-                    Commands.GetToolResultATC(Main.ATCSettings, sender, e, false);
+                    Main.ATCSettings.GotoToolTesterAndMeasure(sender, e, false);
 
                     if (Globals.HandleEscape) { return; }
                     // A non-zero result after the release goes to CheckToolResult and the slot 0
@@ -263,12 +263,12 @@ namespace RoutePro3000
                 {
                     SE.RequestedToolSlot = 0;
                     Globals.RequestedAdd2mmATC = false;
-                    Commands.MyInitGenerator(Main.ATCSettings, sender, e);
+                    Main.ATCSettings.PositionOverToolSlot(sender, e);
                     if (Globals.HandleEscape) { return; }
 
-                    Commands.StartHWCollectATCpos(Main.ATCSettings, sender, e);
+                    Main.ATCSettings.PickTool(sender, e);
                     if (Globals.HandleEscape) { return; }
-                    Commands.GetToolResultATC(Main.ATCSettings, sender, e, false);
+                    Main.ATCSettings.GotoToolTesterAndMeasure(sender, e, false);
                     if (Globals.HandleEscape) { return; }
                     if (Globals.ToolResult != 0) CheckToolResult(sender, e, 17, false);
                 }
@@ -288,13 +288,13 @@ namespace RoutePro3000
             // Start stays enabled while step preview is checked.
             if (!StepPreview.Checked)
             {
-                Start.Enabled = false;
+                Start_5303.Enabled = false;
             }
             Pause.Enabled = true;
 
             Globals.RunInfoPanel = true;
-            MOchuckOpenClose2.Enabled = false;
-            YmaxButton.Enabled = false;
+            MOchuckOpenClose2_5330.Enabled = false;
+            YmaxButton_5371.Enabled = false;
 
             BlankTest.Enabled = btnVerLoadSetup.Enabled = btnRecalibrate.Enabled = false;
 
@@ -302,9 +302,9 @@ namespace RoutePro3000
             DesignTab.Enabled = false;
             ToolTab.Enabled = false;
             LayerTab.Enabled = false;
-            CalibrationTab.Enabled = false;
-            ManualTab.Enabled = false;
-            SettingsTab.Enabled = false;
+            CalibrateTab_7700.Enabled = false;
+            ManualTab_4900.Enabled = false;
+            OptionsTab_5100.Enabled = false;
             ServiceTab.Enabled = false;
             Main.cam1.groupBoxCamera.Enabled = false;
 
@@ -321,20 +321,20 @@ namespace RoutePro3000
         {
             ribbonControl1.SuspendLayout();
 
-            Start.Enabled = true;
+            Start_5303.Enabled = true;
             runCompleted = true;
             Pause.Enabled = false;
             Globals.RunInfoPanel = false;
-            MOchuckOpenClose2.Enabled = true;
-            YmaxButton.Enabled = true;
+            MOchuckOpenClose2_5330.Enabled = true;
+            YmaxButton_5371.Enabled = true;
 
             ChangeDesignToLayer.Enabled = true;
             DesignTab.Enabled = true;
             ToolTab.Enabled = true;
             LayerTab.Enabled = true;
-            CalibrationTab.Enabled = true;
-            ManualTab.Enabled = true;
-            SettingsTab.Enabled = true;
+            CalibrateTab_7700.Enabled = true;
+            ManualTab_4900.Enabled = true;
+            OptionsTab_5100.Enabled = true;
             ServiceTab.Enabled = true;
             SimulationTab.Enabled = true;
 
@@ -360,7 +360,7 @@ namespace RoutePro3000
             float m_ox = 0;
 
             // Convert.ToDecimal throws FormatException when the text is not a number.
-            m_ox = (float)Convert.ToDecimal(Main.MainForm.ScaleXY.Text);
+            m_ox = (float)Convert.ToDecimal(Main.MainForm.ScaleXY_4309.Text);
 
             m_ox *= (float)Globals.CurrentLayerScaleX;
 
@@ -373,7 +373,7 @@ namespace RoutePro3000
         public float AddScaleY()
         {
             float m_oy = 0;
-            m_oy = (float)Convert.ToDecimal(Main.MainForm.ScaleXY.Text);
+            m_oy = (float)Convert.ToDecimal(Main.MainForm.ScaleXY_4309.Text);
             m_oy *= (float)Globals.CurrentLayerScaleY;
             // A zero product is replaced by 1, as in AddScaleX.
             if (m_oy == 0) m_oy = 1;
@@ -386,7 +386,7 @@ namespace RoutePro3000
             int fg = 0;
             // Sum of user, machine and layer offsets, the camera position in camera view, and the
             // laser or dispense offset, e.g. 100 + 250 - 20 + 35 = 365.
-            m_ox = Convert.ToInt32(Xoffset.Text);
+            m_ox = Convert.ToInt32(Xoffset_4303.Text);
 
             m_ox += Convert.ToInt32(Main.GMachineSettings.BoXOffset.Text); //machine
             m_ox += Convert.ToInt32(Globals.CurrentLayerOffsetX);
@@ -419,7 +419,7 @@ namespace RoutePro3000
             int fg = 0;
 
             // Built the same way as AddXoffset, using the Y fields.
-            m_oy = Convert.ToInt32(Yoffset.Text);
+            m_oy = Convert.ToInt32(Yoffset_4303.Text);
             m_oy += Convert.ToInt32(Main.GMachineSettings.BoYOffset.Text); //machine
             m_oy += Convert.ToInt32(Globals.CurrentLayerOffsetY);
 

@@ -38,7 +38,7 @@ namespace RoutePro3000
                 // ListLine is called on the converter before it is stored on the report. Its
                 // DetachCommand comes only after the send, and an exception before then skips it.
                 vectorConverter.ListLine();
-                Globals.usageReport.DetachCommand = vectorConverter;
+                Globals.usageReport.serviceClient = vectorConverter;
                 // Fields are appended in a fixed order, each followed by the separator. Reordering
                 // them or dropping one separator shifts every later field.
                 report = PathQueue.DetachCommand(report, Globals.UCcompany);
@@ -94,15 +94,15 @@ namespace RoutePro3000
                 {
                     case 0:
                         report = AssistantFactory.DetachCommand(report, StreamInvoker.DetachCommand(106755), msg);
-                        MethodFactory.DetachCommand(Globals.usageReport.DetachCommand, StreamInvoker.DetachCommand(106780), report);
+                        MethodFactory.DetachCommand(Globals.usageReport.properties, StreamInvoker.DetachCommand(106780), report);
                         break;
                     case 1:
                         report = AssistantFactory.DetachCommand(report, StreamInvoker.DetachCommand(106783), msg);
-                        MethodFactory.DetachCommand(Globals.usageReport.DetachCommand, StreamInvoker.DetachCommand(106814), report);
+                        MethodFactory.DetachCommand(Globals.usageReport.properties, StreamInvoker.DetachCommand(106814), report);
                         break;
                     case 2:
                         report = AssistantFactory.DetachCommand(report, StreamInvoker.DetachCommand(106817), msg);
-                        MethodFactory.DetachCommand(Globals.usageReport.DetachCommand, StreamInvoker.DetachCommand(106832), report);
+                        MethodFactory.DetachCommand(Globals.usageReport.properties, StreamInvoker.DetachCommand(106832), report);
                         break;
                 }
                 vectorConverter.DetachCommand();
@@ -747,7 +747,7 @@ namespace RoutePro3000
                 {
                     if (LineFactory.DetachCommand(abt))
                     {
-                        LineResolver.DetachCommand(arb, abb);
+                        LineResolver.DetachCommand(arb, dockPanel);
                     }
                     else
                     {

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using RoutePro3000;
-using RoutePro3000.EditorSetup;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -34,34 +33,34 @@ namespace RoutePro3000
 				// Both chuck menu items and the changer's chuck toggle are kept in step with
 				// MOchuckOpenClose2. While it is checked, Start, the tool table actions and the
 				// spindle switch are disabled.
-				if (this.MOchuckOpenClose2.Checked)
+				if (this.MOchuckOpenClose2_5330.Checked)
 				{
-					Main.ATCSettings.ChuckToggleATC.Checked = true;
-					this.MOchuckOpenClose2.Checked = true;
+					Main.ATCSettings.ChuckToggleATC_7918.Checked = true;
+					this.MOchuckOpenClose2_5330.Checked = true;
 					this.MOchuckOpenClose.Checked = true;
-					this.Start.Enabled = false;
-					Main.ATCSettings.DropToolATCtable.Enabled = false;
-					Main.ATCSettings.PickToolATCtable.Enabled = false;
-					Main.ATCSettings.MeasureToolATCtable.Enabled = false;
-					this.MOspindleOnOff.Enabled = false;
+					this.Start_5303.Enabled = false;
+					Main.ATCSettings.DropToolATCtable_7916.Enabled = false;
+					Main.ATCSettings.PickToolATCtable_7915.Enabled = false;
+					Main.ATCSettings.MeasureToolATCtable_7917.Enabled = false;
+					this.MOspindleOnOff_4910.Enabled = false;
 					SE.IntReq = LayerManager.iIdle;
 				}
 				else
 				{
-					Main.ATCSettings.ChuckToggleATC.Checked = false;
-					this.MOchuckOpenClose2.Checked = false;
+					Main.ATCSettings.ChuckToggleATC_7918.Checked = false;
+					this.MOchuckOpenClose2_5330.Checked = false;
 					this.MOchuckOpenClose.Checked = false;
-					this.Start.Enabled = true;
-					Main.ATCSettings.DropToolATCtable.Enabled = true;
-					Main.ATCSettings.PickToolATCtable.Enabled = true;
-					Main.ATCSettings.MeasureToolATCtable.Enabled = true;
-					this.MOspindleOnOff.Enabled = true;
+					this.Start_5303.Enabled = true;
+					Main.ATCSettings.DropToolATCtable_7916.Enabled = true;
+					Main.ATCSettings.PickToolATCtable_7915.Enabled = true;
+					Main.ATCSettings.MeasureToolATCtable_7917.Enabled = true;
+					this.MOspindleOnOff_4910.Enabled = true;
 					SE.IntReq = LayerManager.iIdle;
 				}
 				this.UpdateStatus(0);
 				// The idle request is sent in both branches and is awaited before returning.
-				SE.SendIntReq();
-				Main.MainForm.WaitForIntReqAck(100, 10);
+				SE.CmdStageEntry();
+				Main.MainForm.WaitForReply(100, 10);
 			}
 			catch (Exception exception)
 			{
@@ -78,11 +77,11 @@ namespace RoutePro3000
 			{
 				// While the spindle is on the click is ignored, and the check state is left as the
 				// user set it.
-				if (this.MOspindleOnOff.Checked)
+				if (this.MOspindleOnOff_4910.Checked)
 				{
 					return;
 				}
-				if (this.ATCtoolActive.Checked)
+				if (this.ATCtoolActive_4913.Checked)
 				{
 					text = Main.MainForm.NewMsgBox(
 						DataBase.instance.languageReader.Read("WishtoActivateATC"), 
@@ -94,7 +93,7 @@ namespace RoutePro3000
 						false);
 					if (text == "OK")
 					{
-						this.MOspindleOnOff.Enabled = false;
+						this.MOspindleOnOff_4910.Enabled = false;
 						Main.ATCSettings.UIdisableForATC();
 						// Row 0 is the header, so there is one row per slot plus one. With 8 slots
 						// the grid has 9 rows, and rows 1 to 8 get their slot number in column 0.
@@ -116,14 +115,14 @@ namespace RoutePro3000
 					{
 						// Cancel, or the 18000 timeout which also returns Cancel, reverts the
 						// checkbox so the UI matches the changer state.
-						this.ATCtoolActive.Checked = false;
+						this.ATCtoolActive_4913.Checked = false;
 					}
 				}
 				else
 				{
-					this.MOspindleOnOff.Enabled = true;
+					this.MOspindleOnOff_4910.Enabled = true;
 					this.MOchuckOpenClose.Checked = false;
-					this.DeleteForm(sender, e);
+					this.UpdateMenu(sender, e);
 					Main.ATCSettings.UIenableAfterATCdisable();
 					Main.ATCSettings._flex.Cols[1].AllowEditing = true;
 					Main.ATCSettings._flex.Cols[2].AllowEditing = true;
@@ -181,7 +180,7 @@ namespace RoutePro3000
 				{
 					// A failure while trimming is only logged and not rethrown, so the outer
 					// handler never reports it.
-					this.basePlateThickness.Text = this.basePlateThickness.Text.Trim();
+					this.basePlateThickness_4304.Text = this.basePlateThickness_4304.Text.Trim();
 				}
 				catch (Exception innerException)
 				{
@@ -207,7 +206,7 @@ namespace RoutePro3000
 				}
 				try
 				{
-					this.BoardLength.Text = this.BoardLength.Text.Trim();
+					this.BoardLength_4801.Text = this.BoardLength_4801.Text.Trim();
 				}
 				catch (Exception innerException)
 				{
@@ -233,7 +232,7 @@ namespace RoutePro3000
 				}
 				try
 				{
-					this.BoardWidth.Text = this.BoardWidth.Text.Trim();
+					this.BoardWidth_4801.Text = this.BoardWidth_4801.Text.Trim();
 				}
 				catch (Exception innerException)
 				{
@@ -259,7 +258,7 @@ namespace RoutePro3000
 				}
 				try
 				{
-					this.BoardThickness.Text = this.BoardThickness.Text.Trim();
+					this.BoardThickness_4801.Text = this.BoardThickness_4801.Text.Trim();
 				}
 				catch (Exception innerException)
 				{
@@ -306,7 +305,7 @@ namespace RoutePro3000
 					this.optionsPosition.Text = DataBase.instance.languageReader.Read("extrapressCaption");
 					Globals.XtraReq = false;
 					this.DisableHidTools();
-					Main.MainForm.TBtable.SelectedIndex = 0;
+					Main.MainForm.TBtable_5504.SelectedIndex = 0;
 					this.CBselectToolsOrData.SelectedIndex = 0;
 					this.FindToolbox(generatorList, sessionSet);
 					stopHit = false;
@@ -329,8 +328,8 @@ namespace RoutePro3000
 					Globals.HandleEscape = false;
 					return;
 				}
-				this.MOchuckOpenClose2.Checked = false;
-				this.DeleteForm(generatorList, sessionSet);
+				this.MOchuckOpenClose2_5330.Checked = false;
+				this.UpdateMenu(generatorList, sessionSet);
 				if (SE.ATCtoolQuestionAsked)
 				{
 					string text = Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoActivateATC"), 
@@ -342,9 +341,9 @@ namespace RoutePro3000
 				{
 					Main.MainForm.ResumeEditing(generatorList, sessionSet);
 				}
-				if (this.YmaxButton.Checked)
+				if (this.YmaxButton_5371.Checked)
 				{
-					this.YmaxButton.Checked = false;
+					this.YmaxButton_5371.Checked = false;
 					this.OpenIcon(generatorList, sessionSet);
 				}
 			}
@@ -365,7 +364,7 @@ namespace RoutePro3000
 				}
 				// The slider is inverted onto the page value: 360 - value, so 100 gives 260 and
 				// 360 gives 0.
-				Main.cam1.vsw.Page = -(this.PresetZoom1.Value - 360);
+				Main.cam1.vsw.Page = -(this.PresetZoom1_7700.Value - 360);
 				Main.MainForm.SetCameraLightMode(0);
 			}
 			catch (Exception exception)
@@ -386,7 +385,7 @@ namespace RoutePro3000
 				}
 				try
 				{
-					this.ScaleXY.Text = this.ScaleXY.Text.Trim();
+					this.ScaleXY_4309.Text = this.ScaleXY_4309.Text.Trim();
 				}
 				catch (Exception innerException)
 				{
@@ -394,7 +393,7 @@ namespace RoutePro3000
 					Program.WriteLog(ex.Message, 0);
 				}
 				// The update button is enabled even if trimming failed.
-				this.UpdateButton.Enabled = true;
+				this.UpdateButton_4305.Enabled = true;
 			}
 			catch (Exception exception)
 			{
@@ -413,7 +412,7 @@ namespace RoutePro3000
 			{
 				// Any other thread is marshalled onto the UI thread. That caller always gets an
 				// empty string back, never the dialog result.
-				if (this.CBselectProcessLayer.InvokeRequired)
+				if (this.CBselectProcessLayer_5306.InvokeRequired)
 				{
 					method = new Form1.Options(this.NewMsgBox);
 					args = new object[] { text, caption, buttons, icon, Timer, Chuck, WiFi };
@@ -430,7 +429,7 @@ namespace RoutePro3000
 				{
 					// The remote gets the button set offset by 1000. The overload without buttons
 					// sends 1000 alone.
-					this.myService.Dialog(text, caption, buttons + 1000, icon, Timer, Chuck, WiFi);
+					this.myService.Dialog_message(text, caption, buttons + 1000, icon, Timer, Chuck, WiFi);
 				}
 				this.msgBox = new MsgBoxSized();
 				this.msgBox.MsgBoxUpdateButtons(buttons);
@@ -473,7 +472,7 @@ namespace RoutePro3000
 			object[] args = null;
 			try
 			{
-				if (this.CBselectProcessLayer.InvokeRequired)
+				if (this.CBselectProcessLayer_5306.InvokeRequired)
 				{
 					method = new Form1.ActivatorStream(this.NewMsgBox);
 					args = new object[] { text, caption, icon, Timer, WiFi };
@@ -483,7 +482,7 @@ namespace RoutePro3000
 				if (Globals.WiFiConnected && Main.MainForm.myService != null)
 				{
 					// This box has no buttons, so the remote receives only the 1000 offset.
-					this.myService.Dialog(text, caption, (MessageBoxButtons)(1000), icon, Timer, false, WiFi);
+					this.myService.Dialog_message(text, caption, (MessageBoxButtons)(1000), icon, Timer, false, WiFi);
 				}
 				this.msgBox = new MsgBoxSized();
 				this.msgBox.MsgBoxUpdateText(text);
@@ -529,7 +528,7 @@ namespace RoutePro3000
 				{
 					Globals.keeptab = this.ribbonControl1.SelectedTab;
 					this.CamViewMode.Visible = true;
-					this.YmaxButton.Checked = false;
+					this.YmaxButton_5371.Checked = false;
 					// Layout is suspended while both sizes change, so the panel lays out once
 					// rather than after each one. ResumeLayout(false) skips the immediate layout
 					// pass.
@@ -597,49 +596,49 @@ namespace RoutePro3000
 					// The speed is 6000 plus 180 per slider step, so step 10 gives 7800. At step 0
 					// the number is still computed, but the label shows the "spindle off" text
 					// instead.
-					rpm0 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					rpm0 = 6000 + (int)(this.SpeedTrackBar_4911.Value * 180.0);
 					text = Globals.ComputeRpmhex(ref rpm0);
-					if (this.SpeedTrackBar.Value == 0)
+					if (this.SpeedTrackBar_4911.Value == 0)
 					{
 						text = DataBase.instance.languageReader.Read("SpindleOff");
 					}
 					break;
 				case 1:
 				case 3:
-					rpm1 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					rpm1 = 6000 + (int)(this.SpeedTrackBar_4911.Value * 180.0);
 					text = Globals.ComputeRpmhex(ref rpm1);
-					if (this.SpeedTrackBar.Value == 0)
+					if (this.SpeedTrackBar_4911.Value == 0)
 					{
 						text = DataBase.instance.languageReader.Read("SpindleOff");
 					}
 					break;
 				case 4:
 					// This spindle type uses 240 per step, so step 10 gives 8400 instead of 7800.
-					rpm4 = 6000 + (int)(this.SpeedTrackBar.Value * 240.0);
+					rpm4 = 6000 + (int)(this.SpeedTrackBar_4911.Value * 240.0);
 					text = Globals.ComputeRpmhex(ref rpm4);
-					if (this.SpeedTrackBar.Value == 0)
+					if (this.SpeedTrackBar_4911.Value == 0)
 					{
 						text = DataBase.instance.languageReader.Read("SpindleOff");
 					}
 					break;
 				case 5:
-					rpm5 = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					rpm5 = 6000 + (int)(this.SpeedTrackBar_4911.Value * 180.0);
 					text = Globals.ComputeRpmhex(ref rpm5);
-					if (this.SpeedTrackBar.Value == 0)
+					if (this.SpeedTrackBar_4911.Value == 0)
 					{
 						text = DataBase.instance.languageReader.Read("SpindleOff");
 					}
 					break;
 				default:
-					rpmDefault = 6000 + (int)(this.SpeedTrackBar.Value * 180.0);
+					rpmDefault = 6000 + (int)(this.SpeedTrackBar_4911.Value * 180.0);
 					text = Globals.ComputeRpmhex(ref rpmDefault);
-					if (this.SpeedTrackBar.Value == 0)
+					if (this.SpeedTrackBar_4911.Value == 0)
 					{
 						text = DataBase.instance.languageReader.Read("SpindleOff");
 					}
 					break;
 				}
-				this.SpeedTrackBar.Text = User.ValueForKey(16, Globals.UsrData, true) + "  " + text + " " + 
+				this.SpeedTrackBar_4911.Text = User.ValueForKey(16, Globals.UsrData, true) + "  " + text + " " + 
 					User.ValueForKey(17, Globals.UsrData, true);
 				if (Globals.RouteProAPI)
 				{
@@ -647,21 +646,21 @@ namespace RoutePro3000
 					// the API side reads the new value when it handles the message.
 					if (Convert.ToBoolean(Main.GMachineSettings.RCBapi) && !Globals.SkipEvent)
 					{
-						Globals.sm.TrackBarValSpindle = this.SpeedTrackBar.Value;
+						Globals.sm.TrackBarValSpindle = this.SpeedTrackBar_4911.Value;
 						SharedMemory.Write(Globals.Smem, Globals.sm);
 						int num2 = NativeMethods.SendMessage(Globals.sm.APIHandle, 
 							(uint)Globals.IDM_RP2_SPINDLE_SPEED_BTF_RX, 
 							0, 0);
 					}
 				}
-				if (this.MOspindleOnOff.Checked)
+				if (this.MOspindleOnOff_4910.Checked)
 				{
 					// Only the low 8 bits of the slider value are sent, so values above 255 wrap
 					// (300 becomes 44). When the spindle is off the stored speed is always 0.
-					SE.CurrentSpindleSpeed = (byte)(this.SpeedTrackBar.Value & byte.MaxValue);
+					SE.CurrentSpindleSpeed = (byte)(this.SpeedTrackBar_4911.Value & byte.MaxValue);
 					SE.IntReq = LayerManager.iLaserAlign;
-					SE.SendIntReq();
-					Main.MainForm.WaitForIntReqAck(100, 10);
+					SE.CmdStageEntry();
+					Main.MainForm.WaitForReply(100, 10);
 				}
 				else
 				{

@@ -4,6 +4,18 @@ namespace RoutePro3000
     {
         public partial class Message_EventArgs : System.EventArgs
         {
+            private int aue;
+
+            private int pathPosition;
+
+            private bool auf;
+
+            private string captionText;
+
+            private string messageText;
+
+            private int buttonsValue;
+
             /// <summary>
             /// Message_EventArgs is the payload of Build_message_Notified. Its properties store and
             /// return their values unchanged with no range checks, so any int reaches the receiver
@@ -21,7 +33,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -35,7 +47,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -51,7 +63,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -64,7 +76,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -84,7 +96,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -97,7 +109,97 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
+                        throw;
+                    }
+                }
+            }
+
+            public string caption
+            {
+                get
+                {
+                    try
+                    {
+                        return captionText;
+                    }
+                    catch (System.Exception e)
+                    {
+                        BitmapSet.DetachCommand(e, this);
+                        throw;
+                    }
+                }
+
+                set
+                {
+                    try
+                    {
+                        captionText = value;
+                    }
+                    catch (System.Exception c)
+                    {
+                        BitmapSet.RemoveDrive(c, this, value);
+                        throw;
+                    }
+                }
+            }
+
+            public string text
+            {
+                get
+                {
+                    try
+                    {
+                        return messageText;
+                    }
+                    catch (System.Exception e)
+                    {
+                        BitmapSet.DetachCommand(e, this);
+                        throw;
+                    }
+                }
+
+                set
+                {
+                    try
+                    {
+                        messageText = value;
+                    }
+                    catch (System.Exception c)
+                    {
+                        BitmapSet.RemoveDrive(c, this, value);
+                        throw;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The button set as its number, offset by 1000 by the sender.
+            /// </summary>
+            public int buttons
+            {
+                get
+                {
+                    try
+                    {
+                        return buttonsValue;
+                    }
+                    catch (System.Exception e)
+                    {
+                        BitmapSet.DetachCommand(e, this);
+                        throw;
+                    }
+                }
+
+                set
+                {
+                    try
+                    {
+                        buttonsValue = value;
+                    }
+                    catch (System.Exception c)
+                    {
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -232,7 +334,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -247,7 +349,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -267,7 +369,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -280,7 +382,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -296,7 +398,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -309,7 +411,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -325,7 +427,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -338,7 +440,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -354,7 +456,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -367,7 +469,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -383,7 +485,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -396,7 +498,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -412,7 +514,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -425,7 +527,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -441,7 +543,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -454,7 +556,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -470,7 +572,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -483,7 +585,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -499,7 +601,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -512,7 +614,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -528,7 +630,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -541,7 +643,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -557,7 +659,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -570,7 +672,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -586,7 +688,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -599,7 +701,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -615,7 +717,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -628,7 +730,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -648,7 +750,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -661,7 +763,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -677,7 +779,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -690,7 +792,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -706,7 +808,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -719,7 +821,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -735,7 +837,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -748,7 +850,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -768,7 +870,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -781,7 +883,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -797,7 +899,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -810,7 +912,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -826,7 +928,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -839,7 +941,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -855,7 +957,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -868,7 +970,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -884,7 +986,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -897,7 +999,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -913,7 +1015,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -926,7 +1028,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -946,7 +1048,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -959,7 +1061,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -975,7 +1077,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -988,7 +1090,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1004,7 +1106,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1017,7 +1119,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1033,7 +1135,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1046,7 +1148,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1062,7 +1164,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1075,7 +1177,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1091,7 +1193,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1104,7 +1206,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1120,7 +1222,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1133,7 +1235,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1149,7 +1251,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1162,7 +1264,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1178,7 +1280,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1191,7 +1293,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1207,7 +1309,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1220,7 +1322,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1236,7 +1338,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1249,7 +1351,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1288,7 +1390,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1301,7 +1403,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1317,7 +1419,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1330,7 +1432,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1349,7 +1451,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1362,7 +1464,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1381,7 +1483,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1394,7 +1496,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1432,7 +1534,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception e)
                     {
-                        global::BitmapSet.DetachCommand(e, this);
+                        BitmapSet.DetachCommand(e, this);
                         throw;
                     }
                 }
@@ -1445,7 +1547,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception c)
                     {
-                        global::BitmapSet.RemoveDrive(c, this, value);
+                        BitmapSet.RemoveDrive(c, this, value);
                         throw;
                     }
                 }
@@ -1515,7 +1617,7 @@ namespace RoutePro3000
                             // incoming handler is cast back to the event's handler type. An
                             // incompatible result throws InvalidCastException here, before the
                             // field is touched.
-                            g = (System.EventHandler<global::RoutePro3000.Form1.Update_EventArgs>)global::ProcessTable.DetachCommand(e, value);
+                            g = (System.EventHandler<global::RoutePro3000.Form1.Update_EventArgs>)ProcessTable.DetachCommand(e, value);
                             // This installs g only if the field still holds e, and it returns what
                             // the field held. A different result means another thread replaced the
                             // list after the snapshot, so the loop rebuilds g from that newer
@@ -1532,7 +1634,7 @@ namespace RoutePro3000
                         // stack trace. The swap is a single atomic call at the end of each pass,
                         // so a failure never leaves the field half-updated. The field keeps either
                         // its old list or the one a completed swap installed.
-                        global::BitmapSet.SortXmlFile(p, this, value, c, e, g);
+                        BitmapSet.SortXmlFile(p, this, value, c, e, g);
                         throw;
                     }
                 }
@@ -1552,7 +1654,7 @@ namespace RoutePro3000
                             e = c;
                             // As in add, the cast happens before the swap, so a bad result leaves
                             // the subscription list unchanged.
-                            g = (System.EventHandler<global::RoutePro3000.Form1.Update_EventArgs>)global::PaneDictionary.DetachCommand(e, value);
+                            g = (System.EventHandler<global::RoutePro3000.Form1.Update_EventArgs>)PaneDictionary.DetachCommand(e, value);
                             // This retries whenever another thread changed the list between the
                             // snapshot and the swap; otherwise a concurrent add could be undone by
                             // this remove.
@@ -1564,7 +1666,7 @@ namespace RoutePro3000
                     {
                         // This rethrows unchanged after reporting, so callers of remove see the
                         // original exception.
-                        global::BitmapSet.SortXmlFile(p, this, value, c, e, g);
+                        BitmapSet.SortXmlFile(p, this, value, c, e, g);
                         throw;
                     }
                 }
@@ -1589,7 +1691,7 @@ namespace RoutePro3000
                             // The snapshot and the new handler are combined into a new list. The
                             // cast must match Message_EventArgs handlers, or it throws before any
                             // swap.
-                            g = (System.EventHandler<global::RoutePro3000.Form1.Message_EventArgs>)global::ProcessTable.DetachCommand(e, value);
+                            g = (System.EventHandler<global::RoutePro3000.Form1.Message_EventArgs>)ProcessTable.DetachCommand(e, value);
                             // This installs the new list only if no other thread changed it since
                             // the snapshot; otherwise the loop repeats with the returned value.
                             c = System.Threading.Interlocked.CompareExchange(ref buildMessageNotified, g, e);
@@ -1598,7 +1700,7 @@ namespace RoutePro3000
                     }
                     catch (System.Exception p)
                     {
-                        global::BitmapSet.SortXmlFile(p, this, value, c, e, g);
+                        BitmapSet.SortXmlFile(p, this, value, c, e, g);
                         throw;
                     }
                 }
@@ -1615,14 +1717,14 @@ namespace RoutePro3000
                             e = c;
                             // The new list is built without the handler, then installed by the
                             // same compare-and-swap.
-                            g = (System.EventHandler<global::RoutePro3000.Form1.Message_EventArgs>)global::PaneDictionary.DetachCommand(e, value);
+                            g = (System.EventHandler<global::RoutePro3000.Form1.Message_EventArgs>)PaneDictionary.DetachCommand(e, value);
                             c = System.Threading.Interlocked.CompareExchange(ref buildMessageNotified, g, e);
                         }
                         while ((object)c != e);
                     }
                     catch (System.Exception p)
                     {
-                        global::BitmapSet.SortXmlFile(p, this, value, c, e, g);
+                        BitmapSet.SortXmlFile(p, this, value, c, e, g);
                         throw;
                     }
                 }

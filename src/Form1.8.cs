@@ -20,12 +20,7 @@ using System.Net.NetworkInformation;
 using AMS.Profile;
 using RoutePro3000.Properties; //need for assembly
 using System.Collections.Generic;
-using USB;
-using LibSerialPort;
-using PrinterHandler;
 using System.Security.Cryptography.X509Certificates;
-using RoutePro3000.EditorControlsLocal;
-using RichTextBoxPrintCtrl;
 using PopupControl;
 using C1.Win.C1Ribbon;
 using System.Management;
@@ -35,7 +30,6 @@ using Keys = System.Windows.Forms.Keys;
 using MessageBox = System.Windows.Forms.MessageBox;
 using static RoutePro3000.Main;
 using System.Security.AccessControl;
-using RoutePro3000.Popups.Settings;
 using DirectShowLib;
 
 
@@ -75,9 +69,9 @@ namespace RoutePro3000
       {
         // With no subscriber the delegate is null, and invoking it would throw a
         // NullReferenceException.
-        if (generatorList != null)
+        if (updateMessageNotified != null)
         {
-          generatorList(this, msg);
+          updateMessageNotified(this, msg);
         }
       }
 
@@ -93,12 +87,12 @@ namespace RoutePro3000
         // Buttons and icon travel as plain ints, so listeners have to cast them back to their enum
         // types.
         msg.buttons = (int)buttons;
-        msg.icon = (int)icon;
-        msg.Timer = Timer;
-        msg.Chuck = Chuck;
+        msg.msg_icon = (int)icon;
+        msg.msg_time = Timer;
+        msg.msg_chuck = Chuck;
 
         // The event is raised only when at least one listener is attached.
-        if (auu != null) { auu(this, msg); }
+        if (buildMessageNotified != null) { buildMessageNotified(this, msg); }
       }
 
 
@@ -107,24 +101,24 @@ namespace RoutePro3000
       public event EventHandler<RunInfo_EventArgs> Run_Info_message_Notified
       {
         // Delegate.Combine and Delegate.Remove return a new delegate, so the field is reassigned
-        // each time. Removing the last handler leaves auv null.
-        add { auv = (EventHandler<RunInfo_EventArgs>)Delegate.Combine(auv, value); }
-        remove { auv = (EventHandler<RunInfo_EventArgs>)Delegate.Remove(auv, value); }
+        // each time. Removing the last handler leaves runInfoNotified null.
+        add { runInfoNotified = (EventHandler<RunInfo_EventArgs>)Delegate.Combine(runInfoNotified, value); }
+        remove { runInfoNotified = (EventHandler<RunInfo_EventArgs>)Delegate.Remove(runInfoNotified, value); }
       }
 
       // Function that does the real update message forwarding service.
       public void Run_Info_message(double Xpos, double Ypos, bool PenDown)
       {
         RunInfo_EventArgs msg = new RunInfo_EventArgs();
-        msg.Language = Globals.ToolUsage;
+        msg.Total = Globals.ToolUsage;
         msg.Xpos = Xpos;
         msg.Ypos = Ypos;
-        msg.Penstatus = PenDown;
-        // No null check here. A null auv, or a listener whose form has closed, throws inside this
+        msg.PenDown = PenDown;
+        // No null check here. A null runInfoNotified, or a listener whose form has closed, throws inside this
         // try and the exception is swallowed, so a position update never stops the caller.
         try
         {
-          auv(this, msg);
+          runInfoNotified(this, msg);
         }
         catch (Exception)
         {
@@ -134,8 +128,8 @@ namespace RoutePro3000
 
       public event EventHandler<Camera_EventArgs> Camera_message_Notified
       {
-        add { auw = (EventHandler<Camera_EventArgs>)Delegate.Combine(auw, value); }
-        remove { auw = (EventHandler<Camera_EventArgs>)Delegate.Remove(auw, value); }
+        add { cameraNotified = (EventHandler<Camera_EventArgs>)Delegate.Combine(cameraNotified, value); }
+        remove { cameraNotified = (EventHandler<Camera_EventArgs>)Delegate.Remove(cameraNotified, value); }
       }
 
       public byte[] imgToByteArray(Image img)
@@ -167,14 +161,14 @@ namespace RoutePro3000
 
         // The image is converted to bytes even when no listener is attached.
         byte[] data = imgToByteArray(img);
-        msg.ImageByte = data;        
-        if (auw != null)
+        msg.Image = data;        
+        if (cameraNotified != null)
         {
           try
           {
             // A failing or closed listener is ignored here as well, so camera frames never throw
             // into the caller.
-            auw(this, msg);
+            cameraNotified(this, msg);
           }
           catch (Exception)
           {
@@ -251,11 +245,11 @@ namespace RoutePro3000
     private delegate void MenuService(object sender, EventArgs e);
 
     /// <summary>
-    /// ActivatorStream and Options take the same arguments as Dialog_message but return a string.
+    /// Options takes the same arguments as Dialog_message but returns a string. ActivatorStream
+    /// matches the NewMsgBox overload without buttons and chuck flag.
     /// </summary>
     private delegate string ActivatorStream(string text, string caption,
-        MessageBoxButtons buttons, MessageBoxExIcon icon,
-        int Timer, bool Chuck, bool WiFi);
+        MessageBoxExIcon icon, int Timer, bool WiFi);
     private delegate string Options(string text, string caption,
         MessageBoxButtons buttons, MessageBoxExIcon icon,
         int Timer, bool Chuck, bool WiFi);

@@ -16,12 +16,9 @@ using RoutePro3000.Properties;
 
 using DockFloat.Docking;
 using C1.Win.C1Ribbon;
-using ComManager;
 using C1.C1Pdf;
 using UsbHid;
 using PopupControl;
-using RoutePro3000.Machine_Functions;
-using BlueEyedSalesman;
 
 using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
 using Eneter.Messaging.Threading.Dispatching;
@@ -63,7 +60,7 @@ namespace RoutePro3000
                 // The delegate is created once and kept, so later calls pass the same instance to
                 // MenuInfo.
                 if (onkeydown == null)
-                    onkeydown = LoadEditor;
+                    onkeydown = Form1_KeyDown;
                 MenuInfo.DetachCommand(onkeydown);
                 // Check, ListWindow and AllocateDirectory return at once while Globals.SkipEvent
                 // is true. The flag is set again near the end of this method, and that later value
@@ -400,7 +397,7 @@ namespace RoutePro3000
         /// Resets both panel counts on Main.panelize, then updates the update button. Skipped while
         /// Globals.SkipEvent is set.
         /// </summary>
-        private void Check(object sender, EventArgs e)
+        internal void Check(object sender, EventArgs e)
         {
             try
             {
@@ -461,7 +458,7 @@ namespace RoutePro3000
             }
         }
 
-        private void ToggleTreeNode(object sender, EventArgs e)
+        internal void ToggleTreeNode(object sender, EventArgs e)
         {
             try
             {
@@ -712,7 +709,7 @@ namespace RoutePro3000
             }
         }
 
-        private void CleanFile(object sender, EventArgs e)
+        internal void CleanFile(object sender, EventArgs e)
         {
             try
             {

@@ -21,42 +21,42 @@ namespace RoutePro3000
 			// whatever text they had when the method was called.
 			try
 			{
-				RCBmachineOption1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(0), StreamInvoker.DetachCommand(1));
-				RCBmachineOption2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(4), StreamInvoker.DetachCommand(1));
-				RTgeneral.Text = Main.LT.GetText(ConfigSettings.DetachCommand(8), StreamInvoker.DetachCommand(18));
-				RGworkArea.Text = Main.LT.GetText(ConfigSettings.DetachCommand(12), StreamInvoker.DetachCommand(29));
+				appMenuButton1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(0), StreamInvoker.DetachCommand(1));
+				appMenuButton2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(4), StreamInvoker.DetachCommand(1));
+				tableTab.Text = Main.LT.GetText(ConfigSettings.DetachCommand(8), StreamInvoker.DetachCommand(18));
+				tableGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(12), StreamInvoker.DetachCommand(29));
 				Xtable_6910.Label = Main.LT.GetText(ConfigSettings.DetachCommand(16), StreamInvoker.DetachCommand(62));
 				Ytable_6910.Label = Main.LT.GetText(ConfigSettings.DetachCommand(20), StreamInvoker.DetachCommand(75));
 				StrokeLimit_6910.Label = Main.LT.GetText(ConfigSettings.DetachCommand(24), StreamInvoker.DetachCommand(88));
 				strokefree_6910.Label = Main.LT.GetText(ConfigSettings.DetachCommand(28), StreamInvoker.DetachCommand(99));
-				RGmachine.Text = Main.LT.GetText(ConfigSettings.DetachCommand(32), StreamInvoker.DetachCommand(112));
+				sessionSet.Text = Main.LT.GetText(ConfigSettings.DetachCommand(32), StreamInvoker.DetachCommand(112));
 				RTxyMotor_6904.Text = Main.LT.GetText(ConfigSettings.DetachCommand(36), StreamInvoker.DetachCommand(143));
-				RTaxes.Text = Main.LT.GetText(ConfigSettings.DetachCommand(40), StreamInvoker.DetachCommand(160));
-				RTspindle.Text = Main.LT.GetText(ConfigSettings.DetachCommand(44), StreamInvoker.DetachCommand(175));
-				RGspindleSpeed.Text = Main.LT.GetText(ConfigSettings.DetachCommand(48), StreamInvoker.DetachCommand(190));
+				motorZTab.Text = Main.LT.GetText(ConfigSettings.DetachCommand(40), StreamInvoker.DetachCommand(160));
+				pathPosition.Text = Main.LT.GetText(ConfigSettings.DetachCommand(44), StreamInvoker.DetachCommand(175));
+				spindleGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(48), StreamInvoker.DetachCommand(190));
 				SpindleMinSpeed_6916.Label = Main.LT.GetText(ConfigSettings.DetachCommand(52), StreamInvoker.DetachCommand(225));
 				SpindleMaxSpeed_6916.Label = Main.LT.GetText(ConfigSettings.DetachCommand(56), StreamInvoker.DetachCommand(252));
-				RGspindleDelay.Text = Main.LT.GetText(ConfigSettings.DetachCommand(60), StreamInvoker.DetachCommand(279));
+				filterCache.Text = Main.LT.GetText(ConfigSettings.DetachCommand(60), StreamInvoker.DetachCommand(279));
 				SpindleDelay_6917.Label = Main.LT.GetText(ConfigSettings.DetachCommand(64), StreamInvoker.DetachCommand(308));
-				RTtoolTest.Text = Main.LT.GetText(ConfigSettings.DetachCommand(68), StreamInvoker.DetachCommand(319));
-				RGtoolTestPosition.Text = Main.LT.GetText(ConfigSettings.DetachCommand(72), StreamInvoker.DetachCommand(342));
+				toolTestTab.Text = Main.LT.GetText(ConfigSettings.DetachCommand(68), StreamInvoker.DetachCommand(319));
+				optionsPosition.Text = Main.LT.GetText(ConfigSettings.DetachCommand(72), StreamInvoker.DetachCommand(342));
 				ToolTestXPos_6920.Label = Main.LT.GetText(ConfigSettings.DetachCommand(76), StreamInvoker.DetachCommand(383));
 				ToolTestYPos_6920.Label = Main.LT.GetText(ConfigSettings.DetachCommand(80), StreamInvoker.DetachCommand(404));
 				ToolTestZPos_6920.Label = Main.LT.GetText(ConfigSettings.DetachCommand(84), StreamInvoker.DetachCommand(425));
 				ToolTestZPos_6920.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(88), StreamInvoker.DetachCommand(448));
-				RTtools.Text = Main.LT.GetText(ConfigSettings.DetachCommand(92), StreamInvoker.DetachCommand(1080));
-				RGtools.Text = Main.LT.GetText(ConfigSettings.DetachCommand(96), StreamInvoker.DetachCommand(1107));
+				optionsTab.Text = Main.LT.GetText(ConfigSettings.DetachCommand(92), StreamInvoker.DetachCommand(1080));
+				namesToken.Text = Main.LT.GetText(ConfigSettings.DetachCommand(96), StreamInvoker.DetachCommand(1107));
 				AutomaticToolChange_7004.Text = Main.LT.GetText(ConfigSettings.DetachCommand(100), StreamInvoker.DetachCommand(1142));
-				// This uses the same StreamInvoker offset as RTtoolTest above but a different
+				// This uses the same StreamInvoker offset as toolTestTab above but a different
 				// ConfigSettings offset. Changing one lookup does not change the other.
 				ToolTester_7003.Text = Main.LT.GetText(ConfigSettings.DetachCommand(104), StreamInvoker.DetachCommand(319));
 				RTatc_6907.Text = Main.LT.GetText(ConfigSettings.DetachCommand(108), StreamInvoker.DetachCommand(1149));
-				RGatc.Text = Main.LT.GetText(ConfigSettings.DetachCommand(112), StreamInvoker.DetachCommand(1192));
+				lineAvailable.Text = Main.LT.GetText(ConfigSettings.DetachCommand(112), StreamInvoker.DetachCommand(1192));
 				NrATCslots_6913.Label = Main.LT.GetText(ConfigSettings.DetachCommand(116), StreamInvoker.DetachCommand(1209));
-				RGatcOptions.Text = Main.LT.GetText(ConfigSettings.DetachCommand(120), StreamInvoker.DetachCommand(1230));
-				RGlogging.Text = Main.LT.GetText(ConfigSettings.DetachCommand(124), StreamInvoker.DetachCommand(1259));
+				variableInstance.Text = Main.LT.GetText(ConfigSettings.DetachCommand(120), StreamInvoker.DetachCommand(1230));
+				logLevelGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(124), StreamInvoker.DetachCommand(1259));
 				LogLevel_7009.Label = Main.LT.GetText(ConfigSettings.DetachCommand(128), StreamInvoker.DetachCommand(1274));
-				BtnAccept.Text = Main.LT.GetText(ConfigSettings.DetachCommand(132), StreamInvoker.DetachCommand(1291));
+				machineNameLabel.Text = Main.LT.GetText(ConfigSettings.DetachCommand(132), StreamInvoker.DetachCommand(1291));
 				c1Button1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(136), StreamInvoker.DetachCommand(1394));
 				// This sets the window's own title bar text, not a control on the form.
 				this.Text = Main.LT.GetText(ConfigSettings.DetachCommand(140), StreamInvoker.DetachCommand(1399));
@@ -78,27 +78,27 @@ namespace RoutePro3000
 				ReversalPlay.Text = Main.LT.GetText(ConfigSettings.DetachCommand(196), StreamInvoker.DetachCommand(3729));
 				ribbonGroup2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(200), StreamInvoker.DetachCommand(3750));
 				ToolTestCalibrationGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(204), StreamInvoker.DetachCommand(3763));
-				LBLinfo1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(208), StreamInvoker.DetachCommand(3798));
-				// This uses the same StreamInvoker offset as LBLinfo1 but its own ConfigSettings
+				calibrationComboBox.Label = Main.LT.GetText(ConfigSettings.DetachCommand(208), StreamInvoker.DetachCommand(3798));
+				// This uses the same StreamInvoker offset as calibrationComboBox but its own ConfigSettings
 				// offset, so the two info labels are looked up separately.
-				LBLinfo2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(212), StreamInvoker.DetachCommand(3798));
-				RCBoption3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(216), StreamInvoker.DetachCommand(3817));
-				RCBoption3.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(220), StreamInvoker.DetachCommand(3838));
-				RCBoption4.Text = Main.LT.GetText(ConfigSettings.DetachCommand(224), StreamInvoker.DetachCommand(4486));
+				atcComboBox.Label = Main.LT.GetText(ConfigSettings.DetachCommand(212), StreamInvoker.DetachCommand(3798));
+				namesMap.Text = Main.LT.GetText(ConfigSettings.DetachCommand(216), StreamInvoker.DetachCommand(3817));
+				namesMap.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(220), StreamInvoker.DetachCommand(3838));
+				calibrationCheckBox.Text = Main.LT.GetText(ConfigSettings.DetachCommand(224), StreamInvoker.DetachCommand(4486));
 				MaxLengthCorrection_6921.Label = Main.LT.GetText(ConfigSettings.DetachCommand(228), StreamInvoker.DetachCommand(4527));
 				// MaxLengthCorrection_6921.ToolTip was already set earlier with a different first
 				// argument and the same second one. Only this later assignment stays in effect.
 				MaxLengthCorrection_6921.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(232), StreamInvoker.DetachCommand(2168));
-				RGcorrection.Text = Main.LT.GetText(ConfigSettings.DetachCommand(236), StreamInvoker.DetachCommand(4544));
-				RCBoption5.Text = Main.LT.GetText(ConfigSettings.DetachCommand(240), StreamInvoker.DetachCommand(4579));
-				RCBoption6.Text = Main.LT.GetText(ConfigSettings.DetachCommand(244), StreamInvoker.DetachCommand(4614));
-				RNDvalue1.Label = Main.LT.GetText(ConfigSettings.DetachCommand(248), StreamInvoker.DetachCommand(4639));
-				RNDvalue2.Label = Main.LT.GetText(ConfigSettings.DetachCommand(252), StreamInvoker.DetachCommand(4660));
-				RNDvalue3.Label = Main.LT.GetText(ConfigSettings.DetachCommand(256), StreamInvoker.DetachCommand(4681));
-				RGoptions.Text = Main.LT.GetText(ConfigSettings.DetachCommand(260), StreamInvoker.DetachCommand(4696));
+				maxLengthGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(236), StreamInvoker.DetachCommand(4544));
+				atcCheckBox1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(240), StreamInvoker.DetachCommand(4579));
+				atcCheckBox2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(244), StreamInvoker.DetachCommand(4614));
+				atcNumericBox1.Label = Main.LT.GetText(ConfigSettings.DetachCommand(248), StreamInvoker.DetachCommand(4639));
+				atcNumericBox2.Label = Main.LT.GetText(ConfigSettings.DetachCommand(252), StreamInvoker.DetachCommand(4660));
+				atcNumericBox3.Label = Main.LT.GetText(ConfigSettings.DetachCommand(256), StreamInvoker.DetachCommand(4681));
+				atcGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(260), StreamInvoker.DetachCommand(4696));
 				AutomaticToolChange_7004.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(264), StreamInvoker.DetachCommand(4731));
-				RGlaser.Text = Main.LT.GetText(ConfigSettings.DetachCommand(268), StreamInvoker.DetachCommand(4774));
-				RGlaserSize.Text = Main.LT.GetText(ConfigSettings.DetachCommand(272), StreamInvoker.DetachCommand(4785));
+				nextSyncObject.Text = Main.LT.GetText(ConfigSettings.DetachCommand(268), StreamInvoker.DetachCommand(4774));
+				laserHeightGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(272), StreamInvoker.DetachCommand(4785));
 				LaserMinHeight.Label = Main.LT.GetText(ConfigSettings.DetachCommand(276), StreamInvoker.DetachCommand(4798));
 				LaserMinWidth.Label = Main.LT.GetText(ConfigSettings.DetachCommand(280), StreamInvoker.DetachCommand(4815));
 				LaserMaxWidth.Label = Main.LT.GetText(ConfigSettings.DetachCommand(284), StreamInvoker.DetachCommand(4830));
@@ -107,12 +107,12 @@ namespace RoutePro3000
 				SerialNrGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(296), StreamInvoker.DetachCommand(4866));
 				CalibrateToolTest.Text = Main.LT.GetText(ConfigSettings.DetachCommand(300), StreamInvoker.DetachCommand(4893));
 				NrATCslots_6913.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(304), StreamInvoker.DetachCommand(4912));
-				RNDvalue4.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(308), StreamInvoker.DetachCommand(5023));
-				RGinfo1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(312), StreamInvoker.DetachCommand(5070));
+				atcStartButton.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(308), StreamInvoker.DetachCommand(5023));
+				laserOffsetGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(312), StreamInvoker.DetachCommand(5070));
 				DealerGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(316), StreamInvoker.DetachCommand(5083));
 				DealerName.Label = Main.LT.GetText(ConfigSettings.DetachCommand(320), StreamInvoker.DetachCommand(5120));
 				DealerEmailAddress.Label = Main.LT.GetText(ConfigSettings.DetachCommand(324), StreamInvoker.DetachCommand(5133));
-				RGinfo2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(328), StreamInvoker.DetachCommand(5070));
+				dispenseOffsetGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(328), StreamInvoker.DetachCommand(5070));
 				PlusValueATCslot.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(332), StreamInvoker.DetachCommand(5144));
 				PlusValueATCslot.Label = Main.LT.GetText(ConfigSettings.DetachCommand(336), StreamInvoker.DetachCommand(5408));
 				// A single lookup feeds both tooltips, so the X and Y distance fields always show
@@ -144,45 +144,45 @@ namespace RoutePro3000
 				Sgap.Label = Main.LT.GetText(ConfigSettings.DetachCommand(416), StreamInvoker.DetachCommand(5850));
 				Sgap.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(420), StreamInvoker.DetachCommand(5861));
 				RTQRcode.Text = Main.LT.GetText(ConfigSettings.DetachCommand(424), StreamInvoker.DetachCommand(6559));
-				RGqrCode.Text = Main.LT.GetText(ConfigSettings.DetachCommand(428), StreamInvoker.DetachCommand(6574));
+				qrCodeGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(428), StreamInvoker.DetachCommand(6574));
 				CBqrCodeActive.Text = Main.LT.GetText(ConfigSettings.DetachCommand(432), StreamInvoker.DetachCommand(6607));
 				CBqrCodeActive.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(436), StreamInvoker.DetachCommand(6636));
 				NewCCDMSXCORRFACT_7001.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(440), StreamInvoker.DetachCommand(7244));
 				NewCCDMSZCORRFACT_7001.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(444), StreamInvoker.DetachCommand(7309));
-				LBLinfo3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(448), StreamInvoker.DetachCommand(7370));
-				LBLinfo4.Text = Main.LT.GetText(ConfigSettings.DetachCommand(452), StreamInvoker.DetachCommand(7389));
-				LBLinfo5.Text = Main.LT.GetText(ConfigSettings.DetachCommand(456), StreamInvoker.DetachCommand(7410));
-				RCBoption7.Text = Main.LT.GetText(ConfigSettings.DetachCommand(460), StreamInvoker.DetachCommand(7427));
-				RCBoption8.Text = Main.LT.GetText(ConfigSettings.DetachCommand(464), StreamInvoker.DetachCommand(7442));
-				RTextra.Text = Main.LT.GetText(ConfigSettings.DetachCommand(468), StreamInvoker.DetachCommand(7457));
-				RGextra.Text = Main.LT.GetText(ConfigSettings.DetachCommand(472), StreamInvoker.DetachCommand(7470));
-				RSextra1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(476), StreamInvoker.DetachCommand(7501));
-				// RCBmachineOption2.Text was already set near the top of this method. This later
+				scannerComboBox1.Label = Main.LT.GetText(ConfigSettings.DetachCommand(448), StreamInvoker.DetachCommand(7370));
+				scannerComboBox2.Label = Main.LT.GetText(ConfigSettings.DetachCommand(452), StreamInvoker.DetachCommand(7389));
+				scannerComboBox3.Label = Main.LT.GetText(ConfigSettings.DetachCommand(456), StreamInvoker.DetachCommand(7410));
+				scannerCheckBox1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(460), StreamInvoker.DetachCommand(7427));
+				scannerCheckBox2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(464), StreamInvoker.DetachCommand(7442));
+				scannerTab.Text = Main.LT.GetText(ConfigSettings.DetachCommand(468), StreamInvoker.DetachCommand(7457));
+				scannerGroup.Text = Main.LT.GetText(ConfigSettings.DetachCommand(472), StreamInvoker.DetachCommand(7470));
+				appMenuSeparator1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(476), StreamInvoker.DetachCommand(7501));
+				// appMenuButton2.Text was already set near the top of this method. This later
 				// assignment is the text that remains shown, so moving or deleting either line
 				// changes the check box caption.
-				RCBmachineOption2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(480), StreamInvoker.DetachCommand(1));
-				RCBmachineOption2.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(484), StreamInvoker.DetachCommand(7528));
-				RSextra2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(488), StreamInvoker.DetachCommand(7457));
+				appMenuButton2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(480), StreamInvoker.DetachCommand(1));
+				appMenuButton2.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(484), StreamInvoker.DetachCommand(7528));
+				appMenuSeparator2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(488), StreamInvoker.DetachCommand(7457));
 				// These extra-option controls have both a Label and a Text, and each one gets its
 				// own lookup. Setting only one of them leaves the other as it was.
-				RCBextraOption1.Label = Main.LT.GetText(ConfigSettings.DetachCommand(492), StreamInvoker.DetachCommand(7573));
-				RCBextraOption1.Text = Main.LT.GetText(ConfigSettings.DetachCommand(496), StreamInvoker.DetachCommand(7622));
-				RSextra3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(500), StreamInvoker.DetachCommand(7641));
-				RCBextraOption2.Label = Main.LT.GetText(ConfigSettings.DetachCommand(504), StreamInvoker.DetachCommand(7654));
-				RCBextraOption2.Text = Main.LT.GetText(ConfigSettings.DetachCommand(508), StreamInvoker.DetachCommand(7711));
-				RCBextraOption3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(512), StreamInvoker.DetachCommand(7720));
-				RSextra4.Text = Main.LT.GetText(ConfigSettings.DetachCommand(516), StreamInvoker.DetachCommand(7729));
-				RCBextraOption4.Label = Main.LT.GetText(ConfigSettings.DetachCommand(520), StreamInvoker.DetachCommand(7744));
-				RCBextraOption4.Text = Main.LT.GetText(ConfigSettings.DetachCommand(524), StreamInvoker.DetachCommand(7711));
-				RCBextraOption5.Label = Main.LT.GetText(ConfigSettings.DetachCommand(528), StreamInvoker.DetachCommand(7787));
-				RCBextraOption5.Text = Main.LT.GetText(ConfigSettings.DetachCommand(532), StreamInvoker.DetachCommand(7720));
-				RCBextraOption5.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(536), StreamInvoker.DetachCommand(7854));
-				RCBoption7.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(540), StreamInvoker.DetachCommand(8452));
-				RCBoption8.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(544), StreamInvoker.DetachCommand(8990));
-				RCBextraOption1.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(548), StreamInvoker.DetachCommand(9702));
-				RCBextraOption2.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(552), StreamInvoker.DetachCommand(10482));
-				RCBextraOption3.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(556), StreamInvoker.DetachCommand(11080));
-				RCBextraOption4.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(560), StreamInvoker.DetachCommand(11708));
+				childLine.Label = Main.LT.GetText(ConfigSettings.DetachCommand(492), StreamInvoker.DetachCommand(7573));
+				childLine.Text = Main.LT.GetText(ConfigSettings.DetachCommand(496), StreamInvoker.DetachCommand(7622));
+				appMenuSeparator3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(500), StreamInvoker.DetachCommand(7641));
+				appMenuButton3.Label = Main.LT.GetText(ConfigSettings.DetachCommand(504), StreamInvoker.DetachCommand(7654));
+				appMenuButton3.Text = Main.LT.GetText(ConfigSettings.DetachCommand(508), StreamInvoker.DetachCommand(7711));
+				colorEnabled.Text = Main.LT.GetText(ConfigSettings.DetachCommand(512), StreamInvoker.DetachCommand(7720));
+				appMenuSeparator4.Text = Main.LT.GetText(ConfigSettings.DetachCommand(516), StreamInvoker.DetachCommand(7729));
+				optionsCache.Label = Main.LT.GetText(ConfigSettings.DetachCommand(520), StreamInvoker.DetachCommand(7744));
+				optionsCache.Text = Main.LT.GetText(ConfigSettings.DetachCommand(524), StreamInvoker.DetachCommand(7711));
+				ParamWriteDefault.Label = Main.LT.GetText(ConfigSettings.DetachCommand(528), StreamInvoker.DetachCommand(7787));
+				ParamWriteDefault.Text = Main.LT.GetText(ConfigSettings.DetachCommand(532), StreamInvoker.DetachCommand(7720));
+				ParamWriteDefault.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(536), StreamInvoker.DetachCommand(7854));
+				scannerCheckBox1.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(540), StreamInvoker.DetachCommand(8452));
+				scannerCheckBox2.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(544), StreamInvoker.DetachCommand(8990));
+				childLine.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(548), StreamInvoker.DetachCommand(9702));
+				appMenuButton3.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(552), StreamInvoker.DetachCommand(10482));
+				colorEnabled.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(556), StreamInvoker.DetachCommand(11080));
+				optionsCache.ToolTip = Main.LT.GetText(ConfigSettings.DetachCommand(560), StreamInvoker.DetachCommand(11708));
 			}
 			catch (Exception ex)
 			{
@@ -190,7 +190,7 @@ namespace RoutePro3000
 				// partly translated. The box's second argument is its title bar caption. Its body
 				// is a looked-up prefix followed directly by the exception message, with nothing
 				// added in between.
-				MessageBox.Show(StreamInvoker.DetachCommand(12420) + ex.Message, ConfigSettings.DetachCommand(564));
+				MessageBox.Show(StreamInvoker.DetachCommand(12420) + ex.Message, ConfigSettings.DetachCommand(564).ToString());
 			}
 		}
 	}

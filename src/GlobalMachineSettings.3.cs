@@ -33,13 +33,13 @@ namespace RoutePro3000
 
                 // Any nonzero stored value counts as true. These defaults run before the per-spot
                 // branches below, so the branch calls win for the controls they touch.
-                WindowOptions.DetachCommand(dj, ConfigSettings.DetachCommand(620) != 0);
+                WindowOptions.DetachCommand(scannerTab, ConfigSettings.DetachCommand(620) != 0);
                 WindowOptions.DetachCommand(RTxyMotor_6904, ConfigSettings.DetachCommand(624) != 0);
-                WindowOptions.DetachCommand(ba, ConfigSettings.DetachCommand(628) != 0);
-                WindowOptions.DetachCommand(bc, ConfigSettings.DetachCommand(632) != 0);
+                WindowOptions.DetachCommand(tableTab, ConfigSettings.DetachCommand(628) != 0);
+                WindowOptions.DetachCommand(motorZTab, ConfigSettings.DetachCommand(632) != 0);
                 WindowOptions.DetachCommand(pathPosition, ConfigSettings.DetachCommand(636) != 0);
-                WindowOptions.DetachCommand(be, ConfigSettings.DetachCommand(640) != 0);
-                WindowOptions.DetachCommand(bf, ConfigSettings.DetachCommand(644) != 0);
+                WindowOptions.DetachCommand(toolTestTab, ConfigSettings.DetachCommand(640) != 0);
+                WindowOptions.DetachCommand(optionsTab, ConfigSettings.DetachCommand(644) != 0);
                 WindowOptions.DetachCommand(RTatc_6907, ConfigSettings.DetachCommand(648) != 0);
                 WindowOptions.DetachCommand(RTlaser, ConfigSettings.DetachCommand(652) != 0);
                 WindowOptions.DetachCommand(RTmanufacturer, ConfigSettings.DetachCommand(656) != 0);
@@ -74,7 +74,7 @@ namespace RoutePro3000
                         }
                         else if (LineQueue.DetachCommand(methodName, StreamInvoker.DetachCommand(12456)))
                         {
-                            WindowOptions.DetachCommand(ba, ConfigSettings.DetachCommand(692) != 0);
+                            WindowOptions.DetachCommand(tableTab, ConfigSettings.DetachCommand(692) != 0);
                             FunctionAttribute.DetachCommand(panel1, ConfigSettings.DetachCommand(696));
                         }
                         else if (LineQueue.DetachCommand(methodName, StreamInvoker.DetachCommand(12485)))
@@ -95,20 +95,20 @@ namespace RoutePro3000
                             }
                             else
                             {
-                                WindowOptions.DetachCommand(bf, ConfigSettings.DetachCommand(712) != 0);
+                                WindowOptions.DetachCommand(optionsTab, ConfigSettings.DetachCommand(712) != 0);
                             }
                         }
                         else if (LineQueue.DetachCommand(methodName, StreamInvoker.DetachCommand(12546)))
                         {
-                            WindowOptions.DetachCommand(bc, ConfigSettings.DetachCommand(716) != 0);
+                            WindowOptions.DetachCommand(motorZTab, ConfigSettings.DetachCommand(716) != 0);
                             FunctionAttribute.DetachCommand(panel1, ConfigSettings.DetachCommand(720));
-                            SelectionDesigner.DetachCommand(cs, ConfigSettings.DetachCommand(724) != 0);
+                            SelectionDesigner.DetachCommand(motorZGroup, ConfigSettings.DetachCommand(724) != 0);
                         }
                         else if (LineQueue.DetachCommand(methodName, StreamInvoker.DetachCommand(12579)))
                         {
                             WindowOptions.DetachCommand(RTxyMotor_6904, ConfigSettings.DetachCommand(728) != 0);
                             FunctionAttribute.DetachCommand(panel1, ConfigSettings.DetachCommand(732));
-                            SelectionDesigner.DetachCommand(co, ConfigSettings.DetachCommand(736) != 0);
+                            SelectionDesigner.DetachCommand(motorXYGroup, ConfigSettings.DetachCommand(736) != 0);
                         }
                         else if (LineQueue.DetachCommand(methodName, StreamInvoker.DetachCommand(12614)))
                         {
@@ -116,7 +116,7 @@ namespace RoutePro3000
                             // config instead.
                             if (StubQueue.DetachCommand(ToolTester_7003))
                             {
-                                WindowOptions.DetachCommand(be, ConfigSettings.DetachCommand(740) != 0);
+                                WindowOptions.DetachCommand(toolTestTab, ConfigSettings.DetachCommand(740) != 0);
                                 if (EditorStream.DetachCommand(ribbonGroup2))
                                 {
                                     if (ControlEditor.DetachCommand(CalibrateToolTest))
@@ -135,7 +135,7 @@ namespace RoutePro3000
                             }
                             else
                             {
-                                WindowOptions.DetachCommand(bf, ConfigSettings.DetachCommand(756) != 0);
+                                WindowOptions.DetachCommand(optionsTab, ConfigSettings.DetachCommand(756) != 0);
                             }
                             // Runs whatever the ToolTester_7003 outcome, after any panel1 call
                             // made above in this branch.
@@ -163,9 +163,9 @@ namespace RoutePro3000
                 // at is released only on an explicit dispose, never from a finalizer pass.
                 if (disposing)
                 {
-                    if (at != null)
+                    if (components != null)
                     {
-                        DomainSet.DetachCommand(at);
+                        DomainSet.DetachCommand(components);
                     }
                 }
                 // Runs on both paths so the base cleanup always gets the disposing flag.

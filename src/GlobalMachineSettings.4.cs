@@ -397,12 +397,12 @@ namespace RoutePro3000
                 // at 2175.
                 MachineType_6901 = Activity.DetachCommand();
                 machineStartButton = TreeNodeScope.DetachCommand();
-                // Of the three non-visual objects made here, only settingsService and
+                // Of the three non-visual objects made here, only openFileDialog1 and
                 // settingsProvider2 get further settings, at 2265 and 2266. settingsProvider1 gets
                 // none in this method.
                 settingsProvider1 = OptionsProvider.DetachCommand();
                 dockPanel1 = DiskType.DetachCommand();
-                settingsService = NetworkService.DetachCommand();
+                openFileDialog1 = NetworkService.DetachCommand();
                 settingsProvider2 = OptionsProvider.DetachCommand();
                 // These three calls target panel1, the ribbon and the form. The closing calls at
                 // 2293 to 2297 target the same three. Every step in between runs inside that
@@ -2351,6 +2351,7 @@ namespace RoutePro3000
                 WindowStack.DetachCommand(RCBapi, ConfigSettings.DetachCommand(3728) != 0);
                 PackageFactory.DetachCommand(RCBapi, StreamInvoker.DetachCommand(25182));
                 ConditionStream.DetachCommand(RCBapi, StreamInvoker.DetachCommand(25195));
+                GroupCollection.DetachCommand(RCBapi, new EventHandler(DeployDockingPane));
                 Node.DetachCommand(RCBqrCode, ConfigSettings.DetachCommand(3732) != 0);
                 WindowStack.DetachCommand(RCBqrCode, ConfigSettings.DetachCommand(3736) != 0);
                 PackageFactory.DetachCommand(RCBqrCode, StreamInvoker.DetachCommand(25202));
@@ -2365,6 +2366,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(RCBscript, StreamInvoker.DetachCommand(25236));
                 ConditionStream.DetachCommand(RCBscript, StreamInvoker.DetachCommand(25255));
                 ReferenceTree.DetachCommand(RCBscript, ConfigSettings.DetachCommand(3752) != 0);
+                GroupCollection.DetachCommand(RCBscript, new EventHandler(DeployServer));
                 WindowStack.DetachCommand(RCBBarcodeSpecial, ConfigSettings.DetachCommand(3756) != 0);
                 PackageFactory.DetachCommand(RCBBarcodeSpecial, StreamInvoker.DetachCommand(25268));
                 ConditionStream.DetachCommand(RCBBarcodeSpecial, StreamInvoker.DetachCommand(25303));
@@ -2593,8 +2595,8 @@ namespace RoutePro3000
                 // linked before this line.
                 DatabaseContext.DetachCommand(dockPanel1, dockPanelSkin);
                 ViewDesigner.DetachCommand(dockPanel1, ConfigSettings.DetachCommand(4020));
-                // settingsService gets one string, and settingsProvider2 gets one flag at 2266.
-                ConnectionTable.DetachCommand(settingsService, StreamInvoker.DetachCommand(27053));
+                // openFileDialog1 gets one string, and settingsProvider2 gets one flag at 2266.
+                ConnectionTable.DetachCommand(openFileDialog1, StreamInvoker.DetachCommand(27053));
                 NodeLayout.DetachCommand(settingsProvider2, ConfigSettings.DetachCommand(4024) != 0);
                 // 
                 // GlobalMachineSettings

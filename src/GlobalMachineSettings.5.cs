@@ -53,7 +53,7 @@ namespace RoutePro3000 {
 
         private void HideToolbox( object generatorList, System.EventArgs sessionSet ) {
             try {
-                NetworkLoader.DetachCommand(au,ConfigSettings.DetachCommand(4324)!=0);
+                NetworkLoader.DetachCommand(ribbon,ConfigSettings.DetachCommand(4324)!=0);
             }
             catch( System.Exception c ) {
                 BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
@@ -63,7 +63,7 @@ namespace RoutePro3000 {
 
         private void RemoveDrive( object generatorList, System.EventArgs sessionSet ) {
             try {
-                NetworkLoader.DetachCommand(au,ConfigSettings.DetachCommand(4328)!=0);
+                NetworkLoader.DetachCommand(ribbon,ConfigSettings.DetachCommand(4328)!=0);
             }
             catch( System.Exception c ) {
                 BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
@@ -216,11 +216,11 @@ namespace RoutePro3000 {
             try {
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4592)!=0);
                 WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(4596)!=0);
-                WindowOptions.DetachCommand(ba,ConfigSettings.DetachCommand(4600)!=0);
-                WindowOptions.DetachCommand(bc,ConfigSettings.DetachCommand(4604)!=0);
+                WindowOptions.DetachCommand(tableTab,ConfigSettings.DetachCommand(4600)!=0);
+                WindowOptions.DetachCommand(motorZTab,ConfigSettings.DetachCommand(4604)!=0);
                 WindowOptions.DetachCommand(pathPosition,ConfigSettings.DetachCommand(4608)!=0);
-                WindowOptions.DetachCommand(be,ConfigSettings.DetachCommand(4612)!=0);
-                WindowOptions.DetachCommand(bf,ConfigSettings.DetachCommand(4616)!=0);
+                WindowOptions.DetachCommand(toolTestTab,ConfigSettings.DetachCommand(4612)!=0);
+                WindowOptions.DetachCommand(optionsTab,ConfigSettings.DetachCommand(4616)!=0);
                 WindowOptions.DetachCommand(RTatc_6907,ConfigSettings.DetachCommand(4620)!=0);
                 WindowOptions.DetachCommand(RTlaser,ConfigSettings.DetachCommand(4624)!=0);
                 WindowOptions.DetachCommand(RTmanufacturer,ConfigSettings.DetachCommand(4628)!=0);
@@ -231,7 +231,7 @@ namespace RoutePro3000 {
                 // The dock style is read from the settings table and cast to DockStyle, so the
                 // stored value has to be a valid DockStyle member.
                 GroupOptions.DetachCommand(panel1,(System.Windows.Forms.DockStyle)ConfigSettings.DetachCommand(4648));
-                WindowOptions.DetachCommand(dj,ConfigSettings.DetachCommand(4652)!=0);
+                WindowOptions.DetachCommand(scannerTab,ConfigSettings.DetachCommand(4652)!=0);
             }
             catch( System.Exception c ) {
                 BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
@@ -266,12 +266,12 @@ namespace RoutePro3000 {
             try {
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4664)!=0);
                 WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(4668)!=0);
-                WindowOptions.DetachCommand(ba,ConfigSettings.DetachCommand(4672)!=0);
-                WindowOptions.DetachCommand(bc,ConfigSettings.DetachCommand(4676)!=0);
+                WindowOptions.DetachCommand(tableTab,ConfigSettings.DetachCommand(4672)!=0);
+                WindowOptions.DetachCommand(motorZTab,ConfigSettings.DetachCommand(4676)!=0);
                 WindowOptions.DetachCommand(pathPosition,ConfigSettings.DetachCommand(4680)!=0);
-                WindowOptions.DetachCommand(be,ConfigSettings.DetachCommand(4684)!=0);
+                WindowOptions.DetachCommand(toolTestTab,ConfigSettings.DetachCommand(4684)!=0);
                 WindowOptions.DetachCommand(RTatc_6907,ConfigSettings.DetachCommand(4688)!=0);
-                WindowOptions.DetachCommand(dj,ConfigSettings.DetachCommand(4692)!=0);
+                WindowOptions.DetachCommand(scannerTab,ConfigSettings.DetachCommand(4692)!=0);
 
                 // Each licensed tab gets its "on" value only when both the global licence flag and
                 // its checkbox are set. Both other cases share the same "off" value.
@@ -287,7 +287,7 @@ namespace RoutePro3000 {
                     WindowOptions.DetachCommand(RTdealer,ConfigSettings.DetachCommand(4700)!=0);
                 }
 
-                WindowOptions.DetachCommand(bf,ConfigSettings.DetachCommand(4704)!=0);
+                WindowOptions.DetachCommand(optionsTab,ConfigSettings.DetachCommand(4704)!=0);
 
                 if( Globals.Manufacturer ) {
                     if( StubQueue.DetachCommand(RCBmanufacturer) ) {
@@ -491,8 +491,8 @@ namespace RoutePro3000 {
                 // Runs after the profile sequence, so the main form sees the reloaded parameters.
                 ActivityScope.DetachCommand(Main.MainForm,generatorList,sessionSet);
 
-                Node.DetachCommand(cm,ConfigSettings.DetachCommand(4820)!=0);
-                SelectionDesigner.DetachCommand(cc,ConfigSettings.DetachCommand(4824)!=0);
+                Node.DetachCommand(calibrationCheckBox,ConfigSettings.DetachCommand(4820)!=0);
+                SelectionDesigner.DetachCommand(atcGroup,ConfigSettings.DetachCommand(4824)!=0);
                 SelectionDesigner.DetachCommand(lineAvailable,ConfigSettings.DetachCommand(4828)!=0);
                 SelectionDesigner.DetachCommand(variableInstance,ConfigSettings.DetachCommand(4832)!=0);
 
@@ -500,8 +500,8 @@ namespace RoutePro3000 {
                 // active above.
                 OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4836)!=0);
                 SelectionDesigner.DetachCommand(ToolTestCalibrationGroup,ConfigSettings.DetachCommand(4840)!=0);
-                SelectionDesigner.DetachCommand(bx,ConfigSettings.DetachCommand(4844)!=0);
-                StubSettings.DetachCommand(au,ConfigSettings.DetachCommand(4848)!=0);
+                SelectionDesigner.DetachCommand(nextGenerator,ConfigSettings.DetachCommand(4844)!=0);
+                StubSettings.DetachCommand(ribbon,ConfigSettings.DetachCommand(4848)!=0);
                 ControlConverter.DetachCommand(this);
             }
             catch( System.Exception p ) {
@@ -625,15 +625,15 @@ namespace RoutePro3000 {
                 // This path skips the profile reload that ProcessStub performs before this call.
                 ActivityScope.DetachCommand(Main.MainForm,generatorList,sessionSet);
 
-                Node.DetachCommand(cm,ConfigSettings.DetachCommand(4984)!=0);
-                SelectionDesigner.DetachCommand(cc,ConfigSettings.DetachCommand(4988)!=0);
+                Node.DetachCommand(calibrationCheckBox,ConfigSettings.DetachCommand(4984)!=0);
+                SelectionDesigner.DetachCommand(atcGroup,ConfigSettings.DetachCommand(4988)!=0);
                 SelectionDesigner.DetachCommand(lineAvailable,ConfigSettings.DetachCommand(4992)!=0);
                 SelectionDesigner.DetachCommand(variableInstance,ConfigSettings.DetachCommand(4996)!=0);
 
                 OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(5000)!=0);
                 SelectionDesigner.DetachCommand(ToolTestCalibrationGroup,ConfigSettings.DetachCommand(5004)!=0);
-                SelectionDesigner.DetachCommand(bx,ConfigSettings.DetachCommand(5008)!=0);
-                StubSettings.DetachCommand(au,ConfigSettings.DetachCommand(5012)!=0);
+                SelectionDesigner.DetachCommand(nextGenerator,ConfigSettings.DetachCommand(5008)!=0);
+                StubSettings.DetachCommand(ribbon,ConfigSettings.DetachCommand(5012)!=0);
                 ControlConverter.DetachCommand(this);
             }
 

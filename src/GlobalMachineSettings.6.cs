@@ -224,7 +224,7 @@ namespace RoutePro3000
             {
                 if (ToolTester_7003.Checked)
                 {
-                    be.Visible = true;
+                    toolTestTab.Visible = true;
                     if (Globals.RoutePro3000Extra)
                     {
                         Main.MainForm.CBmeasure.Visible = true;
@@ -232,7 +232,7 @@ namespace RoutePro3000
                 }
                 else
                 {
-                    be.Visible = false;
+                    toolTestTab.Visible = false;
                     Main.MainForm.CBmeasure.Visible = false;
                     // Re-enabled while hidden, so it is usable when it is shown again.
                     Main.MainForm.CBmeasure.Enabled = true;
@@ -324,7 +324,7 @@ namespace RoutePro3000
                     }
                     else
                     {
-                        cm.Checked = false;
+                        calibrationCheckBox.Checked = false;
                         // Any reply equal to StreamInvoker string 3038 cancels the calibration.
                         // Every other reply moves the gantry.
                         if (StreamInvoker.DetachCommand(3038) == Main.MainForm.CustomMessageBox(Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5384), "ATTENTION - ATTENTION !\r\n\r\nMachine gantry will move close to the tool test calibration location!\r\n\r\nVerify X and Y table coordinates in settings!\r\nVerify if Tool Test module is installed !\r\n\r\nDo you wish to proceed ?"), "ATC", MessageBoxButtons.YesNo, MessageBoxExIcon.Warning, -1, DontShowMessagesEnabled: true, DontShowMessagesChecked: false))
@@ -337,7 +337,7 @@ namespace RoutePro3000
                             Page.DetachCommand(Main.cam1.vsw_4922, 30);
                             // Both CurXpos and ToolTestXPos receive Xtable - 2009. For example,
                             // Xtable 3000 gives 991.
-                            ToolTestXPos_6920.ValueInt = Main.MainForm.CurXpos_4907.ValueInt = Xtable_6910.ValueInt - 2009;
+                            ToolTestXPos_6920.Value = Main.MainForm.CurXpos_4907.Value = Xtable_6910.ValueInt - 2009;
                             ToolTestYPos_6920.Value = Main.MainForm.CurYpos_4907.Value;
                             ToolTestZPos_6920.Value = Main.MainForm.CurZpos_4907.Value;
                             Globals.SkipEvent = false;
@@ -348,21 +348,21 @@ namespace RoutePro3000
                             }
                             else
                             {
-                                Main.MainForm.CurXpos_4907.ValueInt = ToolTestXPos_6920.ValueInt;
+                                Main.MainForm.CurXpos_4907.Value = ToolTestXPos_6920.ValueInt;
                             }
                             if (ToolTestYPos_6920.ValueInt - 1767 == 0)
                             {
-                                Main.MainForm.CurYpos_4907.ValueInt = 1767;
+                                Main.MainForm.CurYpos_4907.Value = 1767;
                             }
                             else
                             {
-                                Main.MainForm.CurYpos_4907.ValueInt = ToolTestYPos_6920.ValueInt;
+                                Main.MainForm.CurYpos_4907.Value = ToolTestYPos_6920.ValueInt;
                             }
                             // Z goes to the stroke limit before the X/Y approach.
-                            Main.MainForm.CurZpos_4907.ValueInt = Main.GMachineSettings.StrokeLimit_6910.ValueInt;
+                            Main.MainForm.CurZpos_4907.Value = Main.GMachineSettings.StrokeLimit_6910.ValueInt;
                             ToolTestCalibrationGroup.Visible = true;
-                            bx.Visible = true;
-                            au.Visible = true;
+                            nextGenerator.Visible = true;
+                            ribbon.Visible = true;
                             FunctionAttribute.DetachCommand(panel1, ConfigSettings.DetachCommand(5444));
                             // SkipEvent is left true on exit, so X/Y edits do not move the gantry
                             // until it is cleared.
@@ -372,7 +372,7 @@ namespace RoutePro3000
                             {
                                 return;
                             }
-                            au.Visible = true;
+                            ribbon.Visible = true;
                         }
                     }
                     return;
@@ -380,16 +380,16 @@ namespace RoutePro3000
                 // Unchecked: the calibration controls are hidden and the gantry returns to the
                 // table X/Y. The return is skipped if showPointerImage is positive.
                 ToolTestCalibrationGroup.Visible = false;
-                bx.Visible = false;
-                au.Visible = false;
+                nextGenerator.Visible = false;
+                ribbon.Visible = false;
                 ActivityScope.DetachCommand(Main.MainForm, generatorList, sessionSet);
                 if (Main.MainForm.showPointerImage(900, 500) > 0)
                 {
                     return;
                 }
-                Main.MainForm.CurXpos_4907.ValueInt = Main.GMachineSettings.Xtable_6910.ValueInt;
-                Main.MainForm.CurYpos_4907.ValueInt = Main.GMachineSettings.Ytable_6910.ValueInt;
-                au.Visible = true;
+                Main.MainForm.CurXpos_4907.Value = Main.GMachineSettings.Xtable_6910.ValueInt;
+                Main.MainForm.CurYpos_4907.Value = Main.GMachineSettings.Ytable_6910.ValueInt;
+                ribbon.Visible = true;
             }
             catch (Exception ex)
             {
@@ -408,7 +408,7 @@ namespace RoutePro3000
                 {
                     // Both the X and Y test positions take the selected index of bu, which is -1
                     // when nothing is selected.
-                    ToolTestXPos_6920.Value = ToolTestYPos_6920.Value = num = bu.SelectedIndex;
+                    ToolTestXPos_6920.Value = ToolTestYPos_6920.Value = num = calibrationComboBox.SelectedIndex;
                 }
                 catch (Exception ex2)
                 {
@@ -441,7 +441,7 @@ namespace RoutePro3000
                 }
                 try
                 {
-                    Main.MainForm.CurXpos_4907.ValueInt = ToolTestXPos_6920.ValueInt;
+                    Main.MainForm.CurXpos_4907.Value = ToolTestXPos_6920.ValueInt;
                 }
                 catch (Exception ex2)
                 {
@@ -450,13 +450,13 @@ namespace RoutePro3000
                 }
                 if (CalibrateToolTest.Checked)
                 {
-                    au.Visible = false;
+                    ribbon.Visible = false;
                     Main.MainForm.zoomArea(generatorList, sessionSet);
                     if (Main.MainForm.showPointerImage(900, 500) > 0)
                     {
                         return;
                     }
-                    au.Visible = true;
+                    ribbon.Visible = true;
                 }
             }
             catch (Exception ex3)
@@ -480,7 +480,7 @@ namespace RoutePro3000
                 }
                 try
                 {
-                    Main.MainForm.CurYpos_4907.ValueInt = ToolTestYPos_6920.ValueInt;
+                    Main.MainForm.CurYpos_4907.Value = ToolTestYPos_6920.ValueInt;
                 }
                 catch (Exception ex2)
                 {
@@ -489,13 +489,13 @@ namespace RoutePro3000
                 }
                 if (CalibrateToolTest.Checked)
                 {
-                    au.Visible = false;
+                    ribbon.Visible = false;
                     Main.MainForm.zoomArea(generatorList, sessionSet);
                     if (Main.MainForm.showPointerImage(900, 500) > 0)
                     {
                         return;
                     }
-                    au.Visible = true;
+                    ribbon.Visible = true;
                 }
             }
             catch (Exception ex3)
@@ -515,11 +515,11 @@ namespace RoutePro3000
             try
             {
                 Main.cam1.GeefWaarde();
-                au.Visible = false;
+                ribbon.Visible = false;
                 try
                 {
-                    Main.MainForm.CurXpos_4907.ValueInt = ToolTestXPos_6920.ValueInt;
-                    Main.MainForm.CurYpos_4907.ValueInt = ToolTestYPos_6920.ValueInt;
+                    Main.MainForm.CurXpos_4907.Value = ToolTestXPos_6920.ValueInt;
+                    Main.MainForm.CurYpos_4907.Value = ToolTestYPos_6920.ValueInt;
                     Main.MainForm.zoomArea(generatorList, sessionSet);
                 }
                 catch (Exception ex2)
@@ -532,7 +532,7 @@ namespace RoutePro3000
                     return;
                 }
                 // Upper bound for an accepted sensor reading. A StrokeLimit of 400 gives ZZ 110.
-                SE.ZZ = Math.Floor((double)Main.GMachineSettings.StrokeLimit_6910.Value - 290.0);
+                SE.ZZ = (int)Math.Floor((double)Main.GMachineSettings.StrokeLimit_6910.Value - 290.0);
                 // These SE fields are set before the DeploymentConverter call. The check below
                 // compares against the same ZZ.
                 SE.ZtoolSpeed = "1000";
@@ -558,7 +558,7 @@ namespace RoutePro3000
                 {
                     return;
                 }
-                au.Visible = true;
+                ribbon.Visible = true;
             }
             catch (Exception ex3)
             {

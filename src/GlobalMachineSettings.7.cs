@@ -7,7 +7,7 @@ namespace RoutePro3000
 	public partial class GlobalMachineSettings : C1RibbonForm
 	{
 		/// <summary>
-		/// Toggle handler for the tool-test position. When ToolTestToggle is on, it copies the
+		/// Toggle handler for the tool-test position. When calibrationCheckBox is on, it copies the
 		/// stored tool-test X/Y and the stroke limit into the main-form and ribbon position boxes,
 		/// then updates visibility and status. When it is off, it only re-enables the calibration
 		/// controls and groups.
@@ -20,9 +20,9 @@ namespace RoutePro3000
 			decimal positionZ = default(decimal);
 			try
 			{
-				if (StubQueue.DetachCommand(ToolTestToggle))
+				if (StubQueue.DetachCommand(calibrationCheckBox))
 				{
-					StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5628) != 0);
+					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5628) != 0);
 					// This inner try handles errors from reading and writing positions by
 					// themselves. On failure the error is shown and the method returns, so none of
 					// the visibility, status or move steps below run.
@@ -35,17 +35,17 @@ namespace RoutePro3000
 						Globals.SkipEvent = ConfigSettings.DetachCommand(5632) != 0;
 						positionX = ServerOptions.DetachCommand(ToolTestXPos_6920);
 						OutlineConverter.DetachCommand(Main.MainForm.CurXpos_4907, positionX);
-						PcitureConverter.DetachCommand(RibbonXPos, positionX);
+						PcitureConverter.DetachCommand(atcNumericBox1, positionX);
 						// Y is derived from the stored tool-test Y and CBYdist, so the ribbon Y
 						// differs from ToolTestYPos_6920 whenever CBYdist is non-zero. X is copied
 						// unchanged.
 						positionY = IconLayout.DetachCommand(ServerOptions.DetachCommand(ToolTestYPos_6920), NetworkQueue.DetachCommand(ServerOptions.DetachCommand(CBYdist), new decimal(ConfigSettings.DetachCommand(5636))));
 						OutlineConverter.DetachCommand(Main.MainForm.CurYpos_4907, positionY);
-						PcitureConverter.DetachCommand(RibbonYPos, positionY);
+						PcitureConverter.DetachCommand(atcNumericBox2, positionY);
 						// Z always comes from the stroke limit, not from the stored tool-test Z.
 						positionZ = ServerOptions.DetachCommand(StrokeLimit_6910);
 						OutlineConverter.DetachCommand(Main.MainForm.CurZpos_4907, positionZ);
-						PcitureConverter.DetachCommand(RibbonZPos, positionZ);
+						PcitureConverter.DetachCommand(atcNumericBox3, positionZ);
 						Globals.SkipEvent = ConfigSettings.DetachCommand(5640) != 0;
 					}
 					catch (Exception ex2)
@@ -55,19 +55,19 @@ namespace RoutePro3000
 						return;
 					}
 					// Reaching here means all three positions were read and written without error.
-					BitmapTable.DetachCommand(ToolTestStatus, PageFactory.DetachCommand(MenuList.DetachCommand(ToolTestStatus), StreamInvoker.DetachCommand(21864)));
+					BitmapTable.DetachCommand(ribbon, PageFactory.DetachCommand(MenuList.DetachCommand(ribbon), StreamInvoker.DetachCommand(21864)));
 					WindowOptions.DetachCommand(RTatc_6907, ConfigSettings.DetachCommand(5648) != 0);
-					WindowOptions.DetachCommand(ToolTestTab, ConfigSettings.DetachCommand(5652) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup1, ConfigSettings.DetachCommand(5656) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup2, ConfigSettings.DetachCommand(5660) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup3, ConfigSettings.DetachCommand(5664) != 0);
-					WindowStack.DetachCommand(ZReferenceToggle, ConfigSettings.DetachCommand(5668) != 0);
-					Node.DetachCommand(ZReferenceToggle, ConfigSettings.DetachCommand(5672) != 0);
-					WindowStack.DetachCommand(AtcCalibrationToggle, ConfigSettings.DetachCommand(5676) != 0);
-					Node.DetachCommand(AtcCalibrationToggle, ConfigSettings.DetachCommand(5680) != 0);
-					WindowStack.DetachCommand(RibbonXPos, ConfigSettings.DetachCommand(5684) != 0);
-					WindowStack.DetachCommand(RibbonYPos, ConfigSettings.DetachCommand(5688) != 0);
-					WindowStack.DetachCommand(RibbonZPos, ConfigSettings.DetachCommand(5692) != 0);
+					WindowOptions.DetachCommand(toolTestTab, ConfigSettings.DetachCommand(5652) != 0);
+					SelectionDesigner.DetachCommand(ribbonGroup2, ConfigSettings.DetachCommand(5656) != 0);
+					SelectionDesigner.DetachCommand(optionsPosition, ConfigSettings.DetachCommand(5660) != 0);
+					SelectionDesigner.DetachCommand(maxLengthGroup, ConfigSettings.DetachCommand(5664) != 0);
+					WindowStack.DetachCommand(atcCheckBox1, ConfigSettings.DetachCommand(5668) != 0);
+					Node.DetachCommand(atcCheckBox1, ConfigSettings.DetachCommand(5672) != 0);
+					WindowStack.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(5676) != 0);
+					Node.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(5680) != 0);
+					WindowStack.DetachCommand(atcNumericBox1, ConfigSettings.DetachCommand(5684) != 0);
+					WindowStack.DetachCommand(atcNumericBox2, ConfigSettings.DetachCommand(5688) != 0);
+					WindowStack.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(5692) != 0);
 					// The move is issued only after the position boxes hold the new values.
 					BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
 					// The status flag is set again only when this check does not exceed the
@@ -75,15 +75,15 @@ namespace RoutePro3000
 					// return.
 					if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5696), ConfigSettings.DetachCommand(5700)) <= ConfigSettings.DetachCommand(5704))
 					{
-						StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5708) != 0);
+						StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5708) != 0);
 					}
 					return;
 				}
 				OptionsInfo.DetachCommand(CalibrateToolTest, ConfigSettings.DetachCommand(5712) != 0);
-				Node.DetachCommand(ToolTestToggle, ConfigSettings.DetachCommand(5716) != 0);
-				SelectionDesigner.DetachCommand(ToolTestGroup1, ConfigSettings.DetachCommand(5720) != 0);
-				SelectionDesigner.DetachCommand(ToolTestGroup2, ConfigSettings.DetachCommand(5724) != 0);
-				SelectionDesigner.DetachCommand(ToolTestGroup3, ConfigSettings.DetachCommand(5728) != 0);
+				Node.DetachCommand(calibrationCheckBox, ConfigSettings.DetachCommand(5716) != 0);
+				SelectionDesigner.DetachCommand(ribbonGroup2, ConfigSettings.DetachCommand(5720) != 0);
+				SelectionDesigner.DetachCommand(optionsPosition, ConfigSettings.DetachCommand(5724) != 0);
+				SelectionDesigner.DetachCommand(maxLengthGroup, ConfigSettings.DetachCommand(5728) != 0);
 			}
 			catch (Exception ex)
 			{
@@ -107,34 +107,34 @@ namespace RoutePro3000
 			decimal currentZ = default(decimal);
 			try
 			{
-				if (StubQueue.DetachCommand(ZReferenceToggle))
+				if (StubQueue.DetachCommand(atcCheckBox1))
 				{
-					WindowStack.DetachCommand(AtcCalibrationToggle, ConfigSettings.DetachCommand(5732) != 0);
-					WindowStack.DetachCommand(RibbonXPos, ConfigSettings.DetachCommand(5736) != 0);
-					WindowStack.DetachCommand(RibbonYPos, ConfigSettings.DetachCommand(5740) != 0);
-					WindowStack.DetachCommand(RibbonZPos, ConfigSettings.DetachCommand(5744) != 0);
+					WindowStack.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(5732) != 0);
+					WindowStack.DetachCommand(atcNumericBox1, ConfigSettings.DetachCommand(5736) != 0);
+					WindowStack.DetachCommand(atcNumericBox2, ConfigSettings.DetachCommand(5740) != 0);
+					WindowStack.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(5744) != 0);
 					PageType.DetachCommand();
 					EditorStack.DetachCommand(Main.cam1);
-					StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5748) != 0);
+					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5748) != 0);
 					NumericUpDown currentZBox = Main.MainForm.CurZpos_4907;
 					strokeLimit = ServerOptions.DetachCommand(StrokeLimit_6910);
-					// RibbonZPos is written twice, first through XmlFileTree and then through
+					// atcNumericBox3 is written twice, first through XmlFileTree and then through
 					// PcitureConverter. Both writes use the same stroke-limit value.
-					XmlFileTree.DetachCommand(RibbonZPos, strokeLimit);
+					XmlFileTree.DetachCommand(atcNumericBox3, strokeLimit);
 					zValue = strokeLimit;
-					PcitureConverter.DetachCommand(RibbonZPos, zValue);
+					PcitureConverter.DetachCommand(atcNumericBox3, zValue);
 					OutlineConverter.DetachCommand(currentZBox, zValue);
 					BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
 					if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5752), ConfigSettings.DetachCommand(5756)) > ConfigSettings.DetachCommand(5760))
 					{
 						return;
 					}
-					StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5764) != 0);
+					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5764) != 0);
 					return;
 				}
 				currentZ = ServerOptions.DetachCommand(StrokeLimit_6910);
 				OutlineConverter.DetachCommand(Main.MainForm.CurZpos_4907, currentZ);
-				PcitureConverter.DetachCommand(RibbonZPos, currentZ);
+				PcitureConverter.DetachCommand(atcNumericBox3, currentZ);
 				OptionsLayout.DetachCommand(Main.cam1);
 				// Re-running the tool-test handler restores X/Y and the control states that this
 				// toggle changed.
@@ -156,13 +156,13 @@ namespace RoutePro3000
 			int num = default(int);
 			try
 			{
-				if (StubQueue.DetachCommand(AtcCalibrationToggle))
+				if (StubQueue.DetachCommand(atcCheckBox2))
 				{
 					// These three writes fill the reference row before the loop. Each loop row
 					// reads only the ribbon boxes, never this row.
-					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5768), ConfigSettings.DetachCommand(5772), IconLayout.DetachCommand(ServerOptions.DetachCommand(RibbonXPos), ServerOptions.DetachCommand(CBXdist)));
-					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5776), ConfigSettings.DetachCommand(5780), AddinEditor.DetachCommand(ServerOptions.DetachCommand(RibbonYPos), ServerOptions.DetachCommand(CBYdist)));
-					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5784), ConfigSettings.DetachCommand(5788), ServerOptions.DetachCommand(RibbonZPos));
+					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5768), ConfigSettings.DetachCommand(5772), IconLayout.DetachCommand(ServerOptions.DetachCommand(atcNumericBox1), ServerOptions.DetachCommand(CBXdist)));
+					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5776), ConfigSettings.DetachCommand(5780), AddinEditor.DetachCommand(ServerOptions.DetachCommand(atcNumericBox2), ServerOptions.DetachCommand(CBYdist)));
+					AddinHelper.DetachCommand(Main.ATCSettings._flex, ConfigSettings.DetachCommand(5784), ConfigSettings.DetachCommand(5788), ServerOptions.DetachCommand(atcNumericBox3));
 					num = ConfigSettings.DetachCommand(5792);
 					// The number of rows written depends on NrATCslots_6913. If that value is zero
 					// or otherwise fails the bound test, only the reference row is filled.
@@ -172,26 +172,26 @@ namespace RoutePro3000
 						// the test get X derived from CBXdist, and the others keep the ribbon X.
 						if ((num & ConfigSettings.DetachCommand(5796)) == 0)
 						{
-							AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5800), ConfigSettings.DetachCommand(5804), IconLayout.DetachCommand(ServerOptions.DetachCommand(RibbonXPos), ServerOptions.DetachCommand(CBXdist)));
+							AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5800), ConfigSettings.DetachCommand(5804), IconLayout.DetachCommand(ServerOptions.DetachCommand(atcNumericBox1), ServerOptions.DetachCommand(CBXdist)));
 						}
 						else
 						{
-							AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5808), ConfigSettings.DetachCommand(5812), ServerOptions.DetachCommand(RibbonXPos));
+							AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5808), ConfigSettings.DetachCommand(5812), ServerOptions.DetachCommand(atcNumericBox1));
 						}
 						// Y depends on the slot index and CBYdist, so slots step along Y by the
 						// slot spacing.
-						AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5816), ConfigSettings.DetachCommand(5820), IconLayout.DetachCommand(ServerOptions.DetachCommand(RibbonYPos), NetworkQueue.DetachCommand(PackageInvoker.DetachCommand(num - ConfigSettings.DetachCommand(5824)), ServerOptions.DetachCommand(CBYdist))));
-						AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5828), ConfigSettings.DetachCommand(5832), ServerOptions.DetachCommand(RibbonZPos));
+						AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5816), ConfigSettings.DetachCommand(5820), IconLayout.DetachCommand(ServerOptions.DetachCommand(atcNumericBox2), NetworkQueue.DetachCommand(PackageInvoker.DetachCommand(num - ConfigSettings.DetachCommand(5824)), ServerOptions.DetachCommand(CBYdist))));
+						AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(5828), ConfigSettings.DetachCommand(5832), ServerOptions.DetachCommand(atcNumericBox3));
 						num += ConfigSettings.DetachCommand(5836);
 					}
-					Node.DetachCommand(ToolTestToggle, ConfigSettings.DetachCommand(5840) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup1, ConfigSettings.DetachCommand(5844) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup2, ConfigSettings.DetachCommand(5848) != 0);
-					SelectionDesigner.DetachCommand(ToolTestGroup3, ConfigSettings.DetachCommand(5852) != 0);
+					Node.DetachCommand(calibrationCheckBox, ConfigSettings.DetachCommand(5840) != 0);
+					SelectionDesigner.DetachCommand(ribbonGroup2, ConfigSettings.DetachCommand(5844) != 0);
+					SelectionDesigner.DetachCommand(optionsPosition, ConfigSettings.DetachCommand(5848) != 0);
+					SelectionDesigner.DetachCommand(maxLengthGroup, ConfigSettings.DetachCommand(5852) != 0);
 					OptionsInfo.DetachCommand(CalibrateToolTest, ConfigSettings.DetachCommand(5856) != 0);
 					SelectionDesigner.DetachCommand(ToolTestCalibrationGroup, ConfigSettings.DetachCommand(5860) != 0);
-					SelectionDesigner.DetachCommand(AtcGroup, ConfigSettings.DetachCommand(5864) != 0);
-					StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5868) != 0);
+					SelectionDesigner.DetachCommand(atcGroup, ConfigSettings.DetachCommand(5864) != 0);
+					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5868) != 0);
 					ActivityScope.DetachCommand(Main.MainForm, generatorList, sessionSet);
 					if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5872), ConfigSettings.DetachCommand(5876)) > ConfigSettings.DetachCommand(5880))
 					{
@@ -201,7 +201,7 @@ namespace RoutePro3000
 					// returns with the table already filled.
 					PcitureSerializer.DetachCommand(Main.MainForm.CurXpos_4907, ServerOptions.DetachCommand(Main.GMachineSettings.Xtable_6910));
 					PcitureSerializer.DetachCommand(Main.MainForm.CurYpos_4907, ServerOptions.DetachCommand(Main.GMachineSettings.Ytable_6910));
-					StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5884) != 0);
+					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5884) != 0);
 					return;
 				}
 				OptionsLayout.DetachCommand(Main.cam1);
@@ -226,15 +226,15 @@ namespace RoutePro3000
 				{
 					return;
 				}
-				OutlineConverter.DetachCommand(Main.MainForm.CurXpos_4907, ServerOptions.DetachCommand(RibbonXPos));
-				OutlineConverter.DetachCommand(Main.MainForm.CurYpos_4907, ServerOptions.DetachCommand(RibbonYPos));
-				StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5888) != 0);
+				OutlineConverter.DetachCommand(Main.MainForm.CurXpos_4907, ServerOptions.DetachCommand(atcNumericBox1));
+				OutlineConverter.DetachCommand(Main.MainForm.CurYpos_4907, ServerOptions.DetachCommand(atcNumericBox2));
+				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5888) != 0);
 				BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
 				if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5892), ConfigSettings.DetachCommand(5896)) > ConfigSettings.DetachCommand(5900))
 				{
 					return;
 				}
-				StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5904) != 0);
+				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5904) != 0);
 			}
 			catch (Exception ex)
 			{
@@ -254,14 +254,14 @@ namespace RoutePro3000
 				{
 					return;
 				}
-				OutlineConverter.DetachCommand(Main.MainForm.CurZpos_4907, ServerOptions.DetachCommand(RibbonZPos));
-				StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5908) != 0);
+				OutlineConverter.DetachCommand(Main.MainForm.CurZpos_4907, ServerOptions.DetachCommand(atcNumericBox3));
+				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5908) != 0);
 				BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
 				if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5912), ConfigSettings.DetachCommand(5916)) > ConfigSettings.DetachCommand(5920))
 				{
 					return;
 				}
-				StubSettings.DetachCommand(ToolTestStatus, ConfigSettings.DetachCommand(5924) != 0);
+				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5924) != 0);
 			}
 			catch (Exception ex)
 			{
@@ -271,7 +271,7 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Copies one value from PositionSourceBox into all three ribbon boxes, writing Z first,
+		/// Copies one value from atcComboBox into all three ribbon boxes, writing Z first,
 		/// then Y, then X.
 		/// </summary>
 		private void ListActivity(object generatorList, EventArgs sessionSet)
@@ -283,11 +283,11 @@ namespace RoutePro3000
 			{
 				try
 				{
-					num = ActionInvoker.DetachCommand(EditorToken.DetachCommand(PositionSourceBox));
-					TextFileCollection.DetachCommand(RibbonZPos, num);
+					num = ActionInvoker.DetachCommand(EditorToken.DetachCommand(atcComboBox));
+					TextFileCollection.DetachCommand(atcNumericBox3, num);
 					val = num;
-					TextFileCollection.DetachCommand(RibbonYPos, val);
-					TextFileCollection.DetachCommand(RibbonXPos, val);
+					TextFileCollection.DetachCommand(atcNumericBox2, val);
+					TextFileCollection.DetachCommand(atcNumericBox1, val);
 				}
 				catch (Exception ex2)
 				{
@@ -313,7 +313,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				PcitureConverter.DetachCommand(RibbonZPos, ActionInvoker.DetachCommand(NodeScope.DetachCommand(RibbonZPos)));
+				PcitureConverter.DetachCommand(atcNumericBox3, ActionInvoker.DetachCommand(NodeScope.DetachCommand(atcNumericBox3)));
 			}
 			catch (Exception ex)
 			{
@@ -326,7 +326,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				PcitureConverter.DetachCommand(RibbonYPos, ActionInvoker.DetachCommand(NodeScope.DetachCommand(RibbonYPos)));
+				PcitureConverter.DetachCommand(atcNumericBox2, ActionInvoker.DetachCommand(NodeScope.DetachCommand(atcNumericBox2)));
 			}
 			catch (Exception ex)
 			{
@@ -339,7 +339,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				PcitureConverter.DetachCommand(RibbonXPos, ActionInvoker.DetachCommand(NodeScope.DetachCommand(RibbonXPos)));
+				PcitureConverter.DetachCommand(atcNumericBox1, ActionInvoker.DetachCommand(NodeScope.DetachCommand(atcNumericBox1)));
 			}
 			catch (Exception ex)
 			{
@@ -392,16 +392,16 @@ namespace RoutePro3000
 				PcitureSerializer.DetachCommand(Main.MainForm.CurXpos_4907, val);
 				num = val;
 				XmlFileTree.DetachCommand(ToolTestXPos_6920, num);
-				XmlFileTree.DetachCommand(RibbonXPos, num);
+				XmlFileTree.DetachCommand(atcNumericBox1, num);
 				y = IconLayout.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.Ytable_6910), new decimal(ConfigSettings.DetachCommand(5936)));
 				PcitureSerializer.DetachCommand(Main.MainForm.CurYpos_4907, y);
 				num2 = y;
 				XmlFileTree.DetachCommand(ToolTestYPos_6920, num2);
-				XmlFileTree.DetachCommand(RibbonYPos, num2);
+				XmlFileTree.DetachCommand(atcNumericBox2, num2);
 				// Z is read here, after X and Y have been written.
 				val2 = NetworkResolver.DetachCommand(Main.MainForm.CurZpos_4907);
 				XmlFileTree.DetachCommand(ToolTestZPos_6920, val2);
-				XmlFileTree.DetachCommand(RibbonZPos, val2);
+				XmlFileTree.DetachCommand(atcNumericBox3, val2);
 			}
 			catch (Exception ex)
 			{

@@ -301,11 +301,11 @@ namespace RoutePro3000
 				// The folder is taken only when the dialog result equals the looked-up value. Any
 				// other result leaves Globals.BarcodeSpecialFolder and BarcodeSpecialPath as they
 				// were.
-				if ((int)AssemblySet.DetachCommand(da)==ConfigSettings.DetachCommand(6248))
+				if ((int)AssemblySet.DetachCommand(settingsProvider1)==ConfigSettings.DetachCommand(6248))
 				{
 					// The global is assigned before the path control is updated, so if the second
 					// call throws, the global already holds the new folder.
-					Globals.BarcodeSpecialFolder=StubOptions.DetachCommand(da);
+					Globals.BarcodeSpecialFolder=StubOptions.DetachCommand(settingsProvider1);
 					ToolbarStream.DetachCommand(BarcodeSpecialPath,BuilderScope.DetachCommand(Globals.BarcodeSpecialFolder,ConfigSettings.DetachCommand(6252)));
 				}
 			}
@@ -362,7 +362,7 @@ namespace RoutePro3000
 				// ToolbarManager, its string is split on one separator character, one item is
 				// added per part, and then a final value is applied. Size, slot and value of each
 				// separator array come from ConfigSettings.
-				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(dn));
+				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox1));
 
 				String materialList=Tools.DrillMaterialTypes;
 
@@ -376,12 +376,12 @@ namespace RoutePro3000
 				for (materialIndex=ConfigSettings.DetachCommand(6272); materialIndex<materialTypes.Length; materialIndex+=ConfigSettings.DetachCommand(6276))
 				{
 					materialName=materialTypes[materialIndex];
-					C1.Win.C1Ribbon.RibbonItem materialItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(dn), materialName);
+					C1.Win.C1Ribbon.RibbonItem materialItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox1), materialName);
 				}
 
-				RegistryToken.DetachCommand(dn,ConfigSettings.DetachCommand(6280));
+				RegistryToken.DetachCommand(scannerComboBox1,ConfigSettings.DetachCommand(6280));
 
-				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(dm));
+				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox2));
 				String routeToolList=Tools.RouteToolTypes;
 
 				routeSeparators=new char[ConfigSettings.DetachCommand(6284)];
@@ -392,12 +392,12 @@ namespace RoutePro3000
 				for (routeIndex=ConfigSettings.DetachCommand(6296); routeIndex<routeToolTypes.Length; routeIndex+=ConfigSettings.DetachCommand(6300))
 				{
 					routeToolName=routeToolTypes[routeIndex];
-					C1.Win.C1Ribbon.RibbonItem routeToolItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(dm), routeToolName);
+					C1.Win.C1Ribbon.RibbonItem routeToolItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox2), routeToolName);
 				}
 
-				RegistryToken.DetachCommand(dm,ConfigSettings.DetachCommand(6304));
+				RegistryToken.DetachCommand(scannerComboBox2,ConfigSettings.DetachCommand(6304));
 
-				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(dl));
+				TextFileProvider.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox3));
 				String drillToolList=Tools.DrillToolTypes;
 
 				drillSeparators=new char[ConfigSettings.DetachCommand(6308)];
@@ -408,10 +408,10 @@ namespace RoutePro3000
 				for (drillIndex=ConfigSettings.DetachCommand(6320); drillIndex<drillToolTypes.Length; drillIndex+=ConfigSettings.DetachCommand(6324))
 				{
 					drillToolName=drillToolTypes[drillIndex];
-					C1.Win.C1Ribbon.RibbonItem drillToolItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(dl), drillToolName);
+					C1.Win.C1Ribbon.RibbonItem drillToolItem=StreamToken.DetachCommand(ToolbarManager.DetachCommand(scannerComboBox3), drillToolName);
 				}
 
-				RegistryToken.DetachCommand(dl,ConfigSettings.DetachCommand(6328));
+				RegistryToken.DetachCommand(scannerComboBox3,ConfigSettings.DetachCommand(6328));
 
 				FunctionAttribute.DetachCommand(panel1,ConfigSettings.DetachCommand(6332));
 
@@ -431,19 +431,19 @@ namespace RoutePro3000
 				// decide each item's state.
 				ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(6344)!=0);
 				WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(6348)!=0);
-				WindowOptions.DetachCommand(ba,ConfigSettings.DetachCommand(6352)!=0);
-				WindowOptions.DetachCommand(bc,ConfigSettings.DetachCommand(6356)!=0);
+				WindowOptions.DetachCommand(tableTab,ConfigSettings.DetachCommand(6352)!=0);
+				WindowOptions.DetachCommand(motorZTab,ConfigSettings.DetachCommand(6356)!=0);
 				WindowOptions.DetachCommand(pathPosition,ConfigSettings.DetachCommand(6360)!=0);
-				WindowOptions.DetachCommand(be,ConfigSettings.DetachCommand(6364)!=0);
+				WindowOptions.DetachCommand(toolTestTab,ConfigSettings.DetachCommand(6364)!=0);
 				WindowOptions.DetachCommand(RTatc_6907,ConfigSettings.DetachCommand(6368)!=0);
 				WindowOptions.DetachCommand(RTdealer,ConfigSettings.DetachCommand(6372)!=0);
-				WindowOptions.DetachCommand(bf,ConfigSettings.DetachCommand(6376)!=0);
+				WindowOptions.DetachCommand(optionsTab,ConfigSettings.DetachCommand(6376)!=0);
 				WindowOptions.DetachCommand(RTmanufacturer,ConfigSettings.DetachCommand(6380)!=0);
 				WindowOptions.DetachCommand(RTlaser,ConfigSettings.DetachCommand(6384)!=0);
 				WindowOptions.DetachCommand(RTDispense,ConfigSettings.DetachCommand(6388)!=0);
 				WindowOptions.DetachCommand(RTbarcodeSpecial,ConfigSettings.DetachCommand(6392)!=0);
 				WindowOptions.DetachCommand(RTQRcode,ConfigSettings.DetachCommand(6396)!=0);
-				WindowOptions.DetachCommand(dj,ConfigSettings.DetachCommand(6400)!=0);
+				WindowOptions.DetachCommand(scannerTab,ConfigSettings.DetachCommand(6400)!=0);
 			}
 			catch (Exception ex)
 			{
@@ -576,11 +576,11 @@ namespace RoutePro3000
 
 				if (LineQueue.DetachCommand(StreamInvoker.DetachCommand(29469), ClientService.DetachCommand(Main.MainForm,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(6552), StreamInvoker.DetachCommand(29903)),StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(6556), (MessageBoxExIcon)ConfigSettings.DetachCommand(6560), ConfigSettings.DetachCommand(6564), ConfigSettings.DetachCommand(6568) != 0,ConfigSettings.DetachCommand(6572) != 0)))
 				{
-					OptionsQueue.DetachCommand(di,sourcePath);
+					OptionsQueue.DetachCommand(settingsProvider2,sourcePath);
 					
-					if ((int)AssemblySet.DetachCommand(di)==ConfigSettings.DetachCommand(6576))
+					if ((int)AssemblySet.DetachCommand(settingsProvider2)==ConfigSettings.DetachCommand(6576))
 					{
-						sourcePath=StubOptions.DetachCommand(di);
+						sourcePath=StubOptions.DetachCommand(settingsProvider2);
 
 						// The chosen file must pass this check against the same string (30002)
 						// that SearchDatabase puts at the start of every backup name. Any other
@@ -665,9 +665,9 @@ namespace RoutePro3000
 
 				// dd is configured before the copy starts, so its state does not depend on whether
 				// the copy succeeds.
-				ConnectionTable.DetachCommand(dd,PathQueue.DetachCommand(ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(6660), StreamInvoker.DetachCommand(30245)),StreamInvoker.DetachCommand(30282)));
-				SelectionOptions.DetachCommand(dd,"");
-				AssistantStream.DetachCommand(dd,ConfigSettings.DetachCommand(6664));
+				ConnectionTable.DetachCommand(openFileDialog1,PathQueue.DetachCommand(ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(6660), StreamInvoker.DetachCommand(30245)),StreamInvoker.DetachCommand(30282)));
+				SelectionOptions.DetachCommand(openFileDialog1,"");
+				AssistantStream.DetachCommand(openFileDialog1,ConfigSettings.DetachCommand(6664));
 
 				try
 				{

@@ -40,14 +40,14 @@ namespace RoutePro3000
                 {
                     Main.MainForm.Show2305(Main.LT.get_Translate(0x60c, "The file could not be backed up to: ") + backupFile, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
                     // This early return bypasses the re-enable at the end of the method, so panel1
-                    // and dockSite1 are re-enabled here as well.
+                    // and dockPanel1 are re-enabled here as well.
                     Globals.SkipEvent = false;
                     this.panel1.Enabled = true;
-                    this.dockSite1.Enabled = true;
+                    this.dockPanel1.Enabled = true;
                     return;
                 }
-                Main.m_profiles[9].Name = this.openFileDialog1.FileName;
-                Profile profile = Main.m_profiles[5];
+                Main.m_profiles[Main.PROFILE_XML].Name = this.openFileDialog1.FileName;
+                Profile profile = Main.m_profiles[Main.PROFILE_XML];
                 string section = "作業系統參數設定";
                 // No try block is needed here: Convert.ToString does not throw on null, so a
                 // missing key leaves the box empty.
@@ -356,7 +356,7 @@ namespace RoutePro3000
                 // AC entries and index 4 holds the BC entries.
                 Main.MainForm.SelectMachineProcess(3, 0, true);
                 flex = Globals.DefaultToolForm_Array[3]._flex;
-                if (this.clearToolsCheckBox.Checked)
+                if (this.scannerCheckBox1.Checked)
                 {
                     // Setting Rows.Count to 1 keeps only row 0, which the scans below skip by
                     // starting at row 1.
@@ -421,7 +421,7 @@ namespace RoutePro3000
                                 // Convert.ToDecimal turns an empty cell into 0. A cell holding a
                                 // non-string in column 52 or 54 throws on the cast, which ends the
                                 // scan with found still false, so a new row is appended.
-                                if ((rotX == Convert.ToDecimal(flex[row, 60])) && (this.acAxisLabel.Text == (string)flex[row, 52]) && (this.rotaryLabel.Text == (string)flex[row, 54]))
+                                if ((rotX == Convert.ToDecimal(flex[row, 60])) && (this.scannerComboBox2.Text == (string)flex[row, 52]) && (this.scannerComboBox1.Text == (string)flex[row, 54]))
                                 {
                                     found = true;
                                     break;
@@ -435,7 +435,7 @@ namespace RoutePro3000
                         }
                         if (found)
                         {
-                            if (!this.overwriteCheckBox.Checked)
+                            if (!this.scannerCheckBox2.Checked)
                             {
                                 // This prompt appears only when the overwrite box is unchecked.
                                 // Answering "Yes" skips this entry and keeps the existing row. Any
@@ -459,9 +459,9 @@ namespace RoutePro3000
                         // and 65 holds Rot_Port.
                         flex[row, 40] = ATCStruct.m_strtext;
                         flex[row, 43] = ATCStruct.m_strNote;
-                        flex[row, 52] = this.acAxisLabel.Text;
+                        flex[row, 52] = this.scannerComboBox2.Text;
                         flex[row, 53] = false;
-                        flex[row, 54] = this.rotaryLabel.Text;
+                        flex[row, 54] = this.scannerComboBox1.Text;
                         flex[row, 60] = rotX;
                         flex[row, 61] = 0;
                         flex[row, 62] = rotAxis;
@@ -476,7 +476,7 @@ namespace RoutePro3000
                 // The same steps as the AC block are repeated for the BC list.
                 Main.MainForm.SelectMachineProcess(4, 0, true);
                 flex = Globals.DefaultToolForm_Array[4]._flex;
-                if (this.clearToolsCheckBox.Checked)
+                if (this.scannerCheckBox1.Checked)
                 {
                     flex.Rows.Count = 1;
                 }
@@ -548,7 +548,7 @@ namespace RoutePro3000
                             row = 1;
                             while (row < flex.Rows.Count)
                             {
-                                if ((rotX == Convert.ToDecimal(flex[row, 60])) && (this.bcAxisLabel.Text == (string)flex[row, 52]) && (this.rotaryLabel.Text == (string)flex[row, 54]))
+                                if ((rotX == Convert.ToDecimal(flex[row, 60])) && (this.scannerComboBox3.Text == (string)flex[row, 52]) && (this.scannerComboBox1.Text == (string)flex[row, 54]))
                                 {
                                     found = true;
                                     break;
@@ -562,7 +562,7 @@ namespace RoutePro3000
                         }
                         if (found)
                         {
-                            if (!this.overwriteCheckBox.Checked)
+                            if (!this.scannerCheckBox2.Checked)
                             {
                                 // This is the same duplicate rule as the AC block. "Yes" keeps the
                                 // existing row, and any other answer overwrites it.
@@ -582,9 +582,9 @@ namespace RoutePro3000
                         // 67 holds Rot_Type, unlike the AC layout above.
                         flex[row, 40] = ATCStruct.m_strtext;
                         flex[row, 43] = ATCStruct.m_strNote;
-                        flex[row, 52] = this.bcAxisLabel.Text;
+                        flex[row, 52] = this.scannerComboBox3.Text;
                         flex[row, 53] = false;
-                        flex[row, 54] = this.rotaryLabel.Text;
+                        flex[row, 54] = this.scannerComboBox1.Text;
                         flex[row, 60] = rotX;
                         flex[row, 61] = rotZ;
                         flex[row, 62] = rotAxis;
@@ -604,7 +604,7 @@ namespace RoutePro3000
             // This runs whether or not a file was chosen, including when the dialog is cancelled.
             // Only the backup-failure path returns before reaching it.
             this.panel1.Enabled = true;
-            this.dockSite1.Enabled = true;
+            this.dockPanel1.Enabled = true;
             Main.ToolsForm.Action_Refresh(sender, e);
             Main.MainForm.Show2305(Main.LT.get_Translate(0x64e, "The settings have been reloaded."), "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
         }

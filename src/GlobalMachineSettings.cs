@@ -12,7 +12,7 @@ namespace RoutePro3000
     {
         /// <summary>
         /// Fixed once, before InitializeComponent, from the stored form width and height. It is
-        /// passed to the hot-spot control as its wheel velocity, so changing those settings later
+        /// passed to the hot-spot control as its size, so changing those settings later
         /// only affects forms built afterwards.
         /// </summary>
         private readonly Size hotSpotMouseWheelVelocity;
@@ -321,7 +321,7 @@ namespace RoutePro3000
             // The (int) casts drop any fraction if these settings are stored as floating point,
             // e.g. 812.7 becomes 812.
             this.hotSpotMouseWheelVelocity = new Size((int) Settings.Default.GlobalMachineSettingsFormSizeWidth, (int) Settings.Default.GlobalMachineSettingsFormSizeHeight);
-            this.InitializeComponent();
+            this.DetachCommand();
             this.panel1.AutoScroll =  Settings.Default.GlobalMachineSettingsAutoScroll;
             // The enum cast does no range check on the stored number. Control.Dock rejects values
             // outside DockStyle with an InvalidEnumArgumentException, which would abort
@@ -338,14 +338,14 @@ namespace RoutePro3000
             // through the form's Controls collection, and it is disposed with the form.
             MyHotSpotControl hotSpot = new MyHotSpotControl();
             // The language setting is narrowed to a byte. In the default unchecked context a value
-            // above 255 wraps, e.g. 256 becomes 0, and selects layout 0.
-            hotSpot.CurrentLayout =  (byte)Settings.Default.Language;
+            // above 255 wraps, e.g. 256 becomes 0, and gives the control Id 0.
+            hotSpot.Id =  (byte)Settings.Default.Language;
             hotSpot.Dock =  (DockStyle) Settings.Default.GlobalMachineSettingsSourceKeepDock;
             // Passes the size captured before InitializeComponent, not the form's current size.
-            hotSpot.SetMouseWheelVelocity =  this.hotSpotMouseWheelVelocity;
+            hotSpot.Size =  this.hotSpotMouseWheelVelocity;
             // The handler is attached before the control is added, so no hot-spot hit can occur
             // without OnHotSpot receiving it.
-            hotSpot.hotSpotHit +=  new HotSpotControl.HotSpotEventHandler(this.OnHotSpot);
+            hotSpot.HotSpotEvent +=  new HotSpotControl.HotSpotEventHandler(this.OnHotSpot);
             // Added after the designer controls, it sits at the back of the z-order. Windows Forms
             // docks from the back forward, so when this control is docked to an edge it claims
             // that edge before panel1 and the ribbon.
@@ -355,7 +355,7 @@ namespace RoutePro3000
             this.allowedRangeGroup.Visible =  Settings.Default.GlobalMachineSettingsGroup12Visible;
             this.toolTestGotoButton.Visible =  Settings.Default.GlobalMachineSettingsButton5Visible;
             this.ToolTestCalibrationGroup.Visible =  Settings.Default.ToolTestCalibrationGroupVisible;
-            // Groups 15 and 10 share one setting and always show or hide together. Separating them
+            // atcGroup and variableInstance share one setting and always show or hide together. Separating them
             // needs a second setting.
             this.atcGroup.Visible =  Settings.Default.variableInstanceVisible;
             this.variableInstance.Visible =  Settings.Default.variableInstanceVisible;

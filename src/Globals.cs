@@ -6,7 +6,6 @@ using System.Reflection;
 using Eneter.Messaging.Framework;
 using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
 using Eneter.Messaging.MessagingSystems.TcpMessagingSystem;
-using PCSComProductImageAcquire;
 
 using DirectShowLib;
 using TouchlessLib;
@@ -15,14 +14,6 @@ using C1.Win.C1SuperTooltip;
 using C1.Win.C1Command;
 using C1.Win.C1List;
 using C1.Win.C1Ribbon;
-using CurrentFormInteraction;
-using ConfigSetting;
-using ProcessLayerForm;
-using ProcessToolForm;
-using OutputScriptFunctions;
-using USBports;
-using TestUSBQueryApp1;
-using SharedMemoryStuff;
 
 namespace RoutePro3000
 {

@@ -315,7 +315,7 @@ namespace RoutePro3000
 					// A missing or broken file is only logged. The grid keeps its previous
 					// contents and Finished is still reported.
 					exp = expi;
-					Main.WriteLog("\n" + Convert.ToString(exp), 1);
+					Program.WriteLog("\n" + Convert.ToString(exp), 1);
 					Main.MainForm.dockPanel.ResumeLayout(true, true);
 				}
 
@@ -400,7 +400,7 @@ namespace RoutePro3000
 						// ToInt compares only digits, so "L002" in the grid matches the number 2.
 						if(ToInt(_flex[row, _LanguageNrCol]) == Decimal.ToInt32(rbLanguageNr.Value))
 						{
-							CRipStringTyp.MsgBox(Main.MainForm, Main.LT.T(7009, "This language number already exists."),
+							MessageBoxEx.Show(Main.MainForm, Main.LT.T(7009, "This language number already exists."),
 							                     "Language", 
 							                     System.Windows.Forms.MessageBoxButtons.OK,
 							                     MessageBoxExIcon.Info,
@@ -785,7 +785,7 @@ namespace RoutePro3000
 									// A call without a closing `")`, or with fewer than three
 									// parts, throws here. It is logged and the rest of that line
 									// is dropped.
-									Main.WriteLog("scan: " + Convert.ToString(exScan), 1);
+									Program.WriteLog("scan: " + Convert.ToString(exScan), 1);
 									break;
 								}
 							}
@@ -811,7 +811,7 @@ namespace RoutePro3000
 					}
 					catch(Exception exLog)
 					{
-						Main.WriteLog("log: " + Convert.ToString(exLog), 1);
+						Program.WriteLog("log: " + Convert.ToString(exLog), 1);
 						break;
 					}
 				}
@@ -900,7 +900,7 @@ namespace RoutePro3000
 				}
 				catch(Exception)
 				{
-					CRipStringTyp.MsgBox(Main.MainForm, Main.LT.T(7019, "The file could not be opened."),
+					MessageBoxEx.Show(Main.MainForm, Main.LT.T(7019, "The file could not be opened."),
 					                     "Language",
 					                     System.Windows.Forms.MessageBoxButtons.OK,
 					                     MessageBoxExIcon.Info,
@@ -973,7 +973,7 @@ namespace RoutePro3000
 					}
 					catch(Exception exLine)
 					{
-						Main.WriteLog("import: " + Convert.ToString(exLine), 1);
+						Program.WriteLog("import: " + Convert.ToString(exLine), 1);
 					}
 				}
 
@@ -989,7 +989,7 @@ namespace RoutePro3000
 
 				Main.MainForm.NoUpdate = false;
 
-				CRipStringTyp.MsgBox(Main.MainForm, count + " " + Main.LT.T(7020, "entries updated"),
+				MessageBoxEx.Show(Main.MainForm, count + " " + Main.LT.T(7020, "entries updated"),
 				                     "Language",
 				                     System.Windows.Forms.MessageBoxButtons.OK,
 				                     MessageBoxExIcon.Info,
@@ -1058,7 +1058,7 @@ namespace RoutePro3000
 				if(!found)
 				{
 					searchRow = 1;
-					CRipStringTyp.MsgBox(Main.MainForm, t_Search.Text + " " + Main.LT.T(7021, "not found"),
+					MessageBoxEx.Show(Main.MainForm, t_Search.Text + " " + Main.LT.T(7021, "not found"),
 					                     "Language",
 					                     System.Windows.Forms.MessageBoxButtons.OK,
 					                     MessageBoxExIcon.Info,

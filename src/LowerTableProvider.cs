@@ -62,7 +62,7 @@ namespace RoutePro3000 {
                             ticks = AddinEventArgsDiskLayout.DetachCommand(text);
                             timestamp = TemplateStreamDiskLayout.DetachCommand(ticks);
                             elapsed = ProcessTreeDiskLayout.DetachCommand(timestamp, FunctionManager.DetachCommand());
-                            if ((BitmapContextDiskLayout.DetachCommand(OptionsTokenDiskLayout.DetachCommand(ref elapsed)) <= ConfigSettings.ReadDouble(152020))) {
+                            if ((BitmapContextDiskLayout.DetachCommand(OptionsTokenDiskLayout.DetachCommand(ref elapsed)) <= ConfigSettings.bts(152020))) {
                                 result = (ConfigSettings.DetachCommand(152028) != 0);
                                 return result;
                             }
@@ -1070,7 +1070,7 @@ namespace RoutePro3000 {
 
         /// <summary>
         /// Runs once per AppDomain, before the first read through any accessor below. Every
-        /// DetachCommand/ReadDouble offset in this class refers to the table loaded here from a
+        /// DetachCommand/bts offset in this class refers to the table loaded here from a
         /// manifest resource of the executing assembly.
         /// </summary>
         static ConfigSettings() {
@@ -1091,19 +1091,19 @@ namespace RoutePro3000 {
           return System.BitConverter.ToInt32(RoutePro3000.ConfigSettings.generatorList, generatorList);
         }
 
-        internal static long ReadInt64(int generatorList) {
+        internal static long btq(int generatorList) {
           return System.BitConverter.ToInt64(RoutePro3000.ConfigSettings.generatorList, generatorList);
         }
 
-        internal static float ReadSingle(int generatorList) {
+        internal static float btr(int generatorList) {
           return System.BitConverter.ToSingle(RoutePro3000.ConfigSettings.generatorList, generatorList);
         }
 
         /// <summary>
-        /// Reads 8 bytes, so the next free offset is 8 further on. ReadDouble(152020) spans up to
+        /// Reads 8 bytes, so the next free offset is 8 further on. bts(152020) spans up to
         /// 152028, which is the next entry used.
         /// </summary>
-        internal static double ReadDouble(int generatorList) {
+        internal static double bts(int generatorList) {
           return System.BitConverter.ToDouble(RoutePro3000.ConfigSettings.generatorList, generatorList);
         }
 

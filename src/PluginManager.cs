@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using RoutePro3000Shared;
 
 namespace RoutePro3000
 {

@@ -128,9 +128,9 @@ namespace RoutePro3000
                 DomainType.DetachCommand(firstUserData, mj);
                 DomainType.DetachCommand(windowInstance, mj);
                 DomainType.DetachCommand(rootCancel, mj);
-                StoreDesigner.DetachCommand(od, ConfigSettings.DetachCommand(15400) != 0);
-                StoreDesigner.DetachCommand(oe, ConfigSettings.DetachCommand(15404) != 0);
-                StubSettings.DetachCommand(mv, ConfigSettings.DetachCommand(15408) != 0);
+                StoreDesigner.DetachCommand(c1TextBox1, ConfigSettings.DetachCommand(15400) != 0);
+                StoreDesigner.DetachCommand(c1TextBox2, ConfigSettings.DetachCommand(15404) != 0);
+                StubSettings.DetachCommand(c1Button1, ConfigSettings.DetachCommand(15408) != 0);
                 // When pathPosition is 0, only the wizard tab is selected. The tool list sj, the
                 // material list sk and the layer lookup are left untouched, and CleanMethod is not
                 // called.
@@ -256,19 +256,19 @@ namespace RoutePro3000
 
             try
             {
-                // If od holds an empty value, a message is shown, od is passed to
+                // If c1TextBox1 holds an empty value, a message is shown, c1TextBox1 is passed to
                 // DeviceCollection, and the handler stops before any folder work.
-                if (LineQueue.DetachCommand(VectorStack.DetachCommand(od), ""))
+                if (LineQueue.DetachCommand(VectorStack.DetachCommand(c1TextBox1), ""))
                 {
                     ClientService.DetachCommand(Main.MainForm, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15528), StreamInvoker.DetachCommand(41760)), ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15532), StreamInvoker.DetachCommand(41831)), (MessageBoxButtons)ConfigSettings.DetachCommand(15536), (MessageBoxExIcon)ConfigSettings.DetachCommand(15540), ConfigSettings.DetachCommand(15544), ConfigSettings.DetachCommand(15548) != 0, ConfigSettings.DetachCommand(15552) != 0);
-                    DeviceCollection.DetachCommand(od);
+                    DeviceCollection.DetachCommand(c1TextBox1);
                     return;
                 }
 
-                // The path parts are combined from oe, of and od before the folder check below
+                // The path parts are combined from c1TextBox2, c1TextBox3 and c1TextBox1 before the folder check below
                 // uses ServerHelper.
-                GroupEventArgs.DetachCommand(DockingPaneToken.DetachCommand(VectorStack.DetachCommand(oe), StreamInvoker.DetachCommand(34085), VectorStack.DetachCommand(of), VectorStack.DetachCommand(od)));
-                TemplateStack.DetachCommand(AssistantFactory.DetachCommand(VectorStack.DetachCommand(of), VectorStack.DetachCommand(od), StreamInvoker.DetachCommand(41872)));
+                GroupEventArgs.DetachCommand(DockingPaneToken.DetachCommand(VectorStack.DetachCommand(c1TextBox2), StreamInvoker.DetachCommand(34085), VectorStack.DetachCommand(c1TextBox3), VectorStack.DetachCommand(c1TextBox1)));
+                TemplateStack.DetachCommand(AssistantFactory.DetachCommand(VectorStack.DetachCommand(c1TextBox3), VectorStack.DetachCommand(c1TextBox1), StreamInvoker.DetachCommand(41872)));
                 Method.DetachCommand(rj, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15556), StreamInvoker.DetachCommand(41881)));
                 // A failure while checking, removing or creating the folder is only logged. The
                 // code after this block still refreshes the layer views and switches tabs.
@@ -290,10 +290,10 @@ namespace RoutePro3000
                         }
                         else
                         {
-                            // Any other answer shows a message, passes od to DeviceCollection and
+                            // Any other answer shows a message, passes c1TextBox1 to DeviceCollection and
                             // ends the handler. The layer views are not refreshed.
                             ClientService.DetachCommand(Main.MainForm, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(15592), StreamInvoker.DetachCommand(42137)), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(15596), (MessageBoxExIcon)ConfigSettings.DetachCommand(15600), ConfigSettings.DetachCommand(15604), ConfigSettings.DetachCommand(15608) != 0, ConfigSettings.DetachCommand(15612) != 0);
-                            DeviceCollection.DetachCommand(od);
+                            DeviceCollection.DetachCommand(c1TextBox1);
                             return;
                         }
                     }

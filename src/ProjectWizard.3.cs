@@ -174,7 +174,7 @@ namespace RoutePro3000
                 ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                 bool deleted = TreeNodeLoader.DetachCommand(Main.Layerform2, sender, e);
                 Layers2.SuspendRepaintViewer = ConfigSettings.DetachCommand(16192) != 0;
-                Method.DetachCommand(Main.MainForm, AssistantFactory.DetachCommand(StreamInvoker.DetachCommand(42521), VectorStack.DetachCommand(of), VectorStack.DetachCommand(od)));
+                Method.DetachCommand(Main.MainForm, AssistantFactory.DetachCommand(StreamInvoker.DetachCommand(42521), VectorStack.DetachCommand(c1TextBox3), VectorStack.DetachCommand(c1TextBox1)));
                 Globals.CalculateLaser = ConfigSettings.DetachCommand(16196) != 0;
                 // ExitGroup closes the wizard, so nothing should follow this call.
                 ExitGroup(sender, e);

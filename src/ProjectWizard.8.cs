@@ -65,7 +65,7 @@ namespace RoutePro3000 {
         Method.DetachCommand(mw, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20488), StreamInvoker.DetachCommand(45253)));
         Method.DetachCommand(mx, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20492), StreamInvoker.DetachCommand(45272)));
         Method.DetachCommand(pu, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20496), StreamInvoker.DetachCommand(3038)));
-        Method.DetachCommand(mz, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20500), StreamInvoker.DetachCommand(44332)));
+        Method.DetachCommand(c1Button2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20500), StreamInvoker.DetachCommand(44332)));
         Method.DetachCommand(oo, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20504), StreamInvoker.DetachCommand(45283)));
         Method.DetachCommand(na, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20508), StreamInvoker.DetachCommand(42552)));
         Method.DetachCommand(px, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(20512), StreamInvoker.DetachCommand(45322)));

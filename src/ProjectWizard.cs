@@ -44,24 +44,24 @@ namespace RoutePro3000
         /// </summary>
         private static string[] generatorList;
 
-        private bool wizardFlag;
+        private bool me;
 
-        private int wizardValue;
+        private int mf;
 
-        private C1FlexGrid activeGrid;
+        private C1FlexGrid mg;
 
         private C1FlexGrid sessionSet;
 
-        private int wizardState;
+        private int mh;
 
         /// <summary>
         /// Assigned only in the constructor, and only for one mode value; otherwise 0.
         /// </summary>
         private int pathPosition;
 
-        private Color defaultColor;
+        private Color mi;
 
-        private Color customColor;
+        private Color mj;
 
         /// <summary>
         /// Written by the constructor and by each mouse handler. The handler that ran last
@@ -71,40 +71,40 @@ namespace RoutePro3000
 
         private int optionsPosition;
 
-        private string firstText;
+        private string mk;
 
-        private string secondText;
+        private string ml;
 
         /// <summary>
         /// Static, so one hit-test result is shared by every ProjectWizard instance, not held per
         /// form.
         /// </summary>
-        private static HitTestInfo hitTestInfo;
+        private static HitTestInfo mm;
 
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer mn;
 
         private C1CommandHolder commandHolder1;
 
         private C1DockingTabPage tabPage1;
 
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel ty;
 
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel vd;
 
-        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel vm;
 
-        private C1PictureBox c1PictureBox1;
+        private C1PictureBox oq;
 
-        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel wc;
 
         private C1Button c1Button1;
 
-        private Label label1;
+        private Label mp;
 
-        private Label label2;
+        private Label mw;
 
         private System.Windows.Forms.Panel panel5;
 
@@ -112,17 +112,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel namesToken;
 
-        private Label label3;
+        private Label mx;
 
         private C1DockingTabPage tabPage2;
 
         private System.Windows.Forms.Panel lineAvailable;
 
-        private C1PictureBox c1PictureBox2;
+        private C1PictureBox st;
 
         private System.Windows.Forms.Panel nextSyncObject;
 
-        private C1Button c1Button3;
+        private C1Button nd;
 
         private System.Windows.Forms.Panel variableInstance;
 
@@ -134,13 +134,13 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel lastQuery;
 
-        private C1Button c1Button4;
+        private C1Button ng;
 
-        private C1Button c1Button5;
+        private C1Button nh;
 
         private System.Windows.Forms.Panel wrapperInstance;
 
-        private Label label4;
+        private Label na;
 
         private C1DockingTabPage tabPage4;
 
@@ -150,13 +150,13 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel parentVariable;
 
-        private C1Button c1Button6;
+        private C1Button nl;
 
-        private C1Button c1Button7;
+        private C1Button nm;
 
         private System.Windows.Forms.Panel versionCount;
 
-        private Label label5;
+        private Label nb;
 
         private C1DockingTabPage tabPage5;
 
@@ -166,13 +166,13 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel previousNames;
 
-        private C1Button c1Button8;
+        private C1Button nq;
 
-        private C1Button c1Button9;
+        private C1Button nr;
 
         private System.Windows.Forms.Panel nextCaption;
 
-        private Label label6;
+        private Label ne;
 
         private C1DockingTabPage tabPage6;
 
@@ -182,13 +182,13 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel categoryCollection;
 
-        private C1Button c1Button10;
+        private C1Button nv;
 
-        private C1Button c1Button11;
+        private C1Button nw;
 
         private System.Windows.Forms.Panel logInstance;
 
-        private Label label7;
+        private Label ni;
 
         private C1DockingTabPage tabPage7;
 
@@ -198,13 +198,13 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel lockPosition;
 
-        private C1Button c1Button12;
+        private C1Button oa;
 
         private System.Windows.Forms.Panel outputList;
 
-        private Label label8;
+        private Label nj;
 
-        private Label label9;
+        private Label nn;
 
         private C1TextBox c1TextBox1;
 
@@ -212,23 +212,23 @@ namespace RoutePro3000
 
         private C1TextBox c1TextBox3;
 
-        private Label label10;
+        private Label no;
 
         private System.Windows.Forms.Panel namesMap;
 
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton oi;
 
-        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton sa;
 
-        private Label label11;
+        private Label ns;
 
-        private Label label12;
+        private Label nt;
 
-        private Label label13;
+        private Label nx;
 
-        private Label label14;
+        private Label ny;
 
-        private Label label15;
+        private Label ob;
 
         private C1DockingTabPage tabPage8;
 
@@ -238,15 +238,15 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel handlerInitialized;
 
-        private C1Button c1Button13;
+        private C1Button os;
 
-        private C1Button c1Button14;
+        private C1Button ot;
 
         private System.Windows.Forms.Panel syncObjectList;
 
-        private Label label16;
+        private Label oc;
 
-        private Label label17;
+        private Label og;
 
         private C1DockingTabPage tabPage9;
 
@@ -256,65 +256,65 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel firstPath;
 
-        private C1Button c1Button15;
+        private C1Button pj;
 
         private System.Windows.Forms.Panel colorToken;
 
-        private Label label18;
+        private Label oh;
 
         private System.Windows.Forms.Panel rootCancel;
 
-        private Label label19;
+        private Label oj;
 
         private PictureBox pictureBox1;
 
         private System.Windows.Forms.Panel windowInstance;
 
-        private Label label20;
+        private Label ok;
 
         private PictureBox pictureBox2;
 
         private System.Windows.Forms.Panel rootVariable;
 
-        private Label label21;
+        private Label ol;
 
         private PictureBox pictureBox3;
 
         private System.Windows.Forms.Panel firstUserData;
 
-        private Label label22;
+        private Label om;
 
         private PictureBox pictureBox4;
 
         private FolderBrowserDialog folderBrowserDialog1;
 
-        private C1Button c1Button16;
+        private C1Button po;
 
-        private OpenFileDialog openFileDialog1;
+        private OpenFileDialog pk;
 
         private GroupBox groupBox1;
 
-        private Label label23;
+        private Label oo;
 
-        private Label label24;
+        private Label op;
 
-        private C1Button c1Button17;
+        private C1Button pp;
 
-        private C1Button c1Button18;
+        private C1Button pq;
 
-        private C1Button c1Button19;
+        private C1Button pr;
 
-        private C1Button c1Button20;
+        private C1Button ps;
 
-        private C1Button c1Button21;
+        private C1Button pt;
 
-        private C1Button c1Button22;
+        private C1Button pu;
 
-        private C1Button c1Button23;
+        private C1Button pv;
 
-        private C1Button c1Button24;
+        private C1Button pw;
 
-        private C1Button c1Button25;
+        private C1Button qg;
 
         private C1DockingTabPage tabPage10;
 
@@ -334,17 +334,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel versionInstance;
 
-        private Label label25;
+        private Label ou;
 
-        private Label label26;
+        private Label ov;
 
         private System.Windows.Forms.Panel nameEnabled;
 
-        private C1Button c1Button26;
+        private C1Button qh;
 
-        private C1Button c1Button27;
+        private C1Button qi;
 
-        private C1Button c1Button28;
+        private C1Button qm;
 
         private System.Windows.Forms.Panel parentUserData;
 
@@ -352,17 +352,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel firstTimer;
 
-        private Label label27;
+        private Label ow;
 
-        private Label label28;
+        private Label oy;
 
         private System.Windows.Forms.Panel cancelHeader;
 
-        private C1Button c1Button29;
+        private C1Button qn;
 
-        private C1Button c1Button30;
+        private C1Button qo;
 
-        private C1Button c1Button31;
+        private C1Button qs;
 
         private System.Windows.Forms.Panel outputCache;
 
@@ -370,17 +370,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel currentName;
 
-        private Label label29;
+        private Label oz;
 
-        private Label label30;
+        private Label pa;
 
         private System.Windows.Forms.Panel parentValues;
 
-        private C1Button c1Button32;
+        private C1Button qt;
 
-        private C1Button c1Button33;
+        private C1Button qu;
 
-        private C1Button c1Button34;
+        private C1Button qy;
 
         private System.Windows.Forms.Panel addressToken;
 
@@ -388,17 +388,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel lineSet;
 
-        private Label label31;
+        private Label pc;
 
-        private Label label32;
+        private Label pe;
 
         private System.Windows.Forms.Panel parentAddress;
 
-        private C1Button c1Button35;
+        private C1Button qz;
 
-        private C1Button c1Button36;
+        private C1Button ra;
 
-        private C1Button c1Button37;
+        private C1Button rf;
 
         private System.Windows.Forms.Panel lineMap;
 
@@ -406,17 +406,17 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel currentUri;
 
-        private Label label33;
+        private Label pg;
 
-        private Label label34;
+        private Label pl;
 
         private System.Windows.Forms.Panel urlDisposed;
 
-        private C1Button c1Button38;
+        private C1Button rg;
 
-        private C1Button c1Button39;
+        private C1Button rh;
 
-        private C1Button c1Button40;
+        private C1Button rl;
 
         private System.Windows.Forms.Panel firstValues;
 
@@ -424,25 +424,25 @@ namespace RoutePro3000
 
         private System.Windows.Forms.Panel pathLength;
 
-        private Label label35;
+        private Label pn;
 
-        private Label label36;
+        private Label px;
 
         private System.Windows.Forms.Panel handlerPosition;
 
-        private C1Button c1Button41;
+        private C1Button rm;
 
-        private C1Button c1Button42;
+        private C1Button rn;
 
         private C1Button c1Button43;
 
         private C1DockingTabPage tabPage16;
 
-        private C1FlexGrid c1FlexGrid1;
+        private C1FlexGrid rp;
 
         private C1Button c1Button44;
 
-        private Label label37;
+        private Label py;
 
         private C1DockingTabPage tabPage17;
 
@@ -454,19 +454,19 @@ namespace RoutePro3000
 
         private GroupBox groupBox2;
 
-        private TextBox textBox1;
+        private TextBox rx;
 
-        private Label label38;
+        private Label pz;
 
         private GroupBox groupBox3;
 
-        private RadioButton radioButton3;
+        private RadioButton sb;
 
         private RadioButton radioButton4;
 
-        private Label label39;
+        private Label qa;
 
-        private Label label40;
+        private Label qb;
 
         private TextBox textBox2;
 
@@ -478,41 +478,41 @@ namespace RoutePro3000
 
         private GroupBox groupBox5;
 
-        private ComboBox comboBox1;
+        private ComboBox sj;
 
-        private ComboBox comboBox2;
+        private ComboBox sk;
 
-        private ImageList imageList1;
+        private ImageList sl;
 
         private System.Windows.Forms.Panel urlInitialized;
 
         private C1DockingTabPage tabPage21;
 
-        private ImageList imageList2;
+        private ImageList so;
 
-        private ImageList imageList3;
+        private ImageList sp;
 
-        private ComboBox comboBox3;
+        private ComboBox sq;
 
-        private Label label41;
+        private Label qc;
 
-        private Label label42;
+        private Label qe;
 
         private PictureBox pictureBox5;
 
-        private ImageList imageList4;
+        private ImageList su;
 
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer sv;
 
-        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Timer sw;
 
-        private Label label43;
+        private Label qf;
 
-        private Label label44;
+        private Label qk;
 
-        private Label label45;
+        private Label ql;
 
-        private Label label46;
+        private Label qq;
 
         private GroupBox groupBox6;
 
@@ -524,43 +524,43 @@ namespace RoutePro3000
 
         private GroupBox groupBox10;
 
-        private Label label47;
+        private Label qr;
 
         private GroupBox groupBox11;
 
-        private ComboBox comboBox4;
+        private ComboBox ti;
 
         private GroupBox groupBox12;
 
-        private Label label48;
+        private Label qw;
 
-        private Label label49;
+        private Label qx;
 
-        private Label label50;
+        private Label rd;
 
         private GroupBox groupBox13;
 
-        private Label label51;
+        private Label re;
 
-        private Label label52;
+        private Label rj;
 
         private System.Windows.Forms.Panel managerInstance;
 
         private TextBox textBox5;
 
-        private Label label53;
+        private Label rk;
 
         private GroupBox groupBox14;
 
-        private ComboBox comboBox5;
+        private ComboBox tt;
 
         private GroupBox groupBox15;
 
-        private Label label54;
+        private Label ro;
 
-        private Label label55;
+        private Label rr;
 
-        private ComboBox comboBox6;
+        private ComboBox tx;
 
         private Label lastPath;
 
@@ -576,13 +576,13 @@ namespace RoutePro3000
 
         private Label managerLength;
 
-        private CheckBox checkBox1;
+        private CheckBox ua;
 
-        private CheckBox checkBox2;
+        private CheckBox ub;
 
-        private CheckBox checkBox3;
+        private CheckBox uc;
 
-        private C1SuperTooltip superTooltip1;
+        private C1SuperTooltip ud;
 
         private Label containerDisposed;
 
@@ -606,33 +606,33 @@ namespace RoutePro3000
         /// </summary>
         public C1DockingTab ProjectWizardTabs;
 
-        private NumericUpDown numericUpDown1;
+        private NumericUpDown ug;
 
-        private NumericUpDown numericUpDown2;
+        private NumericUpDown uh;
 
-        private NumericUpDown numericUpDown3;
+        private NumericUpDown ui;
 
-        private NumericUpDown numericUpDown4;
+        private NumericUpDown uj;
 
-        private NumericUpDown numericUpDown5;
+        private NumericUpDown uk;
 
-        private NumericUpDown numericUpDown6;
+        private NumericUpDown ul;
 
-        private NumericUpDown numericUpDown7;
+        private NumericUpDown um;
 
-        private NumericUpDown numericUpDown8;
+        private NumericUpDown un;
 
-        private NumericUpDown numericUpDown9;
+        private NumericUpDown uo;
 
-        private NumericUpDown numericUpDown10;
+        private NumericUpDown up;
 
-        private NumericUpDown numericUpDown11;
+        private NumericUpDown uq;
 
-        private NumericUpDown numericUpDown12;
+        private NumericUpDown us;
 
-        private NumericUpDown numericUpDown13;
+        private NumericUpDown ut;
 
-        private NumericUpDown numericUpDown14;
+        private NumericUpDown va;
 
         /// <summary>
         /// Public. The constructor sets one of two flags on it depending on the count from
@@ -640,7 +640,7 @@ namespace RoutePro3000
         /// </summary>
         public C1Button UpdateProjectButton;
 
-        private NumericUpDown numericUpDown15;
+        private NumericUpDown vb;
 
         private Label activeLog;
 
@@ -648,19 +648,19 @@ namespace RoutePro3000
 
         private Label childGenerator;
 
-        private CheckBox checkBox4;
+        private CheckBox uw;
 
         private GroupBox groupBox16;
 
-        private ComboBox comboBox7;
+        private ComboBox uy;
 
         private GroupBox groupBox17;
 
-        private NumericUpDown numericUpDown16;
+        private NumericUpDown vc;
 
-        private NumericUpDown numericUpDown17;
+        private NumericUpDown vk;
 
-        private NumericUpDown numericUpDown18;
+        private NumericUpDown vl;
 
         private Label nextColor;
 
@@ -682,17 +682,17 @@ namespace RoutePro3000
 
         private Label cancelCollection;
 
-        private CheckBox checkBox5;
+        private CheckBox vg;
 
         private GroupBox groupBox18;
 
-        private ComboBox comboBox8;
+        private ComboBox vi;
 
         private GroupBox groupBox19;
 
-        private NumericUpDown numericUpDown19;
+        private NumericUpDown vo;
 
-        private NumericUpDown numericUpDown20;
+        private NumericUpDown vp;
 
         private Label color;
 
@@ -708,31 +708,31 @@ namespace RoutePro3000
 
         private Label pathCollection;
 
-        private NumericUpDown numericUpDown21;
+        private NumericUpDown vq;
 
-        private NumericUpDown numericUpDown22;
+        private NumericUpDown vr;
 
-        private NumericUpDown numericUpDown23;
+        private NumericUpDown vz;
 
-        private NumericUpDown numericUpDown24;
+        private NumericUpDown wa;
 
-        private ImageList imageList5;
+        private ImageList vs;
 
-        private NumericUpDown numericUpDown25;
+        private NumericUpDown wb;
 
         private C1DockingTabPage tabPage24;
 
         private Label propStoreHeader;
 
-        private CheckBox checkBox6;
+        private CheckBox vv;
 
         private GroupBox groupBox20;
 
-        private ComboBox comboBox9;
+        private ComboBox vx;
 
         private GroupBox groupBox21;
 
-        private NumericUpDown numericUpDown26;
+        private NumericUpDown uu;
 
         private NumericUpDown numericUpDown27;
 
@@ -750,13 +750,117 @@ namespace RoutePro3000
 
         private Label userDataMap;
 
-        private ComboBox comboBox10;
+        private ComboBox we;
 
         private Label parentPropStore;
 
-        private ComboBox comboBox11;
+        private ComboBox wf;
 
-        private ComboBox comboBox12;
+        private ComboBox wg;
+
+        private Label rs;
+
+        private Label rt;
+
+        private Label ru;
+
+        private Label rv;
+
+        private Label rw;
+
+        private Label ry;
+
+        private Label rz;
+
+        private Label sc;
+
+        private Label sd;
+
+        private Label se;
+
+        private Label sf;
+
+        private Label sg;
+
+        private Label sh;
+
+        private Label si;
+
+        private Label sn;
+
+        private Label sr;
+
+        private Label ss;
+
+        private Label sx;
+
+        private Label sy;
+
+        private Label sz;
+
+        private Label ta;
+
+        private Label tb;
+
+        private Label tc;
+
+        private Label td;
+
+        private Label te;
+
+        private Label tf;
+
+        private Label tg;
+
+        private Label th;
+
+        private Label tj;
+
+        private Label tk;
+
+        private Label tl;
+
+        private Label tm;
+
+        private Label tn;
+
+        private Label to;
+
+        private Label tp;
+
+        private Label tq;
+
+        private Label tr;
+
+        private Label ts;
+
+        private Label tu;
+
+        private Label tv;
+
+        private Label tw;
+
+        private Label tz;
+
+        private Label ue;
+
+        private Label ux;
+
+        private Label uz;
+
+        private Label ve;
+
+        private Label vh;
+
+        private Label vj;
+
+        private Label vn;
+
+        private Label vw;
+
+        private Label vy;
+
+        private Label wd;
 
         #region ProjectWizard Form Constructor and Destructor
 
@@ -767,15 +871,15 @@ namespace RoutePro3000
         {
             // The colours and filterCache are assigned before buf() runs, so anything buf() reads
             // from them already has a value.
-            defaultColor = ActivityTable.DetachCommand();
-            // customColor is built from three separately configured values in a single call.
-            customColor = MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(34584), ConfigSettings.DetachCommand(34588), ConfigSettings.DetachCommand(34592));
+            mi = ActivityTable.DetachCommand();
+            // mj is built from three separately configured values in a single call.
+            mj = MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(34584), ConfigSettings.DetachCommand(34588), ConfigSettings.DetachCommand(34592));
             filterCache = ConfigSettings.DetachCommand(34596);
             // Both texts start empty rather than null.
-            firstText = "";
-            secondText = "";
+            mk = "";
+            ml = "";
             buf();
-            // This step and the grid and button steps below use ProjectWizardTabs, c1FlexGrid1 and
+            // This step and the grid and button steps below use ProjectWizardTabs, rp and
             // UpdateProjectButton. These fields are null until assigned, so these steps must stay
             // after buf().
             FunctionList.DetachCommand(ProjectWizardTabs, ConfigSettings.DetachCommand(34600) != 0);
@@ -785,13 +889,13 @@ namespace RoutePro3000
             {
                 pathPosition = mode;
             }
-            // Column taken by a configured index from c1FlexGrid1's columns, then given the type
+            // Column taken by a configured index from rp's columns, then given the type
             // handle of Image.
-            Column imageColumn = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(c1FlexGrid1), ConfigSettings.DetachCommand(34608));
+            Column imageColumn = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(rp), ConfigSettings.DetachCommand(34608));
             DeviceScope.DetachCommand(imageColumn, ComponentSite.DetachCommand(typeof(Image).TypeHandle));
             ProcessTree.DetachCommand(imageColumn, ConfigSettings.DetachCommand(34612));
             // A second column from the same collection, given one configured flag.
-            Column secondColumn = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(c1FlexGrid1), ConfigSettings.DetachCommand(34616));
+            Column secondColumn = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(rp), ConfigSettings.DetachCommand(34616));
             ToolboxProvider.DetachCommand(secondColumn, ConfigSettings.DetachCommand(34620) != 0);
             // UpdateProjectButton gets one of two configured flags, chosen by a count taken from
             // Main.Layerform2._flex. Only a count strictly above the configured threshold takes

@@ -11,12 +11,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class ConnectionManager {
 
-        /// <summary>
-        /// On a sealed class, protected internal grants nothing beyond internal because no type can
-        /// derive from it. This field is therefore reachable from exactly the same code as the
-        /// fields marked only internal.
-        /// </summary>
-        protected internal static readonly ConnectionManager generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.BaseItem generatorList) { generatorList.RaiseClick(); }
     }
     /// <summary>
     /// This class declares no constructor, so the compiler supplies a parameterless one. new
@@ -37,7 +32,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionResolver {
 
-        internal static readonly ConnectionResolver generatorList;
+        internal static System.IO.StreamWriter DetachCommand(string generatorList) { return new System.IO.StreamWriter(generatorList); }
     }
     internal sealed class ConnectionResolverDiskLayout {
 
@@ -65,12 +60,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionSite {
 
-        protected internal static readonly ConnectionSite generatorList;
-        /// <summary>
-        /// This field is never assigned either, so it is null just like generatorList.
-        /// ConnectionSite.generatorList == ConnectionSite.sessionSet is therefore true.
-        /// </summary>
-        internal static readonly ConnectionSite sessionSet;
+        internal static void DetachCommand(System.Windows.Forms.Control generatorList, System.Windows.Forms.MouseEventHandler sessionSet) { generatorList.MouseClick += sessionSet; }
     }
     internal sealed class ConnectionSiteDiskLayout {
 
@@ -78,7 +68,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionStack {
 
-        protected internal static readonly ConnectionStack generatorList;
+        internal static void DetachCommand(C1.Win.C1Ribbon.RibbonButton generatorList, System.Drawing.Image sessionSet) { generatorList.LargeImage = sessionSet; }
     }
     internal sealed class ConnectionStackDiskLayout {
 
@@ -86,7 +76,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionStream {
 
-        internal static readonly ConnectionStream generatorList;
+        internal static System.ComponentModel.IContainer DetachCommand() { return new System.ComponentModel.Container(); }
     }
     internal sealed class ConnectionStreamDiskLayout {
 
@@ -94,7 +84,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionTable {
 
-        protected internal static readonly ConnectionTable generatorList;
+        internal static void DetachCommand(System.Windows.Forms.FileDialog generatorList, string sessionSet) { generatorList.Filter = sessionSet; }
     }
     internal sealed class ConnectionTableDiskLayout {
 
@@ -114,7 +104,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionType {
 
-        protected internal static readonly ConnectionType generatorList;
+        internal static void DetachCommand(System.Windows.Forms.TabControl.TabPageCollection generatorList, C1.Win.C1Ribbon.RibbonTab sessionSet) { generatorList.Add(sessionSet); }
     }
     internal sealed class ConnectionTypeDiskLayout {
 
@@ -126,7 +116,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class Context {
 
-        protected internal static readonly Context generatorList;
+        internal static void DetachCommand(DockFloat.Docking.AutoHideStripSkin generatorList, DockFloat.Docking.TabGradient sessionSet) { generatorList.TabGradient = sessionSet; }
     }
     /// <summary>
     /// This class does not derive from System.Attribute, so despite the suffix it cannot appear
@@ -168,7 +158,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextDiskLayout {
 
-        protected internal static readonly ContextDiskLayout generatorList;
+        internal static System.IO.DirectoryInfo[] DetachCommand(System.IO.DirectoryInfo generatorList) { return generatorList.GetDirectories(); }
     }
     internal sealed class ContextEditor {
 
@@ -188,7 +178,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextHelperDiskLayout {
 
-        internal static readonly ContextHelperDiskLayout generatorList;
+        internal static Parameters DetachCommand() { return new Parameters(); }
     }
     internal sealed class ContextInfo {
 
@@ -212,11 +202,8 @@ namespace RoutePro3000
     }
     internal sealed class ContextLoader {
 
-        protected internal static readonly ContextLoader generatorList;
-        /// <summary>
-        /// This field is never assigned, so it is always null, the same as generatorList above it.
-        /// </summary>
-        internal static readonly ContextLoader sessionSet;
+        internal static HotSpotLib.VisualElement DetachCommand(HotSpotLib.HotSpotControl generatorList) { return generatorList.HitVisualElement; }
+        internal static HotSpotLib.VisualElement SplitDisk(HotSpotLib.HotSpotControl generatorList) { return generatorList.HitVisualElement; }
     }
     internal sealed class ContextLoaderDiskLayout {
 
@@ -224,7 +211,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextManager {
 
-        protected internal static readonly ContextManager generatorList;
+        internal static void DetachCommand(System.Windows.Forms.RadioButton generatorList, bool sessionSet) { generatorList.Checked = sessionSet; }
     }
     internal sealed class ContextOptionsDiskLayout {
 
@@ -240,7 +227,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextQueueDiskLayout {
 
-        protected internal static readonly ContextQueueDiskLayout generatorList;
+        internal static string[] DetachCommand(System.Reflection.Assembly generatorList) { return generatorList.GetManifestResourceNames(); }
     }
     internal sealed class ContextResolver {
 
@@ -252,7 +239,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextSerializer {
 
-        protected internal static readonly ContextSerializer generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPaneStripSkin generatorList, DockFloat.Docking.DockPaneStripGradient sessionSet) { generatorList.DocumentGradient = sessionSet; }
     }
     internal sealed class ContextSerializerDiskLayout {
 
@@ -292,11 +279,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextTable {
 
-        protected internal static readonly ContextTable generatorList;
-        /// <summary>
-        /// This field has no initializer, so it stays null for the life of the process.
-        /// </summary>
-        internal static readonly ContextTable sessionSet;
+        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, System.Windows.Forms.ComboBoxStyle sessionSet) { generatorList.DropDownStyle = sessionSet; }
     }
     internal sealed class ContextTableDiskLayout {
 
@@ -308,7 +291,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextTree {
 
-        protected internal static readonly ContextTree generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPaneStripGradient generatorList, DockFloat.Docking.TabGradient sessionSet) { generatorList.InactiveTabGradient = sessionSet; }
     }
     internal sealed class ContextTreeDiskLayout {
 
@@ -346,12 +329,8 @@ namespace RoutePro3000
     }
     internal sealed class ControlConverter {
 
-        internal static readonly ControlConverter generatorList;
-        /// <summary>
-        /// The two fields carry different modifiers, but in a sealed class both are effectively
-        /// internal. Both are always null.
-        /// </summary>
-        protected internal static readonly ControlConverter sessionSet;
+        internal static void DetachCommand(System.Windows.Forms.Form generatorList) { generatorList.Close(); }
+        internal static void SplitDisk(System.Windows.Forms.Form generatorList) { generatorList.Close(); }
     }
     internal sealed class ControlConverterDiskLayout {
 
@@ -371,7 +350,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlEditor {
 
-        protected internal static readonly ControlEditor generatorList;
+        internal static bool DetachCommand(C1.Win.C1Ribbon.RibbonToggleButton generatorList) { return generatorList.Checked; }
     }
     internal sealed class ControlEditorDiskLayout {
 
@@ -384,7 +363,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class ControlEventArgsAdapter {
 
-        protected internal static readonly ControlEventArgsAdapter generatorList;
+        internal static string DetachCommand(HotSpotLib.State generatorList) { return generatorList.Name; }
     }
     internal sealed class ControlEventArgsDiskLayout {
 
@@ -396,11 +375,11 @@ namespace RoutePro3000
     }
     internal sealed class ControlHelper {
 
-        internal static readonly ControlHelper generatorList;
+        internal static void DetachCommand(string generatorList) { Globals.FilePath = generatorList; }
     }
     internal sealed class ControlInfo {
 
-        protected internal static readonly ControlInfo generatorList;
+        internal static string DetachCommand(System.Diagnostics.Process generatorList) { return generatorList.ProcessName; }
     }
     internal sealed class ControlInvoker {
 
@@ -416,7 +395,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlLoader {
 
-        internal static readonly ControlLoader generatorList;
+        internal static void DetachCommand(Form1 generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.Check(sessionSet, pathPosition); }
     }
     internal sealed class ControlManager {
 
@@ -510,7 +489,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlQueue {
 
-        protected internal static readonly ControlQueue generatorList;
+        internal static bool DetachCommand(HotSpotLib.VisualElement generatorList, System.Windows.Forms.MouseEventArgs sessionSet) { return generatorList.HitTest(sessionSet); }
     }
     internal sealed class ControlQueueDiskLayout {
 
@@ -534,7 +513,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlSet {
 
-        internal static readonly ControlSet generatorList;
+        internal static bool DetachCommand(decimal generatorList, decimal sessionSet) { return generatorList <= sessionSet; }
     }
     internal sealed class ControlSetDiskLayout {
 
@@ -558,7 +537,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlTable {
 
-        internal static readonly ControlTable generatorList;
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.Transparent; }
     }
     internal sealed class ControlTableDiskLayout {
 
@@ -578,7 +557,7 @@ namespace RoutePro3000
     }
     internal sealed class Database {
 
-        internal static readonly Database generatorList;
+        internal static System.Drawing.Font DetachCommand(string generatorList, float sessionSet) { return new System.Drawing.Font(generatorList, sessionSet); }
     }
     /// <summary>
     /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
@@ -593,7 +572,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseContext {
 
-        protected internal static readonly DatabaseContext generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPanel generatorList, DockFloat.Docking.DockPanelSkin sessionSet) { generatorList.Skin = sessionSet; }
     }
     internal sealed class DatabaseContextDiskLayout {
 
@@ -605,7 +584,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseDesigner {
 
-        internal static readonly DatabaseDesigner generatorList;
+        internal static void DetachCommand(GlobalMachineSettings generatorList, bool sessionSet) { generatorList.ToolMeasureResult(sessionSet); }
     }
     internal sealed class DatabaseDesignerDiskLayout {
 
@@ -621,7 +600,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseEditor {
 
-        protected internal static readonly DatabaseEditor generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPanelSkin generatorList, DockFloat.Docking.DockPaneStripSkin sessionSet) { generatorList.DockPaneStripSkin = sessionSet; }
     }
     internal sealed class DatabaseEditorDiskLayout {
 
@@ -633,7 +612,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DatabaseEventArgs {
 
-        internal static readonly DatabaseEventArgs generatorList;
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.SystemColors.Control; }
     }
     internal sealed class DatabaseFactory {
 
@@ -653,7 +632,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseInvoker {
 
-        protected internal static readonly DatabaseInvoker generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPanelGradient generatorList, System.Drawing.Color sessionSet) { generatorList.EndColor = sessionSet; }
     }
     internal sealed class DatabaseInvokerDiskLayout {
 
@@ -673,7 +652,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseManager {
 
-        protected internal static readonly DatabaseManager generatorList;
+        internal static void DetachCommand(DockFloat.Docking.TabGradient generatorList, System.Drawing.Color sessionSet) { generatorList.TextColor = sessionSet; }
     }
     internal sealed class DatabaseManagerDiskLayout {
 
@@ -685,11 +664,11 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseProviderDiskLayout {
 
-        internal static readonly DatabaseProviderDiskLayout generatorList;
+        internal static EncDecXML DetachCommand() { return new EncDecXML(); }
     }
     internal sealed class DatabaseQueue {
 
-        internal static readonly DatabaseQueue generatorList;
+        internal static float DetachCommand(decimal generatorList) { return decimal.ToSingle(generatorList); }
     }
     internal sealed class DatabaseQueueDiskLayout {
 
@@ -713,7 +692,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseSetDiskLayout {
 
-        internal static readonly DatabaseSetDiskLayout generatorList;
+        internal static QrCode DetachCommand() { return new QrCode(); }
     }
     internal sealed class DatabaseSettingsDiskLayout {
 
@@ -758,7 +737,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseType {
 
-        protected internal static readonly DatabaseType generatorList;
+        internal static void DetachCommand(C1.Win.C1Ribbon.RibbonTab generatorList, string sessionSet) { generatorList.Name = sessionSet; }
     }
     internal sealed class DatabaseTypeDiskLayout {
 
@@ -785,7 +764,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentConverter {
 
-        internal static readonly DeploymentConverter generatorList;
+        internal static void DetachCommand() { SE.CmdStageEntry(); }
     }
     internal sealed class DeploymentConverterDiskLayout {
 
@@ -817,7 +796,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentHelper {
 
-        internal static readonly DeploymentHelper generatorList;
+        internal static void DetachCommand(ref System.Drawing.Size generatorList, int sessionSet) { generatorList.Width = sessionSet; }
     }
     internal sealed class DeploymentInfo {
 
@@ -825,7 +804,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentInvoker {
 
-        protected internal static readonly DeploymentInvoker generatorList;
+        internal static C1.Win.C1Ribbon.RibbonGroupCollection DetachCommand(C1.Win.C1Ribbon.RibbonTab generatorList) { return generatorList.Groups; }
     }
     internal sealed class DeploymentInvokerDiskLayout {
 
@@ -833,11 +812,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentLayout {
 
-        protected internal static readonly DeploymentLayout generatorList;
-        /// <summary>
-        /// This field is never assigned and reads as null.
-        /// </summary>
-        internal static readonly DeploymentLayout sessionSet;
+        internal static HotSpotLib.State DetachCommand(HotSpotLib.VisualElement generatorList) { return generatorList.CurrentStateObject; }
     }
     internal sealed class DeploymentLayoutDiskLayout {
 
@@ -877,7 +852,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentScope {
 
-        internal static readonly DeploymentScope generatorList;
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.SystemColors.Control; }
     }
     internal sealed class DeploymentScopeDiskLayout {
 
@@ -885,7 +860,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentSerializer {
 
-        protected internal static readonly DeploymentSerializer generatorList;
+        internal static void DetachCommand(C1.Win.C1Ribbon.RibbonLabel generatorList, string sessionSet) { generatorList.Text = sessionSet; }
     }
     internal sealed class DeploymentSerializerDiskLayout {
 
@@ -924,7 +899,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentStack {
 
-        internal static readonly DeploymentStack generatorList;
+        internal static bool DetachCommand(string generatorList) { return System.IO.File.Exists(generatorList); }
     }
     internal sealed class DeploymentStream {
 
@@ -948,7 +923,7 @@ namespace RoutePro3000
     }
     internal sealed class Device {
 
-        internal static readonly Device generatorList;
+        internal static string DetachCommand(object generatorList, object sessionSet) { return string.Concat(generatorList, sessionSet); }
     }
     /// <summary>
     /// This class does not derive from System.Attribute, so it cannot be applied as an attribute.
@@ -963,12 +938,8 @@ namespace RoutePro3000
     }
     internal sealed class DeviceCollection {
 
-        protected internal static readonly DeviceCollection generatorList;
-        /// <summary>
-        /// This field is never assigned and reads as null. Dereferencing it throws
-        /// NullReferenceException.
-        /// </summary>
-        internal static readonly DeviceCollection sessionSet;
+        internal static bool DetachCommand(System.Windows.Forms.Control generatorList) { return generatorList.Focus(); }
+        internal static bool SplitDisk(Form1 generatorList) { return generatorList.Focus(); }
     }
     internal sealed class DeviceCollectionDiskLayout {
 
@@ -988,7 +959,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceDictionary {
 
-        protected internal static readonly DeviceDictionary generatorList;
+        internal static string[] DetachCommand(string generatorList, char[] sessionSet, int pathPosition) { return generatorList.Split(sessionSet, pathPosition); }
     }
     internal sealed class DeviceDictionaryDiskLayout {
 
@@ -1034,15 +1005,12 @@ namespace RoutePro3000
     }
     internal sealed class DeviceHelper {
 
-        protected internal static readonly DeviceHelper generatorList;
-        /// <summary>
-        /// This field is never assigned, so it is null, just like generatorList.
-        /// </summary>
-        internal static readonly DeviceHelper sessionSet;
+        internal static System.IntPtr DetachCommand(System.Windows.Forms.Control generatorList) { return generatorList.Handle; }
+        internal static System.IntPtr SplitDisk(System.Windows.Forms.Control generatorList) { return generatorList.Handle; }
     }
     internal sealed class DeviceInfo {
 
-        internal static readonly DeviceInfo generatorList;
+        internal static string DetachCommand(ref decimal generatorList) { return generatorList.ToString(); }
     }
     internal sealed class DeviceInvoker {
 
@@ -1062,7 +1030,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceManager {
 
-        protected internal static readonly DeviceManager generatorList;
+        internal static void DetachCommand(viewer generatorList, int sessionSet) { generatorList.VP_SendRemoveLayerData(sessionSet); }
     }
     internal sealed class DeviceOptions {
 
@@ -1074,7 +1042,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceProvider {
 
-        protected internal static readonly DeviceProvider generatorList;
+        internal static void DetachCommand(System.IO.StreamWriter generatorList) { generatorList.Close(); }
     }
     internal sealed class DeviceProviderDiskLayout {
 
@@ -1122,7 +1090,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceSite {
 
-        internal static readonly DeviceSite generatorList;
+        internal static void DetachCommand(System.Windows.Forms.Form generatorList, bool sessionSet) { generatorList.MaximizeBox = sessionSet; }
     }
     internal sealed class DeviceSiteDiskLayout {
 
@@ -1165,7 +1133,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DialogAttribute {
 
-        protected internal static readonly DialogAttribute generatorList;
+        internal static void DetachCommand(C1.Win.C1Ribbon.RibbonTextBox generatorList, int sessionSet) { generatorList.TextAreaWidth = sessionSet; }
     }
     internal sealed class DialogAttributeDiskLayout {
 
@@ -1181,7 +1149,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogConverter {
 
-        protected internal static readonly DialogConverter generatorList;
+        internal static void DetachCommand(DockFloat.Docking.DockPanel generatorList, System.Drawing.Size sessionSet) { generatorList.DefaultFloatWindowSize = sessionSet; }
     }
     internal sealed class DialogDesigner {
 
@@ -1290,12 +1258,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogSet {
 
-        internal static readonly DialogSet generatorList;
-        /// <summary>
-        /// This field is effectively internal, since the sealed class has no subclasses, and it is
-        /// always null.
-        /// </summary>
-        protected internal static readonly DialogSet sessionSet;
+        internal static int SplitDisk(Form1 generatorList, bool sessionSet, bool pathPosition) { return generatorList.CheckLicence(sessionSet, pathPosition); }
     }
     internal sealed class DialogSettings {
 
@@ -1307,7 +1270,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogSite {
 
-        internal static readonly DialogSite generatorList;
+        internal static C1.Win.C1Ribbon.RibbonQat DetachCommand() { return new C1.Win.C1Ribbon.RibbonQat(); }
     }
     internal sealed class DialogSiteDiskLayout {
 
@@ -1323,7 +1286,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogTable {
 
-        internal static readonly DialogTable generatorList;
+        internal static double DetachCommand(decimal generatorList) { return decimal.ToDouble(generatorList); }
     }
     internal sealed class DialogTableDiskLayout {
 
@@ -1359,7 +1322,7 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryCollection {
 
-        protected internal static readonly DirectoryCollection generatorList;
+        internal static decimal DetachCommand(System.Windows.Forms.NumericUpDown generatorList) { return generatorList.Minimum; }
     }
     internal sealed class DirectoryContext {
 
@@ -1395,7 +1358,7 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryFactory {
 
-        protected internal static readonly DirectoryFactory generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.ElementStyle generatorList, DevComponents.DotNetBar.eCornerType sessionSet) { generatorList.CornerType = sessionSet; }
     }
     internal sealed class DirectoryHelperDiskLayout {
 
@@ -1407,8 +1370,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DirectoryInfoAdapter {
 
-        protected internal static readonly DirectoryInfoAdapter generatorList;
-        internal static readonly DirectoryInfoAdapter sessionSet;
+        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, System.EventHandler sessionSet) { generatorList.Leave += sessionSet; }
     }
     internal sealed class DirectoryInfoDiskLayout {
 

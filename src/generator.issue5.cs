@@ -126,7 +126,7 @@ namespace RoutePro3000
     }
     internal sealed class ClientService {
 
-        internal static string DetachCommand(System.Windows.Forms.IWin32Window generatorList, string sessionSet, string pathPosition, System.Windows.Forms.MessageBoxButtons filterCache, MessageBoxExIcon optionsPosition, int namesToken, bool lineAvailable, bool nextSyncObject) { return MessageBoxEx.Show(generatorList, sessionSet, pathPosition, filterCache, optionsPosition, namesToken, lineAvailable, nextSyncObject); }
+        internal static string DetachCommand(Form1 generatorList, string sessionSet, string pathPosition, System.Windows.Forms.MessageBoxButtons filterCache, MessageBoxExIcon optionsPosition, int namesToken, bool lineAvailable, bool nextSyncObject) { return MessageBoxEx.Show(generatorList, sessionSet, pathPosition, filterCache, optionsPosition, namesToken, lineAvailable, nextSyncObject); }
     }
     internal sealed class ClientSettings {
 
@@ -168,6 +168,10 @@ namespace RoutePro3000
     internal sealed class ComponentEditor {
 
         internal static System.Windows.Forms.DialogResult DetachCommand(System.Windows.Forms.IWin32Window generatorList, string sessionSet, string pathPosition, System.Windows.Forms.MessageBoxButtons filterCache, System.Windows.Forms.MessageBoxIcon optionsPosition) { return System.Windows.Forms.MessageBox.Show(generatorList, sessionSet, pathPosition, filterCache, optionsPosition); }
+    }
+    internal sealed class ComponentProviderDiskLayout {
+
+        internal static byte[] DetachCommand(VectorConverter generatorList) { return generatorList.GetLocalMachineCode(); }
     }
     internal sealed class ComponentSet {
 
@@ -740,6 +744,10 @@ namespace RoutePro3000
 
         internal static void DetachCommand(C1.Win.C1SuperTooltip.C1SuperTooltip generatorList, bool sessionSet) { generatorList.Active = sessionSet; }
     }
+    internal sealed class SelectionEditor {
+
+        internal static void DetachCommand(DevComponents.DotNetBar.BaseItem generatorList, bool sessionSet) { generatorList.Enabled = sessionSet; }
+    }
     internal sealed class SelectionSettings {
 
         internal static string DetachCommand(string generatorList, string sessionSet) { return System.IO.Path.Combine(generatorList, sessionSet); }
@@ -796,6 +804,10 @@ namespace RoutePro3000
 
         internal static void DetachCommand(System.Windows.Forms.Control generatorList, System.Drawing.Size sessionSet) { generatorList.Size = sessionSet; }
         internal static void SplitDisk(System.Windows.Forms.Control generatorList, System.Drawing.Size sessionSet) { generatorList.Size = sessionSet; }
+    }
+    internal sealed class StubQueue {
+
+        internal static bool DetachCommand(C1.Win.C1Ribbon.RibbonCheckBox generatorList) { return generatorList.Checked; }
     }
     internal sealed class StubResolverDiskLayout {
 

@@ -78,11 +78,11 @@ namespace RoutePro3000
             int dongleid = 0;
             if (Environment.Is64BitProcess == false)
             {
-                dongleid = GarsaVel.Main.NativeMethods32.GetDiagnosticInfo(libraryName);
+                dongleid = Main.NativeMethods32.GetDiagnosticInfo(libraryName);
             }
             else
             {
-                dongleid = GarsaVel.Main.NativeMethods64.GetDiagnosticInfo(libraryName);
+                dongleid = Main.NativeMethods64.GetDiagnosticInfo(libraryName);
             }
             return dongleid;
         }

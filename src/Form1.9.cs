@@ -1,0 +1,642 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RoutePro3000
+{
+	public partial class Form1 : DevComponents.DotNetBar.RibbonForm
+	{
+		/// <summary>
+		/// The Wi-Fi service that mirrors the window state and the message boxes to the remote.
+		/// </summary>
+		public MyService myService = new MyService();
+
+		/// <summary>
+		/// Filled in place by MyService.WiFi_TX_Action_Data with each command of the remote.
+		/// </summary>
+		public static WiFi_TX_Action_EventArgs arp = new WiFi_TX_Action_EventArgs();
+
+		public MsgBoxSized msgBox;
+
+		public bool NoReplyToWiFiMsgBox;
+
+		public bool NoUpdate;
+
+		public bool FormloadedOK;
+
+		public bool StopHit;
+
+		public bool PauseHit;
+
+		private bool lockMode;
+
+		private bool WaitForUserResponse;
+
+		private bool WaitForUserResponseOnPreview;
+
+		private bool PS_Done;
+
+		private bool runCompleted;
+
+		private int currentProcessType;
+
+		private DateTime speedtest;
+
+		private readonly string MESSAGES = "RoutePro3000";
+
+		/// <summary>
+		/// The key handler that ReplaceBuilder hands to the main window once.
+		/// </summary>
+		private KeyEventHandler onkeydown;
+
+		/// <summary>
+		/// The window that was active at load; MyKeyDown passes its keys on to this form.
+		/// </summary>
+		private Form arg;
+
+		private System.Globalization.CultureInfo resourceState;
+
+		/// <summary>
+		/// Nothing to prepare before the load steps; kept as the first step of the load.
+		/// </summary>
+		private void ReplaceBuilder()
+		{
+			try
+			{
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.DetachCommand(serr, this);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Puts the chosen language on every text of the language table.
+		/// </summary>
+		private void ListLine()
+		{
+			try
+			{
+				Main.LT.SetTranslation();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.DetachCommand(serr, this);
+				throw;
+			}
+		}
+
+		private void ToggleTreeNode()
+		{
+			ToggleTreeNode(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The mouse wheel does not change the material offsets.
+		/// </summary>
+		private void SplitDisk(object sender, MouseEventArgs e)
+		{
+			try
+			{
+				((HandledMouseEventArgs)e).Handled = true;
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		private void SortXmlFile(object sender, MouseEventArgs e)
+		{
+			try
+			{
+				((HandledMouseEventArgs)e).Handled = true;
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Reports the settings button state (primaryItem) to the Wi-Fi remote.
+		/// </summary>
+		private void CloseClient(object sender, EventArgs e)
+		{
+			UpdateStatus(0);
+		}
+
+		/// <summary>
+		/// Takes the camera view off the window after the camera could not be opened.
+		/// </summary>
+		private void CopyDisk(object sender, EventArgs e)
+		{
+			CameraModeButton.Checked = false;
+			UnregisterEditor(sender, e);
+		}
+
+		/// <summary>
+		/// Sends the request in SE.IntReq (spindle or vacuum switch) to the machine.
+		/// </summary>
+		private void AdvantechSpindleOnOff()
+		{
+			SE.CmdStageEntry();
+		}
+
+		/// <summary>
+		/// Writes the time to the log at the given level.
+		/// </summary>
+		private void DoTraceTime(int level)
+		{
+			SE.Log(DateTime.Now.ToString("HH:mm:ss.fff"), level);
+		}
+
+		/// <summary>
+		/// Waits the given number of milliseconds while the window keeps handling its messages.
+		/// </summary>
+		public void Delay(int milliseconds)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+			}
+		}
+
+		/// <summary>
+		/// Sets the spindle speed slider and the speed sent to the machine; 0 also switches the
+		/// spindle button off.
+		/// </summary>
+		public void SetSpindle(int speed)
+		{
+			SpeedTrackBar_4911.Value = speed;
+			SE.CurrentSpindleSpeed = (byte)(speed & 0xff);
+			MOspindleOnOff_4910.Checked = speed != 0;
+		}
+
+		/// <summary>
+		/// Makes the select button usable again after a stop.
+		/// </summary>
+		private void SelectControl(object sender, EventArgs e)
+		{
+			selectButton.Enabled = true;
+		}
+
+		/// <summary>
+		/// Leaves the firmware buffer mode: the commands still queued for it are dropped.
+		/// </summary>
+		private void C1Serial_EscSend(object sender, EventArgs e)
+		{
+			Main.usb_hid.cmdBufferList.Clear();
+			Globals.TTPP = 0;
+		}
+
+		/// <summary>
+		/// Stops the new CCD type: the queued commands and the pending request are dropped.
+		/// </summary>
+		private void C1Serial_StotmfSend(object sender, EventArgs e)
+		{
+			Main.usb_hid.cmdBufferList.Clear();
+			SE.IntReq = "";
+		}
+
+		/// <summary>
+		/// Takes the given user view off the window.
+		/// </summary>
+		private void ResetUserView(SC1.Forms2.rv? view)
+		{
+			if (view != null && view != SC1.Forms2.rv.none)
+			{
+				SC1.Forms2.RemoveView(this);
+			}
+		}
+
+		/// <summary>
+		/// Logs a failed step of the tool exchange (the result is in Globals.ToolResult) and stops
+		/// the exchange.
+		/// </summary>
+		private void CheckToolResult(object sender, EventArgs e, int step, bool retry)
+		{
+			SE.Log("ATC " + step.ToString() + ": " + Globals.ToolResult.ToString(), 1);
+			Globals.HandleEscape = !retry;
+		}
+
+		/// <summary>
+		/// Ends the tool exchange: the tool buttons and the start button are usable again.
+		/// </summary>
+		private void CancelEditMyBut(object sender, EventArgs e)
+		{
+			ATCtoolActive_4913.Enabled = true;
+			Start_5303.Enabled = true;
+			UpdateStatus(0);
+		}
+
+		/// <summary>
+		/// Enables or disables the design buttons while a job runs.
+		/// </summary>
+		private void SetDesignEditable(bool editable)
+		{
+			DesignForm_MB_Visualize_2D.Enabled = editable;
+			DesignForm_MB_Visualize_2D_Dye_open.Enabled = editable;
+			DesignForm_MB_Visualize_2D_Dye_close.Enabled = editable;
+			DesignForm_TB_Home_3DView.Enabled = editable;
+		}
+
+		/// <summary>
+		/// Leaves the firmware buffer mode (F2 or the buffer mode check box).
+		/// </summary>
+		private void BufferMode_CheckedChanged(object sender, EventArgs e)
+		{
+			if (!RCBbufferMode.Checked || sender != RCBbufferMode)
+			{
+				Globals.BufferMode = false;
+				ProcessLayerPanel.Enabled = true;
+			}
+		}
+
+		/// <summary>
+		/// Sends the window state to the Wi-Fi remote; cmd tells the remote what the update is
+		/// for (1: a mirrored message box got no reply).
+		/// </summary>
+		public void UpdateStatus(int cmd)
+		{
+			Update_EventArgs update = null;
+			try
+			{
+				if (!Globals.WiFiConnected || myService == null)
+				{
+					return;
+				}
+				update = new Update_EventArgs();
+				update.cmd = cmd;
+				update.Xpos = (double)CurXpos_4907.Value;
+				update.Ypos = (double)CurYpos_4907.Value;
+				update.Zpos = (double)CurZpos_4907.Value;
+				update.XposMax = (double)CurXpos_4907.Maximum;
+				update.YposMax = (double)CurYpos_4907.Maximum;
+				update.ZposMax = (double)CurZpos_4907.Maximum;
+				update.RunInfoPanel = Globals.RunInfoPanel;
+				update.Pbar1 = Pbar1.Value;
+				update.SliderValue = SpeedTrackBar_4911.Value;
+				update.SliderCameraValue = PresetZoom1_7700.Value;
+				update.SliderText = SpeedTrackBar_4911.Text;
+				update.StepsizeChildIndex = CBstepSize_4905.SelectedIndex;
+				update.ChuckEnabled = MOchuckOpenClose2_5330.Enabled;
+				update.ChuckChecked = MOchuckOpenClose2_5330.Checked;
+				update.StartEnabled = Start_5303.Enabled;
+				update.PauzeEnabled = Pause.Enabled;
+				update.MaxYEnabled = YmaxButton_5371.Enabled;
+				update.MaxYChecked = YmaxButton_5371.Checked;
+				update.SpindleStartEnabled = MOspindleOnOff_4910.Enabled;
+				update.SpindleStartChecked = MOspindleOnOff_4910.Checked;
+				update.ATCparmEnabled = ATCtoolActive_4913.Enabled;
+				update.ATCparmChecked = ATCtoolActive_4913.Checked;
+				update.RunCNCtab_5300_Visible = RunCNCtab_5300.Visible;
+				update.ProjectTabGeneral_4300_Visible = ProjectTabGeneral_4300.Visible;
+				update.ProjectTabMaterial_4800_Visible = ProjectTabMaterial_4800.Visible;
+				update.ProjectTabImport_4600_Visible = ProjectTabImport_4600.Visible;
+				update.ProjectTabViews_5500_Visible = ProjectTabViews_5500.Visible;
+				update.ManualTab_4900_Visible = ManualTab_4900.Visible;
+				update.OptionsTab_5100_Visible = OptionsTab_5100.Visible;
+				update.CalibrateTab_7700_Visible = CalibrateTab_7700.Visible;
+				update.HelpTab_Visible = HelpTab.Visible;
+				update.Enabled = ribbonControl1.Enabled;
+				update.tabSelect = ribbonControl1.Items.IndexOf(ribbonControl1.SelectedRibbonTabItem);
+				myService.Update_Message(update);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.DetachCommand(serr, this, cmd, update);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Waits for the machine to finish the request sent last (SE.CmdStageReady), checking
+		/// every interval tenths of a second at most rounds times. Returns 0 when it finished, 1
+		/// when an escape or emergency stop ended the wait and 2 when the time ran out.
+		/// </summary>
+		public int WaitForReply(int rounds, int interval)
+		{
+			int i = 0;
+			for (i = 0; i < rounds; i++)
+			{
+				if (SE.CmdStageReady)
+				{
+					return 0;
+				}
+				if (Globals.HandleEscape || SE.EmergencyStop)
+				{
+					return 1;
+				}
+				Delay(interval * 100);
+			}
+			return SE.CmdStageReady ? 0 : 2;
+		}
+
+		/// <summary>
+		/// Moves the machine to the position in the X, Y and Z fields.
+		/// </summary>
+		public void zoomArea(object sender, EventArgs e)
+		{
+			try
+			{
+				SE.XX = (int)CurXpos_4907.Value;
+				SE.YY = (int)CurYpos_4907.Value;
+				SE.ZZ = (int)CurZpos_4907.Value;
+				SE.IntReq = Operation_V_Message.Doing_XYmove;
+				SE.CmdStageEntry();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// The guard of the machine settings: asks for the password unless the options are open
+		/// already, and tells whether they are.
+		/// </summary>
+		public bool PasswordOK()
+		{
+			if (!Globals.PWallOptionsOpen)
+			{
+				using (AskPassword dialog = new AskPassword())
+				{
+					dialog.ShowDialog(this);
+				}
+			}
+			return Globals.PWallOptionsOpen;
+		}
+
+		/// <summary>
+		/// Refills the language list from the language table: one entry per language, as its
+		/// number and name, and selects the current language.
+		/// </summary>
+		public void LanguagesChanged(object sender, EventArgs e)
+		{
+			int row = 0;
+			string entry = null;
+			try
+			{
+				CBlanguage_5104.Items.Clear();
+				for (row = Main.LT._flex.Rows.Fixed; row < Main.LT._flex.Rows.Count; row++)
+				{
+					entry = Convert.ToString(Main.LT._flex[row, 0]);
+					if (entry.StartsWith("L") && !CBlanguage_5104.Items.Contains(entry))
+					{
+						CBlanguage_5104.Items.Add(entry);
+						if (entry.StartsWith(Language.LanguageNr))
+						{
+							CBlanguage_5104.SelectedIndex = CBlanguage_5104.Items.Count - 1;
+						}
+					}
+				}
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e, row, entry);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Shows or hides the layer table with its button.
+		/// </summary>
+		public void ShowLayerTable_Click(object sender, EventArgs e)
+		{
+			if (ShowLayerTable_4306.Checked)
+			{
+				Main.Layerform2.Show(dockPanel);
+			}
+			else
+			{
+				Main.Layerform2.Hide();
+			}
+		}
+
+		/// <summary>
+		/// Clears the pick state of the camera pick and of the drag pick button; with viewer set
+		/// the viewer is repainted as well.
+		/// </summary>
+		public void ClearPickState(object sender, EventArgs e, bool viewer)
+		{
+			dragPickButton.Checked = false;
+			Globals.HandleEscape = false;
+			if (viewer)
+			{
+				ToggleTreeNode(sender, e);
+			}
+		}
+
+		/// <summary>
+		/// Fills the tool table of a layer from the default tool table of the given process, as a
+		/// job load does.
+		/// </summary>
+		public void FillDefaultToolTable(int layer, int toolTable, bool show)
+		{
+			if (Globals.DefaultToolForm_Array[toolTable] == null)
+			{
+				Globals.DefaultToolForm_Array[toolTable] = new Tools(toolTable, true);
+			}
+			if (Globals.ToolForm_Array[layer] == null)
+			{
+				Globals.ToolForm_Array[layer] = new Tools(layer, false);
+			}
+			if (show)
+			{
+				Globals.ToolForm_Array[layer].Show(dockPanel);
+			}
+		}
+
+		/// <summary>
+		/// No HID tool command may be sent while the extra press runs.
+		/// </summary>
+		private void DisableHidTools()
+		{
+			ATCtoolActive_4913.Enabled = false;
+			MOspindleOnOff_4910.Enabled = false;
+		}
+
+		private void FindToolbox(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Sends the laser align request and waits for it.
+		/// </summary>
+		private void Init_LaserAlign(object sender, EventArgs e)
+		{
+			SE.IntReq = LayerManager.iLaserAlign;
+			SE.CmdStageEntry();
+			WaitForReply(100, 10);
+		}
+
+		/// <summary>
+		/// The Y max button changed: its state goes to the remote.
+		/// </summary>
+		private void OpenIcon(object sender, EventArgs e)
+		{
+			UpdateStatus(0);
+		}
+
+		private void RefreshLayout()
+		{
+			this.PerformLayout();
+			dockPanel.Refresh();
+		}
+
+		/// <summary>
+		/// Restarts the machine: the stop and pause marks are cleared and the machine goes home.
+		/// </summary>
+		private void restart(object sender, EventArgs e)
+		{
+			StopHit = false;
+			PauseHit = false;
+			Globals.Breakmode = false;
+			SE.IntReq = Operation_V_Message.Doing_PositionToHome;
+			SE.CmdStageEntry();
+		}
+
+		public void SetCameraLightMode(int mode)
+		{
+		}
+
+		/// <summary>
+		/// After a restart without tool exchange the window is usable again.
+		/// </summary>
+		public void ResumeEditing(object sender, EventArgs e)
+		{
+			EnableAfterRun();
+		}
+
+		/// <summary>
+		/// The licence of the program under the given name, as the licence engine loads it.
+		/// </summary>
+		private VectorConverter bvv(string name)
+		{
+			return new VectorConverter(name);
+		}
+
+		/// <summary>
+		/// Sends the usage report built by CreateReport.
+		/// </summary>
+		internal void SendUsageReport(OptionsLoader report)
+		{
+			report.SendCurrent();
+		}
+
+		/// <summary>
+		/// The start gate (Main calls it before the machine is searched). With a valid licence it
+		/// returns the value that lets the start go on. Otherwise, when showDialog is set, the
+		/// licence dialog is shown: 1 when a licence was activated there (the program then closes
+		/// to start again), 2 when the user left it with exit and exitOnCancel is set, 0 else.
+		/// </summary>
+		public int CheckLicence(bool showDialog, bool exitOnCancel)
+		{
+			VectorConverter licence = null;
+			try
+			{
+				licence = bvv(StreamInvoker.DetachCommand(97316));
+				if (licence.ListLine())
+				{
+					return ConfigSettings.DetachCommand(114552);
+				}
+				if (!showDialog)
+				{
+					return 0;
+				}
+				LicenseDialog.exitButtonClicked = false;
+				using (LicenseDialog dialog = new LicenseDialog(licence))
+				{
+					dialog.ShowDialog(this);
+				}
+				if (LicenseDialog.exitButtonClicked && exitOnCancel)
+				{
+					return 2;
+				}
+				return licence.ListLine() ? 1 : 0;
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, showDialog, exitOnCancel, licence);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Applies the pending changes (board, offsets, scale) by loading the layer files again.
+		/// </summary>
+		public void RefreshBaseGrids(object sender, EventArgs e)
+		{
+			Main.Layerform2.Load_Files(sender, e);
+		}
+
+		/// <summary>
+		/// Opens the project wizard for a new project (mode 0) in the dock panel.
+		/// </summary>
+		private void projectWizardButton_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				new ProjectWizard(0).Show(dockPanel);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		// Keyboard shortcuts of the command stage (Form1_KeyDown). No part of the program holds
+		// their actions, so each key is accepted and does nothing.
+
+		private void PaintPlus(object sender, EventArgs e) { }
+
+		private void RemoveLast() { }
+
+		private void SimpleRepetition(object sender, EventArgs e) { }
+
+		private void AutoCalibrate(object sender) { }
+
+		private void FormatEmulator(object sender, EventArgs e) { }
+
+		private void FreeDrive(object sender, EventArgs e) { }
+
+		private void RemoveDisk(object sender, EventArgs e) { }
+
+		private void FindMemory(object sender, EventArgs e) { }
+
+		private void CheckPane(object sender, EventArgs e) { }
+
+		private void SaveActivity(object sender, EventArgs e) { }
+
+		private void GenerateSolution(object sender, EventArgs e) { }
+
+		private void UnregisterContext(object sender, EventArgs e) { }
+
+		private void EnableTextFile(object sender, EventArgs e) { }
+
+		private void CloseDatabase(object sender, EventArgs e) { }
+
+		private void DisableConnection(object sender, EventArgs e) { }
+
+		private void UpdatePage(object sender, EventArgs e) { }
+
+		private void AddDialog(object sender, EventArgs e) { }
+
+		private void AddAspect(object sender, EventArgs e) { }
+
+		private void ReduceView(object sender, EventArgs e) { }
+
+		private void FreeToolbox(object sender, EventArgs e) { }
+
+		private void DeleteProject(object sender, EventArgs e) { }
+
+		private void OpenPackage(object sender, EventArgs e) { }
+	}
+}

@@ -1,0 +1,74 @@
+// Stand-in for DockFloat.Docking.DockContent: a form that is shown inside a DockPanel (docked to
+// one of its sides or filling it), or floating on its own.
+using System.Windows.Forms;
+
+namespace DockFloat.Docking
+{
+	public class DockContent : Form, IDockContent
+	{
+		public DockContent()
+		{
+			DockAreas = DockAreas.Float | DockAreas.DockLeft | DockAreas.DockRight | DockAreas.DockTop | DockAreas.DockBottom | DockAreas.Document;
+			CloseButton = true;
+			CloseButtonVisible = true;
+		}
+
+		public DockPanel DockPanel { get; private set; }
+		public DockState DockState { get; private set; }
+		public DockAreas DockAreas { get; set; }
+		public string TabText { get; set; }
+		public bool CloseButton { get; set; }
+		public bool CloseButtonVisible { get; set; }
+		/// <summary>Closing only hides the content, so it can be shown again.</summary>
+		public bool HideOnClose { get; set; }
+
+		public void Show(DockPanel dockPanel)
+		{
+			Show(dockPanel, DockState.Document);
+		}
+
+		public void Show(DockPanel dockPanel, DockState dockState)
+		{
+			DockPanel = dockPanel;
+			DockState = dockState;
+			if (dockState == DockState.Float || dockPanel == null)
+			{
+				TopLevel = true;
+				base.Show();
+				return;
+			}
+			TopLevel = false;
+			FormBorderStyle = FormBorderStyle.None;
+			switch (dockState)
+			{
+				case DockState.DockLeft: case DockState.DockLeftAutoHide: Dock = DockStyle.Left; break;
+				case DockState.DockRight: case DockState.DockRightAutoHide: Dock = DockStyle.Right; break;
+				case DockState.DockTop: case DockState.DockTopAutoHide: Dock = DockStyle.Top; break;
+				case DockState.DockBottom: case DockState.DockBottomAutoHide: Dock = DockStyle.Bottom; break;
+				default: Dock = DockStyle.Fill; break;
+			}
+			if (!dockPanel.Contents.Contains(this))
+				dockPanel.Contents.Add(this);
+			dockPanel.Controls.Add(this);
+			base.Show();
+			BringToFront();
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			base.OnFormClosing(e);
+			if (HideOnClose && e.CloseReason == CloseReason.UserClosing)
+			{
+				e.Cancel = true;
+				Hide();
+			}
+		}
+
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			if (DockPanel != null)
+				DockPanel.Contents.Remove(this);
+			base.OnFormClosed(e);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for DevComponents.DotNetBar.Bar: a tool bar (a ToolStrip) that shows its items.
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+	public class Bar : ToolStrip
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters: the two
+// colours a metro colour table is built from.
+using System.Drawing;
+
+namespace DevComponents.DotNetBar.Metro
+{
+}
+
+namespace DevComponents.DotNetBar.Metro.ColorTables
+{
+	public class MetroColorGeneratorParameters
+	{
+		public MetroColorGeneratorParameters(Color canvasColor, Color baseColor)
+		{
+			CanvasColor = canvasColor;
+			BaseColor = baseColor;
+		}
+
+		public Color CanvasColor { get; }
+		public Color BaseColor { get; }
+	}
+}
