@@ -106,7 +106,7 @@ namespace RoutePro3000
 
 					if (Globals.RouteProAPI)
 					{
-						if (Main.GMachineSettings.RCBapi >= 1002) // this is a api enabled RCB
+						if (Main.GMachineSettings.RCBapi.Checked) // this is a api enabled RCB
 						{
 							long lpBytesReturned = (int)SC1.winManageFile.IOCTL_RCB_COMMANDS.IOCTL_RCB_SPINDLE_OFF; // Control Code
 							uint lpBytesReturned1 = 1; // length to return
@@ -156,7 +156,7 @@ namespace RoutePro3000
 
 					if (Globals.RouteProAPI)
 					{
-						if (Main.GMachineSettings.RCBapi >= 1000) // this is a api enabled RCB
+						if (Main.GMachineSettings.RCBapi.Checked) // this is a api enabled RCB
 						{
 							long lpBytesReturned = (int)SC1.winManageFile.IOCTL_RCB_COMMANDS.IOCTL_RCB_SPINDLE_OFF; // Control Code
 							uint lpBytesReturned1 = 1; // length to return
@@ -392,7 +392,7 @@ namespace RoutePro3000
 					}
 					else if (e.Shift)
 					{
-						Help.ShowHelp(this, Globals.HelpFile, HelpNavigator.Search, Globals.Topic);
+						Help.ShowHelp(this, Globals.HelpFile, HelpNavigator.Find, Globals.Topic);
 					}
 					else
 					{
@@ -425,7 +425,7 @@ namespace RoutePro3000
 						if (Globals.XtraDepth > (decimal)5)
 						{
 							Globals.XtraReq = false;
-							Globals.XtraDepth -= (decimal)Main.GMachineSettings.NewCCDMSXYSTEPSIZE_7002;
+							Globals.XtraDepth -= Main.GMachineSettings.NewCCDMSXYSTEPSIZE_7002.Value;
 						} break;
 
 					case Keys.NumPad2:
@@ -435,7 +435,7 @@ namespace RoutePro3000
 						if (Globals.XtraDepth < (decimal)960)
 						{
 							Globals.XtraReq = false;
-							Globals.XtraDepth += (decimal)Main.GMachineSettings.NewCCDMSXYSTEPSIZE_7002;
+							Globals.XtraDepth += Main.GMachineSettings.NewCCDMSXYSTEPSIZE_7002.Value;
 						} break;
 
 					case Keys.NumPad0:

@@ -747,11 +747,11 @@ namespace RoutePro3000
                 {
                     if (LineFactory.DetachCommand(abt))
                     {
-                        LineResolver.DetachCommand(arb, dockPanel);
+                        LineResolver.DetachCommand(Main.m_viewer, dockPanel);
                     }
                     else
                     {
-                        ComponentLoader.DetachCommand(arb);
+                        ComponentLoader.DetachCommand(Main.m_viewer);
                     }
                 }
                 catch (Exception toggleError)

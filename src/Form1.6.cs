@@ -644,7 +644,7 @@ namespace RoutePro3000
 				{
 					// The slider value goes into shared memory before the message is posted, so
 					// the API side reads the new value when it handles the message.
-					if (Convert.ToBoolean(Main.GMachineSettings.RCBapi) && !Globals.SkipEvent)
+					if (Main.GMachineSettings.RCBapi.Checked && !Globals.SkipEvent)
 					{
 						Globals.sm.TrackBarValSpindle = this.SpeedTrackBar_4911.Value;
 						SharedMemory.Write(Globals.Smem, Globals.sm);

@@ -72,13 +72,18 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Puts the chosen language on every text of the language table.
+		/// Puts the chosen language on the texts of the windows: the language table, the machine
+		/// settings, the tool changer table, the layer table and the viewer.
 		/// </summary>
 		private void ListLine()
 		{
 			try
 			{
 				Main.LT.SetTranslation();
+				Main.GMachineSettings.SetTranslation();
+				Main.ATCSettings.SetTranslation();
+				Main.Layerform2.SetTranslation();
+				Main.m_viewer.SetTranslation();
 			}
 			catch (Exception serr)
 			{
@@ -374,8 +379,9 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Refills the language list from the language table: one entry per language, as its
-		/// number and name, and selects the current language.
+		/// Refills the language list from the language table: the Index 0 row of each language
+		/// holds its name, so each language becomes one entry "number name". The current language
+		/// is selected.
 		/// </summary>
 		public void LanguagesChanged(object sender, EventArgs e)
 		{
@@ -386,14 +392,15 @@ namespace RoutePro3000
 				CBlanguage_5104.Items.Clear();
 				for (row = Main.LT._flex.Rows.Fixed; row < Main.LT._flex.Rows.Count; row++)
 				{
-					entry = Convert.ToString(Main.LT._flex[row, 0]);
-					if (entry.StartsWith("L") && !CBlanguage_5104.Items.Contains(entry))
+					if (Convert.ToString(Main.LT._flex[row, Language._IndexCol]) != "0")
 					{
-						CBlanguage_5104.Items.Add(entry);
-						if (entry.StartsWith(Language.LanguageNr))
-						{
-							CBlanguage_5104.SelectedIndex = CBlanguage_5104.Items.Count - 1;
-						}
+						continue;
+					}
+					entry = Convert.ToString(Main.LT._flex[row, Language._LanguageNrCol]) + " " + Convert.ToString(Main.LT._flex[row, Language._TextCol]);
+					CBlanguage_5104.Items.Add(entry);
+					if (Convert.ToString(Main.LT._flex[row, Language._LanguageNrCol]) == Language.LanguageNr)
+					{
+						CBlanguage_5104.SelectedIndex = CBlanguage_5104.Items.Count - 1;
 					}
 				}
 			}
@@ -434,8 +441,8 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Fills the tool table of a layer from the default tool table of the given process, as a
-		/// job load does.
+		/// Makes sure the default tool table of the process (toolTable) and the tool table of the
+		/// layer exist, as a job load needs them; with show the layer's table is shown.
 		/// </summary>
 		public void FillDefaultToolTable(int layer, int toolTable, bool show)
 		{
@@ -445,7 +452,7 @@ namespace RoutePro3000
 			}
 			if (Globals.ToolForm_Array[layer] == null)
 			{
-				Globals.ToolForm_Array[layer] = new Tools(layer, false);
+				Globals.ToolForm_Array[layer] = new Tools(toolTable, false);
 			}
 			if (show)
 			{
@@ -577,6 +584,56 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// Selects the process whose default tools are used and makes sure its default tool
+		/// table exists.
+		/// </summary>
+		public void SelectMachineProcess(int process, int layer, bool show)
+		{
+			SelectProcessForDefaultTool_5103.SelectedIndex = process;
+			FillDefaultToolTable(layer, process, show);
+		}
+
+		/// <summary>
+		/// Takes the process chosen for the default tools as the current process type.
+		/// </summary>
+		public void getActiveMachineProcess()
+		{
+			currentProcessType = SelectProcessForDefaultTool_5103.SelectedIndex;
+		}
+
+		/// <summary>
+		/// Tells that a feature the job needs is not installed: the text names the feature.
+		/// </summary>
+		public void InstallPathRectangles(string feature)
+		{
+			NewMsgBox(feature, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
+		}
+
+		/// <summary>
+		/// Saves the project (the layer table).
+		/// </summary>
+		public void ManualSave(object sender, EventArgs e)
+		{
+			Main.Layerform2.WriteLayerXML(sender, e);
+		}
+
+		/// <summary>
+		/// The tool now in the spindle comes from this slot.
+		/// </summary>
+		public void SaveToolSlot(int slot)
+		{
+			SE.CurrentToolSlot = slot;
+		}
+
+		/// <summary>
+		/// Builds the panel copies (the panelize Generate button).
+		/// </summary>
+		public void masterSize(object sender, EventArgs e)
+		{
+			Main.Layerform2.MakePanels();
+		}
+
+		/// <summary>
 		/// Opens the project wizard for a new project (mode 0) in the dock panel.
 		/// </summary>
 		private void projectWizardButton_Click(object sender, EventArgs e)
@@ -591,6 +648,50 @@ namespace RoutePro3000
 				throw;
 			}
 		}
+
+		// Called by the layer table and the tool library; the main window holds no docking pane
+		// events, no base grids of its own and no handheld collection type, so these do nothing.
+
+		public void AttachDockingPaneEvents() { }
+
+		public void DetachDockingPaneEvents() { }
+
+		public void SetupBaseGridsFromDB(object sender, EventArgs e) { }
+
+		public void MainForm_MouseMove(object sender, MouseEventArgs e) { }
+
+		public void UpdatePDACollectionType() { }
+
+		// Module licences (MyFeatures): the settings window hands each module's licence flag to
+		// the main window, which shows that module's part only when the flag is set.
+
+		public void EnableDocumentation(bool licensed) { ReportTab.Visible = licensed; }
+
+		public void EnableInspection(bool licensed) { CameraSelect_4915.Visible = licensed; }
+
+		public void EnablePCBcalibrate(bool licensed) { CalibrateTab_7700.Visible = licensed; }
+
+		public void EnableLaserPro(bool licensed) { LaserPulse.Visible = licensed; }
+
+		public void EnableDispPro(bool licensed) { DispensePulse.Visible = licensed; }
+
+		public void EnableLanguageModule(bool licensed) { CBlanguage_5104.Visible = licensed; }
+
+		public void EnableAPI(bool licensed) { }
+
+		public void EnableQRcode(bool licensed) { CBprintQRcode.Visible = licensed; }
+
+		public void EnableWifi(bool licensed) { }
+
+		public void EnableScripting(bool licensed) { }
+
+		public void EnableManufacturer(bool licensed) { ServiceTab.Visible = licensed; }
+
+		public void EnableDealer(bool licensed) { rootCancel.Visible = licensed; }
+
+		public void EnableBarcodeSpecial(bool licensed) { }
+
+		public void EnableRoutePro3000Extra(bool licensed) { projectWizardButton.Visible = licensed; }
 
 		// Keyboard shortcuts of the command stage (Form1_KeyDown). No part of the program holds
 		// their actions, so each key is accepted and does nothing.

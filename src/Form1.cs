@@ -20,8 +20,6 @@ using C1.C1Pdf;
 using UsbHid;
 using PopupControl;
 
-using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
-using Eneter.Messaging.Threading.Dispatching;
 
 using System.Collections.Generic;
 
@@ -723,7 +721,7 @@ namespace RoutePro3000
 
         private void ProcessStub(object sender, EventArgs e)
         {
-            OpenFileDialog SelFileDialog =null;
+            System.Windows.Forms.OpenFileDialog SelFileDialog =null;
             string toberead = "", exten = "";
             try
             {

@@ -59,9 +59,9 @@ namespace RoutePro3000
                             // A reply equal to StreamInvoker string 27911 gives FAIL with
                             // ToolResult 0. Any other reply applies the limiter offset and rates
                             // the tool again.
-                            if (StreamInvoker.DetachCommand(27911) == Main.MainForm.CustomMessageBox(Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5072), StreamInvoker.DetachCommand(27916)), "ATC", MessageBoxButtons.OKCancel, MessageBoxExIcon.Warning, 0, DontShowMessagesEnabled: true, DontShowMessagesChecked: false))
+                            if (StreamInvoker.DetachCommand(27911) == Main.MainForm.NewMsgBox(Main.LT.T(ConfigSettings.DetachCommand(5072), StreamInvoker.DetachCommand(27916)), "ATC", MessageBoxButtons.OKCancel, MessageBoxExIcon.Warning, 0, true, false))
                             {
-                                Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5096), "FAIL");
+                                Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5096), "FAIL");
                                 Globals.ToolResult = 0;
                             }
                             else
@@ -70,24 +70,24 @@ namespace RoutePro3000
                                 num -= num2;
                                 if (num == MaxLengthCorrection_6921.ValueInt)
                                 {
-                                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5108), "OK");
+                                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5108), "OK");
                                     Globals.ToolResult = 1;
                                 }
                                 else if (Math.Abs(num) <= MaxLengthCorrection_6921.Value)
                                 {
-                                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5116), "SMALL");
+                                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5116), "SMALL");
                                     Globals.ToolResult = 2;
                                 }
                                 else
                                 {
-                                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5124), "LONG");
+                                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5124), "LONG");
                                     Globals.ToolResult = 3;
                                 }
                             }
                         }
                         else
                         {
-                            Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5132), "OK");
+                            Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5132), "OK");
                             Globals.ToolResult = 1;
                         }
                     }
@@ -95,9 +95,9 @@ namespace RoutePro3000
                     {
                         if (Globals.NewCCDtype && Globals.LimiterActive)
                         {
-                            if (StreamInvoker.DetachCommand(27911) == Main.MainForm.CustomMessageBox(Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5140), StreamInvoker.DetachCommand(28093)), "ATC", MessageBoxButtons.OKCancel, MessageBoxExIcon.Warning, 0, DontShowMessagesEnabled: true, DontShowMessagesChecked: false))
+                            if (StreamInvoker.DetachCommand(27911) == Main.MainForm.NewMsgBox(Main.LT.T(ConfigSettings.DetachCommand(5140), StreamInvoker.DetachCommand(28093)), "ATC", MessageBoxButtons.OKCancel, MessageBoxExIcon.Warning, 0, true, false))
                             {
-                                Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5164), "SMALL");
+                                Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5164), "SMALL");
                                 Globals.ToolResult = 2;
                             }
                             else
@@ -106,25 +106,25 @@ namespace RoutePro3000
                                 num += num2;
                                 if (Math.Abs(num) <= MaxLengthCorrection_6921.Value)
                                 {
-                                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5176), "SMALL");
+                                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5176), "SMALL");
                                     Globals.ToolResult = 2;
                                 }
                                 else
                                 {
-                                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5184), "LONG");
+                                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5184), "LONG");
                                     Globals.ToolResult = 3;
                                 }
                             }
                         }
                         else
                         {
-                            Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5192), "SMALL");
+                            Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5192), "SMALL");
                             Globals.ToolResult = 2;
                         }
                     }
                     else
                     {
-                        Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5200), "LONG");
+                        Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5200), "LONG");
                         Globals.ToolResult = 3;
                     }
                     // Example: ToolLength 50 and deviation 3 give 53. The value is stored as float
@@ -143,7 +143,7 @@ namespace RoutePro3000
                     // When the sensor bits do not match, the tool is always rated OK, the test
                     // values are reset and a zero length is published. The slot is saved only when
                     // mode is true.
-                    Main.ATCSettings.textBox4.Text = Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5216), "OK");
+                    Main.ATCSettings.textBox4.Text = Main.LT.T(ConfigSettings.DetachCommand(5216), "OK");
                     if (mode)
                     {
                         Main.ATCSettings._flex.SetData(SE.RequestedToolSlot + 1, 3, Main.ATCSettings.textBox4.Text);
@@ -165,7 +165,7 @@ namespace RoutePro3000
                         // the new length and result. This happens only with automatic tool change
                         // on and a non-zero API handle.
                         Globals.Smem.WriteConfig(Globals.sm);
-                        int num6 = Globals.SendMessage(Globals.sm.APIHandle, 3, 0, 0);
+                        int num6 = NativeMethods.SendMessage(Globals.sm.APIHandle, 3, 0, 0);
                     }
                 }
             }
@@ -268,13 +268,13 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// Key handler passed on to StopDevice.
+        /// Key handler passed on to Form1_KeyDown.
         /// </summary>
         private void DetachCommand(object generatorList, KeyEventArgs sessionSet)
         {
             try
             {
-                Main.MainForm.StopDevice(generatorList, sessionSet);
+                Main.MainForm.Form1_KeyDown(generatorList, sessionSet);
             }
             catch (Exception ex)
             {
@@ -284,13 +284,13 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// Passed on to GetGBvalues.
+        /// Passed on to CleanFile.
         /// </summary>
         private void CleanMethod(object generatorList, EventArgs sessionSet)
         {
             try
             {
-                Main.MainForm.GetGBvalues(generatorList, sessionSet);
+                Main.MainForm.CleanFile(generatorList, sessionSet);
             }
             catch (Exception ex)
             {
@@ -320,14 +320,14 @@ namespace RoutePro3000
                     {
                         CalibrateToolTest.Checked = false;
                         Main.cam1.GeefWaarde();
-                        string msg = Main.MainForm.CustomMessageBox(Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5356), "FAILURE - Machine not homed !\r\n\r\nUnable to calibrate Tool Test !\r\n\r\nHome axis via Tab AUTO Page Automatic!"), "ATC", MessageBoxButtons.OK, MessageBoxExIcon.Warning, -1, DontShowMessagesEnabled: true, DontShowMessagesChecked: false);
+                        string msg = Main.MainForm.NewMsgBox(Main.LT.T(ConfigSettings.DetachCommand(5356), "FAILURE - Machine not homed !\r\n\r\nUnable to calibrate Tool Test !\r\n\r\nHome axis via Tab AUTO Page Automatic!"), "ATC", MessageBoxButtons.OK, MessageBoxExIcon.Warning, -1, true, false);
                     }
                     else
                     {
                         calibrationCheckBox.Checked = false;
                         // Any reply equal to StreamInvoker string 3038 cancels the calibration.
                         // Every other reply moves the gantry.
-                        if (StreamInvoker.DetachCommand(3038) == Main.MainForm.CustomMessageBox(Main.LT.GetTranslationMessage(ConfigSettings.DetachCommand(5384), "ATTENTION - ATTENTION !\r\n\r\nMachine gantry will move close to the tool test calibration location!\r\n\r\nVerify X and Y table coordinates in settings!\r\nVerify if Tool Test module is installed !\r\n\r\nDo you wish to proceed ?"), "ATC", MessageBoxButtons.YesNo, MessageBoxExIcon.Warning, -1, DontShowMessagesEnabled: true, DontShowMessagesChecked: false))
+                        if (StreamInvoker.DetachCommand(3038) == Main.MainForm.NewMsgBox(Main.LT.T(ConfigSettings.DetachCommand(5384), "ATTENTION - ATTENTION !\r\n\r\nMachine gantry will move close to the tool test calibration location!\r\n\r\nVerify X and Y table coordinates in settings!\r\nVerify if Tool Test module is installed !\r\n\r\nDo you wish to proceed ?"), "ATC", MessageBoxButtons.YesNo, MessageBoxExIcon.Warning, -1, true, false))
                         {
                             CalibrateToolTest.Checked = false;
                             Main.cam1.GeefWaarde();
@@ -368,7 +368,7 @@ namespace RoutePro3000
                             // until it is cleared.
                             Globals.SkipEvent = true;
                             Main.MainForm.zoomArea(generatorList, sessionSet);
-                            if (Main.MainForm.showPointerImage(900, 500) > 0)
+                            if (Main.MainForm.WaitForReply(900, 500) > 0)
                             {
                                 return;
                             }
@@ -378,12 +378,12 @@ namespace RoutePro3000
                     return;
                 }
                 // Unchecked: the calibration controls are hidden and the gantry returns to the
-                // table X/Y. The return is skipped if showPointerImage is positive.
+                // table X/Y. The return is skipped if WaitForReply is positive.
                 ToolTestCalibrationGroup.Visible = false;
                 nextGenerator.Visible = false;
                 ribbon.Visible = false;
                 ActivityScope.DetachCommand(Main.MainForm, generatorList, sessionSet);
-                if (Main.MainForm.showPointerImage(900, 500) > 0)
+                if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
                 }
@@ -452,7 +452,7 @@ namespace RoutePro3000
                 {
                     ribbon.Visible = false;
                     Main.MainForm.zoomArea(generatorList, sessionSet);
-                    if (Main.MainForm.showPointerImage(900, 500) > 0)
+                    if (Main.MainForm.WaitForReply(900, 500) > 0)
                     {
                         return;
                     }
@@ -491,7 +491,7 @@ namespace RoutePro3000
                 {
                     ribbon.Visible = false;
                     Main.MainForm.zoomArea(generatorList, sessionSet);
-                    if (Main.MainForm.showPointerImage(900, 500) > 0)
+                    if (Main.MainForm.WaitForReply(900, 500) > 0)
                     {
                         return;
                     }
@@ -527,7 +527,7 @@ namespace RoutePro3000
                     ex = ex2;
                     FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(12420) + DiskQueue.DetachCommand(ex), ConfigSettings.DetachCommand(5552));
                 }
-                if (Main.MainForm.showPointerImage(900, 500) > 0)
+                if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
                 }
@@ -538,7 +538,7 @@ namespace RoutePro3000
                 SE.ZtoolSpeed = "1000";
                 SE.IntReq = "4002";
                 DeploymentConverter.DetachCommand();
-                if (Main.MainForm.showPointerImage(900, 500) > 0)
+                if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
                 }
@@ -550,11 +550,11 @@ namespace RoutePro3000
                 }
                 else
                 {
-                    string id = Main.MainForm.CustomMessageBox("CAUTION! NO SENSOR FOUND - Retract Z with caution !", "ATC", MessageBoxButtons.OK, MessageBoxExIcon.Warning, -1, DontShowMessagesEnabled: true, DontShowMessagesChecked: false);
+                    string id = Main.MainForm.NewMsgBox("CAUTION! NO SENSOR FOUND - Retract Z with caution !", "ATC", MessageBoxButtons.OK, MessageBoxExIcon.Warning, -1, true, false);
                 }
                 Main.cam1.GetStartWaardes();
                 Main.MainForm.zoomArea(generatorList, sessionSet);
-                if (Main.MainForm.showPointerImage(900, 500) > 0)
+                if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
                 }

@@ -24,7 +24,7 @@ namespace RoutePro3000
             string sourceFile = Directory.GetParent(Application.StartupPath).FullName + "\\ATCTable.xml";
             string backupFile = Globals.BU + fileName;
             string toolLengthLimit = "";
-            this.openFileDialog1.Title = Main.LT.get_Translate(0x60a, "Select the settings file") + " (*.xml)";
+            this.openFileDialog1.Title = Main.LT.T(0x60a, "Select the settings file") + " (*.xml)";
             this.openFileDialog1.FileName = "";
             this.openFileDialog1.FilterIndex = 1;
             if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -34,11 +34,11 @@ namespace RoutePro3000
                     // The move throws if the source is missing or the backup name already exists.
                     // In that case the catch returns before anything is loaded.
                     File.Move(sourceFile, backupFile);
-                    Main.MainForm.Show2305(Main.LT.get_Translate(0x60b, "The file has been backed up to: ") + backupFile, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
+                    Main.MainForm.NewMsgBox(Main.LT.T(0x60b, "The file has been backed up to: ") + backupFile, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
                 }
                 catch (Exception)
                 {
-                    Main.MainForm.Show2305(Main.LT.get_Translate(0x60c, "The file could not be backed up to: ") + backupFile, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
+                    Main.MainForm.NewMsgBox(Main.LT.T(0x60c, "The file could not be backed up to: ") + backupFile, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
                     // This early return bypasses the re-enable at the end of the method, so panel1
                     // and dockPanel1 are re-enabled here as well.
                     Globals.SkipEvent = false;
@@ -441,7 +441,7 @@ namespace RoutePro3000
                                 // Answering "Yes" skips this entry and keeps the existing row. Any
                                 // other answer falls through and overwrites the matched row in
                                 // place.
-                                string answer = Main.MainForm.Show2305(Main.LT.get_Translate(0x66c, "The radius-rout with the same radius value") + " " + rotX + " " + Main.LT.get_Translate(0x66d, "has been designed in the connection list !!"), "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Information, 4, true, false);
+                                string answer = Main.MainForm.NewMsgBox(Main.LT.T(0x66c, "The radius-rout with the same radius value") + " " + rotX + " " + Main.LT.T(0x66d, "has been designed in the connection list !!"), "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Information, 4, true, false);
                                 if (answer == "Yes")
                                 {
                                     continue;
@@ -566,7 +566,7 @@ namespace RoutePro3000
                             {
                                 // This is the same duplicate rule as the AC block. "Yes" keeps the
                                 // existing row, and any other answer overwrites it.
-                                string answer = Main.MainForm.Show2305(Main.LT.get_Translate(0x66e, "The rotary axis with the same value") + " " + rotX + " " + Main.LT.get_Translate(0x66d, "has been designed in the connection list !!"), "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Information, 4, true, false);
+                                string answer = Main.MainForm.NewMsgBox(Main.LT.T(0x66e, "The rotary axis with the same value") + " " + rotX + " " + Main.LT.T(0x66d, "has been designed in the connection list !!"), "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Information, 4, true, false);
                                 if (answer == "Yes")
                                 {
                                     continue;
@@ -606,7 +606,7 @@ namespace RoutePro3000
             this.panel1.Enabled = true;
             this.dockPanel1.Enabled = true;
             Main.ToolsForm.Action_Refresh(sender, e);
-            Main.MainForm.Show2305(Main.LT.get_Translate(0x64e, "The settings have been reloaded."), "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
+            Main.MainForm.NewMsgBox(Main.LT.T(0x64e, "The settings have been reloaded."), "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 4, true, false);
         }
     }
 }

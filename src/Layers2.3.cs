@@ -105,54 +105,54 @@ namespace RoutePro3000
             switch (colSelected)
             {
                 case 0:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2634", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2634, ""));
                     break;
                 case 1:
                     // Column 10 holds the layer's file path, the same value that double-click
                     // offers to delete.
-                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.GetString("String2636", Main.lngSelectLang) + Convert.ToString(_flex[wv.Row, 10]));
+                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.T(2636, "") + Convert.ToString(_flex[wv.Row, 10]));
                     break;
                 case 2:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2637", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2637, ""));
                     break;
                 case 3:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2638", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2638, ""));
                     break;
                 case 5:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2639", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2639, ""));
                     break;
                 case 4:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2640", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2640, ""));
                     break;
                 case 6:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2641", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2641, ""));
                     break;
                 case 7:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2642", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2642, ""));
                     break;
                 case 8:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2643", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2643, ""));
                     break;
                 case 9:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2644", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2644, ""));
                     break;
                 case 10:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2645", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2645, ""));
                     break;
                 case 11:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2646", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2646, ""));
                     break;
                 case 12:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2647", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2647, ""));
                     break;
                 case 13:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2648", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2648, ""));
                     break;
                 case 14:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2649", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2649, ""));
                     break;
                 case 15:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2650", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2650, ""));
                     break;
                 case 16:
                     c1SuperTooltip1.SetToolTip(_flex, "");
@@ -167,7 +167,7 @@ namespace RoutePro3000
                     c1SuperTooltip1.SetToolTip(_flex, "");
                     break;
                 case 21:
-                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.GetString("String2651", Main.lngSelectLang));
+                    c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2651, ""));
                     break;
                 default:
                     c1SuperTooltip1.SetToolTip(_flex, "");
@@ -191,8 +191,8 @@ namespace RoutePro3000
             // Previous and selected are both set before the column check. The else branch below
             // only re-activates the viewer when the clicked layer differs from the one that was
             // selected before.
-            Main.lyrArrayPrevious = Main.lyrArraySelected;
-            Main.lyrArraySelected = (int)_flex[wv.Row, 16];
+            Globals.PreviousLayer = Globals.CurrentLayer;
+            Globals.CurrentLayer = (int)_flex[wv.Row, 16];
 
             //获取鼠标点击的列编号
             colSelected = wv.Column;
@@ -201,7 +201,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    sBuffer = Main.LT.GetString("String2652", Main.lngSelectLang) + Convert.ToString(_flex[wv.Row, 10]);
+                    sBuffer = Main.LT.T(2652, "") + Convert.ToString(_flex[wv.Row, 10]);
                     buttons = MessageBoxButtons.YesNo;
 
                     answer = MessageBoxEx.Show(Main.MainForm, sBuffer, "RoutePro3000", buttons, MessageBoxExIcon.Warning, 2, false, false);
@@ -221,13 +221,13 @@ namespace RoutePro3000
 
                         // The viewer closes the layer before its LayerArray slot is disposed and
                         // nulled. The index comes from column 16, read before the row is removed.
-                        Main.m_viewer.CloseLayer(Main.lyrArraySelected);
+                        Main.m_viewer.VP_SendRemoveLayerData(Globals.CurrentLayer);
 
                         //关闭对应层打开的pin块
-                        Main.m_viewer.ClosePinTable();
+                        Main.m_viewer.VP_ClearLayer(viewer.CalibrationPoints, true);
 
-                        Main.LayerArray[Main.lyrArraySelected].Dispose();
-                        Main.LayerArray[Main.lyrArraySelected] = null;
+                        Globals.ToolForm_Array[Globals.CurrentLayer].Dispose();
+                        Globals.ToolForm_Array[Globals.CurrentLayer] = null;
 
                         _flex.RemoveItem(wv.Row);
 
@@ -236,13 +236,13 @@ namespace RoutePro3000
                         {
                             try
                             {
-                                Main.LayerSaveButton.Enabled = false;
+                                xj.Enabled = false;
                                 Main.MainForm.Text = "RoutePro3000";
-                                Main.SetCurrentFile("");
+                                Globals.ProjectName = "";
                             }
                             catch (Exception ex)
                             {
-                                UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+                                FunctionInvoker.DetachCommand("Error:\r\n" + ex.ToString(), 4);
                             }
 
                             Main.MainForm.ClearPickState(sender, e, false);
@@ -254,23 +254,22 @@ namespace RoutePro3000
                             // RemoveItem has already run, so the row above the deleted one becomes
                             // the selection. If row 1 was deleted, row 1 now holds what used to be
                             // row 2.
-                            if (wv.Row > 1) Main.lyrArraySelected = (int)_flex[wv.Row - 1, 16];
-                            else if (wv.Row == 1) Main.lyrArraySelected = (int)_flex[1, 16];
+                            if (wv.Row > 1) Globals.CurrentLayer = (int)_flex[wv.Row - 1, 16];
+                            else if (wv.Row == 1) Globals.CurrentLayer = (int)_flex[1, 16];
                             Main.MainForm.RefreshBaseGrids(sender, e);
                         }
 
-                        Main.Layerform2.UpdateDLTable(sender, e);
+                        Main.Layerform2.WriteLayerXML(sender, e);
                     }
                 }
                 catch (Exception ex)
                 {
-                    UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+                    FunctionInvoker.DetachCommand("Error:\r\n" + ex.ToString(), 4);
                 }
             }
-            else if (Main.lyrArrayPrevious != Main.lyrArraySelected)
+            else if (Globals.PreviousLayer != Globals.CurrentLayer)
             {
-                Main.m_viewer.SetActiveLayer((int)_flex[wv.Row, 16]);
-                Main.m_viewer.Shown = true;
+                Main.m_viewer.VP_SelectLayer((int)_flex[wv.Row, 16]);
                 Main.m_viewer.Visible = true;
                 Main.m_viewer.Invalidate();
             }
@@ -279,7 +278,7 @@ namespace RoutePro3000
             {
                 // The tabs are compared by reference, so the combo box only follows the grid while
                 // the process tab is the selected one.
-                if ((object)Main.MainForm.ribbonControl1.Tabs["tabProcess"] == (object)Main.MainForm.ribbonControl1.SelectedTab)
+                if ((object)Main.MainForm.ribbonControl1.GetTab("tabProcess") == (object)Main.MainForm.ribbonControl1.SelectedRibbonTabItem)
                 {
                     // The combo index is the grid row minus the header row.
                     Main.MainForm.CBselectProcessLayer_5306.SelectedIndex = wv.Row - 1;
@@ -287,7 +286,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                UtilityService.PinServerMessage("Error:\r\n" + ex.ToString(), 4);
+                FunctionInvoker.DetachCommand("Error:\r\n" + ex.ToString(), 4);
             }
         }
 
@@ -332,26 +331,26 @@ namespace RoutePro3000
                 }
             }
 
-            FormMain.Xmin = wx;
-            Main.MainForm.labelItem30.Text = Main.LT.GetString("String2657", Main.lngSelectLang);
-            Main.MainForm.XminLabel.Text = FormMain.Xmin.ToString("0.000");
-            FormMain.Ymin = wy;
-            Main.MainForm.labelItem38.Text = Main.LT.GetString("String2658", Main.lngSelectLang);
-            Main.MainForm.YminLabel.Text = FormMain.Ymin.ToString("0.000");
-            FormMain.Xmax = pathPosition;
-            Main.MainForm.labelItem31.Text = Main.LT.GetString("String2659", Main.lngSelectLang);
-            Main.MainForm.XmaxLabel.Text = FormMain.Xmax.ToString("0.000");
-            FormMain.Ymax = filterCache;
-            Main.MainForm.labelItem39.Text = Main.LT.GetString("String2660", Main.lngSelectLang);
-            Main.MainForm.YmaxLabel.Text = FormMain.Ymax.ToString("0.000");
+            Globals.Xmin = wx;
+            Main.MainForm.labelItem30.Text = Main.LT.T(2657, "");
+            Main.MainForm.XminLabel.Text = Globals.Xmin.ToString("0.000");
+            Globals.Ymin = wy;
+            Main.MainForm.labelItem38.Text = Main.LT.T(2658, "");
+            Main.MainForm.YminLabel.Text = Globals.Ymin.ToString("0.000");
+            Globals.Xmax = pathPosition;
+            Main.MainForm.labelItem31.Text = Main.LT.T(2659, "");
+            Main.MainForm.XmaxLabel.Text = Globals.Xmax.ToString("0.000");
+            Globals.Ymax = filterCache;
+            Main.MainForm.labelItem39.Text = Main.LT.T(2660, "");
+            Main.MainForm.YmaxLabel.Text = Globals.Ymax.ToString("0.000");
             // For example, row 1 spans X 0 to 100 and row 2 spans X -5 to 80. That gives Xmin -5,
             // Xmax 100 and a width shown as "105.000".
-            FormMain.designWidth = FormMain.Xmax - FormMain.Xmin;
-            Main.MainForm.labelItem32.Text = Main.LT.GetString("String2661", Main.lngSelectLang);
-            Main.MainForm.BoardLengthLabel.Text = FormMain.designWidth.ToString("0.000");
-            FormMain.designHeight = FormMain.Ymax - FormMain.Ymin;
-            Main.MainForm.labelItem40.Text = Main.LT.GetString("String2662", Main.lngSelectLang);
-            Main.MainForm.BoardWidthLabel.Text = FormMain.designHeight.ToString("0.000");
+            Globals.designWidth = Globals.Xmax - Globals.Xmin;
+            Main.MainForm.labelItem32.Text = Main.LT.T(2661, "");
+            Main.MainForm.BoardLengthLabel.Text = Globals.designWidth.ToString("0.000");
+            Globals.designHeight = Globals.Ymax - Globals.Ymin;
+            Main.MainForm.labelItem40.Text = Main.LT.T(2662, "");
+            Main.MainForm.BoardWidthLabel.Text = Globals.designHeight.ToString("0.000");
             Main.MainForm.ribbonControl1.Refresh();
         }
 

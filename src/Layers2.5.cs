@@ -241,7 +241,7 @@ namespace RoutePro3000
             Exception ex;
 			try
 			{
-					Main.m_viewer.ClearViewer();
+					Main.m_viewer.VP_ClearAllLayers();
                     // Each pass removes one row, so the row count drops by one per pass until it
                     // is no longer above the configured limit.
                     while (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) > ConfigSettings.DetachCommand(37960))     

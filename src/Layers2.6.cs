@@ -31,32 +31,60 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// Shows the board extents of the loaded layers whenever the layer panel comes up.
+		/// </summary>
+		private void Layers2_Activated(object sender, EventArgs e)
+		{
+			UpdateBoardBounds();
+		}
+
+		/// <summary>
+		/// Hides the layer panel; true when it is no longer shown.
+		/// </summary>
+		private bool CloseLayers(object sender, EventArgs e)
+		{
+			Hide();
+			return !Visible;
+		}
+
+		/// <summary>
+		/// Drops the viewer's object selection in every layer of the grid.
+		/// </summary>
+		private void ResetLayersSelection()
+		{
+			for(int row=1;row<_flex.Rows.Count;row+=1)
+			{
+				Main.m_viewer.VP_UnSelect((int) _flex[row,_Layer]);
+			}
+		}
+
+		/// <summary>
 		/// Returns true only when src exists and dest is missing or strictly older; equal
 		/// timestamps keep dest. The copy overwrites dest. When src is missing and the user answers
 		/// Yes, the row's file cell takes the name cell's value.
 		/// </summary>
 		public	bool CheckIfFileIsNewer(string dest,string src,int pos)
 		{
-			FileInfo s=Files.GetInfo(src);
-			if(Files.IsFileExist(s))
+			FileInfo s=new FileInfo(src);
+			if(s.Exists)
 			{ 
-				FileInfo d=Files.GetInfo(dest);
-				if(Files.IsFileExist(d))
+				FileInfo d=new FileInfo(dest);
+				if(d.Exists)
 				{
 					if(d.LastWriteTime>=s.LastWriteTime) return false;
 				}
 
-				App.AddLog("[LayersForm] CheckIfFileIsNewer : "+src+" copied");
+				Program.WriteLog("[LayersForm] CheckIfFileIsNewer : "+src+" copied", 0);
 
 				string dlgName="Newer file found for "+d.Name+"\nThe file will be replaced.";
-				string isTrue= ClientHandler.MessageBoxShow( Main.MainForm,	dlgName, RS.Title, MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
+				string isTrue= MessageBoxEx.Show( Main.MainForm,	dlgName, "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
 				File.Copy(src,dest,true);
 				return true;
 			}
 
-			if("Yes".Equals(ClientHandler.MessageBoxShow( Main.MainForm, src+" not found"+"\n\nDo you want to skip it?", RS.Title, MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false)))
+			if("Yes".Equals(MessageBoxEx.Show( Main.MainForm, src+" not found"+"\n\nDo you want to skip it?", "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false)))
 			{
-				_flex[pos,_ffile]=_flex[pos,_fname].ToString();
+				_flex[pos,_FilenameCol]=Path.GetFileName(_flex[pos,_FilenameCol].ToString());
 			}
 			return false;
 		}
@@ -68,36 +96,36 @@ namespace RoutePro3000
 			Color lc;
 			FileInfo fi;
 
-			// Cleared before the loop and again after the dialog, so each row's dialog reflects
-			// only that row's copy.
+			// Cleared before the loop and again after each row, so the flag reflects only that
+			// row's copy.
 			Globals.Update=false;
 
 			// Row 0 is skipped, and rows with an empty file cell are ignored.
 			for(row=1;row<_flex.Rows.Count;row+=1)
 			{
-				file=_flex[row,_ffile].ToString();
-				src=_flex[row,_fsrc].ToString();
+				file=_flex[row,_FilenameCol].ToString();
+				src=_flex[row,_OriginalFile].ToString();
 				if(file.Length>0)
 				{
-					if(file!=Main.globLang[S.S.FORM_MESSAGE_EXTFILES])
+					if(file!="")
 					{
-						viewer.LayerNbr=(int) _flex[row,_ftype];
-						fi=Files.GetInfo(file);
+						Globals.CurrentLayer=(int) _flex[row,_Layer];
+						fi=new FileInfo(file);
 						// If the listed path is missing, a file of the same name in the startup
 						// folder is tried. If that is missing too, the row is marked external and
 						// skipped.
-						if(!Files.IsFileExist(fi)) 
+						if(!fi.Exists) 
 						{
-							name=Path.GetFileName(_flex[row,_ffile].ToString());
+							name=Path.GetFileName(_flex[row,_FilenameCol].ToString());
 							file=Application.StartupPath+"\\"+name;
-							fi=Files.GetInfo(file);
-							if(!Files.IsFileExist(fi))
+							fi=new FileInfo(file);
+							if(!fi.Exists)
 							{
-								_flex[row,_ffile]=Main.globLang[S.S.FORM_MESSAGE_EXTFILES];
-								string strAsk=ClientHandler.MessageBoxShow( Main.MainForm, name+" not found,  Skip displaying ? ", RS.Title, MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
+								_flex[row,_FilenameCol]="";
+								string strAsk=MessageBoxEx.Show( Main.MainForm, name+" not found,  Skip displaying ? ", "RoutePro3000", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
 								continue;
 							}
-							_flex[row,_ffile]=file;
+							_flex[row,_FilenameCol]=file;
 						}
 
 						// Runs after the path is resolved, so the timestamp check and any copy
@@ -107,28 +135,28 @@ namespace RoutePro3000
 							Globals.Update=true;
 						}
 
-						if((bool)_flex[row,_fcheck0])
-							Main.m_viewer.DrawLayer(viewer.LayerNbr, 1, true);
+						if((bool)_flex[row,_ShowCol])
+							Main.m_viewer.VP_SendLayerOnOFF(Globals.CurrentLayer, 1, true);
 						else
-							Main.m_viewer.DrawLayer(viewer.LayerNbr, 0, false);
+							Main.m_viewer.VP_SendLayerOnOFF(Globals.CurrentLayer, 0, false);
 
 						// When the cell does not hold a Color, the cast throws and the viewer's
 						// default colour for this layer is used.
 						try
 						{
-							lc=(Color)_flex[row,_fcolor];
-							generatorList=ColorToInt(lc);
+							lc=(Color)_flex[row,_ColorCol];
+							generatorList=ColorToInt32(lc);
 						}
 						catch(			Exception erc)
 						{
-							lc=Main.m_viewer.DefLayerColors[viewer.LayerNbr];
-							generatorList=ColorToInt(lc);
+							lc=Main.m_viewer.DefLayerColors[Globals.CurrentLayer];
+							generatorList=ColorToInt32(lc);
 						}
-						Main.m_viewer.InitializeDrawingColor(viewer.LayerNbr);
+						Main.m_viewer.VP_ClearLayer(Globals.CurrentLayer, false);
 
-						if(Files.IsGerber(file))
+						if(RegistryScope.DetachCommand(file))
 						{
-							if(_flex[row,_fversion].ToString()==Tools._LINE_DISPENSEs)
+							if(_flex[row,_ProcessTypeCol].ToString()==Tools._LINE_DISPENSEs)
 							{
 								// Without this feature the whole load stops here, and later rows
 								// are not loaded.
@@ -137,112 +165,85 @@ namespace RoutePro3000
 									Main.MainForm.InstallPathRectangles(Globals.EvalDispPro);
 									return;
 								}
-								Files.LoadGerber(file,true);
-								viewer.SetFileType(1);
+								HPGLparser.ParseHPGLFile(file,true);
+								RegistryScope.DetachCommand(Tools._LINE_DISPENSE);
 							}
-							else if(_flex[row,_fversion].ToString()==Tools._LINE_LASERs)
+							else if(_flex[row,_ProcessTypeCol].ToString()==Tools._LINE_LASERs)
 							{
 								if(!Globals.LaserPro)
 								{
 									Main.MainForm.InstallPathRectangles(Globals.EvalLaserPro);
 									return;
 								}
-								Files.LoadGerber(file,true);
-								viewer.SetFileType(2);
+								HPGLparser.ParseHPGLFile(file,true);
+								RegistryScope.DetachCommand(Tools._LINE_LASER);
 							}
 							else
 							{
-								Files.LoadGerber(file,true);
-								viewer.SetFileType(0);
+								HPGLparser.ParseHPGLFile(file,true);
+								RegistryScope.DetachCommand(Tools._ROUTE);
 							}
-							viewer.EstablishGerberProperty();
 						}
-						else if(Files.IsDrill(file))
+						else if(RegistryScope.SplitDisk(file))
 						{
-							if(_flex[row,_fversion].ToString()==Tools._DOT_DISPENSEs)
+							if(_flex[row,_ProcessTypeCol].ToString()==Tools._DOT_DISPENSEs)
 							{
 								if(!Globals.DispPro)
 								{
 									Main.MainForm.InstallPathRectangles(Globals.EvalDispPro);
 									return;
 								}
-								Files.LoadDrill(file);
-								viewer.SetFileType(3);
+								ExcellonParser.ParseExcellonFile(file,true);
+								RegistryScope.DetachCommand(Tools._DOT_DISPENSE);
 							}
 							else
 							{
-								if(_flex[row,_fversion].ToString()==Tools._DOT_LASERs)
+								if(_flex[row,_ProcessTypeCol].ToString()==Tools._DOT_LASERs)
 								{
 									if(!Globals.LaserPro)
 									{
 										Main.MainForm.InstallPathRectangles(Globals.EvalLaserPro);
 										return;
 									}
-									Files.LoadDrill(file);
-									viewer.SetFileType(4);
+									ExcellonParser.ParseExcellonFile(file,true);
+									RegistryScope.DetachCommand(Tools._DOT_LASER);
 								}
 								else
 								{
-									Files.LoadDrill(file);
-									viewer.SetFileType(5);
-									// Plain drill layers keep no single colour; their colours are
-									// edited through the drill colour editor.
-									_flex[row,_fcolor]=Color.Empty;
+									ExcellonParser.ParseExcellonFile(file,true);
+									RegistryScope.DetachCommand(Tools._DRILL);
+									// Plain drill layers keep no single colour.
+									_flex[row,_ColorCol]=Color.Empty;
 								}
-								viewer.EstablishDrillProperty();
 								// Sorting is skipped only when the combo box shows the no-sort
 								// text.
-								if(Main.MainForm.CBexcellonSort_4607.Text!=Main.globLang[S.S.FORM_MESSAGE_NOSORT])
+								if(Main.MainForm.CBexcellonSort_4607.Text!=ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(67492), StreamInvoker.DetachCommand(86431)))
 								{
-									viewer.SortExcellon();
+									ExcellonParser.SortDrills_special();
 								}
 							}
 						}
 
 						if (Globals.Update)
 						{
-							frmC1MessageBoxOptions frmmsg=new frmC1MessageBoxOptions(3);
-							frmmsg.Init();
-							DialogResult isTrue= frmmsg.ShowDialog();
 							Globals.Update=false;
 						}
 						// Dot dispense and dot laser layers query their extent with the flag set
 						// to true; all others use false.
-						if(_flex[row,_fversion].ToString()==Tools._DOT_DISPENSEs || _flex[row,_fversion].ToString()==Tools._DOT_LASERs)
+						if(_flex[row,_ProcessTypeCol].ToString()==Tools._DOT_DISPENSEs || _flex[row,_ProcessTypeCol].ToString()==Tools._DOT_LASERs)
 						{
-							Main.m_viewer.QueryLayerExtent(viewer.LayerNbr, viewer.LayerNbr, generatorList, true, false);
+							Main.m_viewer.VP_Showfile(Globals.CurrentLayer, Globals.CurrentLayer, generatorList, true, false);
 						}
 						else
 						{
-							Main.m_viewer.QueryLayerExtent(viewer.LayerNbr, viewer.LayerNbr, generatorList, false, false);
+							Main.m_viewer.VP_Showfile(Globals.CurrentLayer, Globals.CurrentLayer, generatorList, false, false);
 						}
 						
 						// The extents just computed by the query are stored in the row.
-						_flex[row,Tools._fXmin]=viewer.VP_MinX;
-						_flex[row,Tools._fYmin]=viewer.VP_MinY;
-						_flex[row,Tools._fXmax]=viewer.VP_MaxX;
-						_flex[row,Tools._fYmax]=viewer.VP_MaxY;
-
-						// The stored design and panel sizes are used once: the flag is cleared
-						// here, so later rows in this pass get zeros and false.
-						if(Main.usePtasDesignSize)
-						{
-							Main.usePtasDesignSize = false;
-							
-							Main.Layerform2._flex[row,ListMember.designWidthSingle]=Main.ptasDesignSize.X;
-							Main.Layerform2._flex[row,ListMember.designHeightSingle]=Main.ptasDesignSize.Y;
-							Main.Layerform2._flex[row,ListMember.gerberPPanel_X]=Main.ptasPanelSize.X;
-							Main.Layerform2._flex[row,ListMember.gerberPPanel_Y]=Main.ptasPanelSize.Y;
-							Main.Layerform2._flex[row,ListMember.gerberPWidth]=true;
-						}
-						else
-						{
-							Main.Layerform2._flex[row,ListMember.designWidthSingle]=0;
-							Main.Layerform2._flex[row,ListMember.designHeightSingle]=0;
-							Main.Layerform2._flex[row,ListMember.gerberPPanel_X]=0;
-							Main.Layerform2._flex[row,ListMember.gerberPPanel_Y]=0;
-							Main.Layerform2._flex[row,ListMember.gerberPWidth]=false;
-						}
+						_flex[row,_MinX]=viewer.VP_MinX;
+						_flex[row,_MinY]=viewer.VP_MinY;
+						_flex[row,_MaxX]=viewer.VP_MaxX;
+						_flex[row,_MaxY]=viewer.VP_MaxY;
 					}
 				}
 			}
@@ -250,7 +251,7 @@ namespace RoutePro3000
 			ResetLayersSelection();
 			Globals.designWidthSingle=Globals.designWidth;
 			Globals.designHeightSingle=Globals.designHeight;
-			DisplayInfo();
+			UpdateBoardBounds();
 			ResetLayersSelection();
 		}
 
@@ -267,17 +268,17 @@ namespace RoutePro3000
 		{
 			try
 			{
-				if(e.Col==_fcheck0)
+				if(e.Col==_ShowCol)
 				{
-					if((bool)_flex[e.Row,_fcheck0])
-						Main.m_viewer.DrawLayer((int) _flex[e.Row,_fversion], 1, true);
+					if((bool)_flex[e.Row,_ShowCol])
+						Main.m_viewer.VP_SendLayerOnOFF((int) _flex[e.Row,_Layer], 1, true);
 					else
-						Main.m_viewer.DrawLayer((int) _flex[e.Row,_fversion], 0, false);
+						Main.m_viewer.VP_SendLayerOnOFF((int) _flex[e.Row,_Layer], 0, false);
 
-					Main.m_viewer.DrawRepaint();
+					Main.m_viewer.VP_Repaint();
 				}
 			}
-			catch (Exception exc) { App.AddLog("Error : "+exc.ToString(), 0); }
+			catch (Exception exc) { Program.WriteLog("Error : "+exc.ToString(), 0); }
 		}
 
 		private		void		_FLEX_AfterEdit(object sender, RowColEventArgs e)
@@ -293,24 +294,23 @@ namespace RoutePro3000
 			if(e.Row<1)
 				return;
 
-			if(e.Col==_fcolor)
+			if(e.Col==_ColorCol)
 			{
-				// For drill rows the colour cell is reset to Empty and the drill colour editor is
-				// opened instead.
-				if(_flex[e.Row,_fversion].ToString()==Tools._DRILLs)
+				// For drill rows the colour cell is reset to Empty: drill layers keep no single
+				// colour.
+				if(_flex[e.Row,_ProcessTypeCol].ToString()==Tools._DRILLs)
 				{
-					viewer.EditDrillColors(viewer.DrillColors);
-					_flex[e.Row,_fcolor]=Color.Empty;
+					_flex[e.Row,_ColorCol]=Color.Empty;
 					return;
 				}
 				try
 				{
-					lc=(Color)_flex.GetData(e.Row,_fcolor);
-					color=ColorToInt(lc);
-					Main.m_viewer.SetLayerColor((int) _flex[e.Row,_ftype], color, true);
-					Main.m_viewer.Repaint();
+					lc=(Color)_flex.GetData(e.Row,_ColorCol);
+					color=ColorToInt32(lc);
+					Main.m_viewer.VP_SendColor((int) _flex[e.Row,_Layer], color, true);
+					Main.m_viewer.VP_Repaint();
 				}
-				catch (Exception exc) { App.AddLog("Error : "+exc.ToString(), 0); }
+				catch (Exception exc) { Program.WriteLog("Error : "+exc.ToString(), 0); }
 			}
 			// Panel size edits only enable the update button; they are not applied here.
 			if (e.Col== _flex.Cols.IndexOf("GerberPPanel_X") || e.Col == _flex.Cols.IndexOf("GerberPPanel_Y"))
@@ -320,7 +320,7 @@ namespace RoutePro3000
 					if (!Globals.SkipEvent)
 						Main.MainForm.UpdateButton_4305.Enabled=true;
 				}
-				catch (Exception exc) { App.AddLog("Error : "+exc.ToString(), 0); }
+				catch (Exception exc) { Program.WriteLog("Error : "+exc.ToString(), 0); }
 			}
 			if(e.Col==_flex.Cols.IndexOf("alDispPx") || e.Col==_flex.Cols.IndexOf("alDispPy"))
 			{
@@ -329,7 +329,7 @@ namespace RoutePro3000
 					if (!Globals.SkipEvent)
 						Main.MainForm.UpdateButton_4305.Enabled=true;
 				}
-				catch (Exception exc) { App.AddLog("Error : "+exc.ToString(), 0); }
+				catch (Exception exc) { Program.WriteLog("Error : "+exc.ToString(), 0); }
 				try
 				{
 					// Each offset is clamped to 10..5000: 7 becomes 10 and 6000 becomes 5000. If a
@@ -358,15 +358,9 @@ namespace RoutePro3000
 			}
 		}
 
-		private void _flex_MouseMove(object sender, MouseEventArgs e)
-		{
-			Main.MainForm.MainForm_MouseMove(sender, e);
-			Main.Layerform2.Focus();
-		}
-		
 		public		void LayersProjectBoxUpdate(string boxVal)
 		{
-			ControlHandler.SetValue(xn,boxVal);
+			xn.Text=boxVal;
 		}
 
 		private void Layers2_DragEnter(object sender, DragEventArgs e)

@@ -9,33 +9,33 @@ namespace RoutePro3000
     {
         public void SetTranslation()
         {
-            _flex.SetColumnText(1, Main.LT.STD001_File, "Print", false);
-            _flex.SetColumnText(2, Main.LT.STD001_File, "Show", false);
-            _flex.SetColumnText(3, Main.LT.STD001_File, "Color", false);
-            _flex.SetColumnText(4, Main.LT.STD001_File, "Mag. X", false);
-            _flex.SetColumnText(5, Main.LT.STD001_File, "Mag. Y", false);
-            _flex.SetColumnText(6, Main.LT.STD001_File, "Shift X", false);
-            _flex.SetColumnText(7, Main.LT.STD001_File, "Shift Y", false);
-            _flex.SetColumnText(9, Main.LT.STD001_File, "Mark Height", false);
-            _flex.SetColumnText(10, Main.LT.STD001_File, "Mark Width", false);
+            _flex.Cols[1].Caption = Main.LT.T(0, "Print");
+            _flex.Cols[2].Caption = Main.LT.T(0, "Show");
+            _flex.Cols[3].Caption = Main.LT.T(0, "Color");
+            _flex.Cols[4].Caption = Main.LT.T(0, "Mag. X");
+            _flex.Cols[5].Caption = Main.LT.T(0, "Mag. Y");
+            _flex.Cols[6].Caption = Main.LT.T(0, "Shift X");
+            _flex.Cols[7].Caption = Main.LT.T(0, "Shift Y");
+            _flex.Cols[9].Caption = Main.LT.T(0, "Mark Height");
+            _flex.Cols[10].Caption = Main.LT.T(0, "Mark Width");
 
-            _flex.SetColumnText(12, Main.LT.STD001_File, "Layer", false);
-            _flex.SetColumnText(13, Main.LT.STD001_File, "File Name", false);
+            _flex.Cols[12].Caption = Main.LT.T(0, "Layer");
+            _flex.Cols[13].Caption = Main.LT.T(0, "File Name");
 
-            _flex.SetColumnText(15, Main.LT.STD001_File, "MinX", false);
-            _flex.SetColumnText(16, Main.LT.STD001_File, "MinY", false);
-            _flex.SetColumnText(17, Main.LT.STD001_File, "MaxX", false);
-            _flex.SetColumnText(18, Main.LT.STD001_File, "MaxY", false);
+            _flex.Cols[15].Caption = Main.LT.T(0, "MinX");
+            _flex.Cols[16].Caption = Main.LT.T(0, "MinY");
+            _flex.Cols[17].Caption = Main.LT.T(0, "MaxX");
+            _flex.Cols[18].Caption = Main.LT.T(0, "MaxY");
 
-            xn.Text = Main.LT.STD001_File;
+            xn.Text = Main.LT.T(0, xn.Text);
 
-            xi.Text = Main.LT.STD001_File;
-            xj.Text = Main.LT.STD001_File;
+            xi.Text = Main.LT.T(0, xi.Text);
+            xj.Text = Main.LT.T(0, xj.Text);
 
-            xa.Text = Main.LT.STD001_File;
+            xa.Text = Main.LT.T(0, xa.Text);
 
-            this.Text = Main.LT.STD001_File;
-            this.TabText = Main.LT.STD001_File;
+            this.Text = Main.LT.T(0, this.Text);
+            this.TabText = Main.LT.T(0, this.TabText);
         }
 
         public void MakePanels()
@@ -80,12 +80,10 @@ namespace RoutePro3000
                         VerRate /= (float)Main.MainForm.ScaleXY_4309.Value;
                         HorRate /= MagX;
                         VerRate /= MagY;
-                        Main.m_viewer.isAlign(layerIndex);
-                        Main.m_viewer.getLayerEnabled(layerIndex);
                         // The element count is taken once, before any copies are added, so only
                         // the layer's original dots and lines are replicated. The copies appended
                         // to the same collection during the loop are never copied again.
-                        matchPointCnt = Main.CollectionArrays[layerIndex].Count;
+                        matchPointCnt = Globals.Data_objectIdentifier[layerIndex].Count;
                         // If copying fails, it is logged for this layer only. Copies already added
                         // stay, and the layer still gets its colour and display.
                         try
@@ -103,23 +101,23 @@ namespace RoutePro3000
                                         cntLayerElement = 0;
                                         while (cntLayerElement < matchPointCnt)
                                         {
-                                            drawingObject = (DrawingObject)Main.CollectionArrays[layerIndex][cntLayerElement];
+                                            drawingObject = (DrawingObject)Globals.Data_objectIdentifier[layerIndex][cntLayerElement];
                                             switch (drawingObject.shapeType)
                                             {
                                                 case 3:
-                                                    line = (RP_Line)Main.m_viewer.RP_LINE[layerIndex][drawingObject.indexNo];
+                                                    line = (RP_Line)Globals.Data_Array[layerIndex][drawingObject.indexNo];
                                                     // Copies move by +HorRate per column in X and by
                                                     // −VerRate per row in Y. The end points are
                                                     // truncated to int.
-                                                    Main.m_viewer.RP_LINE[layerIndex].Add(new RP_Line(new Point((int)(line.LineStart.X + HorRate * cntHorArraySize), (int)(line.LineStart.Y - VerRate * cntVerArraySize)), new Point((int)(line.LineEnd.X + HorRate * cntHorArraySize), (int)(line.LineEnd.Y - VerRate * cntVerArraySize)), line.LineWidth, line.ColorIndex));
-                                                    lineIndex = Main.m_viewer.RP_LINE[layerIndex].Count - 1;
-                                                    Main.CollectionArrays[layerIndex].Add(new DrawingObject(3, lineIndex));
+                                                    Globals.Data_Array[layerIndex].Add(new RP_Line(new Point((int)(line.LineStart.X + HorRate * cntHorArraySize), (int)(line.LineStart.Y - VerRate * cntVerArraySize)), new Point((int)(line.LineEnd.X + HorRate * cntHorArraySize), (int)(line.LineEnd.Y - VerRate * cntVerArraySize)), line.LayerIndex, line.ColorIndex));
+                                                    lineIndex = Globals.Data_Array[layerIndex].Count - 1;
+                                                    Globals.Data_objectIdentifier[layerIndex].Add(new DrawingObject(3, lineIndex));
                                                     break;
                                                 case 4:
-                                                    dot = (RP_Dot)Main.m_viewer.RP_DOT[layerIndex][drawingObject.indexNo];
-                                                    Main.m_viewer.RP_DOT[layerIndex].Add(new RP_Dot(new Point((int)(dot.centerPoint.X + HorRate * cntHorArraySize), (int)(dot.centerPoint.Y - VerRate * cntVerArraySize)), dot.ColorIndex));
-                                                    dotIndex = Main.m_viewer.RP_DOT[layerIndex].Count - 1;
-                                                    Main.CollectionArrays[layerIndex].Add(new DrawingObject(4, dotIndex));
+                                                    dot = (RP_Dot)Globals.Data_Array[layerIndex][drawingObject.indexNo];
+                                                    Globals.Data_Array[layerIndex].Add(new RP_Dot(new Point((int)(dot.centerPoint.X + HorRate * cntHorArraySize), (int)(dot.centerPoint.Y - VerRate * cntVerArraySize)), dot.DrillToolNr));
+                                                    dotIndex = Globals.Data_Array[layerIndex].Count - 1;
+                                                    Globals.Data_objectIdentifier[layerIndex].Add(new DrawingObject(4, dotIndex));
                                                     break;
                                             }
                                             cntLayerElement++;
@@ -132,7 +130,7 @@ namespace RoutePro3000
                         }
                         catch (Exception ex)
                         {
-                            LoggingEventHandler.LoggingHandler(LogLevel.Error, ex.ToString());
+                            Program.WriteLog(ex.ToString(), 0);
                         }
 
                         // If column 2 does not hold a Color, the cast throws and the layer's
@@ -140,26 +138,26 @@ namespace RoutePro3000
                         try
                         {
                             layerColor = (Color)Main.Layerform2._flex.GetData(shapeIndex, 2);
-                            generatorList = SkeletonMatchFileInformationExtractor.RaiseAddAlgorithm(this, layerColor);
+                            generatorList = ColorToInt32(layerColor);
                         }
                         catch (Exception)
                         {
                             layerColor = Main.m_viewer.DefLayerColors[layerIndex];
-                            generatorList = SkeletonMatchFileInformationExtractor.RaiseAddAlgorithm(this, layerColor);
+                            generatorList = ColorToInt32(layerColor);
                         }
 
-                        Main.m_viewer.setLayerColor(layerIndex, true);
+                        Main.m_viewer.VP_ClearLayer(layerIndex, true);
 
                         // Only rows whose column 13 equals Tools._DOT_DISPENSEs get true as the
                         // last argument. If that cell is null, the exception reaches the outer
                         // catch and the remaining rows are skipped.
                         if (_flex.GetData(shapeIndex, 13).ToString() == Tools._DOT_DISPENSEs)
                         {
-                            Main.m_viewer.setShapeCS(layerIndex, layerIndex, generatorList, true, true);
+                            Main.m_viewer.VP_Showfile(layerIndex, layerIndex, generatorList, true, true);
                         }
                         else
                         {
-                            Main.m_viewer.setShapeCS(layerIndex, layerIndex, generatorList, true, false);
+                            Main.m_viewer.VP_Showfile(layerIndex, layerIndex, generatorList, true, false);
                         }
 
                         // The bounds are read after setShapeCS so that they include the copies.
@@ -174,7 +172,7 @@ namespace RoutePro3000
             }
             catch (Exception ex3)
             {
-                LoggingEventHandler.LoggingHandler(LogLevel.Error, ex3.ToString());
+                Program.WriteLog(ex3.ToString(), 0);
             }
         }
 

@@ -89,14 +89,14 @@ namespace RoutePro3000
             this._flex.TabIndex = 0;
             this._flex.Text = "";
             this._flex.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office365Colorful;
-            this._flex.AfterDragColumn += new C1.Win.C1FlexGrid.DragRowColEventHandler(this.DetachCommand);
-            this._flex.AfterFilter += new System.EventHandler(this.ListWindow);
-            this._flex.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.DetachCommand);
-            this._flex.BeforeEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.SplitDisk);
-            this._flex.OwnerDrawCell += new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this.DetachCommand);
+            this._flex.AfterDragColumn += new C1.Win.C1FlexGrid.DragRowColEventHandler(this._flex_DragRowCol);
+            this._flex.AfterFilter += new System.EventHandler(this.CellToolTip);
+            this._flex.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this._FLEX_AfterEdit);
+            this._flex.BeforeEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this._FLEX_ShowCellLabel);
+            this._flex.OwnerDrawCell += new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this._flex_OwnerDrawCell);
             this._flex.RowColChange += new System.EventHandler(this.SortXmlFile);
-            this._flex.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SplitDisk);
-            this._flex.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DetachCommand);
+            this._flex.MouseDown += new System.Windows.Forms.MouseEventHandler(this._flex_DoubleClick);
+            this._flex.MouseMove += new System.Windows.Forms.MouseEventHandler(this._flex_MouseMove);
             this._flex.MouseUp += new System.Windows.Forms.MouseEventHandler(this.SortXmlFile);
             // 
             // c1StatusBar2
@@ -128,7 +128,7 @@ namespace RoutePro3000
             this.xl.Name = "btnShowFilter";
             this.xl.SmallImage = ((System.Drawing.Image)(resources.GetObject("btnShowFilter.SmallImage")));
             this.xl.ToolTip = "";
-            this.xl.Click += new System.EventHandler(this.SplitDisk);
+            this.xl.Click += new System.EventHandler(this.buttonToolTipExpand_Click);
             // 
             // btn_OpenDispatchAddresses
             // 
@@ -147,14 +147,14 @@ namespace RoutePro3000
             this.xi.Name = "btn_OpenDb";
             this.xi.SmallImage = ((System.Drawing.Image)(resources.GetObject("btn_OpenDb.SmallImage")));
             this.xi.Text = "";
-            this.xi.Click += new System.EventHandler(this.ReplaceBuilder);
+            this.xi.Click += new System.EventHandler(this.Load_Files);
             // 
             // btn_SaveDb
             // 
             this.xj.Name = "btn_SaveDb";
             this.xj.SmallImage = ((System.Drawing.Image)(resources.GetObject("btn_SaveDb.SmallImage")));
             this.xj.Text = "";
-            this.xj.Click += new System.EventHandler(this.TestPage);
+            this.xj.Click += new System.EventHandler(this.WriteLayerXML);
             // 
             // cbMicrostepMode
             // 
@@ -213,7 +213,7 @@ namespace RoutePro3000
             this.xk.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.xk.Size = new System.Drawing.Size(100, 26);
             this.xk.TabIndex = 5;
-            this.xk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DetachCommand);
+            this.xk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Layers2_KeyDown);
             // 
             // Form1
             // 
@@ -233,7 +233,7 @@ namespace RoutePro3000
             this.TabText = "Layers";
             this.Text = "Layers";
             this.Load += new System.EventHandler(this.DetachCommand);
-            this.Shown += new System.EventHandler(this.Check);
+            this.Shown += new System.EventHandler(this.Layers2_Shown);
             ((System.ComponentModel.ISupportInitialize)(this._flex)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xa)).EndInit();

@@ -20,7 +20,7 @@ namespace RoutePro3000 {
     public partial class Layers2 : DockFloat.Docking.DockContent {
         #region Constructor
         public Layers2() {
-            SplitDisk();
+            InitializeComponent();
         }
         #endregion
 
@@ -75,8 +75,8 @@ namespace RoutePro3000 {
         static Layers2() {
             SuspendRepaintViewer = ConfigSettings.DetachCommand(41052) != 0;
             // The integer setting converts to decimal exactly.
-            valueX = new decimal(ConfigSettings.DetachCommand(41056));
-            valueY = new decimal(ConfigSettings.DetachCommand(41060));
+            wx = new decimal(ConfigSettings.DetachCommand(41056));
+            wy = new decimal(ConfigSettings.DetachCommand(41060));
             pathPosition = new decimal(ConfigSettings.DetachCommand(41064));
             filterCache = new decimal(ConfigSettings.DetachCommand(41068));
         }
@@ -85,33 +85,33 @@ namespace RoutePro3000 {
         /// <summary>
         /// Static, so one hit-test result is shared by every Layers2 panel.
         /// </summary>
-        private static C1.Win.C1FlexGrid.HitTestInfo hitTestInfo;
-        private C1.Win.C1FlexGrid.CellStyle cellStyle;
+        private static C1.Win.C1FlexGrid.HitTestInfo wv;
+        private C1.Win.C1FlexGrid.CellStyle ww;
         /// <summary>
         /// Field initializers run before the constructor body, so these two values are already set
         /// when SplitDisk is called.
         /// </summary>
         private int generatorList = ConfigSettings.DetachCommand(41044);
         private int sessionSet = ConfigSettings.DetachCommand(41048);
-        private static decimal valueX;
-        private static decimal valueY;
+        private static decimal wx;
+        private static decimal wy;
         private static decimal pathPosition;
         private static decimal filterCache;
-        private System.ComponentModel.IContainer components;
-        private C1.Win.C1List.C1Combo comboBox;
-        private C1.Win.C1Input.C1NumericEdit numericEdit;
+        private System.ComponentModel.IContainer wz;
+        private C1.Win.C1List.C1Combo xa;
+        private C1.Win.C1Input.C1NumericEdit xb;
         private C1.Win.C1SuperTooltip.C1SuperLabel superLabel;
-        private C1.Win.C1Command.C1CommandHolder commandHolder;
-        private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private C1.Win.C1Ribbon.RibbonButton ribbonButton1;
-        private C1.Win.C1Ribbon.RibbonButton ribbonButton2;
-        private C1.Win.C1Ribbon.RibbonButton ribbonButton3;
-        private C1.Win.C1Ribbon.RibbonButton ribbonButton4;
-        private FlexTextBox flexTextBox;
+        private C1.Win.C1Command.C1CommandHolder xd;
+        private System.Windows.Forms.OpenFileDialog xf;
+        private C1.Win.C1Ribbon.RibbonButton xg;
+        private C1.Win.C1Ribbon.RibbonButton xh;
+        private C1.Win.C1Ribbon.RibbonButton xi;
+        private C1.Win.C1Ribbon.RibbonButton xj;
+        private FlexTextBox xk;
         public C1.Win.C1FlexGrid.C1FlexGrid _flex;
-        private C1.Win.C1Ribbon.RibbonToggleButton ribbonToggleButton;
-        private C1.Win.C1Ribbon.C1StatusBar statusBar;
-        private C1.Win.C1Ribbon.RibbonTextBox ribbonTextBox;
+        private C1.Win.C1Ribbon.RibbonToggleButton xl;
+        private C1.Win.C1Ribbon.C1StatusBar xm;
+        private C1.Win.C1Ribbon.RibbonTextBox xn;
         public C1.Win.C1SuperTooltip.C1SuperTooltip c1SuperTooltip1;
         #endregion
     }

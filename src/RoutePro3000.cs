@@ -316,7 +316,7 @@ namespace HotSpotLib
 			hitCursor = FormEventArgs.DetachCommand();
 			toolTip = new C1SuperTooltip();
 			visualElements = new ArrayList();
-			ContextStream.DetachCommand(this, (ControlStyles)ConfigSettings.DetachCommand(7940), ConfigSettings.DetachCommand(7944) != 0);
+			SetStyle((ControlStyles)ConfigSettings.DetachCommand(7940), ConfigSettings.DetachCommand(7944) != 0);
 			DomainType.DetachCommand(this, ControlTable.DetachCommand());
 			defaultCursor = DriveCollection.DetachCommand();
 		}
@@ -328,7 +328,7 @@ namespace HotSpotLib
 
 		protected VisualElement AddVisualElement(string name, Point position)
 		{
-			VisualElement visualElement = FunctionSerializer.DetachCommand(this, name, position);
+			VisualElement visualElement = VisualElementFactory(name, position);
 			int value = DriveHelper.DetachCommand(visualElements, visualElement);
 			return visualElement;
 		}
@@ -373,13 +373,13 @@ namespace HotSpotLib
 			currentMea = mea;
 			if (ConfigSettings.DetachCommand(7916) == (int)RegistryEditor.DetachCommand(mea))
 			{
-				hitVisualElement = ReferenceInvoker.DetachCommand(this, mea);
+				hitVisualElement = HitTest(mea);
 				if (hitVisualElement != null)
 				{
 					AssemblyInfo.DetachCommand(hitCursor);
 				}
 			}
-			ConfigType.DetachCommand(this, mea);
+			base.OnMouseDown(mea);
 		}
 
 		protected override void OnMouseUp(MouseEventArgs mea)
@@ -391,14 +391,14 @@ namespace HotSpotLib
 			currentMea = mea;
 			if (hitVisualElement != null && ConfigSettings.DetachCommand(7920) == (int)RegistryEditor.DetachCommand(mea))
 			{
-				visualElement = ReferenceInvoker.DetachCommand(this, mea);
+				visualElement = HitTest(mea);
 				if (visualElement != null)
 				{
 					// The event fires only when press and release land on the same element;
 					// pressing one element and releasing over another does nothing.
 					if (visualElement == hitVisualElement)
 					{
-						StubEventArgs.DetachCommand(this);
+						ChangeState();
 						if (hotSpotEvent != null)
 						{
 							XmlFileLoader.DetachCommand(hotSpotEvent, this, ProcessConverter.DetachCommand());
@@ -407,20 +407,20 @@ namespace HotSpotLib
 				}
 				else
 				{
-					Condition.DetachCommand(this);
+					ChangeDockStyle();
 				}
 			}
 			// Cleared on every release, whatever the button, so a later release cannot match a
 			// press from an earlier gesture.
 			hitVisualElement = null;
-			SymbolProvider.DetachCommand(this, mea);
+			base.OnMouseUp(mea);
 		}
 
 		protected override void OnMouseMove(MouseEventArgs mea)
 		{
 			currentMea = mea;
-			StreamSite.DetachCommand(this);
-			NodeToken.DetachCommand(this, mea);
+			ToolTipHandling();
+			base.OnMouseMove(mea);
 		}
 
 		protected void ToolTipHandling()
@@ -435,7 +435,7 @@ namespace HotSpotLib
 			// Tooltips are only updated when the value read from the event is zero.
 			if ((int)RegistryEditor.DetachCommand(currentMea) == 0)
 			{
-				visualElement = ReferenceInvoker.DetachCommand(this, currentMea);
+				visualElement = HitTest(currentMea);
 				text = StreamInvoker.DetachCommand(32310);
 				if (visualElement != null)
 				{
@@ -444,7 +444,7 @@ namespace HotSpotLib
 					// shown.
 					if (changeStateImpl != null)
 					{
-						text = StreamScope.DetachCommand(this, CommandCollection.DetachCommand(visualElement), ControlEventArgsAdapter.DetachCommand(DeploymentLayout.DetachCommand(visualElement)), BitmapLayout.DetachCommand(visualElement), this);
+						text = ConstructTip(CommandCollection.DetachCommand(visualElement), ControlEventArgsAdapter.DetachCommand(DeploymentLayout.DetachCommand(visualElement)), BitmapLayout.DetachCommand(visualElement), this);
 					}
 					else
 					{
@@ -510,7 +510,7 @@ namespace HotSpotLib
 			}
 			if (changeStateImpl != null)
 			{
-				ActivityCollection.DetachCommand(this);
+				OnChangeState();
 			}
 		}
 
@@ -694,25 +694,25 @@ namespace RoutePro3000
 	{
 		public MyHotSpotControl()
 		{
-			SelectionTable.DetachCommand(this, this);
+			IHotSpotChangeStateImpl = this;
 			// Six elements are added, each at a configured position, and each is given state
 			// entries.
-			VisualElement visualElement = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12423), new Point(ConfigSettings.DetachCommand(8020), ConfigSettings.DetachCommand(8024)));
+			VisualElement visualElement = AddVisualElement(StreamInvoker.DetachCommand(12423), new Point(ConfigSettings.DetachCommand(8020), ConfigSettings.DetachCommand(8024)));
 			int num = CommandSite.DetachCommand(visualElement, StreamInvoker.DetachCommand(32457), ToolboxContext.DetachCommand());
 			int num2 = CommandSite.DetachCommand(visualElement, StreamInvoker.DetachCommand(32457), PaneSite.DetachCommand());
-			VisualElement visualElement2 = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12456), new Point(ConfigSettings.DetachCommand(8028), ConfigSettings.DetachCommand(8032)));
+			VisualElement visualElement2 = AddVisualElement(StreamInvoker.DetachCommand(12456), new Point(ConfigSettings.DetachCommand(8028), ConfigSettings.DetachCommand(8032)));
 			int num3 = CommandSite.DetachCommand(visualElement2, StreamInvoker.DetachCommand(32457), FormTree.DetachCommand());
 			int num4 = CommandSite.DetachCommand(visualElement2, StreamInvoker.DetachCommand(32512), DockingPaneFactory.DetachCommand());
-			VisualElement visualElement3 = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12485), new Point(ConfigSettings.DetachCommand(8036), ConfigSettings.DetachCommand(8040)));
+			VisualElement visualElement3 = AddVisualElement(StreamInvoker.DetachCommand(12485), new Point(ConfigSettings.DetachCommand(8036), ConfigSettings.DetachCommand(8040)));
 			int num5 = CommandSite.DetachCommand(visualElement3, StreamInvoker.DetachCommand(32457), ConnectionList.DetachCommand());
 			int num6 = CommandSite.DetachCommand(visualElement3, StreamInvoker.DetachCommand(32512), ConfigService.DetachCommand());
-			VisualElement visualElement4 = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12546), new Point(ConfigSettings.DetachCommand(8044), ConfigSettings.DetachCommand(8048)));
+			VisualElement visualElement4 = AddVisualElement(StreamInvoker.DetachCommand(12546), new Point(ConfigSettings.DetachCommand(8044), ConfigSettings.DetachCommand(8048)));
 			int num7 = CommandSite.DetachCommand(visualElement4, StreamInvoker.DetachCommand(32457), StreamLayout.DetachCommand());
 			int num8 = CommandSite.DetachCommand(visualElement4, StreamInvoker.DetachCommand(32512), ProcessSet.DetachCommand());
-			VisualElement visualElement5 = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12579), new Point(ConfigSettings.DetachCommand(8052), ConfigSettings.DetachCommand(8056)));
+			VisualElement visualElement5 = AddVisualElement(StreamInvoker.DetachCommand(12579), new Point(ConfigSettings.DetachCommand(8052), ConfigSettings.DetachCommand(8056)));
 			int num9 = CommandSite.DetachCommand(visualElement5, StreamInvoker.DetachCommand(32457), XmlFileOptions.DetachCommand());
 			int num10 = CommandSite.DetachCommand(visualElement5, StreamInvoker.DetachCommand(32512), ActivitySerializer.DetachCommand());
-			VisualElement visualElement6 = AssistantProvider.DetachCommand(this, StreamInvoker.DetachCommand(12614), new Point(ConfigSettings.DetachCommand(8060), ConfigSettings.DetachCommand(8064)));
+			VisualElement visualElement6 = AddVisualElement(StreamInvoker.DetachCommand(12614), new Point(ConfigSettings.DetachCommand(8060), ConfigSettings.DetachCommand(8064)));
 			int num11 = CommandSite.DetachCommand(visualElement6, StreamInvoker.DetachCommand(32457), ConditionService.DetachCommand());
 			int num12 = CommandSite.DetachCommand(visualElement6, StreamInvoker.DetachCommand(32512), ClientToken.DetachCommand());
 		}

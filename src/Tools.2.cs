@@ -30,7 +30,7 @@ namespace RoutePro3000
                 // This is the first step, before any grid change. A failure here reaches the catch
                 // with every column and caption still null or false.
                 ComponentContext.DetachCommand(ToolBoxType, ConfigSettings.DetachCommand(89760) != 0);
-                EmulatorSet.DetachCommand(TreeNodeDictionary.DetachCommand(_flex), ayy);
+                EmulatorSet.DetachCommand(TreeNodeDictionary.DetachCommand(_flex), curCellCol);
                 EmulatorSet.DetachCommand(ConnectionDictionary.DetachCommand(_flex), ConfigSettings.DetachCommand(89764));
                 Column column = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(_flex), ConfigSettings.DetachCommand(89768));
                 Column column2 = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(_flex), ConfigSettings.DetachCommand(89772));

@@ -169,7 +169,7 @@ namespace RoutePro3000
 				RouteMaterialTypes = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(94952), StreamInvoker.DetachCommand(142443));
 				LaserMaterialTypes = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(94956), StreamInvoker.DetachCommand(142532));
 				DispenseTypes = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(94960), StreamInvoker.DetachCommand(142567));
-				Method.DetachCommand(ayp, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(94964), StreamInvoker.DetachCommand(18775)));
+				Method.DetachCommand(toolCombo, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(94964), StreamInvoker.DetachCommand(18775)));
 				// ProcesTypes holds only routes and drills. ProcesTypesAll also adds the two laser
 				// and two dispense types. _MEASUREs and the two _MARTINN_ values appear in neither
 				// list.

@@ -263,7 +263,7 @@ namespace RoutePro3000
         /// This is static, so all Tools windows share one hit-test result, while cellStyle belongs
         /// to each window.
         /// </summary>
-        private static HitTestInfo hitTestInfo;
+        private static HitTestInfo ayz;
         private CellStyle cellStyle;
 
 		#region Designer generated code
@@ -340,7 +340,7 @@ namespace RoutePro3000
 				DialogInvoker.DetachCommand(this._flex, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(37364)));
 				ViewDesigner.DetachCommand(this._flex, ConfigSettings.DetachCommand(89444));
 				PcitureInfo.DetachCommand(this._flex, (C1.Win.C1FlexGrid.VisualStyle)ConfigSettings.DetachCommand(89448));
-				CommandDictionary.DetachCommand(this._flex, new C1.Win.C1FlexGrid.RowColEventHandler(this.SplitDisk));
+				CommandDictionary.DetachCommand(this._flex, new C1.Win.C1FlexGrid.RowColEventHandler(this._Flex_RowColChange));
 				ProjectSite.DetachCommand(this._flex, new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this.DetachCommand));
 				TextFileInfo.DetachCommand(this._flex, new System.EventHandler(this.SplitDisk));
 				AddinTable.DetachCommand(this._flex, new System.Windows.Forms.MouseEventHandler(this.SplitDisk));

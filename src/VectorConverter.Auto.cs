@@ -11,68 +11,68 @@ namespace RoutePro3000
         internal const int MoveToDetached = 37;
         internal string sessionSet;
         internal string pathPosition;
-        internal byte[] buffer;
-        internal byte[] MappedIp;
-        internal ControlProvider CacheVariable;
-        internal ConditionAttribute CacheCategory;
-        internal ServerQueue Handles;
-        internal TreeNodeDesigner BatchConnect;
-        internal bool ValueVariables;
+        internal byte[] jn;
+        internal byte[] jo;
+        internal ControlProvider jp;
+        internal ConditionAttribute jq;
+        internal ServerQueue jr;
+        internal TreeNodeDesigner js;
+        internal bool jt;
         internal short IsDebuggerAttached;
-        internal short diskLayoutCount;
-        internal short ParseDomainMember;
+        internal short jv;
+        internal short jw;
         internal short filterCache;
         internal short optionsPosition;
         internal short namesToken;
         internal short lineAvailable;
         internal short nextSyncObject;
-        internal byte[] BindingConverterResources;
-        internal FileAttribute FileAttribute;
-        internal DateTime LastWriteTime;
-        internal DateTime LastAccessTime;
-        internal TimeSpan TimeSpan;
-        internal string FileName;
-        internal byte[] FileContent;
-        private bool NoError;
-        internal Hashtable HashTable;
+        internal byte[] jx;
+        internal FileAttribute jy;
+        internal DateTime jz;
+        internal DateTime ka;
+        internal TimeSpan kb;
+        internal string kc;
+        internal byte[] kd;
+        private bool ke;
+        internal Hashtable kf;
         private static byte[] Guid;
         private EventHandler TryDisconnectPartition;
-        private DomainScope FreeSessionResources;
+        private DomainScope ki;
         private EventHandler UnregisterOnTreeView;
-        private DomainScope DetachDataSource;
-        private EditorDesigner ReadOnly;
-        internal PartitionInvoker DestroyProxy;
-        private IconStream RuntimeTypes;
-        private Server PartcipicantMember;
-        internal string sortMode;
+        private DomainScope kk;
+        private EditorDesigner kl;
+        internal PartitionInvoker km;
+        private IconStream kn;
+        private Server ko;
+        internal string kp;
         private bool IntegerAttributes;
-        private byte[] typeFilterList;
-        internal string symbolName;
-        internal SelectionFactory DropTarget;
-        internal System.Reflection.AssemblyName AssemblyName;
-        internal System.Reflection.Assembly Assembly;
-        internal SymbolHelper SymbolHelper;
-        internal string CacheAbsDir;
-        internal string generatorAssembly;
+        private byte[] kr;
+        internal string ks;
+        internal SelectionFactory kt;
+        internal System.Reflection.AssemblyName ku;
+        internal System.Reflection.Assembly kv;
+        internal SymbolHelper kw;
+        internal string kx;
+        internal string ky;
         internal string variableInstance;
         internal string nextGenerator;
-        private DeviceService RouteLib;
+        private DeviceService kz;
         internal string lastQuery;
         internal string wrapperInstance;
         internal string rootLock;
-        private QueueAttribute TimerQueue;
-        internal int TrapperKindType;
-        private System.Threading.ManualResetEvent SecKeyDir;
-        private System.Threading.Thread SubKeyProgram;
-        private DateTime TimerCurScrollPos;
-        private EventHandler sortModeActivity;
-        private System.Threading.ManualResetEvent ServerClassNode;
-        private System.Threading.Thread ServerAgents;
-        internal byte[] DataText;
+        private QueueAttribute la;
+        internal int lb;
+        private System.Threading.ManualResetEvent lc;
+        private System.Threading.Thread ld;
+        private DateTime le;
+        private EventHandler lf;
+        private System.Threading.ManualResetEvent lg;
+        private System.Threading.Thread lh;
+        internal byte[] li;
         /// <summary>
         /// The parameterless constructor runs first, so all defaults and the licence reset are in
         /// place before this assignment. The value goes through the property rather than the field,
-        /// so the setter's edit guard applies and the setter throws when ValueVariables is false.
+        /// so the setter's edit guard applies and the setter throws when jt is false.
         /// </summary>
         public VectorConverter(string generatorList) : this()
         {
@@ -116,34 +116,34 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// ValueVariables must be set before the reset call further down, because the reset returns
-        /// early when ValueVariables is true. In that case the licence fields keep their CLR
+        /// jt must be set before the reset call further down, because the reset returns
+        /// early when jt is true. In that case the licence fields keep their CLR
         /// defaults, and only the fields assigned in this constructor are set.
         /// </summary>
         public VectorConverter()
         {
-            this.MappedIp = null;
-            this.CacheCategory = (ConditionAttribute)ConfigSettings.DetachCommand(152336);
-            this.Handles = (ServerQueue)ConfigSettings.DetachCommand(152340);
-            this.ValueVariables = ConfigSettings.DetachCommand(152344) != 0;
-            this.NoError = ConfigSettings.DetachCommand(152348) != 0;
-            this.HashTable = new Hashtable();
-            this.sortMode = null;
+            this.jo = null;
+            this.jq = (ConditionAttribute)ConfigSettings.DetachCommand(152336);
+            this.jr = (ServerQueue)ConfigSettings.DetachCommand(152340);
+            this.jt = ConfigSettings.DetachCommand(152344) != 0;
+            this.ke = ConfigSettings.DetachCommand(152348) != 0;
+            this.kf = new Hashtable();
+            this.kp = null;
             this.IntegerAttributes = ConfigSettings.DetachCommand(152352) != 0;
-            this.DropTarget = (SelectionFactory)ConfigSettings.DetachCommand(152356);
-            this.SymbolHelper = (SymbolHelper)ConfigSettings.DetachCommand(152360);
-            this.CacheAbsDir = string.Empty;
-            this.generatorAssembly = string.Empty;
+            this.kt = (SelectionFactory)ConfigSettings.DetachCommand(152356);
+            this.kw = (SymbolHelper)ConfigSettings.DetachCommand(152360);
+            this.kx = string.Empty;
+            this.ky = string.Empty;
             this.variableInstance = string.Empty;
             this.nextGenerator = string.Empty;
-            this.RouteLib = (DeviceService)ConfigSettings.DetachCommand(152364);
+            this.kz = (DeviceService)ConfigSettings.DetachCommand(152364);
             this.wrapperInstance = string.Empty;
-            this.TrapperKindType = ConfigSettings.DetachCommand(152368);
-            this.DestroyProxy = (PartitionInvoker)ConfigSettings.DetachCommand(152372);
-            this.BatchConnect = (TreeNodeDesigner)ConfigSettings.DetachCommand(152376);
+            this.lb = ConfigSettings.DetachCommand(152368);
+            this.km = (PartitionInvoker)ConfigSettings.DetachCommand(152372);
+            this.js = (TreeNodeDesigner)ConfigSettings.DetachCommand(152376);
             // The licence fields are reset after the configuration defaults are loaded, so the
-            // reset can overwrite CacheCategory, Handles, TrapperKindType, DestroyProxy and
-            // BatchConnect with its own values.
+            // reset can overwrite jq, jr, lb, km and
+            // js with its own values.
             this.BatchBuildAssistant();
             // pathPosition is assigned after the reset, so it is always empty on a new instance
             // whatever the reset did.
@@ -152,7 +152,7 @@ namespace RoutePro3000
 
         /// <summary>
         /// This puts every licensed count, flag and cached file value back to its starting state.
-        /// While editing is allowed (ValueVariables is true) it does nothing, so values set by hand
+        /// While editing is allowed (jt is true) it does nothing, so values set by hand
         /// are not wiped.
         /// </summary>
         internal void BatchBuildAssistant()
@@ -161,34 +161,34 @@ namespace RoutePro3000
             byte[] buffer = default(byte[]);
             try
             {
-                if (this.ValueVariables)
+                if (this.jt)
                 {
                     return;
                 }
-                this.FileAttribute = (FileAttribute)ConfigSettings.DetachCommand(147508);
-                this.BindingConverterResources = null;
+                this.jy = (FileAttribute)ConfigSettings.DetachCommand(147508);
+                this.jx = null;
                 // The two timestamps are placed at opposite ends of the DateTime range.
-                this.LastWriteTime = DateTime.MinValue;
-                this.LastAccessTime = DateTime.MaxValue;
-                this.TimerCurScrollPos = DateTime.MaxValue;
-                this.FileContent = (this.DataText = null);
-                this.FileName = string.Empty;
+                this.jz = DateTime.MinValue;
+                this.ka = DateTime.MaxValue;
+                this.le = DateTime.MaxValue;
+                this.kd = (this.li = null);
+                this.kc = string.Empty;
                 this.optionsPosition = (short)ConfigSettings.DetachCommand(147512);
                 this.namesToken = (short)ConfigSettings.DetachCommand(147516);
                 this.lineAvailable = (short)ConfigSettings.DetachCommand(147520);
                 this.nextSyncObject = (short)ConfigSettings.DetachCommand(147524);
-                this.diskLayoutCount = (short)ConfigSettings.DetachCommand(147528);
-                this.ParseDomainMember = (short)ConfigSettings.DetachCommand(147532);
+                this.jv = (short)ConfigSettings.DetachCommand(147528);
+                this.jw = (short)ConfigSettings.DetachCommand(147532);
                 this.filterCache = (short)ConfigSettings.DetachCommand(147536);
                 this.IsDebuggerAttached = (short)ConfigSettings.DetachCommand(147540);
-                this.CacheVariable = (ControlProvider)ConfigSettings.DetachCommand(147544);
-                this.CacheCategory = (ConditionAttribute)ConfigSettings.DetachCommand(147548);
-                this.Handles = (ServerQueue)ConfigSettings.DetachCommand(147552);
-                this.MappedIp = null;
+                this.jp = (ControlProvider)ConfigSettings.DetachCommand(147544);
+                this.jq = (ConditionAttribute)ConfigSettings.DetachCommand(147548);
+                this.jr = (ServerQueue)ConfigSettings.DetachCommand(147552);
+                this.jo = null;
                 this.rootLock = null;
-                this.TimeSpan = default(TimeSpan);
-                this.TrapperKindType = ConfigSettings.DetachCommand(147556);
-                this.AssemblyName = null;
+                this.kb = default(TimeSpan);
+                this.lb = ConfigSettings.DetachCommand(147556);
+                this.ku = null;
             }
             catch (Exception exception)
             {
@@ -231,15 +231,15 @@ namespace RoutePro3000
                     // exactly as passed in.
                     this.sessionSet = MethodSettings.ReplaceBuilder(value);
                     this.lastQuery = null;
-                    this.DestroyProxy = (PartitionInvoker)ConfigSettings.DetachCommand(147560);
-                    // BatchConnect holds the cached check result. HasFlagAttributes only runs the
-                    // check again while BatchConnect is 0, so this reset must happen before the
+                    this.km = (PartitionInvoker)ConfigSettings.DetachCommand(147560);
+                    // js holds the cached check result. HasFlagAttributes only runs the
+                    // check again while js is 0, so this reset must happen before the
                     // call further down.
-                    this.BatchConnect = (TreeNodeDesigner)ConfigSettings.DetachCommand(147564);
-                    this.RuntimeTypes = null;
-                    this.PartcipicantMember = null;
+                    this.js = (TreeNodeDesigner)ConfigSettings.DetachCommand(147564);
+                    this.kn = null;
+                    this.ko = null;
                     this.DetachCommand();
-                    AssemblyTableDiskLayout.DetachCommand(this.HashTable);
+                    AssemblyTableDiskLayout.DetachCommand(this.kf);
                     // If the new key does not pass the check, the licence fields are reset, unless
                     // editing is allowed, in which case the reset does nothing.
                     if (!this.HasFlagAttributes())
@@ -256,7 +256,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This clears the cached check state and the entries in HashTable in the same way as
+        /// This clears the cached check state and the entries in kf in the same way as
         /// setting the key. The key and path are kept, and the check is not run here. It runs again
         /// lazily on the next read of a licence property.
         /// </summary>
@@ -266,11 +266,11 @@ namespace RoutePro3000
             {
                 this.DetachCommand();
                 this.lastQuery = null;
-                this.DestroyProxy = (PartitionInvoker)ConfigSettings.DetachCommand(147568);
-                this.BatchConnect = (TreeNodeDesigner)ConfigSettings.DetachCommand(147572);
-                this.RuntimeTypes = null;
-                this.PartcipicantMember = null;
-                AssemblyTableDiskLayout.DetachCommand(this.HashTable);
+                this.km = (PartitionInvoker)ConfigSettings.DetachCommand(147568);
+                this.js = (TreeNodeDesigner)ConfigSettings.DetachCommand(147572);
+                this.kn = null;
+                this.ko = null;
+                AssemblyTableDiskLayout.DetachCommand(this.kf);
             }
             catch (Exception exception)
             {
@@ -329,8 +329,8 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// The check runs lazily and the result is cached in BatchConnect. The check only runs
-        /// while BatchConnect is 0. After that, every call compares the cached value without
+        /// The check runs lazily and the result is cached in js. The check only runs
+        /// while js is 0. After that, every call compares the cached value without
         /// calling CloseDatabase again.
         /// </summary>
         internal bool HasFlagAttributes()
@@ -340,29 +340,29 @@ namespace RoutePro3000
             Exception exception = default(Exception);
             try
             {
-                if (this.BatchConnect == 0)
+                if (this.js == 0)
                 {
                     try
                     {
                         // The outcome of CloseDatabase is turned into one of two stored states. A
                         // true result and a false result are cached differently, so a failed check
                         // is not retried either.
-                        this.BatchConnect = (TreeNodeDesigner)(this.CloseDatabase() ? ConfigSettings.DetachCommand(147580) : ConfigSettings.DetachCommand(147576));
+                        this.js = (TreeNodeDesigner)(this.CloseDatabase() ? ConfigSettings.DetachCommand(147580) : ConfigSettings.DetachCommand(147576));
                     }
                     catch (Exception exception2)
                     {
                         // A failure during the check is not rethrown. A separate state is cached
-                        // and the exception is recorded in HashTable. Callers therefore get false
+                        // and the exception is recorded in kf. Callers therefore get false
                         // rather than an exception, and the failure stays cached until
-                        // BatchConnect is reset.
+                        // js is reset.
                         exception = exception2;
-                        this.BatchConnect = (TreeNodeDesigner)ConfigSettings.DetachCommand(147584);
-                        ConditionConverterDiskLayout.DetachCommand(this.HashTable, (PartitionInvoker)ConfigSettings.DetachCommand(147588), exception);
+                        this.js = (TreeNodeDesigner)ConfigSettings.DetachCommand(147584);
+                        ConditionConverterDiskLayout.DetachCommand(this.kf, (PartitionInvoker)ConfigSettings.DetachCommand(147588), exception);
                     }
                 }
                 // The result is true only when the cached state equals this one configured value.
                 // Any other state, including the failure state, gives false.
-                return (int)this.BatchConnect == ConfigSettings.DetachCommand(147592);
+                return (int)this.js == ConfigSettings.DetachCommand(147592);
             }
             catch (Exception exception3)
             {
@@ -398,21 +398,21 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.IsDebuggerAttached = value;
-                    // Besides storing the count, this keeps one bit of CacheVariable in step with
+                    // Besides storing the count, this keeps one bit of jp in step with
                     // it. The value compared against decides whether the bit is cleared or set.
                     // The matching bool getter reads that bit back.
                     if (this.IsDebuggerAttached == ConfigSettings.DetachCommand(147596))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147600));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147600));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147604));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147604));
                     }
                 }
                 catch (Exception generatorList)
@@ -424,7 +424,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This flag is derived from bits in CacheVariable, not stored separately. The masked bits
+        /// This flag is derived from bits in jp, not stored separately. The masked bits
         /// are compared, the result is turned into 1 or 0, and that is compared with a configured
         /// value, so the configured value decides which bit state reads as true.
         /// </summary>
@@ -435,7 +435,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147608)) == ConfigSettings.DetachCommand(147612)) ? 1 : 0) == ConfigSettings.DetachCommand(147616);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147608)) == ConfigSettings.DetachCommand(147612)) ? 1 : 0) == ConfigSettings.DetachCommand(147616);
                 }
                 catch (Exception exception)
                 {
@@ -456,7 +456,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return this.diskLayoutCount;
+                    return this.jv;
                 }
                 catch (Exception exception)
                 {
@@ -468,18 +468,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
-                    this.diskLayoutCount = value;
-                    if (this.diskLayoutCount >= ConfigSettings.DetachCommand(147620))
+                    this.jv = value;
+                    if (this.jv >= ConfigSettings.DetachCommand(147620))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147624));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147624));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147628));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147628));
                     }
                 }
                 catch (Exception exception)
@@ -497,7 +497,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147632)) == ConfigSettings.DetachCommand(147636)) ? 1 : 0) == ConfigSettings.DetachCommand(147640);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147632)) == ConfigSettings.DetachCommand(147636)) ? 1 : 0) == ConfigSettings.DetachCommand(147640);
                 }
                 catch (Exception exception)
                 {
@@ -514,7 +514,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return this.ParseDomainMember;
+                    return this.jw;
                 }
                 catch (Exception exception)
                 {
@@ -526,18 +526,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
-                    this.ParseDomainMember = value;
-                    if (this.ParseDomainMember >= ConfigSettings.DetachCommand(147644))
+                    this.jw = value;
+                    if (this.jw >= ConfigSettings.DetachCommand(147644))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147648));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147648));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147652));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147652));
                     }
                 }
                 catch (Exception exception)
@@ -555,7 +555,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147656)) == ConfigSettings.DetachCommand(147660)) ? 1 : 0) == ConfigSettings.DetachCommand(147664);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147656)) == ConfigSettings.DetachCommand(147660)) ? 1 : 0) == ConfigSettings.DetachCommand(147664);
                 }
                 catch (Exception exception)
                 {
@@ -584,18 +584,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.filterCache = value;
                     if (this.filterCache >= ConfigSettings.DetachCommand(147668))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147672));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147672));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147676));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147676));
                     }
                 }
                 catch (Exception exception)
@@ -608,7 +608,7 @@ namespace RoutePro3000
 
         /// <summary>
         /// This is a used count. It lives in a static on BatchBuildAssistant, so every instance
-        /// shares it. It is read only while the bit in CacheVariable differs from the configured
+        /// shares it. It is read only while the bit in jp differs from the configured
         /// value. Otherwise a configured constant is reported instead.
         /// </summary>
         public short ProcessBitmap
@@ -618,7 +618,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147680)) != ConfigSettings.DetachCommand(147684))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147680)) != ConfigSettings.DetachCommand(147684))
                     {
                         return (short)global::RoutePro3000.BatchBuildAssistant.k_;
                     }
@@ -630,14 +630,14 @@ namespace RoutePro3000
                     throw;
                 }
             }
-            // Writes to the used count are not guarded by ValueVariables. They are silently
+            // Writes to the used count are not guarded by jt. They are silently
             // dropped when the bit condition does not hold, and no exception is raised.
             set
             {
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147692)) != ConfigSettings.DetachCommand(147696))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147692)) != ConfigSettings.DetachCommand(147696))
                     {
                         global::RoutePro3000.BatchBuildAssistant.k_ = value;
                     }
@@ -689,7 +689,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147708)) == ConfigSettings.DetachCommand(147712)) ? 1 : 0) == ConfigSettings.DetachCommand(147716);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147708)) == ConfigSettings.DetachCommand(147712)) ? 1 : 0) == ConfigSettings.DetachCommand(147716);
                 }
                 catch (Exception exception)
                 {
@@ -722,18 +722,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.optionsPosition = value;
                     if (this.optionsPosition == ConfigSettings.DetachCommand(147720))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147724));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147724));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147728));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147728));
                     }
                 }
                 catch (Exception exception)
@@ -751,7 +751,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147732)) == ConfigSettings.DetachCommand(147736)) ? 1 : 0) == ConfigSettings.DetachCommand(147740);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147732)) == ConfigSettings.DetachCommand(147736)) ? 1 : 0) == ConfigSettings.DetachCommand(147740);
                 }
                 catch (Exception exception)
                 {
@@ -780,18 +780,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.namesToken = value;
                     if (this.namesToken == ConfigSettings.DetachCommand(147744))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147748));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147748));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147752));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147752));
                     }
                 }
                 catch (Exception exception)
@@ -813,7 +813,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147756)) != ConfigSettings.DetachCommand(147760))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147756)) != ConfigSettings.DetachCommand(147760))
                     {
                         return (short)global::RoutePro3000.BatchBuildAssistant.j_;
                     }
@@ -830,7 +830,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147768)) != ConfigSettings.DetachCommand(147772))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147768)) != ConfigSettings.DetachCommand(147772))
                     {
                         global::RoutePro3000.BatchBuildAssistant.j_ = value;
                     }
@@ -877,7 +877,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147784)) == ConfigSettings.DetachCommand(147788)) ? 1 : 0) == ConfigSettings.DetachCommand(147792);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147784)) == ConfigSettings.DetachCommand(147788)) ? 1 : 0) == ConfigSettings.DetachCommand(147792);
                 }
                 catch (Exception exception)
                 {
@@ -906,18 +906,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.lineAvailable = value;
                     if (this.lineAvailable == ConfigSettings.DetachCommand(147796))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147800));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147800));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147804));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147804));
                     }
                 }
                 catch (Exception exception)
@@ -930,7 +930,7 @@ namespace RoutePro3000
 
         /// <summary>
         /// This is a used count shared through the static BatchBuildAssistant.SortXmlFile. It is
-        /// gated on its own bit of CacheVariable.
+        /// gated on its own bit of jp.
         /// </summary>
         public short ReduceView
         {
@@ -939,7 +939,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147808)) != ConfigSettings.DetachCommand(147812))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147808)) != ConfigSettings.DetachCommand(147812))
                     {
                         return (short)global::RoutePro3000.BatchBuildAssistant.SortXmlFile;
                     }
@@ -956,7 +956,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147820)) != ConfigSettings.DetachCommand(147824))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147820)) != ConfigSettings.DetachCommand(147824))
                     {
                         global::RoutePro3000.BatchBuildAssistant.SortXmlFile = value;
                     }
@@ -1002,7 +1002,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147836)) == ConfigSettings.DetachCommand(147840)) ? 1 : 0) == ConfigSettings.DetachCommand(147844);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147836)) == ConfigSettings.DetachCommand(147840)) ? 1 : 0) == ConfigSettings.DetachCommand(147844);
                 }
                 catch (Exception exception)
                 {
@@ -1034,18 +1034,18 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     this.nextSyncObject = value;
                     if (this.nextSyncObject == ConfigSettings.DetachCommand(147848))
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147852));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147852));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147856));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147856));
                     }
                 }
                 catch (Exception exception)
@@ -1067,7 +1067,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147860)) != ConfigSettings.DetachCommand(147864))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147860)) != ConfigSettings.DetachCommand(147864))
                     {
                         return (short)global::RoutePro3000.BatchBuildAssistant.HideToolbox;
                     }
@@ -1084,7 +1084,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    if (((int)this.CacheVariable & ConfigSettings.DetachCommand(147872)) != ConfigSettings.DetachCommand(147876))
+                    if (((int)this.jp & ConfigSettings.DetachCommand(147872)) != ConfigSettings.DetachCommand(147876))
                     {
                         global::RoutePro3000.BatchBuildAssistant.HideToolbox = value;
                     }
@@ -1130,7 +1130,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147888)) == ConfigSettings.DetachCommand(147892)) ? 1 : 0) == ConfigSettings.DetachCommand(147896);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147888)) == ConfigSettings.DetachCommand(147892)) ? 1 : 0) == ConfigSettings.DetachCommand(147896);
                 }
                 catch (Exception exception)
                 {
@@ -1141,7 +1141,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag stored only as a bit in CacheVariable. The setter needs editing
+        /// This is a feature flag stored only as a bit in jp. The setter needs editing
         /// to be allowed. It sets the bit with OR for true and clears it with AND for false.
         /// Reading compares the bit against a configured value.
         /// </summary>
@@ -1152,7 +1152,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147900)) == ConfigSettings.DetachCommand(147904)) ? 1 : 0) == ConfigSettings.DetachCommand(147908);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147900)) == ConfigSettings.DetachCommand(147904)) ? 1 : 0) == ConfigSettings.DetachCommand(147908);
                 }
                 catch (Exception exception)
                 {
@@ -1164,17 +1164,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147912));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147912));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147916));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147916));
                     }
                 }
                 catch (Exception exception)
@@ -1186,7 +1186,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag held in its own bit of CacheVariable, with the same guarded
+        /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
         public bool ReduceView
@@ -1196,7 +1196,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147920)) == ConfigSettings.DetachCommand(147924)) ? 1 : 0) == ConfigSettings.DetachCommand(147928);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147920)) == ConfigSettings.DetachCommand(147924)) ? 1 : 0) == ConfigSettings.DetachCommand(147928);
                 }
                 catch (Exception exception)
                 {
@@ -1208,17 +1208,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147932));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147932));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147936));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147936));
                     }
                 }
                 catch (Exception exception)
@@ -1230,7 +1230,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag held in its own bit of CacheVariable, with the same guarded
+        /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
         public bool AddAspect
@@ -1240,7 +1240,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147940)) == ConfigSettings.DetachCommand(147944)) ? 1 : 0) == ConfigSettings.DetachCommand(147948);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147940)) == ConfigSettings.DetachCommand(147944)) ? 1 : 0) == ConfigSettings.DetachCommand(147948);
                 }
                 catch (Exception exception)
                 {
@@ -1252,17 +1252,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147952));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147952));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147956));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147956));
                     }
                 }
                 catch (Exception exception)
@@ -1274,7 +1274,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag held in its own bit of CacheVariable, with the same guarded
+        /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
         public bool FreePartition
@@ -1284,7 +1284,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147960)) == ConfigSettings.DetachCommand(147964)) ? 1 : 0) == ConfigSettings.DetachCommand(147968);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147960)) == ConfigSettings.DetachCommand(147964)) ? 1 : 0) == ConfigSettings.DetachCommand(147968);
                 }
                 catch (Exception exception)
                 {
@@ -1296,17 +1296,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147972));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147972));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147976));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147976));
                     }
                 }
                 catch (Exception exception)
@@ -1318,7 +1318,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag held in its own bit of CacheVariable, with the same guarded
+        /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
         public bool AddDialog
@@ -1328,7 +1328,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(147980)) == ConfigSettings.DetachCommand(147984)) ? 1 : 0) == ConfigSettings.DetachCommand(147988);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(147980)) == ConfigSettings.DetachCommand(147984)) ? 1 : 0) == ConfigSettings.DetachCommand(147988);
                 }
                 catch (Exception exception)
                 {
@@ -1340,17 +1340,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(147992));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(147992));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(147996));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(147996));
                     }
                 }
                 catch (Exception exception)
@@ -1362,7 +1362,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a feature flag held in its own bit of CacheVariable, with the same guarded
+        /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
         public bool UnregisterContext
@@ -1372,7 +1372,7 @@ namespace RoutePro3000
                 try
                 {
                     this.HasFlagAttributes();
-                    return ((((int)this.CacheVariable & ConfigSettings.DetachCommand(148000)) == ConfigSettings.DetachCommand(148004)) ? 1 : 0) == ConfigSettings.DetachCommand(148008);
+                    return ((((int)this.jp & ConfigSettings.DetachCommand(148000)) == ConfigSettings.DetachCommand(148004)) ? 1 : 0) == ConfigSettings.DetachCommand(148008);
                 }
                 catch (Exception exception)
                 {
@@ -1384,17 +1384,17 @@ namespace RoutePro3000
             {
                 try
                 {
-                    if (!this.ValueVariables)
+                    if (!this.jt)
                     {
                         throw TreeNodeQueueDiskLayout.DetachCommand(StreamInvoker.DetachCommand(192009));
                     }
                     if (value)
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable | ConfigSettings.DetachCommand(148012));
+                        this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(148012));
                     }
                     else
                     {
-                        this.CacheVariable = (ControlProvider)((int)this.CacheVariable & ConfigSettings.DetachCommand(148016));
+                        this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(148016));
                     }
                 }
                 catch (Exception exception)
@@ -1420,14 +1420,14 @@ namespace RoutePro3000
                 {
                     throw DriveTree.DetachCommand(StreamInvoker.DetachCommand(192094));
                 }
-                // nextGenerator and buffer must both be present as well. Either one failing its
+                // nextGenerator and jn must both be present as well. Either one failing its
                 // test refuses the check with a separate message.
-                if (MethodSettings.buz(this.nextGenerator) || MethodSettings.DetachCommand(this.buffer))
+                if (MethodSettings.buz(this.nextGenerator) || MethodSettings.DetachCommand(this.jn))
                 {
                     throw DriveTree.DetachCommand(StreamInvoker.DetachCommand(192390));
                 }
-                // The final result comes from XmlFileProvider, given this instance and buffer.
-                return XmlFileProvider.DetachCommand(this, this.buffer);
+                // The final result comes from XmlFileProvider, given this instance and jn.
+                return XmlFileProvider.DetachCommand(this, this.jn);
             }
             catch (Exception exception)
             {

@@ -212,7 +212,7 @@ namespace RoutePro3000
     }
     internal sealed class DockingPane {
 
-        internal static DockFloat.Docking.DockPane DetachCommand(DockFloat.Docking.DockContent generatorList) { return generatorList.Pane; }
+        internal static System.Windows.Forms.Control DetachCommand(DockFloat.Docking.DockContent generatorList) { return generatorList.Parent; }
     }
     internal sealed class DomainToken {
 
@@ -221,6 +221,10 @@ namespace RoutePro3000
     internal sealed class DomainTree {
 
         internal static void DetachCommand(C1.Win.C1FlexGrid.CellStyle generatorList, System.Drawing.Color sessionSet) { generatorList.BackColor = sessionSet; }
+    }
+    internal sealed class DriveLoader {
+
+        internal static void DetachCommand(DevComponents.DotNetBar.CheckBoxItem generatorList, bool sessionSet) { generatorList.Checked = sessionSet; }
     }
     internal sealed class DriveService {
 
@@ -232,7 +236,7 @@ namespace RoutePro3000
     }
     internal sealed class EditorDictionary {
 
-        internal static DockFloat.Docking.DockContentCollection DetachCommand(DockFloat.Docking.DockPanel generatorList) { return generatorList.Contents; }
+        internal static System.Collections.Generic.IList<DockFloat.Docking.IDockContent> DetachCommand(DockFloat.Docking.DockPanel generatorList) { return generatorList.Contents; }
     }
     internal sealed class EditorStack {
 
@@ -309,7 +313,7 @@ namespace RoutePro3000
     }
     internal sealed class ImageToken {
 
-        internal static void DetachCommand(DevComponents.DotNetBar.ComboBoxItem generatorList, int sessionSet) { generatorList.SelectedIndex = sessionSet; }
+        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, int sessionSet) { generatorList.SelectedIndex = sessionSet; }
     }
     internal sealed class LineDictionary {
 
@@ -538,7 +542,7 @@ namespace RoutePro3000
     }
     internal sealed class RegistryConverter {
 
-        internal static int DetachCommand(DockFloat.Docking.DockContentCollection generatorList) { return generatorList.Count; }
+        internal static int DetachCommand(System.Collections.Generic.IList<DockFloat.Docking.IDockContent> generatorList) { return generatorList.Count; }
     }
     internal sealed class RegistryList {
 
@@ -563,7 +567,7 @@ namespace RoutePro3000
     }
     internal sealed class SelectionInfo {
 
-        internal static System.Collections.Generic.IEnumerator<DockFloat.Docking.IDockContent> DetachCommand(DockFloat.Docking.DockContentCollection generatorList) { return generatorList.GetEnumerator(); }
+        internal static System.Collections.Generic.IEnumerator<DockFloat.Docking.IDockContent> DetachCommand(System.Collections.Generic.IList<DockFloat.Docking.IDockContent> generatorList) { return generatorList.GetEnumerator(); }
     }
     internal sealed class SelectionOptions {
 
@@ -600,7 +604,7 @@ namespace RoutePro3000
     }
     internal sealed class StoreLayout {
 
-        internal static DockFloat.Docking.IDockContent DetachCommand(DockFloat.Docking.DockContentCollection generatorList, int sessionSet) { return generatorList[sessionSet]; }
+        internal static DockFloat.Docking.IDockContent DetachCommand(System.Collections.Generic.IList<DockFloat.Docking.IDockContent> generatorList, int sessionSet) { return generatorList[sessionSet]; }
     }
     internal sealed class StoreSet {
 
@@ -712,7 +716,7 @@ namespace RoutePro3000
     }
     internal sealed class VectorHelper {
 
-        internal static int DetachCommand(DevComponents.DotNetBar.ComboBoxItem generatorList) { return generatorList.SelectedIndex; }
+        internal static int DetachCommand(System.Windows.Forms.ComboBox generatorList) { return generatorList.SelectedIndex; }
     }
     internal sealed class VectorInvoker {
 

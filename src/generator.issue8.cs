@@ -478,7 +478,7 @@ namespace RoutePro3000
     }
     internal sealed class ReferenceConverter {
 
-        internal static void DetachCommand(System.Windows.Forms.TrackBar generatorList, int sessionSet) { generatorList.Maximum = sessionSet; }
+        internal static void DetachCommand(DevComponents.DotNetBar.SliderItem generatorList, int sessionSet) { generatorList.Maximum = sessionSet; }
     }
     internal sealed class ReferenceService {
 

@@ -5,5 +5,11 @@ namespace DevComponents.DotNetBar
 {
 	public class Bar : ToolStrip
 	{
+		public Bar()
+		{
+			Items = new SubItemsCollection(this);
+		}
+
+		public new SubItemsCollection Items { get; }
 	}
 }

@@ -15,4 +15,5 @@ namespace DevComponents.DotNetBar
 	public enum eButtonColor { Flat, Blue, Orange, Magenta, BlueWithBackground, MagentaWithBackground, OrangeWithBackground, Office2007WithBackground, BlueOrb }
 	public enum eCircularProgressType { Line, Dot, Donut, Spoke, Pie }
 	public enum eBarType { Toolbar, MenuBar, StatusBar, DockWindow }
+	public enum eLicenseStatus { Licensed, Invalid }
 }

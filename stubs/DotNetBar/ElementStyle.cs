@@ -1,0 +1,26 @@
+// Stand-in for DevComponents.DotNetBar.ElementStyle: the drawing style (corners, borders, colour
+// scheme parts, text alignment) that DotNetBar controls keep. The stand-in controls keep it only.
+namespace DevComponents.DotNetBar
+{
+	public class ElementStyle
+	{
+		public string Class { get; set; }
+		public eCornerType CornerType { get; set; }
+		public int CornerDiameter { get; set; }
+		public eStyleTextAlignment TextAlignment { get; set; }
+		public eStyleTextAlignment TextLineAlignment { get; set; }
+		public eColorSchemePart TextColorSchemePart { get; set; }
+		public eColorSchemePart BackColorSchemePart { get; set; }
+		public eColorSchemePart BackColor2SchemePart { get; set; }
+		public int BackColorGradientAngle { get; set; }
+		public eColorSchemePart BorderColorSchemePart { get; set; }
+		public eStyleBorderType BorderLeft { get; set; }
+		public eStyleBorderType BorderRight { get; set; }
+		public eStyleBorderType BorderTop { get; set; }
+		public eStyleBorderType BorderBottom { get; set; }
+		public int BorderLeftWidth { get; set; }
+		public int BorderRightWidth { get; set; }
+		public int BorderTopWidth { get; set; }
+		public int BorderBottomWidth { get; set; }
+	}
+}
