@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Resources;
-using PopupControl;
 using C1.Win.C1Ribbon;
 using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;

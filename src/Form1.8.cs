@@ -7,13 +7,11 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Threading;
 using System.Media;
-using DevComponents.DotNetBar.Rendering;
 using System.Net.NetworkInformation;
 using AMS.Profile;
 using RoutePro3000.Properties; //need for assembly
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using PopupControl;
 using C1.Win.C1Ribbon;
 using System.Management;
 using System.Runtime.InteropServices.ComTypes;

@@ -8,8 +8,6 @@ using Microsoft.Win32;
 
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.Metro;
 
 using AMS.Profile;
 using RoutePro3000.Properties;
@@ -18,7 +16,6 @@ using DockFloat.Docking;
 using C1.Win.C1Ribbon;
 using C1.C1Pdf;
 using UsbHid;
-using PopupControl;
 
 
 using System.Collections.Generic;

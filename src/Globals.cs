@@ -3,9 +3,6 @@ using System.Collections;
 using System.Management;
 using System.Windows.Forms;
 using System.Reflection;
-using Eneter.Messaging.Framework;
-using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
-using Eneter.Messaging.MessagingSystems.TcpMessagingSystem;
 
 using DirectShowLib;
 using TouchlessLib;

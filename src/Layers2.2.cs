@@ -7,7 +7,6 @@ using C1.Win.C1FlexGrid ;
 using DockFloat.Docking ;
 using System.Management;
 using C1.Win.C1List ;
-using PopupControl ;
 
 namespace RoutePro3000
 {

@@ -232,6 +232,105 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// Reads back what WriteLayerXML writes, from the project file chosen last (project folder
+		/// and file name), which becomes the current project: the settings go back into their
+		/// controls, then the layer grid and each layer's tool grid are filled. A value missing
+		/// from the file leaves its control as it is. False when the file cannot be read.
+		/// </summary>
+		public bool ReadLayerXML(object sender, System.EventArgs e)
+		{
+			XmlDocument doc = null;
+			XmlNode node = null;
+			int i = 0;
+			int layerNr = 0;
+			try
+			{
+				doc = new XmlDocument();
+				try
+				{
+					doc.Load(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), ReferenceSettings.DetachCommand()));
+				}
+				catch (System.Exception ex)
+				{
+					FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(12420) + ex.ToString(), ConfigSettings.DetachCommand(37800));
+					return false;
+				}
+				AssemblySettings.DetachCommand(ReferenceSettings.DetachCommand());
+
+				Main.MainForm.BoardLength_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60686), Main.MainForm.BoardLength_4801.Text);
+				Main.MainForm.BoardWidth_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60709), Main.MainForm.BoardWidth_4801.Text);
+				Main.MainForm.BoardThickness_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60730), Main.MainForm.BoardThickness_4801.Text);
+				Main.MainForm.Xoffset_4303.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60759), Main.MainForm.Xoffset_4303.Text);
+				Main.MainForm.Yoffset_4303.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60774), Main.MainForm.Yoffset_4303.Text);
+				Main.MainForm.CBorigin_4303.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60789), Main.MainForm.CBorigin_4303.SelectedIndex.ToString()));
+				Main.MainForm.ScaleXY_4309.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60806), Main.MainForm.ScaleXY_4309.Text);
+				Main.MainForm.basePlateThickness_4304.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60821), Main.MainForm.basePlateThickness_4304.Text);
+				Main.MainForm.CBhpglStepSize_4604.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60858), Main.MainForm.CBhpglStepSize_4604.SelectedIndex.ToString()));
+				Main.MainForm.CBhpglSegmentsSmall_4602.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60887), Main.MainForm.CBhpglSegmentsSmall_4602.SelectedIndex.ToString()));
+				Main.MainForm.CBhpglSegmentsBig_4603.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60926), Main.MainForm.CBhpglSegmentsBig_4603.SelectedIndex.ToString()));
+				Main.MainForm.CBexcellonStepSize_4606.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60961), Main.MainForm.CBexcellonStepSize_4606.SelectedIndex.ToString()));
+				Main.MainForm.CBexcellonSort_4607.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(60998), Main.MainForm.CBexcellonSort_4607.SelectedIndex.ToString()));
+				Main.MainForm.MaterialOffsetX.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61027), Main.MainForm.MaterialOffsetX.Text);
+				Main.MainForm.MaterialOffsetY.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61058), Main.MainForm.MaterialOffsetY.Text);
+				Main.MainForm.CBcalibrate_4309.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61089), Main.MainForm.CBcalibrate_4309.Checked.ToString()));
+				Main.MainForm.CBATCenable_5332.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61112), Main.MainForm.CBATCenable_5332.Checked.ToString()));
+				Main.MainForm.CBmeasure.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61145), Main.MainForm.CBmeasure.Checked.ToString()));
+				Main.MainForm.RCBbufferMode.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61164), Main.MainForm.RCBbufferMode.Checked.ToString()));
+				Main.MainForm.CBviewLineGrid_5502.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61191), Main.MainForm.CBviewLineGrid_5502.SelectedIndex.ToString()));
+				Main.MainForm.CBviewDotGrid_5503.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61220), Main.MainForm.CBviewDotGrid_5503.SelectedIndex.ToString()));
+				Main.MainForm.IntensityLineGrid.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61247), Main.MainForm.IntensityLineGrid.Value.ToString()));
+				Main.MainForm.IntensityDotGrid.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61282), Main.MainForm.IntensityDotGrid.Value.ToString()));
+				Main.MainForm.IntensityTable.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61315), Main.MainForm.IntensityTable.Value.ToString()));
+				Main.MainForm.CBMaterialView.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61344), Main.MainForm.CBMaterialView.Checked.ToString()));
+				Main.panelize.PCBnrX.Value = decimal.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61373), Main.panelize.PCBnrX.Value.ToString()));
+				Main.panelize.PCBnrY.Value = decimal.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61386), Main.panelize.PCBnrY.Value.ToString()));
+				Main.panelize.VerSpacing.Value = decimal.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61399), Main.panelize.VerSpacing.Value.ToString()));
+				Main.panelize.HorSpacing.Value = decimal.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61420), Main.panelize.HorSpacing.Value.ToString()));
+				Main.MainForm.styleManager1.ManagerColorTint = Color.FromArgb(int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61441), Main.MainForm.styleManager1.ManagerColorTint.ToArgb().ToString())));
+				Main.MainForm.styleManager1.ManagerStyle = (DevComponents.DotNetBar.eStyle)Enum.Parse(typeof(DevComponents.DotNetBar.eStyle), GetValueLayerXML(doc, StreamInvoker.DetachCommand(61474), Main.MainForm.styleManager1.ManagerStyle.ToString()));
+				Main.qr_code.CBprinterSelection.SelectedIndex = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61499), Main.qr_code.CBprinterSelection.SelectedIndex.ToString()));
+				Main.qr_code.CBlogo.Checked = bool.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61536), Main.qr_code.CBlogo.Checked.ToString()));
+				Main.qr_code.LogoFilename = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61549), Main.qr_code.LogoFilename);
+				Main.qr_code.SizeQR.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61574), Main.qr_code.SizeQR.Value.ToString()));
+				Main.qr_code.SerialCount.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61587), Main.qr_code.SerialCount.Value.ToString()));
+				Main.qr_code.SerialDigits.Value = int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61610), Main.qr_code.SerialDigits.Value.ToString()));
+				Main.qr_code.DateTimeFormat.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61635), Main.qr_code.DateTimeFormat.Text);
+				Main.qr_code.UserInfo.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61664), Main.qr_code.UserInfo.Text);
+				Main.qr_code.UserProjectInfo.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(61681), Main.qr_code.UserProjectInfo.Text);
+				Main.qr_code.userfont = new Font(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61712), Main.qr_code.userfont.Name), float.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61764), Main.qr_code.userfont.Size.ToString())), (FontStyle)int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61737), Convert.ToInt32((object)Main.qr_code.userfont.Style).ToString())));
+
+				// The layer grid first, then one tool grid per layer row, as WriteLayerXML wrote
+				// them; a layer without its element keeps the tool grid it has.
+				node = PartitionStack.DetachCommand(doc).SelectSingleNode(ComponentService.DetachCommand(_flex));
+				if (node != null)
+				{
+					_flex.ReadXml(node);
+				}
+				i = ConfigSettings.DetachCommand(37788);
+				while (i < OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(_flex)))
+				{
+					layerNr = (int)ConditionEditor.DetachCommand(_flex, i, ConfigSettings.DetachCommand(37792));
+					node = PartitionStack.DetachCommand(doc).SelectSingleNode(StreamInvoker.DetachCommand(61789) + layerNr.ToString());
+					if (node != null)
+					{
+						if (SymbolDesigner.DetachCommand()[layerNr] == null)
+						{
+							SymbolDesigner.DetachCommand()[layerNr] = new Tools(layerNr, false);
+						}
+						SymbolDesigner.DetachCommand()[layerNr]._flex.ReadXml(node);
+					}
+					i += ConfigSettings.DetachCommand(37796);
+				}
+				return true;
+			}
+			catch (Exception ex)
+			{
+				BitmapSet.HideToolbox(ex, this, sender, e, doc, node, i, layerNr);
+				throw;
+			}
+		}
+
+		/// <summary>
 		/// Empties the viewer, cuts the layer grid down to a fixed number of rows, then releases
 		/// every layer slot in a fixed range.
 		/// </summary>

@@ -7,12 +7,7 @@ using C1.Win.C1Input;
 using C1.Win.C1FlexGrid;
 using ICSharpCode.SharpZipLib.Zip;
 using AMS.Profile;
-using UsbHid.USB;
 
-using Eneter.Messaging.DataProcessing.Serializing;
-using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
-using Eneter.Messaging.MessagingSystems.TcpMessagingSystem;
-using Eneter.Messaging.EndPoints.TypedMessages;
 
 using C1.Win.C1Command;
 

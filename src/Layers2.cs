@@ -89,7 +89,7 @@ namespace RoutePro3000 {
         private C1.Win.C1FlexGrid.CellStyle ww;
         /// <summary>
         /// Field initializers run before the constructor body, so these two values are already set
-        /// when SplitDisk is called.
+        /// when InitializeComponent is called.
         /// </summary>
         private int generatorList = ConfigSettings.DetachCommand(41044);
         private int sessionSet = ConfigSettings.DetachCommand(41048);

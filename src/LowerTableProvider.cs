@@ -14,16 +14,6 @@ namespace RoutePro3000 {
             get;
             set;
         }
-        
-        public short AddAspect {
-            get;
-            set;
-        }
-        
-        public short FreePartition {
-            get;
-            set;
-        }
 #endregion
 
 #region Methods
@@ -570,7 +560,7 @@ namespace RoutePro3000 {
             }
         }
         
-        public int ConnectDockingPane {
+        public int HeartbeatInterval {
             get {
                 try {
                     bool valid = this.bsr();

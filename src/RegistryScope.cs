@@ -1,6 +1,5 @@
 using System;
 using C1.Win.C1FlexGrid;
-using RoutePro3000Shared;
 
 namespace RoutePro3000
 {

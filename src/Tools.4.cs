@@ -5,7 +5,6 @@ using System.Xml;
 using System.Net.Sockets;
 using C1.Win.C1FlexGrid;
 using C1.C1Pdf;
-using DevComponents.AdvTree;
 
 using DockFloat.Docking;
 using ICSharpCode.SharpZipLib.Zip;
@@ -127,6 +126,43 @@ namespace RoutePro3000
                 throw;
             }
         }
+
+		/// <summary>
+		/// Last step of the window's load: a default tool window takes its rows back from the
+		/// file that WriteDefaultToolsXML writes, from the element named after its slot. Without
+		/// the file or that element the grid keeps the rows it has.
+		/// </summary>
+		private void HideToolbox(object sender, System.EventArgs e)
+		{
+			XmlDocument xmlDoc = null;
+			XmlNode node = null;
+			int index = 0;
+			try
+			{
+				index = Array.IndexOf(Globals.DefaultToolForm_Array, this);
+				if (!DefaultTools || index < 0)
+				{
+					return;
+				}
+				string fileName = PathQueue.DetachCommand(ConditionQueue.DetachCommand(PackageTree.DetachCommand()), StreamInvoker.DetachCommand(141494));
+				if (!System.IO.File.Exists(fileName))
+				{
+					return;
+				}
+				xmlDoc = new XmlDocument();
+				xmlDoc.Load(fileName);
+				node = xmlDoc.DocumentElement.SelectSingleNode(PathQueue.DetachCommand(StreamInvoker.DetachCommand(141598), MenuSite.DetachCommand(ref index)));
+				if (node != null)
+				{
+					_flex.ReadXml(node);
+				}
+			}
+			catch (System.Exception ex)
+			{
+				BitmapSet.SortXmlFile(ex, this, sender, e, xmlDoc, node, index);
+				throw;
+			}
+		}
 
 		public static void ClearDefToolTables()
 		{

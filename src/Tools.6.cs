@@ -40,6 +40,23 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// Builds the tool grid again as the window's load does (columns, type lists, the default
+		/// tools of a default tool window), once the machine settings were reloaded.
+		/// </summary>
+		public void Action_Refresh(object sender, EventArgs e)
+		{
+			try
+			{
+				DetachCommand(sender, e);
+			}
+			catch (Exception ex)
+			{
+				BitmapSet.SplitDisk(ex, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
 		/// Sets the tool grid captions and the shared type lists from Main.LT. Only the caption
 		/// variables and the two part arrays are kept, because the catch block reports them.
 		/// </summary>

@@ -253,10 +253,10 @@ namespace RoutePro3000
                     this.filterCache = AspectDictionary.DetachCommand(generatorList, offset);
                     offset += ConfigSettings.DetachCommand(149620);
                 }
-                this.ju = (short)ConfigSettings.DetachCommand(149624);
+                this.IsDebuggerAttached = (short)ConfigSettings.DetachCommand(149624);
                 if (((int)this.jp & ConfigSettings.DetachCommand(149628)) != ConfigSettings.DetachCommand(149632))
                 {
-                    this.ju = AspectDictionary.DetachCommand(generatorList, offset);
+                    this.IsDebuggerAttached = AspectDictionary.DetachCommand(generatorList, offset);
                     offset += ConfigSettings.DetachCommand(149636);
                 }
                 this.kc = string.Empty;
@@ -451,7 +451,7 @@ namespace RoutePro3000
             }
         }
 
-        public string CloseClient
+        public string Notes
         {
             get
             {

@@ -7,9 +7,6 @@ using System.Runtime.InteropServices;
 
 namespace RoutePro3000 {
 	public partial class VectorConverter {
-		public string Tag {
-			get; set;
-		}
 		/// <summary>
 		/// Builds the record in two passes. The first pass sets a presence bit in jp for each
 		/// optional part and adds that part's size to partitionTable. The second pass allocates
@@ -301,7 +298,7 @@ namespace RoutePro3000 {
 					pos += ConfigSettings.DetachCommand(150624);
 				}
 				if (((int)jp & ConfigSettings.DetachCommand(150628)) != ConfigSettings.DetachCommand(150632)) {
-					chunk = PluginHelper.DetachCommand(ju);
+					chunk = PluginHelper.DetachCommand(IsDebuggerAttached);
 					SymbolOptions.DetachCommand(chunk, retVal, pos);
 					pos += ConfigSettings.DetachCommand(150636);
 				}
@@ -395,7 +392,7 @@ namespace RoutePro3000 {
 			}
 		}
 		[ComVisible(false)]
-		public AssemblyName BatchBuildAssistant {
+		public AssemblyName LicensedAssemblyName {
 			get {
 				try {
 					bool AllocateInstance = bsr();
@@ -527,7 +524,7 @@ namespace RoutePro3000 {
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public void AllocateVector(VectorConverter generatorList) {
+		public void CopyFrom(VectorConverter generatorList) {
 			try {
 				jp = generatorList.jp;
 				jq = generatorList.jq;
@@ -547,7 +544,7 @@ namespace RoutePro3000 {
 				jv = generatorList.jv;
 				jw = generatorList.jw;
 				filterCache = generatorList.filterCache;
-				ju = generatorList.ju;
+				IsDebuggerAttached = generatorList.IsDebuggerAttached;
 				rootLock = generatorList.rootLock;
 				kb = generatorList.kb;
 				lb = generatorList.lb;

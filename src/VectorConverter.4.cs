@@ -901,7 +901,7 @@ namespace RoutePro3000
 			} // try
 		} // DeployDockingPane()
 
-		public DeviceService BatchBuildAssistant
+		public DeviceService EncodingMode
 		{
 			get
 			{
@@ -927,7 +927,7 @@ namespace RoutePro3000
 					throw; // We rethrow after processing any exceptions.
 				}
 			} // set
-		} // BatchBuildAssistant
+		} // EncodingMode
 		#endregion // Read-Only Properties
 
 
@@ -1091,7 +1091,7 @@ namespace RoutePro3000
 		#region Public Methods ====================================================================
 		/// <summary>Determines if the flag is on the bitmask, or the bitmask is set.</summary>
 		[MethodImpl(MethodImplOptions.PreserveSig)]
-		public bool AllocateVector(FileAttribute generatorList, bool sessionSet)
+		public bool HasFeature(FileAttribute generatorList, bool sessionSet)
 		{
 			try
 			{
@@ -1124,7 +1124,7 @@ namespace RoutePro3000
 				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
 				throw; // We rethrow after processing any exceptions.
 			}
-		} // AllocateVector()
+		} // HasFeature()
 
 
 		/// <summary>Determines if the bit is set in the bitmask.</summary>

@@ -8,24 +8,6 @@ namespace RoutePro3000
 {
 	public partial class VectorConverter
 	{
-		public string BatchBuildAssistant { get; set; }
-
-		public bool ProcessBitmap { get; set; }
-
-		public short ListActivity { get; set; }
-
-		public short CloseClient { get; set; }
-
-		public short RemoveDisk { get; set; }
-
-		public short GenerateSolution { get; set; }
-
-		public short ReduceView { get; set; }
-
-		public short AddDialog { get; set; }
-
-		public short UnregisterContext { get; set; }
-
 		[MethodImpl(MethodImplOptions.PreserveSig)]
 		public string ProcessBitmap(string generatorList)
 		{
@@ -375,7 +357,7 @@ namespace RoutePro3000
 		/// bsr runs first, and its result is ignored. The member call happens only when the bit
 		/// tested in jp is set.
 		/// </summary>
-		public void GenerateSolution()
+		public void ResetUsage()
 		{
 			try
 			{
@@ -799,7 +781,7 @@ namespace RoutePro3000
 			return result;
 		}
 
-		private void ReduceView()
+		private void PrepareRegistryPath()
 		{
 			try
 			{

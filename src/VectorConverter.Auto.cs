@@ -203,7 +203,7 @@ namespace RoutePro3000
         /// This property holds the licence key. Setting it discards everything derived from the
         /// previous key and checks the new key straight away.
         /// </summary>
-        public string BatchBuildAssistant
+        public string LicenseCode
         {
             get
             {
@@ -260,7 +260,7 @@ namespace RoutePro3000
         /// setting the key. The key and path are kept, and the check is not run here. It runs again
         /// lazily on the next read of a licence property.
         /// </summary>
-        public void AllocateVector()
+        public void ResetValidation()
         {
             try
             {
@@ -376,7 +376,7 @@ namespace RoutePro3000
         /// check has happened before a value is reported. The check's result is ignored here, and
         /// the stored field is returned either way.
         /// </summary>
-        public short BatchBuildAssistant
+        public short MaxCount
         {
             get
             {
@@ -428,7 +428,7 @@ namespace RoutePro3000
         /// are compared, the result is turned into 1 or 0, and that is compared with a configured
         /// value, so the configured value decides which bit state reads as true.
         /// </summary>
-        public bool ConnectDockingPane
+        public bool HasMaxCount
         {
             get
             {
@@ -449,7 +449,7 @@ namespace RoutePro3000
         /// This is a licensed count with the same guard and bit update as the others. Here the bit
         /// depends on whether the count reaches a configured threshold, not on equality.
         /// </summary>
-        public short AllocateVector
+        public short MaxInstances
         {
             get
             {
@@ -490,7 +490,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool HideOutline
+        public bool HasMaxInstances
         {
             get
             {
@@ -507,7 +507,7 @@ namespace RoutePro3000
             }
         }
 
-        public short ConnectDockingPane
+        public short MaxRunTime
         {
             get
             {
@@ -548,7 +548,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool ProcessBitmap
+        public bool HasMaxRunTime
         {
             get
             {
@@ -565,7 +565,7 @@ namespace RoutePro3000
             }
         }
 
-        public short HideOutline
+        public short MaxElapsedDays
         {
             get
             {
@@ -611,7 +611,7 @@ namespace RoutePro3000
         /// shares it. It is read only while the bit in jp differs from the configured
         /// value. Otherwise a configured constant is reported instead.
         /// </summary>
-        public short ProcessBitmap
+        public short ElapsedDays
         {
             get
             {
@@ -655,7 +655,7 @@ namespace RoutePro3000
         /// configured floor when it falls below it. For example, 10 licensed and 3 used gives 7.
         /// Both reads run the check.
         /// </summary>
-        public short ListActivity
+        public short RemainingElapsedDays
         {
             get
             {
@@ -682,7 +682,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool ListActivity
+        public bool HasMaxElapsedDays
         {
             get
             {
@@ -703,7 +703,7 @@ namespace RoutePro3000
         /// This is a licensed count stored in optionsPosition. Setting it follows the same edit
         /// guard and equality-based bit update as the other counts.
         /// </summary>
-        public short CloseClient
+        public short MaxOptions
         {
             get
             {
@@ -744,7 +744,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool CloseClient
+        public bool HasMaxOptions
         {
             get
             {
@@ -848,7 +848,7 @@ namespace RoutePro3000
         /// clamped to the configured floor. It is computed in int and wraps when cast back to
         /// short.
         /// </summary>
-        public short CheckPane
+        public short RemainingDays
         {
             get
             {
@@ -870,7 +870,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool RemoveDisk
+        public bool HasMaxDays
         {
             get
             {
@@ -887,7 +887,7 @@ namespace RoutePro3000
             }
         }
 
-        public short GenerateSolution
+        public short MaxRuns
         {
             get
             {
@@ -932,7 +932,7 @@ namespace RoutePro3000
         /// This is a used count shared through the static BatchBuildAssistant.SortXmlFile. It is
         /// gated on its own bit of jp.
         /// </summary>
-        public short ReduceView
+        public short RunsUsed
         {
             get
             {
@@ -973,7 +973,7 @@ namespace RoutePro3000
         /// This is the remaining allowance for the GenerateSolution count: GenerateSolution minus
         /// ReduceView, clamped to the configured floor.
         /// </summary>
-        public short AddAspect
+        public short RemainingRuns
         {
             get
             {
@@ -995,7 +995,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool FindMemory
+        public bool HasMaxRuns
         {
             get
             {
@@ -1015,7 +1015,7 @@ namespace RoutePro3000
         /// <summary>
         /// This is a licensed count stored in nextSyncObject, with the equality-based bit update.
         /// </summary>
-        public short FreePartition
+        public short MaxExtraCount
         {
             get
             {
@@ -1060,7 +1060,7 @@ namespace RoutePro3000
         /// This is a used count shared through the static BatchBuildAssistant.HideToolbox. Like the
         /// others, writes are dropped when its bit condition fails.
         /// </summary>
-        public short AddDialog
+        public short ExtraCount
         {
             get
             {
@@ -1101,7 +1101,7 @@ namespace RoutePro3000
         /// This is the remaining allowance for the FreePartition count: FreePartition minus
         /// AddDialog, clamped to the configured floor.
         /// </summary>
-        public short UnregisterContext
+        public short RemainingExtraCount
         {
             get
             {
@@ -1123,7 +1123,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool CheckPane
+        public bool HasMaxExtraCount
         {
             get
             {
@@ -1145,7 +1145,7 @@ namespace RoutePro3000
         /// to be allowed. It sets the bit with OR for true and clears it with AND for false.
         /// Reading compares the bit against a configured value.
         /// </summary>
-        public bool GenerateSolution
+        public bool GenerateSolutionFlag
         {
             get
             {
@@ -1189,7 +1189,7 @@ namespace RoutePro3000
         /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
-        public bool ReduceView
+        public bool ReduceViewFlag
         {
             get
             {
@@ -1233,7 +1233,7 @@ namespace RoutePro3000
         /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
-        public bool AddAspect
+        public bool AddAspectFlag
         {
             get
             {
@@ -1277,7 +1277,7 @@ namespace RoutePro3000
         /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
-        public bool FreePartition
+        public bool FreePartitionFlag
         {
             get
             {
@@ -1321,7 +1321,7 @@ namespace RoutePro3000
         /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
-        public bool AddDialog
+        public bool AddDialogFlag
         {
             get
             {
@@ -1365,7 +1365,7 @@ namespace RoutePro3000
         /// This is a feature flag held in its own bit of jp, with the same guarded
         /// OR/AND setter.
         /// </summary>
-        public bool UnregisterContext
+        public bool UnregisterContextFlag
         {
             get
             {

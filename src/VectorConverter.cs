@@ -6,12 +6,6 @@ namespace RoutePro3000
 {
     public partial class VectorConverter
     {
-        #region Properties
-
-
-        public bool ProcessBitmap { get; set; }
-
-        #endregion
         #region UserControl overrides (general behaviours)
         public void DetachCommand()
         {
@@ -67,7 +61,7 @@ namespace RoutePro3000
         #endregion
 
         #region Implementation of Ambient Properties
-        internal byte[] BatchBuildAssistant
+        internal byte[] FeatureBits
         {
             get
             {
@@ -118,7 +112,7 @@ namespace RoutePro3000
             }
         }
 
-        internal bool FreeDrive
+        internal bool HasFeatureBits
         {
             get
             {
@@ -140,7 +134,7 @@ namespace RoutePro3000
 
             }
         }
-        public FileAttribute BatchBuildAssistant
+        public FileAttribute FeatureFlags
         {
             get
             {
@@ -185,7 +179,7 @@ namespace RoutePro3000
             }
         }
 
-        public bool FormatEmulator
+        public bool HasFeatureFlags
         {
             get
             {
@@ -205,7 +199,7 @@ namespace RoutePro3000
 
             }
         }
-        public DateTime BatchBuildAssistant
+        public DateTime DateGenerated
         {
             get
             {
@@ -222,7 +216,7 @@ namespace RoutePro3000
 
             }
         }
-        public long BatchBuildAssistant
+        public long SerialNumber
         {
             get
             {
@@ -266,7 +260,7 @@ namespace RoutePro3000
             }
         }
 
-        public DateTime AllocateVector
+        public DateTime DateExpires
         {
             get
             {
@@ -311,7 +305,7 @@ namespace RoutePro3000
             }
         }
 
-        public TimeSpan BatchBuildAssistant
+        public TimeSpan UsagePeriod
         {
             get
             {
@@ -355,7 +349,7 @@ namespace RoutePro3000
 
             }
         }
-        public bool DeleteProject
+        public bool DeleteProjectFlag
         {
             get
             {
@@ -375,7 +369,7 @@ namespace RoutePro3000
 
             }
         }
-        public DateTime ConnectDockingPane
+        public DateTime DateFirstUsed
         {
             get
             {
@@ -416,7 +410,7 @@ namespace RoutePro3000
 
             }
         }
-        public string ConnectDockingPane
+        public string UserData
         {
             get
             {
@@ -477,7 +471,7 @@ namespace RoutePro3000
 
             }
         }
-        public byte[] AllocateVector
+        public byte[] MachineCode
         {
             get
             {
@@ -522,7 +516,7 @@ namespace RoutePro3000
 
             }
         }
-        public string HideOutline
+        public string MachineCodeString
         {
             get
             {

@@ -150,7 +150,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextDictionary {
 
-        protected internal static readonly ContextDictionary generatorList;
+        internal static void DetachCommand(SharedMemIO generatorList, Globals.sharedMem sessionSet) { generatorList.WriteConfig(sessionSet); }
     }
     internal sealed class ContextDictionaryDiskLayout {
 
@@ -174,7 +174,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextFactory {
 
-        internal static readonly ContextFactory generatorList;
+        internal static int DetachCommand(ref System.Drawing.Color generatorList) { return generatorList.R; }
     }
     internal sealed class ContextHelperDiskLayout {
 
@@ -299,7 +299,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextTypeDiskLayout {
 
-        internal static readonly ContextTypeDiskLayout generatorList;
+        internal static void DetachCommand(System.IntPtr generatorList, int sessionSet, int pathPosition) { System.Runtime.InteropServices.Marshal.WriteInt32(generatorList, sessionSet, pathPosition); }
     }
     /// <summary>
     /// This class shares its simple name with System.Windows.Forms.Control. Inside namespace
@@ -346,7 +346,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlDictionaryDiskLayout {
 
-        internal static readonly ControlDictionaryDiskLayout generatorList;
+        internal static int DetachCommand(viewer generatorList, bool sessionSet) { return generatorList.AddViewerYOffset(sessionSet); }
     }
     internal sealed class ControlEditor {
 
@@ -403,7 +403,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlOptions {
 
-        internal static readonly ControlOptions generatorList;
+        internal static int DetachCommand(object generatorList) { return System.Runtime.InteropServices.Marshal.SizeOf(generatorList); }
     }
     /// <summary>
     /// With Flags, ToString and Enum.Parse accept comma-separated member names. A value that
@@ -616,11 +616,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseFactory {
 
-        protected internal static readonly DatabaseFactory generatorList;
-        /// <summary>
-        /// This is a second null field. Comparing it with generatorList yields true.
-        /// </summary>
-        internal static readonly DatabaseFactory sessionSet;
+        internal static void SplitDisk(viewer generatorList) { generatorList.VP_ViewFull(); }
     }
     internal sealed class DatabaseHelper {
 
@@ -628,7 +624,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseInfo {
 
-        protected internal static readonly DatabaseInfo generatorList;
+        internal static void DetachCommand(DevComponents.Editors.IntegerInput generatorList, bool sessionSet) { generatorList.ShowUpDown = sessionSet; }
     }
     internal sealed class DatabaseInvoker {
 
@@ -696,7 +692,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseSettingsDiskLayout {
 
-        internal static readonly DatabaseSettingsDiskLayout generatorList;
+        internal static int DetachCommand(viewer generatorList, bool sessionSet) { return generatorList.AddViewerXOffset(sessionSet); }
     }
     internal sealed class DatabaseSite {
 
@@ -712,12 +708,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseTable {
 
-        internal static readonly DatabaseTable generatorList;
-        /// <summary>
-        /// The access modifiers are swapped relative to ControlConverter, but in a sealed class
-        /// both fields are reachable from the same code, and both are null.
-        /// </summary>
-        protected internal static readonly DatabaseTable sessionSet;
+        internal static void DetachCommand(DockFloat.Docking.DockContent generatorList, string sessionSet) { generatorList.TabText = sessionSet; }
     }
     internal sealed class DatabaseTableDiskLayout {
 
@@ -868,7 +859,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentServiceDiskLayout {
 
-        internal static readonly DeploymentServiceDiskLayout generatorList;
+        internal static float DetachCommand(viewer generatorList, bool sessionSet) { return generatorList.CalcViewerScaleX(sessionSet); }
     }
     internal sealed class DeploymentSet {
 
@@ -1001,7 +992,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceFactoryDiskLayout {
 
-        internal static readonly DeviceFactoryDiskLayout generatorList;
+        internal static int DetachCommand(System.IntPtr generatorList, int sessionSet) { return System.Runtime.InteropServices.Marshal.ReadInt32(generatorList, sessionSet); }
     }
     internal sealed class DeviceHelper {
 

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Threading;
 using System.Linq;
-using Eneter.Messaging.EndPoints.TypedMessages;
-using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
-using Eneter.Messaging.MessagingSystems.TcpMessagingSystem;
 using AMS.Profile;
 
 namespace RoutePro3000

@@ -11,7 +11,11 @@ namespace DockFloat.Docking
 			DockAreas = DockAreas.Float | DockAreas.DockLeft | DockAreas.DockRight | DockAreas.DockTop | DockAreas.DockBottom | DockAreas.Document;
 			CloseButton = true;
 			CloseButtonVisible = true;
+			AutoHidePortion = 0.25;
+			DockHandler = new DockContentHandler(this);
 		}
+
+		public DockContentHandler DockHandler { get; }
 
 		public DockPanel DockPanel { get; private set; }
 		public DockState DockState { get; private set; }
@@ -21,6 +25,7 @@ namespace DockFloat.Docking
 		public bool CloseButtonVisible { get; set; }
 		/// <summary>Closing only hides the content, so it can be shown again.</summary>
 		public bool HideOnClose { get; set; }
+		public double AutoHidePortion { get; set; }
 
 		public void Show(DockPanel dockPanel)
 		{
@@ -41,11 +46,25 @@ namespace DockFloat.Docking
 			FormBorderStyle = FormBorderStyle.None;
 			switch (dockState)
 			{
-				case DockState.DockLeft: case DockState.DockLeftAutoHide: Dock = DockStyle.Left; break;
-				case DockState.DockRight: case DockState.DockRightAutoHide: Dock = DockStyle.Right; break;
-				case DockState.DockTop: case DockState.DockTopAutoHide: Dock = DockStyle.Top; break;
-				case DockState.DockBottom: case DockState.DockBottomAutoHide: Dock = DockStyle.Bottom; break;
-				default: Dock = DockStyle.Fill; break;
+				case DockState.DockLeft: case DockState.DockLeftAutoHide:
+					Dock = DockStyle.Left;
+					Width = dockPanel.SidePixels(dockPanel.DockLeftPortion, dockPanel.Width);
+					break;
+				case DockState.DockRight: case DockState.DockRightAutoHide:
+					Dock = DockStyle.Right;
+					Width = dockPanel.SidePixels(dockPanel.DockRightPortion, dockPanel.Width);
+					break;
+				case DockState.DockTop: case DockState.DockTopAutoHide:
+					Dock = DockStyle.Top;
+					Height = dockPanel.SidePixels(dockPanel.DockTopPortion, dockPanel.Height);
+					break;
+				case DockState.DockBottom: case DockState.DockBottomAutoHide:
+					Dock = DockStyle.Bottom;
+					Height = dockPanel.SidePixels(dockPanel.DockBottomPortion, dockPanel.Height);
+					break;
+				default:
+					Dock = DockStyle.Fill;
+					break;
 			}
 			if (!dockPanel.Contents.Contains(this))
 				dockPanel.Contents.Add(this);

@@ -1,19 +1,49 @@
 // Stand-in for DockFloat.Docking.DockPanel: the panel that docking contents are shown in.
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DockFloat.Docking
 {
 	public class DockPanel : Panel
 	{
-		private readonly List<IDockContent> contents = new List<IDockContent>();
-
-		/// <summary>The contents shown in this panel, in the order they were shown.</summary>
-		public IList<IDockContent> Contents
+		public DockPanel()
 		{
-			get { return contents; }
+			DockLeftPortion = DockRightPortion = DockTopPortion = DockBottomPortion = 0.25;
 		}
 
+		/// <summary>The contents shown in this panel, in the order they were shown.</summary>
+		public DockContentCollection Contents { get; } = new DockContentCollection();
+
 		public DocumentStyle DocumentStyle { get; set; }
+
+		/// <summary>Size of a side's contents: up to 1 a share of the panel, above 1 pixels.</summary>
+		public double DockLeftPortion { get; set; }
+		public double DockRightPortion { get; set; }
+		public double DockTopPortion { get; set; }
+		public double DockBottomPortion { get; set; }
+
+		/// <summary>Stops laying out the contents until AttachLayoutEvents (the flag is the caller's setting).</summary>
+		public void DetachLayoutEvents(bool setting)
+		{
+			SuspendLayout();
+		}
+
+		public void AttachLayoutEvents()
+		{
+			ResumeLayout();
+		}
+
+		internal int SidePixels(double portion, int whole)
+		{
+			return portion > 1 ? (int)portion : (int)(portion * whole);
+		}
+	}
+
+	public class DockContentCollection : System.Collections.ObjectModel.Collection<IDockContent>
+	{
+	}
+
+	/// <summary>A pane of a dock panel (the stand-in panel holds the contents directly).</summary>
+	public class DockPane : Panel
+	{
 	}
 }

@@ -1,7 +1,26 @@
-// Stand-in for DockFloat.Docking.IDockContent: what a DockPanel holds.
+// Stand-in for DockFloat.Docking.IDockContent and DockContentHandler: what a DockPanel holds, and
+// the handler that reaches its form.
+using System.Windows.Forms;
+
 namespace DockFloat.Docking
 {
 	public interface IDockContent
 	{
+		DockContentHandler DockHandler { get; }
+	}
+
+	public class DockContentHandler
+	{
+		public DockContentHandler(Form form)
+		{
+			Form = form;
+		}
+
+		public Form Form { get; }
+
+		public void Close()
+		{
+			Form.Close();
+		}
 	}
 }

@@ -65,9 +65,9 @@ namespace DevComponents.DotNetBar
 	}
 
 	/// <summary>A tab of the ribbon: clicking it selects it.</summary>
-	public class RibbonTabItem : BaseItem
+	public class RibbonTabItem : ButtonItem
 	{
-		public RibbonTabItem() : base(new CheckBox { Appearance = Appearance.Button, AutoCheck = false, AutoSize = true })
+		public RibbonTabItem()
 		{
 			Click += delegate
 			{
@@ -78,12 +78,6 @@ namespace DevComponents.DotNetBar
 		}
 
 		public RibbonPanel Panel { get; set; }
-
-		public bool Checked
-		{
-			get { return ((CheckBox)Control).Checked; }
-			set { ((CheckBox)Control).Checked = value; }
-		}
 	}
 
 	public class RibbonPanel : Panel

@@ -11,6 +11,11 @@ namespace DevComponents.DotNetBar
 		protected BaseItem(Control control) : base(control)
 		{
 		}
+
+		public bool InvokeRequired
+		{
+			get { return Control.InvokeRequired; }
+		}
 	}
 
 	/// <summary>A button; with AutoCheckOnClick it toggles Checked on each click.</summary>
@@ -87,11 +92,6 @@ namespace DevComponents.DotNetBar
 		{
 			get { return Box.SelectedIndex; }
 			set { Box.SelectedIndex = value; }
-		}
-
-		public bool InvokeRequired
-		{
-			get { return Box.InvokeRequired; }
 		}
 
 		public event System.EventHandler SelectedIndexChanged;

@@ -1,14 +1,14 @@
-// Stand-in for the DevComponents.DotNetBar super tab control: SuperTabControl (a tab control),
-// SuperTabItem (one of its tab pages), SuperTabControlPanel (a panel on a page).
+// Stand-in for the DevComponents.DotNetBar super tab control: SuperTabControl, SuperTabItem (a tab,
+// one of its items) and SuperTabControlPanel (the panel a tab shows).
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-	public class SuperTabControl : TabControl
+	public class SuperTabControl : Control
 	{
 	}
 
-	public class SuperTabItem : TabPage
+	public class SuperTabItem : ButtonItem
 	{
 	}
 

@@ -1,13 +1,42 @@
-// Stand-in for DevComponents.Editors: IntegerInput and DoubleInput number boxes.
+// Stand-in for DevComponents.Editors: IntegerInput and DoubleInput number boxes (up-down boxes
+// limited to MinValue..MaxValue).
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 
 namespace DevComponents.Editors
 {
 	public class IntegerInput : NumericUpDown
 	{
+		public IntegerInput()
+		{
+			Minimum = int.MinValue;
+			Maximum = int.MaxValue;
+		}
+
+		public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+		public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
+		public bool ShowUpDown { get; set; }
+
+		public int MinValue
+		{
+			get { return (int)Minimum; }
+			set { Minimum = value; }
+		}
+
+		public int MaxValue
+		{
+			get { return (int)Maximum; }
+			set { Maximum = value; }
+		}
 	}
 
 	public class DoubleInput : NumericUpDown
 	{
+		public DoubleInput()
+		{
+			Minimum = decimal.MinValue;
+			Maximum = decimal.MaxValue;
+			DecimalPlaces = 2;
+		}
 	}
 }

@@ -2,10 +2,6 @@
 // colours a metro colour table is built from.
 using System.Drawing;
 
-namespace DevComponents.DotNetBar.Metro
-{
-}
-
 namespace DevComponents.DotNetBar.Metro.ColorTables
 {
 	public class MetroColorGeneratorParameters

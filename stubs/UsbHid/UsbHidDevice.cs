@@ -1,0 +1,44 @@
+// Stand-in for UsbHid.UsbHidDevice (a USB HID device found by vendor and product id). No USB device
+// is found on this machine: Connect fails and the device stays disconnected.
+using System;
+
+namespace UsbHid
+{
+	public class UsbHidDevice : IDisposable
+	{
+		public delegate void DataReceivedDelegate(byte[] data);
+		public delegate void ConnectedDelegate();
+		public delegate void DisConnectedDelegate();
+
+		public UsbHidDevice(int vid, int pid)
+		{
+			VendorId = vid;
+			ProductId = pid;
+		}
+
+		public int VendorId { get; private set; }
+		public int ProductId { get; private set; }
+		public bool IsDeviceConnected { get; private set; }
+
+		public event DataReceivedDelegate DataReceived;
+		public event ConnectedDelegate OnConnected;
+		public event DisConnectedDelegate OnDisConnected;
+
+		/// <summary>Looks for the device: there is none here, so this is false.</summary>
+		public bool Connect()
+		{
+			IsDeviceConnected = false;
+			return false;
+		}
+
+		public void Disconnect()
+		{
+			IsDeviceConnected = false;
+		}
+
+		public void Dispose()
+		{
+			Disconnect();
+		}
+	}
+}
