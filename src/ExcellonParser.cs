@@ -50,17 +50,18 @@ namespace RoutePro3000
 			
 			try
 			{
-				for (j= 0 ; j < ((FlexGrid)ToolsTable.grid).Rows.Count ; j++)
+				// Row 0 is the grid's header, as in SetDrillTools.
+				for (j= 1 ; j < Globals.ToolForm_Array[Globals.CurrentLayer]._flex.Rows.Count ; j++)
 				{
-					NrCommon = (int) ((FlexGrid)ToolsTable.grid)[j,COL_NrCommon];
+					NrCommon = (int) Globals.ToolForm_Array[Globals.CurrentLayer]._flex[j,Tools._ToolNrCol];
 					
 					x = 0;
 					y = 0;
 								
-					for (i=0 ; i < MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList.Count -1 ; i++)
+					for (i=0 ; i < Globals.Data_objectIdentifier[Globals.CurrentLayer].Count -1 ; i++)
 					{
-						tempObj = (DrawingObject)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[i];
-						temp = (RP_Dot)((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList[tempObj.indexNo];
+						tempObj = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][i];
+						temp = (RP_Dot)Globals.Data_Array[Globals.CurrentLayer][tempObj.indexNo];
 						
 						if (temp.DrillToolNr == NrCommon)
 						{
@@ -71,10 +72,10 @@ namespace RoutePro3000
 							Ypos = (double)(-temp.GetMashinCoordinates().Y - y);
 							distSorted = Math.Sqrt(Math.Pow(Xpos, 2) + Math.Pow(Ypos, 2));
 							
-							for ( int k = i + 1 ; k < MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList.Count - 1 ; k ++ )
+							for ( int k = i + 1 ; k < Globals.Data_objectIdentifier[Globals.CurrentLayer].Count - 1 ; k ++ )
 							{
-								tempObjSorted = (DrawingObject)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[k];
-								temp = (RP_Dot)((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList[tempObjSorted.indexNo];
+								tempObjSorted = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][k];
+								temp = (RP_Dot)Globals.Data_Array[Globals.CurrentLayer][tempObjSorted.indexNo];
 							
 								if (temp.DrillToolNr == NrCommon)
 								{
@@ -92,8 +93,8 @@ namespace RoutePro3000
 									{
 										// Swapping keeps every object in the list. Only the order
 										// changes, so later rows still find all holes.
-										MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[i] = tempObjSorted;
-										MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[k] = tempObj;
+										Globals.Data_objectIdentifier[Globals.CurrentLayer][i] = tempObjSorted;
+										Globals.Data_objectIdentifier[Globals.CurrentLayer][k] = tempObj;
 										
 										tempObj = tempObjSorted;
 										tempPointSorted = tempPoint;
@@ -112,7 +113,7 @@ namespace RoutePro3000
 			}
 			catch(Exception e)
 			{
-				MessageBox.Show(Converter.GetCultureProperty(e.Message));
+				MessageBox.Show(Main.LT.T(0, e.Message));
 			}
 		}
 	
@@ -136,8 +137,8 @@ namespace RoutePro3000
 		{
 			int ii = left;
 			int j = right;
-			PenObject i = (PenObject)PenArray.penArray[left];
-			PenObject j_p = (PenObject)PenArray.penArray[right];
+			PenObject i = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][left];
+			PenObject j_p = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][right];
 
 			int pivot = i.PenNr;
 
@@ -147,27 +148,27 @@ namespace RoutePro3000
 				while ((j_p.PenNr >= pivot) && (left < right)) 
 				{
 					right = right - 1;
-					j_p = (PenObject)PenArray.penArray[right];
+					j_p = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][right];
 				}
 		
 				if (left != right)
 				{
 					i = j_p;
 					left += 1;
-					i = (PenObject)PenArray.penArray[left];
+					i = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][left];
 				}
 
 				while ((i.PenNr <= pivot) && (left < right)) 
 				{
 					left = left + 1;
-					i = (PenObject)PenArray.penArray[left];
+					i = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][left];
 				}
 		
 				if (left != right)
 				{
 					j_p = i;
 					right = right - 1;
-					j_p = (PenObject)PenArray.penArray[right];
+					j_p = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][right];
 				}
 			}
 			i.PenNr = pivot;
@@ -207,21 +208,21 @@ namespace RoutePro3000
 			try
 			{
 				// Row 0 is skipped and is not read as a tool.
-				for (int row = 1 ; row < ((FlexGrid)ToolsTable.grid).Rows.Count ; row ++)
+				for (int row = 1 ; row < Globals.ToolForm_Array[Globals.CurrentLayer]._flex.Rows.Count ; row ++)
 				{
-					actNr = (int)((FlexGrid)ToolsTable.grid)[row,COL_ToolNr];
+					actNr = (int)Globals.ToolForm_Array[Globals.CurrentLayer]._flex[row,Tools._ToolNrCol];
 
-					((FlexGrid)ToolsTable.grid)[row,COL_FirstDrill] = lastNr;
+					Globals.ToolForm_Array[Globals.CurrentLayer]._flex[row,Tools._StartPosition] = lastNr;
 
 					cnt = 0;
 
-                    for (int i = lastNr ; i < MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList.Count  ; i++)
+                    for (int i = lastNr ; i < Globals.Data_objectIdentifier[Globals.CurrentLayer].Count  ; i++)
                     {
                         // Slot lastNr + cnt is the next free place in the current tool's group. A
                         // matching hole there is counted in place; otherwise a matching hole at i
                         // is swapped into it.
-                        tempObj1 = (DrawingObject)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[lastNr + cnt];
-                        temp1 = (RP_Dot)((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList[tempObj1.indexNo];
+                        tempObj1 = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][lastNr + cnt];
+                        temp1 = (RP_Dot)Globals.Data_Array[Globals.CurrentLayer][tempObj1.indexNo];
 
 						if (temp1.DrillToolNr == actNr)
 						{
@@ -229,13 +230,13 @@ namespace RoutePro3000
 						}
 						else
 						{
-							tempObj2 = (DrawingObject)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[i];
-							temp2 = (RP_Dot)((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList[tempObj2.indexNo];
+							tempObj2 = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][i];
+							temp2 = (RP_Dot)Globals.Data_Array[Globals.CurrentLayer][tempObj2.indexNo];
 
 							if (temp2.DrillToolNr == actNr)
 							{
-								MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[lastNr + cnt] = tempObj2;
-								MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList[i] = tempObj1;
+								Globals.Data_objectIdentifier[Globals.CurrentLayer][lastNr + cnt] = tempObj2;
+								Globals.Data_objectIdentifier[Globals.CurrentLayer][i] = tempObj1;
 								cnt ++;
 							}
 						}
@@ -243,13 +244,13 @@ namespace RoutePro3000
 
                     lastNr = lastNr + cnt;
 
-					((FlexGrid)ToolsTable.grid)[row,COL_NrDrillCommon] = cnt;
+					Globals.ToolForm_Array[Globals.CurrentLayer]._flex[row,Tools._ToolCount] = cnt;
 				}
 			}
 			
 			catch(Exception e)
 			{
-				MessageBox.Show(Converter.GetCultureProperty(e.Message));
+				MessageBox.Show(Main.LT.T(0, e.Message));
 			}
 		}
 
@@ -393,12 +394,12 @@ namespace RoutePro3000
 			PenObject tempPen;
 			string retVal = "";
 
-			s = StrFunk.ReplaceString(s, "T0", "T");
+			s = s.Replace("T0", "T");
 			// "F00" is replaced before "F0" so the longer run is handled first.
-			s = StrFunk.ReplaceString(s, "F00", "F");
-			s = StrFunk.ReplaceString(s, "F0", "F");
-			s = StrFunk.ReplaceString(s, "S00", "S");
-			s = StrFunk.ReplaceString(s, "S0", "S");
+			s = s.Replace("F00", "F");
+			s = s.Replace("F0", "F");
+			s = s.Replace("S00", "S");
+			s = s.Replace("S0", "S");
 
 			string[] sSplit = s.Split(charsToSplit);
 			// sSplit[0]= "$T"
@@ -446,17 +447,17 @@ namespace RoutePro3000
 					
 							// Search for Pen fit to Toolize
 
-							for (NrPen = 0; NrPen < PenArray.penArray.Count; NrPen ++)
+							for (NrPen = 0; NrPen < Globals.Data_PenSizes[Globals.CurrentLayer].Count; NrPen ++)
 							{
-								tempPen = (PenObject) PenArray.penArray[NrPen];
+								tempPen = (PenObject) Globals.Data_PenSizes[Globals.CurrentLayer][NrPen];
 
 								// An existing pen only gets its width updated here, and the method
 								// returns at once.
 								if (tempPen.PenNr == CurrentTool)
 								{
 									// PenTool Nr exist 
-									tempPen.Width = (float) toolSizePrec;
-									PenArray.penArray[NrPen] = tempPen;
+									tempPen.Width = toolSizePrec;
+									Globals.Data_PenSizes[Globals.CurrentLayer][NrPen] = tempPen;
 
 									retVal ="NO NEW PEN";
 
@@ -464,12 +465,12 @@ namespace RoutePro3000
 								}
 							}
 
-							int i_p = PenArray.penArray.Add(new PenObject(CurrentTool, toolSizePrec, true));
+							int i_p = Globals.Data_PenSizes[Globals.CurrentLayer].Add(new PenObject(CurrentTool, toolSizePrec, true));
 
 						}
 						catch(Exception e)
 						{
-							MessageBox.Show(Converter.GetCultureProperty(e.Message));
+							MessageBox.Show(Main.LT.T(0, e.Message));
 						}
 
 						foundTool = true;
@@ -483,19 +484,19 @@ namespace RoutePro3000
 
 			if (!foundTool)
 			{
-				for (NrPen = 0; NrPen < PenArray.penArray.Count; NrPen ++)
+				for (NrPen = 0; NrPen < Globals.Data_PenSizes[Globals.CurrentLayer].Count; NrPen ++)
 				{
-					tempPen = (PenObject) PenArray.penArray[NrPen];
+					tempPen = (PenObject) Globals.Data_PenSizes[Globals.CurrentLayer][NrPen];
 
 					if (tempPen.PenNr == CurrentTool)
 					{
 						tempPen.Used = true;
-						PenArray.penArray[NrPen] = tempPen;
+						Globals.Data_PenSizes[Globals.CurrentLayer][NrPen] = tempPen;
 						return "NO NEW PEN";
 					}
 				}
 				// A tool selected without any known definition gets a pen of width 0.
-				int i_p = PenArray.penArray.Add(new PenObject(CurrentTool, 0, true));
+				int i_p = Globals.Data_PenSizes[Globals.CurrentLayer].Add(new PenObject(CurrentTool, 0, true));
 			}
 			return "NO NEW PEN";
 		}
@@ -510,23 +511,23 @@ namespace RoutePro3000
 
 				// sSplit[1] is the X value and sSplit[2] the Y value, so X must come before Y on
 				// the line. Without Y the previous Y is kept.
-				CurrentPosition.X = Convert.ToInt32(Convert.ToDouble(sSplit[1]) * RESOLUTION_EXCELLON) + MDIPrimaryForm.mOffset.X;
+				CurrentPosition.X = Convert.ToInt32(Convert.ToDouble(sSplit[1]) * RESOLUTION_EXCELLON);
 
 				if (s.IndexOf("Y") >= 0)
 				{
-					CurrentPosition.Y = Convert.ToInt32(Convert.ToDouble(sSplit[2]) * RESOLUTION_EXCELLON) + MDIPrimaryForm.mOffset.Y;
+					CurrentPosition.Y = Convert.ToInt32(Convert.ToDouble(sSplit[2]) * RESOLUTION_EXCELLON);
 				}
 
 				// Y is negated after the offset is added, so dots are stored with the Y axis
 				// flipped.
-				io = ((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList.Add(new RP_Dot(new Point(CurrentPosition.X, -CurrentPosition.Y), CurrentTool));
+				io = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Dot(new Point(CurrentPosition.X, -CurrentPosition.Y), CurrentTool));
 
-				int err = MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList.Add(new DrawingObject(DrawingObjectType.Dot, io));
+				int err = Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(DrawingObjectType.Dot, io));
 
 			}
 			catch(Exception e)
 			{
-				MessageBox.Show(Converter.GetCultureProperty(e.Message));
+				MessageBox.Show(Main.LT.T(0, e.Message));
 			}
 			
 			return "X";
@@ -541,21 +542,68 @@ namespace RoutePro3000
 				string[] sSplit = s.Split(charsToSplit);
 
 				// X keeps its last value.
-				CurrentPosition.Y = Convert.ToInt32(Convert.ToDouble(sSplit[1]) * RESOLUTION_EXCELLON) + MDIPrimaryForm.mOffset.Y;
+				CurrentPosition.Y = Convert.ToInt32(Convert.ToDouble(sSplit[1]) * RESOLUTION_EXCELLON);
 
-				io = ((SingleDC)MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC]).dotList.Add(new RP_Dot(new Point(CurrentPosition.X, -CurrentPosition.Y), CurrentTool));
+				io = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Dot(new Point(CurrentPosition.X, -CurrentPosition.Y), CurrentTool));
 
-				int err = MDIPrimaryForm.DC[MDIPrimaryForm.CurrentWorkingDC].objectList.Add(new DrawingObject(DrawingObjectType.Dot, io));
+				int err = Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(DrawingObjectType.Dot, io));
 		
 			}
 			catch(Exception e)
 			{
-				MessageBox.Show(Converter.GetCultureProperty(e.Message));
+				MessageBox.Show(Main.LT.T(0, e.Message));
 			}
 			
 			return "Y";
 		}
 		
+
+		/// <summary>
+		/// Reads a drill file into the current layer (Globals.CurrentLayer): clears the layer's pen
+		/// list, restarts the data and tool state, then hands each line to the handler named by its
+		/// leading letters (X, Y, T, M, G, C, INCH, METRIC); a '%' line goes to START. A line
+		/// that fails is logged and the next one is read. mode is the end-style flag of the HPGL
+		/// import, which holes do not use.
+		/// </summary>
+		public static void ParseExcellonFile(string textFile, bool mode)
+		{
+			System.IO.StreamReader ExcellonReader = null;
+			string command;
+
+			Globals.Data_PenSizes[Globals.CurrentLayer].Clear();
+			StartData = false;
+			CurrentTool = 1;
+			CurrentPosition = new Point(0, 0);
+
+			theSourceFile = new System.IO.FileInfo(textFile);
+			try
+			{
+				ExcellonReader = theSourceFile.OpenText();
+			}
+			catch(Exception e)
+			{
+				MessageBox.Show(Main.LT.T(0, e.Message));
+				return;
+			}
+
+			while (GetLineFromExcellonfile(ExcellonReader, out ExcelloncmdLine))
+			{
+				command = ExcelloncmdLine.StartsWith("%") ? "START" : Regex.Match(ExcelloncmdLine, "^[A-Z]+").Value;
+				if (command.Length == 0)
+					continue;
+
+				try
+				{
+					Helpers.FindHPGLCommand(typeof(ExcellonParser).FullName, command, ExcelloncmdLine);
+				}
+				catch(Exception e)
+				{
+					Program.WriteLog(string.Concat("error ", Helpers.AddException(e)), 0);
+				}
+			}
+			ExcellonReader.Close();
+			theSourceFile = null;
+		}
  
 		private static bool GetLineFromExcellonfile(System.IO.StreamReader ExcellonReader, out string ExcelloncmdLine)  
 		{

@@ -277,7 +277,7 @@ namespace RoutePro3000
 				ribbonControl1.Enabled = false;
 				QueueConverter.DetachCommand(Information, false);
 				RegistryList.DetachCommand(Main.m_viewer, ProfileService.DetachCommand(-391), false);
-				Main.m_viewer.Clear();
+				Main.m_viewer.VP_ClearAllLayers();
 			}
 			else  // other menu tab
 			{
@@ -336,7 +336,7 @@ namespace RoutePro3000
 				ribbonControl1.Enabled = false;
 				QueueConverter.DetachCommand(Information, false);
 				RegistryList.DetachCommand(Main.m_viewer, ProfileService.DetachCommand(-391), false);
-				Main.m_viewer.Clear();
+				Main.m_viewer.VP_ClearAllLayers();
 			}
 			else  // other menu tab
 			{

@@ -474,7 +474,7 @@ namespace RoutePro3000
             {
                 // The line is only drawn when goTo is set, but its selection and highlight are
                 // always cleared.
-                Main.m_viewer.DrawLine(line, 100, true, true, false, goTo);
+                Main.m_viewer.VP_AddCommand(line, 100, true, true, false, goTo);
             }
             line.Selected = false;
             line.Highlighted = false;
@@ -487,16 +487,16 @@ namespace RoutePro3000
             {
                 if (goTo)
                 {
-                    Main.m_viewer.DrawDot(dot, 100, true, true, false, true, false, goTo);
+                    Main.m_viewer.VP_AddCommand(dot, 100, true, true, false, true, false, goTo);
                 }
                 //Check to see if the next point is a Fiducial
                 else if (number == 112 || number == 113)
                 {
-                    Main.m_viewer.DrawDot(dot, 100, true, true, false, true, true, false);
+                    Main.m_viewer.VP_AddCommand(dot, 100, true, true, false, true, true, false);
                 }
                 else
                 {
-                    Main.m_viewer.DrawDot(dot, 100, true, true, false, true, true, false);
+                    Main.m_viewer.VP_AddCommand(dot, 100, true, true, false, true, true, false);
                 }
                 dot.Selected = false;
                 dot.Highlighted = false;

@@ -647,7 +647,7 @@ namespace RoutePro3000
 					if (Main.GMachineSettings.RCBapi.Checked && !Globals.SkipEvent)
 					{
 						Globals.sm.TrackBarValSpindle = this.SpeedTrackBar_4911.Value;
-						SharedMemory.Write(Globals.Smem, Globals.sm);
+						Globals.Smem.WriteConfig(Globals.sm);
 						int num2 = NativeMethods.SendMessage(Globals.sm.APIHandle, 
 							(uint)Globals.IDM_RP2_SPINDLE_SPEED_BTF_RX, 
 							0, 0);

@@ -649,18 +649,46 @@ namespace RoutePro3000
 			}
 		}
 
-		// Called by the layer table and the tool library; the main window holds no docking pane
-		// events, no base grids of its own and no handheld collection type, so these do nothing.
+		/// <summary>
+		/// The last layer row was deleted and the layer is already off the viewer: nothing is
+		/// left to set up.
+		/// </summary>
+		public void SetupBaseGridsFromDB(object sender, EventArgs e)
+		{
+		}
 
-		public void AttachDockingPaneEvents() { }
+		/// <summary>
+		/// Marks an object of the current layer (a line or a dot of Globals.Data_Array) selected
+		/// when select is set, and tells whether it is selected.
+		/// </summary>
+		public bool SelectDrawingObject(DrawingObject obj, bool select)
+		{
+			object shape = Globals.Data_Array[Globals.CurrentLayer][obj.indexNo];
+			RP_Line line = shape as RP_Line;
+			RP_Dot dot = shape as RP_Dot;
+			if (select)
+			{
+				if (line != null) line.Selected = true;
+				if (dot != null) dot.Selected = true;
+			}
+			return line != null ? line.Selected : (dot != null && dot.Selected);
+		}
 
-		public void DetachDockingPaneEvents() { }
-
-		public void SetupBaseGridsFromDB(object sender, EventArgs e) { }
-
-		public void MainForm_MouseMove(object sender, MouseEventArgs e) { }
-
-		public void UpdatePDACollectionType() { }
+		/// <summary>
+		/// Takes the values of a tool row of the tool library as the current tool: its number,
+		/// the second number and its Z motion timing, shown in the tool info group.
+		/// </summary>
+		public void ApplyToolValues(float value, int first, int second, bool mode)
+		{
+			Globals.CurrentTool = first;
+			Globals.CurrentToolExtra = second;
+			InfoToolNumber.Text = first.ToString();
+			InfoZmotionTiming.Text = value.ToString("");
+			if (mode)
+			{
+				UpdateStatus(0);
+			}
+		}
 
 		// Module licences (MyFeatures): the settings window hands each module's licence flag to
 		// the main window, which shows that module's part only when the flag is set.

@@ -9,7 +9,7 @@ namespace RoutePro3000
 {
 	/// <summary>
 	/// Interprets plotter commands one at a time and appends RP_Line segments, DrawingObject
-	/// entries and PenObject records to the lists at Main.DrawingIndex. All parser state is static,
+	/// entries and PenObject records to the lists of Globals.CurrentLayer. All parser state is static,
 	/// so only one file can be parsed at a time and every command works on the pen state left by
 	/// the one before.
 	/// </summary>
@@ -135,8 +135,8 @@ namespace RoutePro3000
                                 // the file's orientation; the same flip is used in all
                                 // segment-building code and in CP and has to stay consistent
                                 // across them.
-                                PenFound = Main.PolyLines[Main.DrawingIndex].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(Convert.ToInt32(SplitWord[i]) * RESOLUTION_HPGL) + CurrentPosition.X, -(Convert.ToInt32(Convert.ToInt32(SplitWord[i + ConfigSettings.DetachCommand(96968)]) * RESOLUTION_HPGL) + CurrentPosition.Y)), Main.CurrentLayer, CurrentPen));
-                                Main.DrawingObjects[Main.DrawingIndex].Add(new DrawingObject(ConfigSettings.DetachCommand(96972), PenFound));
+                                PenFound = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(Convert.ToInt32(SplitWord[i]) * RESOLUTION_HPGL) + CurrentPosition.X, -(Convert.ToInt32(Convert.ToInt32(SplitWord[i + ConfigSettings.DetachCommand(96968)]) * RESOLUTION_HPGL) + CurrentPosition.Y)), Globals.CurrentLayer, CurrentPen));
+                                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(ConfigSettings.DetachCommand(96972), PenFound));
 							}
 							// The walking and kept positions move together here, so a later CI
 							// centres on this point.
@@ -149,8 +149,8 @@ namespace RoutePro3000
 						{
 							if (penDown)
 							{
-                                PenFoundAbs = Main.PolyLines[Main.DrawingIndex].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(Convert.ToInt32(SplitWord[i]) * RESOLUTION_HPGL), -Convert.ToInt32(Convert.ToInt32(SplitWord[i + ConfigSettings.DetachCommand(96980)]) * RESOLUTION_HPGL)), Main.CurrentLayer, CurrentPen));
-                                Main.DrawingObjects[Main.DrawingIndex].Add(new DrawingObject(ConfigSettings.DetachCommand(96984), PenFoundAbs));
+                                PenFoundAbs = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(Convert.ToInt32(SplitWord[i]) * RESOLUTION_HPGL), -Convert.ToInt32(Convert.ToInt32(SplitWord[i + ConfigSettings.DetachCommand(96980)]) * RESOLUTION_HPGL)), Globals.CurrentLayer, CurrentPen));
+                                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(ConfigSettings.DetachCommand(96984), PenFoundAbs));
 							}
 							KeepCurrentPosition.X = (CurrentPosition.X = p2x = Convert.ToInt32(Convert.ToInt32(SplitWord[i]) * RESOLUTION_HPGL));
 							KeepCurrentPosition.Y = (CurrentPosition.Y = p2y = Convert.ToInt32(Convert.ToInt32(SplitWord[i + ConfigSettings.DetachCommand(96988)]) * RESOLUTION_HPGL));
@@ -229,11 +229,11 @@ namespace RoutePro3000
                                 {
                                     if (Math.Abs(ArcRadius) < ConfigSettings.btr(97068))
                                     {
-                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall.Text);
+                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall_4602.Text);
                                     }
                                     else
                                     {
-                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig.Text);
+                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig_4603.Text);
                                     }
                                 }
                             }
@@ -312,8 +312,8 @@ namespace RoutePro3000
                             {
                                 x4 = (ValueX + ArcRadius * (float)(Math.Cos(Angle)));
                                 y4 = (ValueY + ArcRadius * (float)(Math.Sin(Angle)));
-                                PenFound = Main.PolyLines[Main.DrawingIndex].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Main.CurrentLayer, CurrentPen));
-                                Main.DrawingObjects[Main.DrawingIndex].Add(new DrawingObject(ConfigSettings.DetachCommand(97144), PenFound));
+                                PenFound = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Globals.CurrentLayer, CurrentPen));
+                                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(ConfigSettings.DetachCommand(97144), PenFound));
                                 // The angle is advanced after the point is computed, so each pass
                                 // draws to the point for the angle before this step.
                                 Angle = (Angle + AngleInc);		// each time add up AngleInc
@@ -391,11 +391,11 @@ namespace RoutePro3000
                                 {
                                     if (Math.Abs(ArcRadius) < ConfigSettings.btr(97220))
                                     {
-                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall.Text);
+                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall_4602.Text);
                                     }
                                     else
                                     {
-                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig.Text);
+                                        NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig_4603.Text);
                                     }
                                 }
                             }
@@ -461,8 +461,8 @@ namespace RoutePro3000
 
                                 x4 = (ValueX + ArcRadius * (float)(Math.Cos(Angle)));
                                 y4 = (ValueY + ArcRadius * (float)(Math.Sin(Angle)));
-                                PenFound = Main.PolyLines[Main.DrawingIndex].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Main.CurrentLayer, CurrentPen));
-                                Main.DrawingObjects[Main.DrawingIndex].Add(new DrawingObject(ConfigSettings.DetachCommand(97296), PenFound));
+                                PenFound = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Globals.CurrentLayer, CurrentPen));
+                                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(ConfigSettings.DetachCommand(97296), PenFound));
                                 Angle = (Angle + AngleInc);
 
                                 CurrentPosition.X = Convert.ToInt32(x4);
@@ -514,11 +514,11 @@ namespace RoutePro3000
                             // Compared in file units, since the scaling is divided out again.
                             if (CircleRadius / RESOLUTION_HPGL < ConfigSettings.btr(97332))
                             {
-                                NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall.Text);
+                                NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsSmall_4602.Text);
                             }
                             else
                             {
-                                NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig.Text);
+                                NrOfSegments = int.Parse(Main.MainForm.CBhpglSegmentsBig_4603.Text);
                             }
                         }
                     }
@@ -547,8 +547,8 @@ namespace RoutePro3000
                         x4 = (ValueX + CircleRadius * (float)Math.Cos(Angle));
                         y4 = (ValueY + CircleRadius * (float)Math.Sin(Angle));
 
-                        PenFound = Main.PolyLines[Main.DrawingIndex].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Main.CurrentLayer, CurrentPen));
-                        Main.DrawingObjects[Main.DrawingIndex].Add(new DrawingObject(ConfigSettings.DetachCommand(97348), PenFound));
+                        PenFound = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Line(new Point(CurrentPosition.X, -CurrentPosition.Y), new Point(Convert.ToInt32(x4), -Convert.ToInt32(y4)), Globals.CurrentLayer, CurrentPen));
+                        Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(ConfigSettings.DetachCommand(97348), PenFound));
 
                         CurrentPosition.X = Convert.ToInt32(x4);
                         CurrentPosition.Y = Convert.ToInt32(y4);
@@ -821,18 +821,18 @@ namespace RoutePro3000
 					// rethrown and CurrentPen keeps its old value.
 					CurrentPen = int.Parse(SplitWord[ConfigSettings.DetachCommand(97520)]);
 
-					for (i = ConfigSettings.DetachCommand(97524); i < Main.PenLists[Main.DrawingIndex].Count; i += ConfigSettings.DetachCommand(97528))
+					for (i = ConfigSettings.DetachCommand(97524); i < Globals.Data_PenSizes[Globals.CurrentLayer].Count; i += ConfigSettings.DetachCommand(97528))
 					{
-						aPen = (PenObject)Main.PenLists[Main.DrawingIndex][i];
+						aPen = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][i];
 
 						if (aPen.PenNr == CurrentPen)
 						{		//replace existing pen width
 							aPen.Width = value;
-							Main.PenLists[Main.DrawingIndex][i] = aPen;
+							Globals.Data_PenSizes[Globals.CurrentLayer][i] = aPen;
 							return StreamInvoker.DetachCommand(145220);	//ready
 						}
 					}
-                    int PenFound = Main.PenLists[Main.DrawingIndex].Add(new PenObject(CurrentPen, value, ConfigSettings.DetachCommand(97532) != 0));	//new pen index from list
+                    int PenFound = Globals.Data_PenSizes[Globals.CurrentLayer].Add(new PenObject(CurrentPen, value, ConfigSettings.DetachCommand(97532) != 0));	//new pen index from list
 				}
 				else
 				{
@@ -884,19 +884,19 @@ namespace RoutePro3000
 						CurrentPen = int.Parse(SplitWord[ConfigSettings.DetachCommand(97556)]);
 						if (CurrentPen > ConfigSettings.DetachCommand(97560))
 						{
-							for (i = ConfigSettings.DetachCommand(97564); i < Main.PenLists[Main.DrawingIndex].Count; i += ConfigSettings.DetachCommand(97572))
+							for (i = ConfigSettings.DetachCommand(97564); i < Globals.Data_PenSizes[Globals.CurrentLayer].Count; i += ConfigSettings.DetachCommand(97572))
 							{
-								aPen = (PenObject)Main.PenLists[Main.DrawingIndex][i];
+								aPen = (PenObject)Globals.Data_PenSizes[Globals.CurrentLayer][i];
 
 								if (aPen.PenNr == CurrentPen)
 								{		//mark existing pen as used
 									aPen.Used = ConfigSettings.DetachCommand(97568) != 0;
-									Main.PenLists[Main.DrawingIndex][i] = aPen;
+									Globals.Data_PenSizes[Globals.CurrentLayer][i] = aPen;
 									tekst = StreamInvoker.DetachCommand(145220);	//ready
 									return tekst;
 								}
 							}
-                            int PenFound = Main.PenLists[Main.DrawingIndex].Add(new PenObject(CurrentPen, ConfigSettings.DetachCommand(97576), ConfigSettings.DetachCommand(97580) != 0));
+                            int PenFound = Globals.Data_PenSizes[Globals.CurrentLayer].Add(new PenObject(CurrentPen, ConfigSettings.DetachCommand(97576), ConfigSettings.DetachCommand(97580) != 0));
 						}
 					}
 					else
@@ -971,7 +971,7 @@ namespace RoutePro3000
 				// The step-size text is split into words: an integer step and a unit word that may
 				// apply an extra factor. Any failure, including a missing word, sets the fallback
 				// resolution and logs, even when the step itself parsed.
-				SplitValue = Main.MainForm.CBhpglStepSize.Text.Split((char[])null, ConfigSettings.DetachCommand(97612), (StringSplitOptions)ConfigSettings.DetachCommand(97616));
+				SplitValue = Main.MainForm.CBhpglStepSize_4604.Text.Split((char[])null, ConfigSettings.DetachCommand(97612), (StringSplitOptions)ConfigSettings.DetachCommand(97616));
 				try
 				{
                     RESOLUTION_HPGL = Convert.ToSingle(Convert.ToInt32(SplitValue[ConfigSettings.DetachCommand(97620)])) * ConfigSettings.btr(97624);
@@ -984,13 +984,13 @@ namespace RoutePro3000
 				{
 					errorEx = errorE;
                     RESOLUTION_HPGL = ConfigSettings.btr(97636);
-                    Helpers.FileError(string.Concat("error ", Helpers.AddException(errorEx)), ConfigSettings.DetachCommand(97640));
+                    Program.WriteLog(string.Concat("error ", Helpers.AddException(errorEx)), ConfigSettings.DetachCommand(97640));
 				}
 				HPGLcmdLine = StreamInvoker.DetachCommand(26713);
 
 				// Pen records from an earlier file would otherwise be found and reused by PW and
 				// SP.
-				Main.PenLists[Main.DrawingIndex].Clear();		//clear pen index table
+				Globals.Data_PenSizes[Globals.CurrentLayer].Clear();		//clear pen index table
 				
 				theSourceFile = new FileInfo(textFile);
                 HPGLReader = null;
@@ -1004,12 +1004,12 @@ namespace RoutePro3000
 				catch (FileNotFoundException errorEx1)
 				{
 					fileEx = errorEx1;
-					string opdateerReply = Helpers.MB_OK(Main.MainForm, string.Concat(Helpers.AddException(fileEx.GetBaseException()), StreamInvoker.DetachCommand(28180), Main.LT.GetText(ConfigSettings.DetachCommand(97644), StreamInvoker.DetachCommand(33030))), StreamInvoker.DetachCommand(28001), 
+					string opdateerReply = Main.MainForm.NewMsgBox(string.Concat(Helpers.AddException(fileEx.GetBaseException()), StreamInvoker.DetachCommand(28180), Main.LT.T(ConfigSettings.DetachCommand(97644), StreamInvoker.DetachCommand(33030))), StreamInvoker.DetachCommand(28001), 
                                                                 (MessageBoxButtons)ConfigSettings.DetachCommand(97648), (MessageBoxExIcon)ConfigSettings.DetachCommand(97652), ConfigSettings.DetachCommand(97656), ConfigSettings.DetachCommand(97660) != 0, ConfigSettings.DetachCommand(97664) != 0);
 				}
                 catch
                 {
-                    string opdateerReply2 = Helpers.MB_OK(Main.MainForm, Main.LT.GetText(ConfigSettings.DetachCommand(97668), StreamInvoker.DetachCommand(145347)), StreamInvoker.DetachCommand(28001), 
+                    string opdateerReply2 = Main.MainForm.NewMsgBox(Main.LT.T(ConfigSettings.DetachCommand(97668), StreamInvoker.DetachCommand(145347)), StreamInvoker.DetachCommand(28001), 
                                                                 (MessageBoxButtons)ConfigSettings.DetachCommand(97672), (MessageBoxExIcon)ConfigSettings.DetachCommand(97676), ConfigSettings.DetachCommand(97680), ConfigSettings.DetachCommand(97684) != 0, ConfigSettings.DetachCommand(97688) != 0);
                     return;
                 }
@@ -1049,7 +1049,7 @@ namespace RoutePro3000
                             catch (Exception fileE)
 							{
 								error1 = fileE;
-                                Helpers.FileError(string.Concat("error ", Helpers.AddException(error1)), ConfigSettings.DetachCommand(97720));
+                                Program.WriteLog(string.Concat("error ", Helpers.AddException(error1)), ConfigSettings.DetachCommand(97720));
 							}
 						}
 					}
@@ -1065,7 +1065,7 @@ namespace RoutePro3000
                 catch (Exception fileE)
 				{
 					error2 = fileE;
-					Helpers.FileError(string.Concat("error ", Helpers.AddException(error2)), ConfigSettings.DetachCommand(97728));
+					Program.WriteLog(string.Concat("error ", Helpers.AddException(error2)), ConfigSettings.DetachCommand(97728));
 				}
             }
             catch (Exception ex)
@@ -1140,18 +1140,18 @@ namespace RoutePro3000
                 {
                     // Errors inside this loop are logged and swallowed, so the grid can be left
                     // with start and count values filled in for only the first rows.
-                    for (iDGV = ConfigSettings.DetachCommand(97820); iDGV < Main.AssignmentForms[Main.DrawingIndex]._flex.Rows.Count; iDGV += ConfigSettings.DetachCommand(97852))	//loop through all layers
+                    for (iDGV = ConfigSettings.DetachCommand(97820); iDGV < Globals.ToolForm_Array[Globals.CurrentLayer]._flex.Rows.Count; iDGV += ConfigSettings.DetachCommand(97852))	//loop through all layers
                     {
-                        iLayer = (int)Main.AssignmentForms[Main.DrawingIndex]._flex[iDGV, ConfigSettings.DetachCommand(97824)];
-                        Main.AssignmentForms[Main.DrawingIndex]._flex[iDGV, ConfigSettings.DetachCommand(97828)] = iStart;
+                        iLayer = (int)Globals.ToolForm_Array[Globals.CurrentLayer]._flex[iDGV, ConfigSettings.DetachCommand(97824)];
+                        Globals.ToolForm_Array[Globals.CurrentLayer]._flex[iDGV, ConfigSettings.DetachCommand(97828)] = iStart;
                         iCount = ConfigSettings.DetachCommand(97832);
-                        for (iDGV2 = iStart; iDGV2 < Main.DrawingObjects[Main.DrawingIndex].Count; iDGV2 += ConfigSettings.DetachCommand(97844))	//loop through tools
+                        for (iDGV2 = iStart; iDGV2 < Globals.Data_objectIdentifier[Globals.CurrentLayer].Count; iDGV2 += ConfigSettings.DetachCommand(97844))	//loop through tools
                         {
                             // The slot at iStart + iCount is the next free place in the current
                             // block; an object of this layer already sitting there just extends
                             // the block.
-                            oTemp1 = (DrawingObject)Main.DrawingObjects[Main.DrawingIndex][iStart + iCount];
-                            p1Check = (RP_Line)Main.PolyLines[Main.DrawingIndex][oTemp1.indexNo];		//get start polyline index
+                            oTemp1 = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][iStart + iCount];
+                            p1Check = (RP_Line)Globals.Data_Array[Globals.CurrentLayer][oTemp1.indexNo];		//get start polyline index
 
                             if (p1Check.LayerIndex == iLayer)					//if polyline index = design layer
                             {
@@ -1161,26 +1161,26 @@ namespace RoutePro3000
                             {
                                 // Otherwise a matching object further on is swapped into the free
                                 // slot, and the object that was there takes its place.
-                                oTemp2 = (DrawingObject)Main.DrawingObjects[Main.DrawingIndex][iDGV2];
-                                p2Check = (RP_Line)Main.PolyLines[Main.DrawingIndex][oTemp2.indexNo];			//get polyline
+                                oTemp2 = (DrawingObject)Globals.Data_objectIdentifier[Globals.CurrentLayer][iDGV2];
+                                p2Check = (RP_Line)Globals.Data_Array[Globals.CurrentLayer][oTemp2.indexNo];			//get polyline
                                 if (p2Check.LayerIndex == iLayer)
                                 {
                                     // additional tools found
-                                    Main.DrawingObjects[Main.DrawingIndex][iStart + iCount] = oTemp2;
-                                    Main.DrawingObjects[Main.DrawingIndex][iDGV2] = oTemp1;
+                                    Globals.Data_objectIdentifier[Globals.CurrentLayer][iStart + iCount] = oTemp2;
+                                    Globals.Data_objectIdentifier[Globals.CurrentLayer][iDGV2] = oTemp1;
                                     iCount += ConfigSettings.DetachCommand(97840);
                                 }
                             }
                         } //for iDGV2
                         // The next row's block begins directly after this one.
                         iStart = (iStart + iCount);
-                        Main.AssignmentForms[Main.DrawingIndex]._flex[iDGV, ConfigSettings.DetachCommand(97848)] = iCount;
+                        Globals.ToolForm_Array[Globals.CurrentLayer]._flex[iDGV, ConfigSettings.DetachCommand(97848)] = iCount;
                     }//for iDGV
                 }
                 catch (Exception ex)
                 {
                     errorEx = ex;
-                    Helpers.FileError("error " + Helpers.AddException(errorEx), ConfigSettings.DetachCommand(97856));
+                    Program.WriteLog("error " + Helpers.AddException(errorEx), ConfigSettings.DetachCommand(97856));
                 }
 
             }

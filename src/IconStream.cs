@@ -326,9 +326,9 @@ namespace RoutePro3000
             try
             {
                 EnsureLoaded();
-                // When AddDialog is false, no date check is made and the configured result is
+                // When AddDialogFlag is false, no date check is made and the configured result is
                 // returned.
-                if (!license.AddDialog)
+                if (!license.AddDialogFlag)
                 {
                     return ConfigSettings.DetachCommand(152692) != 0;
                 }

@@ -1,8 +1,9 @@
 using System;
+using System.Drawing;
 
 namespace RoutePro3000
 {
-    // A Line consists of two end Pointx's (i.e., ends). The ends are named with P1& P2.
+    // A Line consists of two end Point's (i.e., ends). The ends are named with P1& P2.
 
     public class Line
     {
@@ -28,7 +29,7 @@ namespace RoutePro3000
             this.y2 = y2;
         }
 
-        public Line(Pointx p1, Pointx p2)
+        public Line(Point p1, Point p2)
         {
             x1 = p1.X;
             y1 = p1.Y;
@@ -70,7 +71,7 @@ namespace RoutePro3000
         }
 
         /// <returns> the center of the Line </returns>
-        public virtual Pointx Center
+        public virtual Point Center
         {
             get
             {
@@ -79,7 +80,7 @@ namespace RoutePro3000
                 // -4 give -2.
                 centerx = (this.x1 + this.x2) / 2;
                 centery = (this.y1 + this.y2) / 2;
-                return new Pointx(centerx, centery);
+                return new Point(centerx, centery);
             }
         }
 
@@ -97,14 +98,14 @@ namespace RoutePro3000
             }    
         }
 
-        public virtual Pointx GetP1()
+        public virtual Point GetP1()
         {
-            return new Pointx(this.x1, this.y1);
+            return new Point(this.x1, this.y1);
         }
 
-        public virtual Pointx GetP2()
+        public virtual Point GetP2()
         {
-            return new Pointx(this.x2, this.y2);
+            return new Point(this.x2, this.y2);
         }
 
         public virtual void SetLine(int x1, int y1, int x2, int y2)
@@ -115,7 +116,7 @@ namespace RoutePro3000
             this.y2 = y2;
         }
 
-        public virtual void SetP1(Pointx p1)
+        public virtual void SetP1(Point p1)
         {
             this.x1 = p1.X;
             this.y1 = p1.Y;
@@ -127,7 +128,7 @@ namespace RoutePro3000
             this.y1 = y1;
         }
 
-        public virtual void SetP2(Pointx p2)
+        public virtual void SetP2(Point p2)
         {
             this.x2 = p2.X;
             this.y2 = p2.Y;

@@ -672,10 +672,10 @@ namespace RoutePro3000 {
                         if (XmlFileOptionsDiskLayout.DetachCommand(this.lc, wait, (ConfigSettings.DetachCommand(152212) != 0))) {
                             break;
                         }
-                        // A failed SelectControl is turned into an exception so that it takes the
+                        // A failed DeployServer is turned into an exception so that it takes the
                         // same path as any other failure. That path stores the error and sets the
                         // error status.
-                        if ((this.SelectControl() != true)) {
+                        if ((this.DeployServer() != true)) {
                             throw DriveTree.DetachCommand(StreamInvoker.DetachCommand(195424));
                         }
                         args.generatorList = null;
@@ -825,7 +825,7 @@ namespace RoutePro3000 {
                             // This runs on the watcher's own thread. The flag passed here decides
                             // whether StopExpirationTimer does its lh step.
                             this.StopExpirationTimer((ConfigSettings.DetachCommand(152252) != 0));
-                            this.AllocateVector();
+                            this.ResetValidation();
                             this.OnExpired();
                             break;
                         }

@@ -896,7 +896,7 @@ namespace RoutePro3000
                     serviceClient = value;
                     if (serviceClient != null)
                     {
-                        c = serviceClient.BatchBuildAssistant;
+                        c = serviceClient.SerialNumber;
                         accountId = DirectoryManager.DetachCommand(ref c);
                     }
 

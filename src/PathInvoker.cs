@@ -21,7 +21,7 @@ namespace RoutePro3000
 			{
 				try
 				{
-					return this.generatorList.BatchBuildAssistant;
+					return this.generatorList.LicenseCode;
 				}
 				catch (System.Exception ex)
 				{

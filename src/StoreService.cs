@@ -70,15 +70,15 @@ namespace RoutePro3000
                     }
                     // When buz holds for the current key, ListLine runs first, so the key chosen
                     // next reflects it.
-                    if (MethodSettings.buz(license.BatchBuildAssistant)) { bool created = license.ListLine(); }
-                    String key = license.AllocatePage ? license.btc() : license.BatchBuildAssistant;
+                    if (MethodSettings.buz(license.LicenseCode)) { bool created = license.ListLine(); }
+                    String key = license.AllocatePage ? license.GenerateKey() : license.LicenseCode;
                     PartitionStackDiskLayout.DetachCommand(context, type, key);
                     return new PathInvoker(license);
                 }
                 // Outside that mode, a key already saved in the context wins over the embedded
                 // resources.
                 String savedKey = ToolboxQueueDiskLayout.DetachCommand(context, type, null);
-                if (!MethodSettings.buz(savedKey)) { license.BatchBuildAssistant = savedKey; }
+                if (!MethodSettings.buz(savedKey)) { license.LicenseCode = savedKey; }
                 else
                 {
                     IEnumerator enumerator = SolutionQueue.DetachCommand(assemblies);
@@ -113,7 +113,7 @@ namespace RoutePro3000
                                             // resource overwrites a key found earlier.
                                             if (!MethodSettings.buz(savedKey))
                                             {
-                                                license.BatchBuildAssistant = savedKey;
+                                                license.LicenseCode = savedKey;
                                             }
                                         }
                                     }

@@ -514,7 +514,7 @@ namespace RoutePro3000
                         result = this.ks;
                         return result;
                     }
-                    // jp is changed only for the moment bsy() runs, and the finally block puts it
+                    // jp is changed only for the moment GetBytes() runs, and the finally block puts it
                     // back on every path, including exceptions.
                     savedFlags = this.jp;
                     try
@@ -525,7 +525,7 @@ namespace RoutePro3000
                             // this exact flag state and not the stored one.
                             this.jp = (ControlProvider)((int)this.jp & ConfigSettings.DetachCommand(149984));
                             this.jp = (ControlProvider)((int)this.jp | ConfigSettings.DetachCommand(149988));
-                            keyData = this.bsy();
+                            keyData = this.GetBytes();
                             // The adjusted flags, not the stored ones, are turned into bytes and
                             // combined with the key data.
                             flagBytes = QueueResolver.DetachCommand((int)this.jp);

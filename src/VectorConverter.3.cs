@@ -483,13 +483,13 @@ namespace RoutePro3000 {
 		[MethodImpl(MethodImplOptions.PreserveSig)]
 		public virtual void GenerateConnection(VectorConverter generatorList) {
 			try {
-				AllocateVector(generatorList);
+				CopyFrom(generatorList);
 				sessionSet = generatorList.sessionSet;
 				kn = generatorList.kn;
 				// kn and ko stay shared with generatorList, but after this step they refer back to
 				// this instance instead of the source.
 				if (kn != null) {
-					kn.wr = this;
+					kn.license = this;
 				}
 				ko = generatorList.ko;
 				if (ko != null) {
@@ -504,7 +504,7 @@ namespace RoutePro3000 {
 		}
 		/// <summary>
 		/// Moves rather than copies. Each field is cleared on the source, so only one instance
-		/// holds it afterwards. Call this after AllocateVector, which does not touch these fields.
+		/// holds it afterwards. Call this after CopyFrom, which does not touch these fields.
 		/// </summary>
 		private void TakeResources(VectorConverter generatorList) {
 			try {

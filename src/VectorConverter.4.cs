@@ -16,7 +16,7 @@ namespace RoutePro3000
 		public virtual bool ListLine()
 		{
 			// Each storage kind is tried only when kw matches its constant, so at most one branch
-			// does any work. The branch that runs sets isSuccess only after BatchBuildAssistant
+			// does any work. The branch that runs sets isSuccess only after LicenseCode
 			// has been assigned.
 			bool isSuccess = false;
 			StreamReader xmlReader = null;
@@ -50,7 +50,7 @@ namespace RoutePro3000
 						xmlReader = ConditionQueueDiskLayout.DetachCommand(GenerateSolution);
 						try
 						{
-							BatchBuildAssistant = ComponentManager.DetachCommand(xmlReader);
+							LicenseCode = ComponentManager.DetachCommand(xmlReader);
 							isSuccess = ConfigSettings.DetachCommand(150904) != 0;
 						}
 						finally
@@ -98,12 +98,12 @@ namespace RoutePro3000
 											if (rawData is byte[])
 											{
 												tempHash = (byte[])rawData;
-												BatchBuildAssistant = SelectionSiteDiskLayout.DetachCommand(ToolbarSettingsDiskLayout.DetachCommand(), tempHash, ConfigSettings.DetachCommand(150916), tempHash.Length);
+												LicenseCode = SelectionSiteDiskLayout.DetachCommand(ToolbarSettingsDiskLayout.DetachCommand(), tempHash, ConfigSettings.DetachCommand(150916), tempHash.Length);
 												isSuccess = ConfigSettings.DetachCommand(150920) != 0;
 											}
 											else if (rawData is string)
 											{
-												BatchBuildAssistant = (string)rawData;
+												LicenseCode = (string)rawData;
 												isSuccess = ConfigSettings.DetachCommand(150924) != 0;
 											}
 										} //if
@@ -148,7 +148,7 @@ namespace RoutePro3000
 							if (resourceStream != null)
 							{
 								resourceReader = ResourceScopeDiskLayout.DetachCommand(resourceStream, ActivatorProviderDiskLayout.DetachCommand());
-								BatchBuildAssistant = ComponentManager.DetachCommand(resourceReader);
+								LicenseCode = ComponentManager.DetachCommand(resourceReader);
 								// The reader is handed over before the stream it wraps.
 								OptionsDesigner.DetachCommand(resourceReader);
 								StoreScope.DetachCommand(resourceStream);
@@ -164,7 +164,7 @@ namespace RoutePro3000
 							resourceManager = MenuEditor.DetachCommand(resourcePath, kv);
 							// The as cast gives null rather than throwing when the entry is not a
 							// string.
-							BatchBuildAssistant = EmulatorLayout.DetachCommand
+							LicenseCode = EmulatorLayout.DetachCommand
 														 (resourceManager, resourceName) as string;
 
 							DeviceCollectionDiskLayout.DetachCommand(resourceManager);
@@ -843,7 +843,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				BatchBuildAssistant.RemoveDrive();
+				UsageTracker.RevertUsage();
 			}
 			catch (System.Exception ex)
 			{
@@ -1281,12 +1281,12 @@ namespace RoutePro3000
 					path = HideOutline(path);
 
 					// Only a decoded reply longer than the constant is stored. A null reply from a
-					// failed hash check leaves BatchBuildAssistant unchanged.
+					// failed hash check leaves LicenseCode unchanged.
 					if (path != null)
 					{
 						if (ActivatorProvider.DetachCommand(path) > ConfigSettings.DetachCommand(151388))
 						{
-							BatchBuildAssistant = path;
+							LicenseCode = path;
 							wetResult = ConfigSettings.DetachCommand(151392) != 0;
 							return wetResult;
 						}//if

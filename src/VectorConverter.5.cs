@@ -99,12 +99,12 @@ namespace RoutePro3000
 					text = this.HideOutline(text);
 					if (text != null)
 					{
-						// The reply is stored in BatchBuildAssistant only when ActivatorProvider's
+						// The reply is stored in LicenseCode only when ActivatorProvider's
 						// measure of it is above the threshold. Shorter replies, null replies and
 						// failures all return the default computed before the call.
 						if (ActivatorProvider.DetachCommand(text) > ConfigSettings.DetachCommand(151472))
 						{
-							this.BatchBuildAssistant = text;
+							this.LicenseCode = text;
 							result2 = ConfigSettings.DetachCommand(151476) != 0;
 							return result2;
 						}
@@ -364,7 +364,7 @@ namespace RoutePro3000
 				bool expr_05 = this.bsr();
 				if (((int)this.jp & ConfigSettings.DetachCommand(151564)) != ConfigSettings.DetachCommand(151568))
 				{
-					this.BatchBuildAssistant.HideToolbox();
+					this.UsageTracker.HideToolbox();
 				}
 			}
 			catch (Exception expr_40tmpVar)
@@ -376,7 +376,7 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The value is read from BatchBuildAssistant only when the tested bit in jp is set.
+		/// The value is read from UsageTracker only when the tested bit in jp is set.
 		/// Otherwise a constant is returned.
 		/// </summary>
 		public bool UpdatePackage()
@@ -387,7 +387,7 @@ namespace RoutePro3000
 				bool expr_05 = this.bsr();
 				if (((int)this.jp & ConfigSettings.DetachCommand(151572)) != ConfigSettings.DetachCommand(151576))
 				{
-					result = this.BatchBuildAssistant.SortXmlFile;
+					result = this.UsageTracker.IsInvalid;
 				}
 				else
 				{
@@ -765,7 +765,7 @@ namespace RoutePro3000
 		/// The input is combined with sessionSet before the transform, so the same input gives
 		/// different results for different sessions.
 		/// </summary>
-		public string RemoveDisk(string generatorList)
+		public string GetCodeName(string generatorList)
 		{
 			string result;
 			try
@@ -812,7 +812,7 @@ namespace RoutePro3000
 			{
 				try
 				{
-					this.ReduceView();
+					this.PrepareRegistryPath();
 					result = this.BuildBitmap(this.lastQuery);
 					return result;
 				}
@@ -886,7 +886,7 @@ namespace RoutePro3000
 			{
 				try
 				{
-					this.ReduceView();
+					this.PrepareRegistryPath();
 					result = this.TestRegistry(this.lastQuery);
 					return result;
 				}
@@ -962,7 +962,7 @@ namespace RoutePro3000
 			{
 				try
 				{
-					this.ReduceView();
+					this.PrepareRegistryPath();
 					result = this.CleanMethod(this.lastQuery);
 					return result;
 				}

@@ -81,11 +81,11 @@ namespace RoutePro3000
 
         /// <summary>
         /// The single-string constructor runs first and makes its own assignment.
-        /// BatchBuildAssistant is assigned only after that.
+        /// LicenseCode is assigned only after that.
         /// </summary>
         public VectorConverter(string generatorList, string sessionSet) : this(sessionSet)
         {
-            this.BatchBuildAssistant = generatorList;
+            this.LicenseCode = generatorList;
         }
 
         public VectorConverter(SymbolHelper generatorList, string sessionSet) : this(generatorList, string.Empty, sessionSet)
@@ -99,7 +99,7 @@ namespace RoutePro3000
         /// </summary>
         public VectorConverter(SymbolHelper generatorList, string sessionSet, string pathPosition) : this()
         {
-            this.BatchBuildAssistant = generatorList;
+            this.Symbols = generatorList;
             if ((int)generatorList == ConfigSettings.DetachCommand(152324))
             {
                 this.GenerateSolution = sessionSet;
@@ -223,7 +223,7 @@ namespace RoutePro3000
                 {
                     // A value rejected by bti throws before any state changes, so the old key and
                     // its cached results stay intact.
-                    if (this.bti(value))
+                    if (VectorConverter.bti(value))
                     {
                         throw DriveTree.DetachCommand(StreamInvoker.DetachCommand(191821));
                     }
@@ -232,7 +232,7 @@ namespace RoutePro3000
                     this.sessionSet = MethodSettings.ReplaceBuilder(value);
                     this.lastQuery = null;
                     this.km = (PartitionInvoker)ConfigSettings.DetachCommand(147560);
-                    // js holds the cached check result. HasFlagAttributes only runs the
+                    // js holds the cached check result. bsr only runs the
                     // check again while js is 0, so this reset must happen before the
                     // call further down.
                     this.js = (TreeNodeDesigner)ConfigSettings.DetachCommand(147564);
@@ -242,7 +242,7 @@ namespace RoutePro3000
                     AssemblyTableDiskLayout.DetachCommand(this.kf);
                     // If the new key does not pass the check, the licence fields are reset, unless
                     // editing is allowed, in which case the reset does nothing.
-                    if (!this.HasFlagAttributes())
+                    if (!this.bsr())
                     {
                         this.BatchBuildAssistant();
                     }
@@ -319,7 +319,7 @@ namespace RoutePro3000
         {
             try
             {
-                return this.HasFlagAttributes();
+                return this.bsr();
             }
             catch (Exception exception)
             {
@@ -333,7 +333,7 @@ namespace RoutePro3000
         /// while js is 0. After that, every call compares the cached value without
         /// calling CloseDatabase again.
         /// </summary>
-        internal bool HasFlagAttributes()
+        internal bool bsr()
         {
             // This is declared outside the inner try so the outer error path can report the inner
             // failure alongside its own.
@@ -382,7 +382,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.IsDebuggerAttached;
                 }
                 catch (Exception exception)
@@ -434,7 +434,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147608)) == ConfigSettings.DetachCommand(147612)) ? 1 : 0) == ConfigSettings.DetachCommand(147616);
                 }
                 catch (Exception exception)
@@ -455,7 +455,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.jv;
                 }
                 catch (Exception exception)
@@ -496,7 +496,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147632)) == ConfigSettings.DetachCommand(147636)) ? 1 : 0) == ConfigSettings.DetachCommand(147640);
                 }
                 catch (Exception exception)
@@ -513,7 +513,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.jw;
                 }
                 catch (Exception exception)
@@ -554,7 +554,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147656)) == ConfigSettings.DetachCommand(147660)) ? 1 : 0) == ConfigSettings.DetachCommand(147664);
                 }
                 catch (Exception exception)
@@ -571,7 +571,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.filterCache;
                 }
                 catch (Exception exception)
@@ -607,8 +607,8 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a used count. It lives in a static on BatchBuildAssistant, so every instance
-        /// shares it. It is read only while the bit in jp differs from the configured
+        /// This is a used count. It is kept by the usage tracker of this licence code
+        /// (IconStream), so it persists between runs. It is read only while the bit in jp differs from the configured
         /// value. Otherwise a configured constant is reported instead.
         /// </summary>
         public short ElapsedDays
@@ -617,10 +617,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147680)) != ConfigSettings.DetachCommand(147684))
                     {
-                        return (short)global::RoutePro3000.BatchBuildAssistant.k_;
+                        return (short)this.UsageTracker.ElapsedDays;
                     }
                     return (short)ConfigSettings.DetachCommand(147688);
                 }
@@ -636,10 +636,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147692)) != ConfigSettings.DetachCommand(147696))
                     {
-                        global::RoutePro3000.BatchBuildAssistant.k_ = value;
+                        this.UsageTracker.ElapsedDays = value;
                     }
                 }
                 catch (Exception exception)
@@ -665,7 +665,7 @@ namespace RoutePro3000
                     // The subtraction is done in int and cast back to short. Extreme inputs
                     // therefore wrap before the floor is applied. For example, 32767 minus -1
                     // gives 32768, which becomes -32768.
-                    num = (short)(this.HideOutline - this.ProcessBitmap);
+                    num = (short)(this.MaxElapsedDays - this.ElapsedDays);
                     if (num < ConfigSettings.DetachCommand(147700))
                     {
                         num = (short)ConfigSettings.DetachCommand(147704);
@@ -688,7 +688,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147708)) == ConfigSettings.DetachCommand(147712)) ? 1 : 0) == ConfigSettings.DetachCommand(147716);
                 }
                 catch (Exception exception)
@@ -709,7 +709,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.optionsPosition;
                 }
                 catch (Exception exception)
@@ -750,7 +750,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147732)) == ConfigSettings.DetachCommand(147736)) ? 1 : 0) == ConfigSettings.DetachCommand(147740);
                 }
                 catch (Exception exception)
@@ -767,7 +767,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.namesToken;
                 }
                 catch (Exception exception)
@@ -803,7 +803,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a used count shared through the static BatchBuildAssistant.j_. It has the same
+        /// This is a used count kept by the usage tracker (DaysUsed). It has the same
         /// bit-gated read and silently dropped write as the other used counts.
         /// </summary>
         public short FindMemory
@@ -812,10 +812,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147756)) != ConfigSettings.DetachCommand(147760))
                     {
-                        return (short)global::RoutePro3000.BatchBuildAssistant.j_;
+                        return (short)this.UsageTracker.DaysUsed;
                     }
                     return (short)ConfigSettings.DetachCommand(147764);
                 }
@@ -829,10 +829,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147768)) != ConfigSettings.DetachCommand(147772))
                     {
-                        global::RoutePro3000.BatchBuildAssistant.j_ = value;
+                        this.UsageTracker.DaysUsed = value;
                     }
                 }
                 catch (Exception exception)
@@ -876,7 +876,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147784)) == ConfigSettings.DetachCommand(147788)) ? 1 : 0) == ConfigSettings.DetachCommand(147792);
                 }
                 catch (Exception exception)
@@ -893,7 +893,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.lineAvailable;
                 }
                 catch (Exception exception)
@@ -929,7 +929,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a used count shared through the static BatchBuildAssistant.SortXmlFile. It is
+        /// This is a used count kept by the usage tracker (RunsUsed). It is
         /// gated on its own bit of jp.
         /// </summary>
         public short RunsUsed
@@ -938,10 +938,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147808)) != ConfigSettings.DetachCommand(147812))
                     {
-                        return (short)global::RoutePro3000.BatchBuildAssistant.SortXmlFile;
+                        return (short)this.UsageTracker.RunsUsed;
                     }
                     return (short)ConfigSettings.DetachCommand(147816);
                 }
@@ -955,10 +955,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147820)) != ConfigSettings.DetachCommand(147824))
                     {
-                        global::RoutePro3000.BatchBuildAssistant.SortXmlFile = value;
+                        this.UsageTracker.RunsUsed = value;
                     }
                 }
                 catch (Exception exception)
@@ -970,8 +970,8 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is the remaining allowance for the GenerateSolution count: GenerateSolution minus
-        /// ReduceView, clamped to the configured floor.
+        /// This is the remaining allowance for the MaxRuns count: MaxRuns minus
+        /// RunsUsed, clamped to the configured floor.
         /// </summary>
         public short RemainingRuns
         {
@@ -980,7 +980,7 @@ namespace RoutePro3000
                 short num = 0;
                 try
                 {
-                    num = (short)(this.GenerateSolution - this.ReduceView);
+                    num = (short)(this.MaxRuns - this.RunsUsed);
                     if (num < ConfigSettings.DetachCommand(147828))
                     {
                         num = (short)ConfigSettings.DetachCommand(147832);
@@ -1001,7 +1001,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147836)) == ConfigSettings.DetachCommand(147840)) ? 1 : 0) == ConfigSettings.DetachCommand(147844);
                 }
                 catch (Exception exception)
@@ -1021,7 +1021,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return this.nextSyncObject;
                 }
                 catch (Exception exception)
@@ -1057,7 +1057,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is a used count shared through the static BatchBuildAssistant.HideToolbox. Like the
+        /// This is a used count kept by the usage tracker (ExtraCount). Like the
         /// others, writes are dropped when its bit condition fails.
         /// </summary>
         public short ExtraCount
@@ -1066,10 +1066,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147860)) != ConfigSettings.DetachCommand(147864))
                     {
-                        return (short)global::RoutePro3000.BatchBuildAssistant.HideToolbox;
+                        return (short)this.UsageTracker.ExtraCount;
                     }
                     return (short)ConfigSettings.DetachCommand(147868);
                 }
@@ -1083,10 +1083,10 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     if (((int)this.jp & ConfigSettings.DetachCommand(147872)) != ConfigSettings.DetachCommand(147876))
                     {
-                        global::RoutePro3000.BatchBuildAssistant.HideToolbox = value;
+                        this.UsageTracker.ExtraCount = value;
                     }
                 }
                 catch (Exception exception)
@@ -1098,8 +1098,8 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This is the remaining allowance for the FreePartition count: FreePartition minus
-        /// AddDialog, clamped to the configured floor.
+        /// This is the remaining allowance for the MaxExtraCount count: MaxExtraCount minus
+        /// ExtraCount, clamped to the configured floor.
         /// </summary>
         public short RemainingExtraCount
         {
@@ -1108,7 +1108,7 @@ namespace RoutePro3000
                 short num = 0;
                 try
                 {
-                    num = (short)(this.FreePartition - this.AddDialog);
+                    num = (short)(this.MaxExtraCount - this.ExtraCount);
                     if (num < ConfigSettings.DetachCommand(147880))
                     {
                         num = (short)ConfigSettings.DetachCommand(147884);
@@ -1129,7 +1129,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147888)) == ConfigSettings.DetachCommand(147892)) ? 1 : 0) == ConfigSettings.DetachCommand(147896);
                 }
                 catch (Exception exception)
@@ -1151,7 +1151,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147900)) == ConfigSettings.DetachCommand(147904)) ? 1 : 0) == ConfigSettings.DetachCommand(147908);
                 }
                 catch (Exception exception)
@@ -1195,7 +1195,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147920)) == ConfigSettings.DetachCommand(147924)) ? 1 : 0) == ConfigSettings.DetachCommand(147928);
                 }
                 catch (Exception exception)
@@ -1239,7 +1239,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147940)) == ConfigSettings.DetachCommand(147944)) ? 1 : 0) == ConfigSettings.DetachCommand(147948);
                 }
                 catch (Exception exception)
@@ -1283,7 +1283,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147960)) == ConfigSettings.DetachCommand(147964)) ? 1 : 0) == ConfigSettings.DetachCommand(147968);
                 }
                 catch (Exception exception)
@@ -1327,7 +1327,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(147980)) == ConfigSettings.DetachCommand(147984)) ? 1 : 0) == ConfigSettings.DetachCommand(147988);
                 }
                 catch (Exception exception)
@@ -1371,7 +1371,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    this.HasFlagAttributes();
+                    this.bsr();
                     return ((((int)this.jp & ConfigSettings.DetachCommand(148000)) == ConfigSettings.DetachCommand(148004)) ? 1 : 0) == ConfigSettings.DetachCommand(148008);
                 }
                 catch (Exception exception)
@@ -1406,7 +1406,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// This performs the actual licence check. It is only reached through HasFlagAttributes,
+        /// This performs the actual licence check. It is only reached through bsr,
         /// which catches anything thrown here and caches a failure state instead. These exceptions
         /// therefore never reach COM callers through the licence properties.
         /// </summary>

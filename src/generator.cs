@@ -680,7 +680,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseSerializer {
 
-        protected internal static readonly DatabaseSerializer generatorList;
+        internal static void DetachCommand(RP_Line generatorList, System.Drawing.Pen sessionSet, System.Drawing.Graphics pathPosition) { generatorList.Draw(sessionSet, pathPosition); }
     }
     internal sealed class DatabaseService {
 
@@ -839,7 +839,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentResolver {
 
-        internal static readonly DeploymentResolver generatorList;
+        internal static bool DetachCommand(ref float generatorList, float sessionSet) { return generatorList.Equals(sessionSet); }
     }
     internal sealed class DeploymentScope {
 

@@ -12,12 +12,28 @@ namespace DockFloat.Docking
 			CloseButton = true;
 			CloseButtonVisible = true;
 			AutoHidePortion = 0.25;
+			AllowEndUserDocking = true;
 			DockHandler = new DockContentHandler(this);
 		}
 
 		public DockContentHandler DockHandler { get; }
 
-		public DockPanel DockPanel { get; private set; }
+		/// <summary>The panel the content is shown in; set to null, it leaves the panel.</summary>
+		public DockPanel DockPanel
+		{
+			get { return dockPanel; }
+			set
+			{
+				if (value == null && dockPanel != null)
+				{
+					dockPanel.Contents.Remove(this);
+					dockPanel.Controls.Remove(this);
+				}
+				dockPanel = value;
+			}
+		}
+
+		private DockPanel dockPanel;
 		public DockState DockState { get; private set; }
 		public DockAreas DockAreas { get; set; }
 		public string TabText { get; set; }
@@ -26,18 +42,32 @@ namespace DockFloat.Docking
 		/// <summary>Closing only hides the content, so it can be shown again.</summary>
 		public bool HideOnClose { get; set; }
 		public double AutoHidePortion { get; set; }
+		public bool AllowEndUserDocking { get; set; }
 
 		public void Show(DockPanel dockPanel)
 		{
 			Show(dockPanel, DockState.Document);
 		}
 
+		/// <summary>Shows the content floating within the given bounds.</summary>
+		public void Show(DockPanel dockPanel, System.Drawing.Rectangle floatWindowBounds)
+		{
+			StartPosition = FormStartPosition.Manual;
+			Bounds = floatWindowBounds;
+			Show(dockPanel, DockState.Float);
+		}
+
 		public void Show(DockPanel dockPanel, DockState dockState)
 		{
-			DockPanel = dockPanel;
+			this.dockPanel = dockPanel;
 			DockState = dockState;
+			if (dockPanel != null && !dockPanel.Contents.Contains(this))
+				dockPanel.Contents.Add(this);
 			if (dockState == DockState.Float || dockPanel == null)
 			{
+				if (Parent != null)
+					Parent.Controls.Remove(this);
+				Dock = DockStyle.None;
 				TopLevel = true;
 				base.Show();
 				return;
@@ -66,11 +96,13 @@ namespace DockFloat.Docking
 					Dock = DockStyle.Fill;
 					break;
 			}
-			if (!dockPanel.Contents.Contains(this))
-				dockPanel.Contents.Add(this);
 			dockPanel.Controls.Add(this);
 			base.Show();
-			BringToFront();
+			// Sides are docked before the document area, which fills what they leave.
+			if (Dock == DockStyle.Fill)
+				BringToFront();
+			else
+				SendToBack();
 		}
 
 		protected override void OnFormClosing(FormClosingEventArgs e)

@@ -18,6 +18,11 @@ namespace DockFloat.Docking
 
 		public Form Form { get; }
 
+		public string TabText
+		{
+			get { DockContent content = Form as DockContent; return content != null ? content.TabText : Form.Text; }
+		}
+
 		public void Close()
 		{
 			Form.Close();

@@ -22,6 +22,13 @@ namespace DevComponents.DotNetBar
 
 		public SubItemsCollection Items { get; }
 
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			// The tab strip is docked first, so the panels fill the space under it.
+			tabStrip.SendToBack();
+		}
+
 		public SubItemsCollection Tabs
 		{
 			get { return Items; }
@@ -51,6 +58,7 @@ namespace DevComponents.DotNetBar
 		public RibbonTabItem SelectedTab
 		{
 			get { return SelectedRibbonTabItem; }
+			set { SelectedRibbonTabItem = value; }
 		}
 
 		public RibbonTabItem GetTab(string name)

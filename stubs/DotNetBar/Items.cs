@@ -10,11 +10,19 @@ namespace DevComponents.DotNetBar
 	{
 		protected BaseItem(Control control) : base(control)
 		{
+			// Mono's tool strip host does not pass the hosted control's Click on, as .NET's does.
+			if (System.Type.GetType("Mono.Runtime") != null)
+				control.Click += delegate { OnClick(System.EventArgs.Empty); };
 		}
 
 		public bool InvokeRequired
 		{
 			get { return Control.InvokeRequired; }
+		}
+
+		public void RaiseClick()
+		{
+			OnClick(System.EventArgs.Empty);
 		}
 	}
 

@@ -1,7 +1,8 @@
-// Stand-in for DevComponents.DotNetBar's InputButtonSettings: one of the buttons an input box can show.
+// Stand-in for DevComponents.Editors.InputButtonSettings: one of the buttons an input box can show.
 using System;
+using DevComponents.DotNetBar;
 
-namespace DevComponents.DotNetBar
+namespace DevComponents.Editors
 {
 	public class InputButtonSettings
 	{

@@ -1,4 +1,4 @@
-// Stand-in for the DevComponents.DotNetBar buttons: ButtonX (a button with a colour table and style).
+// Stand-in for DevComponents.DotNetBar.ButtonX (a button with a colour table and style) and LabelX.
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
