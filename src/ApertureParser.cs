@@ -247,7 +247,7 @@ namespace RoutePro3000
           }
           else
           {
-            var gf = Main.MainForm.exn(Str.InvFil, Str.PlsBrF, MessageBoxButtons.OK, MessageBoxExIcon.OK, 0, false, false);
+            var gf = Main.MainForm.NewMsgBox(Str.InvFil, Str.PlsBrF, MessageBoxButtons.OK, MessageBoxExIcon.OK, 0, false, false);
           }
           break;
       }
@@ -273,12 +273,12 @@ namespace RoutePro3000
             }
             catch (FileNotFoundException fe)
             {
-                string gp = Main.MainForm.exn(fe.Message + Const.VbCRVbLF + Main.MDbi(Main.LT, new Guid("DF271A6C43EC4061A6219DE80FC6D015")), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
+                string gp = Main.MainForm.NewMsgBox(fe.Message + Const.VbCRVbLF + Main.LT.T(0, "Please choose an existing aperture file."), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
                 return;
             }
             catch
             {
-                string sj = Main.MainForm.exn(Main.MDbi(Main.LT, new Guid("130AC29E9974469C8A44A004B79CF7F4")), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
+                string sj = Main.MainForm.NewMsgBox(Main.LT.T(0, "The aperture file could not be opened."), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
                 return;
             }
             while (ReadApertureLine(sr, out ApertureLines))
@@ -344,7 +344,7 @@ namespace RoutePro3000
             }
             catch (Exception g5)
             {
-                Main.LayoutLogStream(Ack.Close + g5.ToString(), (int)log_type.ERROR);
+                Program.WriteLog(Ack.Close + g5.ToString(), (int)log_type.ERROR);
             }
       }
 

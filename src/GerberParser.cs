@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace RoutePro3000
 {
@@ -37,6 +38,70 @@ namespace RoutePro3000
             CurrentTool = 0;
             RESOLUTION_HPGL = 0.001f;
         }
+        /// <summary>
+        /// Reads a Gerber file into the current layer (Globals.CurrentLayer). A '%' parameter line
+        /// that sets the unit (MOIN, MOMM) goes whole to INCH or METRIC; the first other line
+        /// starts the data (START). Each data block, ended by '*', goes to the handler named by its
+        /// leading letters (X, Y, G, M, C). The operation code that ends a coordinate block (D01
+        /// to D03) is cut off, so each coordinate becomes a flash. A block that fails is logged and
+        /// the next one is read. mode is the end-style flag of the HPGL import, which flashes do
+        /// not use.
+        /// </summary>
+        public static void ParseGerberFile(string textFile, bool mode)
+        {
+            StreamReader reader = null;
+            string command;
+            string block;
+
+            StartData = false;
+            theSourceFile = new FileInfo(textFile);
+            try
+            {
+                reader = theSourceFile.OpenText();
+            }
+            catch (Exception ex)
+            {
+                Program.WriteLog(">PARSER-GERBER: " + ex.Message, 0);
+                return;
+            }
+            while ((ExcelloncmdLine = reader.ReadLine()) != null)
+            {
+                ExcelloncmdLine = ExcelloncmdLine.Trim();
+                if (ExcelloncmdLine.StartsWith("%"))
+                {
+                    command = ExcelloncmdLine.Contains("MOIN") ? "INCH" : ExcelloncmdLine.Contains("MOMM") ? "METRIC" : "";
+                    if (command.Length > 0)
+                    {
+                        Helpers.FindHPGLCommand(typeof(GerberParser).FullName, command, ExcelloncmdLine.Trim('%'));
+                    }
+                    continue;
+                }
+                if (!StartData)
+                {
+                    START(ExcelloncmdLine);
+                }
+                SplitCmd = ExcelloncmdLine.Split('*');
+                foreach (string part in SplitCmd)
+                {
+                    block = Regex.Replace(part.Trim(), "D0*[123]$", "");
+                    command = Regex.Match(block, "^[A-Z]+").Value;
+                    if (command.Length == 0)
+                    {
+                        continue;
+                    }
+                    try
+                    {
+                        Helpers.FindHPGLCommand(typeof(GerberParser).FullName, command, block);
+                    }
+                    catch (Exception ex)
+                    {
+                        Program.WriteLog(">PARSER-GERBER: " + Helpers.AddException(ex), 0);
+                    }
+                }
+            }
+            reader.Close();
+            theSourceFile = null;
+        }
         public static string START(string s)
         {
             StartData = true;
@@ -60,11 +125,11 @@ namespace RoutePro3000
             }
             // Values are scaled by RESOLUTION_HPGL and rounded, so 12600 becomes 13. Y is negated,
             // as for flashes.
-            PlotWindow.Corner1.X = Convert.ToInt32(Convert.ToSingle(array[0]) * GerberParser.RESOLUTION_HPGL);
-            PlotWindow.Corner1.Y = -Convert.ToInt32(Convert.ToSingle(array[1]) * GerberParser.RESOLUTION_HPGL);
-            PlotWindow.Corner2.X = Convert.ToInt32(Convert.ToSingle(array[2]) * GerberParser.RESOLUTION_HPGL);
-            PlotWindow.Corner2.Y = -Convert.ToInt32(Convert.ToSingle(array[3]) * GerberParser.RESOLUTION_HPGL);
-            PlotWindow.Defined = true;
+            PluginCollection.bfq.X = Convert.ToInt32(Convert.ToSingle(array[0]) * GerberParser.RESOLUTION_HPGL);
+            PluginCollection.bfq.Y = -Convert.ToInt32(Convert.ToSingle(array[1]) * GerberParser.RESOLUTION_HPGL);
+            PluginCollection.sessionSet.X = Convert.ToInt32(Convert.ToSingle(array[2]) * GerberParser.RESOLUTION_HPGL);
+            PluginCollection.sessionSet.Y = -Convert.ToInt32(Convert.ToSingle(array[3]) * GerberParser.RESOLUTION_HPGL);
+            PluginCollection.generatorList = true;
             return "PD;";
         }
         public static string INCH(string s)
@@ -150,15 +215,15 @@ namespace RoutePro3000
                 }
                 // Y is negated for the flash, and the new flash's index is linked so it can be
                 // found again.
-                index = PlotData.GetFlashes()[PlotData.GetLayer()].Add(new Flash(new Point(position.X, -position.Y), CurrentTool));
-                PlotData.GetFlashLinks()[PlotData.GetLayer()].Add(new FlashLink(1, index));
+                index = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Dot(new Point(position.X, -position.Y), CurrentTool));
+                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(DrawingObjectType.Dot, index));
             }
             catch (Exception ex)
             {
                 // Parse errors are reported and swallowed; the handler still returns "PD;", and X
                 // may already be updated.
                 error = ex;
-                Flag.CheckString(">PARSER-GERBER: " + error.Message, 0);
+                Program.WriteLog(">PARSER-GERBER: " + error.Message, 0);
             }
             return "PD;";
         }
@@ -175,13 +240,13 @@ namespace RoutePro3000
                 array = s.Split(array2);
                 // A Y-only move keeps X from the last position.
                 position.Y = Convert.ToInt32(Convert.ToSingle(array[1]) * GerberParser.RESOLUTION_HPGL);
-                index = PlotData.GetFlashes()[PlotData.GetLayer()].Add(new Flash(new Point(position.X, -position.Y), CurrentTool));
-                PlotData.GetFlashLinks()[PlotData.GetLayer()].Add(new FlashLink(1, index));
+                index = Globals.Data_Array[Globals.CurrentLayer].Add(new RP_Dot(new Point(position.X, -position.Y), CurrentTool));
+                Globals.Data_objectIdentifier[Globals.CurrentLayer].Add(new DrawingObject(DrawingObjectType.Dot, index));
             }
             catch (Exception ex)
             {
                 error = ex;
-                Flag.CheckString(">PARSER-GERBER: " + error.Message, 0);
+                Program.WriteLog(">PARSER-GERBER: " + error.Message, 0);
             }
             return "PD;";
         }

@@ -938,9 +938,9 @@ namespace RoutePro3000
 		#endregion
 		
         /// <summary>
-        /// Parses a whole file into the current drawing. Resets pen, plot mode and both positions,
+        /// Parses a whole file into the current layer. Resets pen, plot mode and both positions,
         /// sets RESOLUTION_HPGL from the step-size box and clears the pen list, but appends to
-        /// PolyLines and DrawingObjects as they stand. mode becomes RoundWidth for every PW in the
+        /// the layer's lines (Data_Array) and objects (Data_objectIdentifier) as they stand. mode becomes RoundWidth for every PW in the
         /// file.
         /// </summary>
         public static void ParseHPGLFile(string textFile, bool mode)		// parse notes -- textFile="TEST.Plt" test.
@@ -1113,7 +1113,7 @@ namespace RoutePro3000
 
 
         /// <summary>
-        /// Reorders DrawingObjects of the current drawing so that each layer row of the assignment
+        /// Reorders the DrawingObjects of the current layer so that each row of its tool
         /// grid owns one contiguous block, writing the block's first index into one column and its
         /// length into another. Rows are handled in grid order and each block starts right after
         /// the previous one. Objects are moved by swapping, so their order within a layer is not

@@ -223,6 +223,12 @@ namespace RoutePro3000
 								}
 							}
 						}
+						else if(RegistryScope.SortXmlFile(file))
+						{
+							// Gerber pads come in as dots, like the holes of a drill file.
+							GerberParser.ParseGerberFile(file,true);
+							RegistryScope.DetachCommand(Tools._DRILL);
+						}
 
 						if (Globals.Update)
 						{

@@ -84,7 +84,7 @@ namespace RoutePro3000
 			}
 			catch (Exception xObj)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(xObj), 0);
+				Program.WriteLog("Error: " + Convert.ToString(xObj), 0);
 			}
 
 			// The timestamp is fixed here, so every page shows the time the form was created.
@@ -489,7 +489,7 @@ namespace RoutePro3000
 			// This empties the document so each report starts with no pages.
 			c1PdfDocument1.Clear();
 
-			tempFileName = Globals.ProjectFileName.Replace(".xml", "");
+			tempFileName = Globals.ProjectName.Replace(".xml", "");
 			c1PdfDocument1.DocumentInfo.Title = ProjectInfo.Get_Translation("outputFileName", Main.LT) + " " + tempFileName;
 			c1PdfDocument1.DocumentInfo.Creator = "";
 
@@ -611,7 +611,7 @@ namespace RoutePro3000
 			}
 			catch (Exception p)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(p), 0);
+				Program.WriteLog("Error: " + Convert.ToString(p), 0);
 			}
 
 			paintRect.Width = rememberedWidth;
@@ -642,7 +642,7 @@ namespace RoutePro3000
 			}
 			catch (Exception yObj)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(yObj), 0);
+				Program.WriteLog("Error: " + Convert.ToString(yObj), 0);
 			}
 			try
 			{
@@ -652,7 +652,7 @@ namespace RoutePro3000
 			}
 			catch (Exception j)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(j), 0);
+				Program.WriteLog("Error: " + Convert.ToString(j), 0);
 			}
 			try
 			{
@@ -662,7 +662,7 @@ namespace RoutePro3000
 			}
 			catch (Exception tObj)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(tObj), 0);
+				Program.WriteLog("Error: " + Convert.ToString(tObj), 0);
 			}
 			try
 			{
@@ -671,7 +671,7 @@ namespace RoutePro3000
 			}
 			catch (Exception rObj)
 			{
-				Main.WriteLog("Error: " + Convert.ToString(rObj), 0);
+				Program.WriteLog("Error: " + Convert.ToString(rObj), 0);
 			}
 			paintRect.Width = rememberedWidth;
 
@@ -755,7 +755,7 @@ namespace RoutePro3000
 				}
 				catch (Exception iObj)
 				{
-					Main.WriteLog("Error: " + Convert.ToString(iObj), 0);
+					Program.WriteLog("Error: " + Convert.ToString(iObj), 0);
 				}
 
 				paintRect.Width = paintRect.Width + (5 + shiftString);
@@ -764,7 +764,7 @@ namespace RoutePro3000
 
 				// The ".2" suffix is used only for the heading of this configuration's table.
 				groupSuffix = ".2";
-				AddFlexTable(String.Concat(new object[] { ProjectInfo.Get_Translation("header1CurrentTool", Main.LT), " ", ProjectInfo.Get_Translation("ToolChangeConfig", Main.LT), " ", X }), Main.GetToolForms()[X]._flex);
+				AddFlexTable(String.Concat(new object[] { ProjectInfo.Get_Translation("header1CurrentTool", Main.LT), " ", ProjectInfo.Get_Translation("ToolChangeConfig", Main.LT), " ", X }), Globals.ToolForm_Array[X]._flex);
 				groupSuffix = "";
 
 				StepProgress();
@@ -772,7 +772,7 @@ namespace RoutePro3000
 
 			// The PDF is saved next to the executable under the project name, with ".xml" replaced
 			// by ".pdf", so "Job.xml" gives "Job.pdf".
-			string pdfFileName = Application.StartupPath + @"\" + Globals.ProjectFileName.Replace(".xml", ".pdf");
+			string pdfFileName = Application.StartupPath + @"\" + Globals.ProjectName.Replace(".xml", ".pdf");
 			// Footers must be drawn here, after the last content page and before FinishDocument,
 			// for the same reason as in the global report.
 			AddPageFooters(pdfFileName);
@@ -1387,7 +1387,7 @@ namespace RoutePro3000
 					}
 					catch (Exception qrObj)
 					{
-						Main.WriteLog("Error: " + Convert.ToString(qrObj), 0);
+						Program.WriteLog("Error: " + Convert.ToString(qrObj), 0);
 					}
 				}
 			}

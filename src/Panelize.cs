@@ -596,7 +596,7 @@ namespace RoutePro3000
 			{
 				return;
 			}
-			Main.MainForm.calculatePosition();
+			Main.MainForm.CalcPanel();
 		}
 		#endregion
 
@@ -607,7 +607,7 @@ namespace RoutePro3000
 			// and 12.
 			PCBnrX.Value = 9;
 			PCBnrY.Value = 15;
-			Main.MainForm.OpenPanelize_4802.Pressed = false;
+			Main.MainForm.OpenPanelize_4802.Checked = false;
 			// The form is hidden, not closed, so the same instance and its values can be reused.
 			this.Hide();
 		}
@@ -620,7 +620,7 @@ namespace RoutePro3000
 			// straight through.
 			Main.MainForm.UpdateButton_4305.Enabled = false;
 			Main.MainForm.masterSize(a1, a2);
-			Main.MainForm.OpenPanelize_4802.Pressed = false;
+			Main.MainForm.OpenPanelize_4802.Checked = false;
 			this.Hide();
 		}
 		#endregion
@@ -628,24 +628,24 @@ namespace RoutePro3000
 		#region SetTranslation
 		public void SetTranslation()
 		{
-			this.Text = Main.LT.GetText(96480, "Panelize");
-			PCBGenerate.Text = Main.LT.GetText(96484, "Generate");
-			label14.Text = Main.LT.GetText(96488, "Horizontal");
-			label12.Text = Main.LT.GetText(96492, "Count:");
-			label40.Text = Main.LT.GetText(96496, "mm");
-			label1.Text = Main.LT.GetText(96500, "Count:");
-			label23.Text = Main.LT.GetText(96504, "Vertical");
-			label20.Text = Main.LT.GetText(96508, "mm");
-			label15.Text = Main.LT.GetText(96512, "Spacing");
-			ErrorLabel.Text = Main.LT.GetText(96516, "Error");
-			button1.Text = Main.LT.GetText(96520, "Default");
+			this.Text = Main.LT.T(96480, "Panelize");
+			PCBGenerate.Text = Main.LT.T(96484, "Generate");
+			label14.Text = Main.LT.T(96488, "Horizontal");
+			label12.Text = Main.LT.T(96492, "Count:");
+			label40.Text = Main.LT.T(96496, "mm");
+			label1.Text = Main.LT.T(96500, "Count:");
+			label23.Text = Main.LT.T(96504, "Vertical");
+			label20.Text = Main.LT.T(96508, "mm");
+			label15.Text = Main.LT.T(96512, "Spacing");
+			ErrorLabel.Text = Main.LT.T(96516, "Error");
+			button1.Text = Main.LT.T(96520, "Default");
 			c1SuperTooltip1.SetToolTip(help,
-				Main.LT.GetText(96524, "How the panel is laid out"));
+				Main.LT.T(96524, "How the panel is laid out"));
 			c1SuperTooltip1.SetToolTip(ML1,
-				Main.LT.GetText(96528, "Total size of the panel"));
+				Main.LT.T(96528, "Total size of the panel"));
 			// ML1 and MW1 show the same text under separate IDs.
 			c1SuperTooltip1.SetToolTip(MW1,
-				Main.LT.GetText(96532, "Total size of the panel"));
+				Main.LT.T(96532, "Total size of the panel"));
 		}
 		#endregion
 	}

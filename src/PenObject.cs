@@ -20,6 +20,16 @@ namespace RoutePro3000
 		/// </summary>
 		public bool Used;
 
+		/// <summary>
+		/// Corners of the drill file's C (circle) command, set by ExcellonParser.C; reSize tells
+		/// that they were set.
+		/// </summary>
+		public static System.Drawing.Point Size;
+
+		public static System.Drawing.Point SizeSession;
+
+		public static bool reSize;
+
 		public PenObject(int p, int w, bool u)
 		{
 			this.PenNr = p;

@@ -43,9 +43,9 @@ namespace RoutePro3000
                             BatchBuildAssistant(ConfigSettings.DetachCommand(148028) != 0);
                             HideOutline();
                             bsv();
-                            btn();
-                            btp(ConfigSettings.DetachCommand(148032) != 0);
-                            FindMemory();
+                            StopHeartbeat();
+                            StopExpirationTimer(ConfigSettings.DetachCommand(148032) != 0);
+                            ReleaseValues();
                         }
                     }
                 }
@@ -377,10 +377,10 @@ namespace RoutePro3000
                 {
                     bool e = bsr();  // this property doesn't make sense at design time..
                     // DateTime.MinValue means the flag is off. Otherwise the value comes from
-                    // BatchBuildAssistant.
+                    // the usage tracker (UsageTracker.StartDate).
                     if ((jp & (ControlProvider)ConfigSettings.DetachCommand(148108)) != (ControlProvider)ConfigSettings.DetachCommand(148112))
                     {
-                        return BatchBuildAssistant.HideToolbox;
+                        return UsageTracker.StartDate;
                     }
                     return DateTime.MinValue;
                 }
@@ -555,7 +555,7 @@ namespace RoutePro3000
                     }
                     v = AssistantProviderDiskLayout.DetachCommand(value);  // convert the "Hex" string to a byte array
                     // Assigning through the byte array property keeps kd and its jp flag in step.
-                    AllocateVector = v;  // now use the byte array based property
+                    MachineCode = v;  // now use the byte array based property
                 }
                 catch (Exception ex)
                 {
@@ -600,7 +600,7 @@ namespace RoutePro3000
                 try
                 {
                     // The computed code is compared with kd, the expected code set through
-                    // AllocateVector or HideOutline. A null kd makes the next line throw. The
+                    // MachineCode or MachineCodeString. A null kd makes the next line throw. The
                     // inner catch logs that through kf and returns its fixed result, so callers
                     // get a bool and no exception.
                     v = ComponentProviderDiskLayout.DetachCommand(this);
@@ -752,7 +752,7 @@ namespace RoutePro3000
 
         }
         /// <summary>
-        /// This hook gates both start paths for the FreeDrive thread in bsp.
+        /// This hook gates both start paths for the WatchExpiration thread in bsp.
         /// </summary>
         internal virtual bool SortXmlFile()
         {
@@ -802,7 +802,7 @@ namespace RoutePro3000
                             // started. This lets the thread see it from its first step. Keep this
                             // order.
                             lg = StreamLayoutDiskLayout.DetachCommand(ConfigSettings.DetachCommand(148228) != 0);
-                            lh = VectorStream.DetachCommand(new System.Threading.ThreadStart(FreeDrive));
+                            lh = VectorStream.DetachCommand(new System.Threading.ThreadStart(WatchExpiration));
                             OptionsScope.DetachCommand(lh);
                         }
                         else
@@ -815,11 +815,11 @@ namespace RoutePro3000
                                 if (SplitDisk())
                                 {
                                     // This second thread starts only if the hook allows it,
-                                    // AddAspect holds and lb is above the threshold.
-                                    if (AddAspect && (lb > ConfigSettings.DetachCommand(148236)))
+                                    // AddAspectFlag holds and lb is above the threshold.
+                                    if (AddAspectFlag && (lb > ConfigSettings.DetachCommand(148236)))
                                     {
                                         lc = StreamLayoutDiskLayout.DetachCommand(ConfigSettings.DetachCommand(148240) != 0);
-                                        ld = VectorStream.DetachCommand(new System.Threading.ThreadStart(bto));
+                                        ld = VectorStream.DetachCommand(new System.Threading.ThreadStart(RunHeartbeat));
                                         OptionsScope.DetachCommand(ld);
                                     }
                                 }
@@ -828,7 +828,7 @@ namespace RoutePro3000
                                     if (EnablePciture && !FreeForm())
                                     {
                                         lg = StreamLayoutDiskLayout.DetachCommand(ConfigSettings.DetachCommand(148244) != 0);  // set event to non signalized
-                                        lh = VectorStream.DetachCommand(new System.Threading.ThreadStart(FreeDrive));
+                                        lh = VectorStream.DetachCommand(new System.Threading.ThreadStart(WatchExpiration));
                                         OptionsScope.DetachCommand(lh);
                                     }
                                 }
@@ -842,7 +842,7 @@ namespace RoutePro3000
                     #region Check all other properties now (license validation)
                     if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148252)) != ConfigSettings.DetachCommand(148256))
                     {
-                        RemoveDisk();
+                        LoadValues();
                     }
                     // 1. validate the licensing key
                     if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148260)) != ConfigSettings.DetachCommand(148264))
@@ -856,7 +856,7 @@ namespace RoutePro3000
                     if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148272)) != ConfigSettings.DetachCommand(148276))
                     {
                         // The expiry test passes the current value from FunctionManager together
-                        // with ka, the value stored by the DateTime AllocateVector setter.
+                        // with ka, the value stored by the DateExpires setter.
                         if (FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), ka))
                         {
                             km |= (PartitionInvoker)ConfigSettings.DetachCommand(148280);
@@ -880,32 +880,32 @@ namespace RoutePro3000
                     {
                         // When this holds, the flag is set and none of the three counter checks
                         // below run.
-                        if (BatchBuildAssistant.SortXmlFile)
+                        if (UsageTracker.IsInvalid)
                         {
                             km |= (PartitionInvoker)ConfigSettings.DetachCommand(148328);
                         }
                         else
                         {
-                            // ReplaceBuilder() runs before the counters are read, so the
+                            // RecordUsage() runs before the counters are read, so the
                             // comparisons below use what it leaves behind.
-                            BatchBuildAssistant.ReplaceBuilder();
+                            UsageTracker.RecordUsage();
                             if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148332)) != ConfigSettings.DetachCommand(148336))
                             {
-                                if ((BatchBuildAssistant.j_) > namesToken)
+                                if ((UsageTracker.DaysUsed) > namesToken)
                                 {
                                     km |= (PartitionInvoker)ConfigSettings.DetachCommand(148340);
                                 }
                             }
                             if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148344)) != ConfigSettings.DetachCommand(148348))
                             {
-                                if ((BatchBuildAssistant.SortXmlFile) > lineAvailable)
+                                if ((UsageTracker.RunsUsed) > lineAvailable)
                                 {
                                     km |= (PartitionInvoker)ConfigSettings.DetachCommand(148352);
                                 }
                             }
                             if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148356)) != ConfigSettings.DetachCommand(148360))
                             {
-                                if ((BatchBuildAssistant.HideToolbox) > nextSyncObject)
+                                if ((UsageTracker.ExtraCount) > nextSyncObject)
                                 {
                                     km |= (PartitionInvoker)ConfigSettings.DetachCommand(148364);
                                 }
@@ -958,9 +958,9 @@ namespace RoutePro3000
                     {
                         try
                         {
-                            // bytes is what remains of filterCache after k_. A result at or below
+                            // bytes is what remains of filterCache after ElapsedDays. A result at or below
                             // the threshold is flagged, and no DomainScope is created.
-                            bytes = (filterCache - BatchBuildAssistant.k_);
+                            bytes = (filterCache - UsageTracker.ElapsedDays);
                             if (bytes <= ConfigSettings.DetachCommand(148440))
                             {
                                 km |= (PartitionInvoker)ConfigSettings.DetachCommand(148444);
@@ -978,7 +978,7 @@ namespace RoutePro3000
                                     m = bytes;
                                     n = ConfigSettings.DetachCommand(148460);
                                 }
-                                kk = new DomainScope((uint)(m * ConfigSettings.DetachCommand(148464) * ConfigSettings.DetachCommand(148468)), (uint)(n * ConfigSettings.DetachCommand(148472) * ConfigSettings.DetachCommand(148476)), new System.EventHandler(this.AllocateVector));
+                                kk = new DomainScope((uint)(m * ConfigSettings.DetachCommand(148464) * ConfigSettings.DetachCommand(148468)), (uint)(n * ConfigSettings.DetachCommand(148472) * ConfigSettings.DetachCommand(148476)), new System.EventHandler(this.BatchBuildAssistant));
                             }
                         }
                         catch (Exception ex)
@@ -991,7 +991,7 @@ namespace RoutePro3000
                     }
                     if ((int)(jp & (ControlProvider)ConfigSettings.DetachCommand(148488)) != ConfigSettings.DetachCommand(148492))
                     {
-                        if (!HideToolbox())
+                        if (!ShowTreeNode())
                         {
                             km |= (PartitionInvoker)ConfigSettings.DetachCommand(148496);
                         }
@@ -1054,9 +1054,9 @@ namespace RoutePro3000
                         }
                     }
                     #endregion
-                    // ReplaceBuilder() runs again after all checks, also on a pass where the
+                    // RecordUsage() runs again after all checks, also on a pass where the
                     // counter branch was skipped.
-                    BatchBuildAssistant.ReplaceBuilder();
+                    UsageTracker.RecordUsage();
                 }
                 catch (Exception ex1)
                 {

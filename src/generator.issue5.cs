@@ -691,6 +691,7 @@ namespace RoutePro3000
     internal sealed class ProjectInfo {
 
         internal static string DetachCommand(Language generatorList, object sessionSet, object pathPosition) { return generatorList.T((int)sessionSet, (string)pathPosition); }
+        internal static string Get_Translation(string generatorList, Language sessionSet) { return sessionSet.T(0, generatorList); }
     }
     internal sealed class ProjectSerializer {
 

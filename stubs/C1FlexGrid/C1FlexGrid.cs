@@ -215,6 +215,22 @@ namespace C1.Win.C1FlexGrid
 		}
 
 		/// <summary>
+		/// The current row. Setting it makes that row current; a row the grid does not have throws.
+		/// </summary>
+		public int Row
+		{
+			get { return row; }
+			set
+			{
+				if (value < 0 || value >= rows.Count)
+				{
+					throw new ArgumentOutOfRangeException("value");
+				}
+				Select(value, Math.Max(col, 0));
+			}
+		}
+
+		/// <summary>
 		/// Makes the cell the current one (raising LeaveCell, EnterCell and RowColChange) and scrolls
 		/// its row into view.
 		/// </summary>
