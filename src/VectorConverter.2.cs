@@ -101,6 +101,26 @@ namespace RoutePro3000
             }
         }
 
+        /// <summary>
+        /// Lets a licence service request pass a proxy that asks for the user's Windows
+        /// credentials.
+        /// </summary>
+        private void ToggleTreeNode(HttpWebRequest generatorList)
+        {
+            try
+            {
+                if (generatorList.Proxy != null)
+                {
+                    generatorList.Proxy.Credentials = CredentialCache.DefaultCredentials;
+                }
+            }
+            catch (Exception exception)
+            {
+                BitmapSet.RemoveDrive(exception, this, generatorList);
+                throw;
+            }
+        }
+
         public bool AllocatePage
         {
             get

@@ -207,6 +207,26 @@ namespace RoutePro3000
 			} //try
 		} // ListLine()
 
+		/// <summary>
+		/// Makes sure kv names the assembly whose resources ListLine reads: the program's entry
+		/// assembly unless LicensedAssembly was set.
+		/// </summary>
+		private void ConnectDockingPane()
+		{
+			try
+			{
+				if (kv == null)
+				{
+					kv = System.Reflection.Assembly.GetEntryAssembly();
+				}
+			}
+			catch (System.Exception ex)
+			{
+				BitmapSet.DetachCommand(ex, this);
+				throw; // We rethrow after processing any exceptions.
+			}
+		} // ConnectDockingPane()
+
 		/// <summary>Get registry directory.</summary>
 		private string DeviceSet(string keyName)
 		{
@@ -809,9 +829,9 @@ namespace RoutePro3000
 			try
 			{
 				serializer = new MenuSerializer(this);
-				serializer.DetachCommand = generatorList;
-				serializer.SplitDisk = sessionSet;
-				serializer.DetachCommand = pathPosition;
+				serializer.Serial = generatorList;
+				serializer.UserName = sessionSet;
+				serializer.Mode = pathPosition;
 				return serializer.bvy();
 			}
 			catch (System.Exception ex)
@@ -1231,6 +1251,30 @@ namespace RoutePro3000
 		} // BatchBuildAssistant()
 		#endregion // Public Methods
 
+
+
+		/// <summary>
+		/// Activates the serial through the licence service (ShowFunction). When the service
+		/// stored a licence code the result is the default value; otherwise it is Expired, and
+		/// the caller takes the serial itself as the licence code, which the validation then
+		/// checks like any other.
+		/// </summary>
+		public DeploymentSettings BatchBuildAssistant(string generatorList, string sessionSet)
+		{
+			try
+			{
+				if (ShowFunction(generatorList, sessionSet))
+				{
+					return default(DeploymentSettings);
+				}
+				return DeploymentSettings.Expired;
+			}
+			catch (System.Exception ex)
+			{
+				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				throw; // We rethrow after processing any exceptions.
+			}
+		} // BatchBuildAssistant()
 
 
 		[MethodImpl(MethodImplOptions.PreserveSig)]

@@ -1163,6 +1163,251 @@ namespace RoutePro3000
                 throw;
             }
         }
+        /// <summary>
+        /// Environment check of LoadBitmap: true when the program runs from a fixed local drive,
+        /// not from a network share or a removable drive.
+        /// </summary>
+        private bool DisableDrive()
+        {
+            try
+            {
+                return new System.IO.DriveInfo(System.IO.Path.GetPathRoot(System.Windows.Forms.Application.ExecutablePath)).DriveType == System.IO.DriveType.Fixed;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Assembly check of bsp: true when no assembly name is licensed (ku) or the program's
+        /// entry assembly matches it.
+        /// </summary>
+        private bool RemoveDrive()
+        {
+            System.Reflection.Assembly entry = default;
+            try
+            {
+                entry = System.Reflection.Assembly.GetEntryAssembly();
+                return ku == null || (entry != null && System.Reflection.AssemblyName.ReferenceMatchesDefinition(ku, entry.GetName()));
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.RemoveDrive(ex, this, entry);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Usage period check of bsp: true while the period kb (UsagePeriod), counted from the
+        /// first use the usage tracker recorded, has not run out.
+        /// </summary>
+        private bool ReplaceBuilder()
+        {
+            try
+            {
+                return UsageTracker.StartDate.Add(kb) >= FunctionManager.DetachCommand();
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        #endregion
+        #region Resources of a validation (released by DetachCommand(bool))
+        /// <summary>
+        /// The usage tracker of the current licence code: days, runs and extra count used, first
+        /// and last use. It is made on first use; setting the key or ResetValidation drops it, so
+        /// the next read tracks the new code.
+        /// </summary>
+        internal IconStream UsageTracker
+        {
+            get
+            {
+                try
+                {
+                    if (kn == null)
+                    {
+                        kn = new IconStream(this);
+                    }
+                    return kn;
+                }
+                catch (Exception ex)
+                {
+                    BitmapSet.DetachCommand(ex, this);
+                    throw;
+                }
+            }
+        }
+        /// <summary>
+        /// The licence status: no flag means valid. km keeps the looked-up "not validated" value
+        /// (the one DetachCommand(bool) skips its cleanup for) until bsp has run; the members that
+        /// change the key put it back, so the next read validates again.
+        /// </summary>
+        public PartitionInvoker TestPage
+        {
+            get
+            {
+                try
+                {
+                    if (ConfigSettings.DetachCommand(148024) == (int)km)
+                    {
+                        km = bsp();
+                    }
+                    return km;
+                }
+                catch (Exception ex)
+                {
+                    BitmapSet.DetachCommand(ex, this);
+                    throw;
+                }
+            }
+        }
+        /// <summary>
+        /// The exception bsp or a service call recorded in kf for this status, or null.
+        /// </summary>
+        public Exception BatchBuildAssistant(PartitionInvoker generatorList)
+        {
+            try
+            {
+                return kf[generatorList] as Exception;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.RemoveDrive(ex, this, generatorList);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Gives up the instance slot (kl): releases it when generatorList is true, that is when
+        /// the wait in bsp had taken it, then closes the semaphore.
+        /// </summary>
+        internal void BatchBuildAssistant(bool generatorList)
+        {
+            try
+            {
+                if (kl != null)
+                {
+                    if (generatorList)
+                    {
+                        kl.Release();
+                    }
+                    kl.Close();
+                    kl = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.RemoveDrive(ex, this, generatorList);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Raised by the run-time timers ki and kk when the licensed time is used up: the
+        /// validation is reset, so the next status read checks again, and Expired is raised.
+        /// </summary>
+        internal void BatchBuildAssistant(object generatorList, EventArgs sessionSet)
+        {
+            try
+            {
+                ResetValidation();
+                OnExpired();
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                throw;
+            }
+        }
+        /// <summary>Stops the run-time timer ki.</summary>
+        internal void HideOutline()
+        {
+            try
+            {
+                if (ki != null)
+                {
+                    ki.Dispose();
+                    ki = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        /// <summary>Stops the run-time timer kk.</summary>
+        internal void bsv()
+        {
+            try
+            {
+                if (kk != null)
+                {
+                    kk.Dispose();
+                    kk = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Used by bsp when the expiration watcher is not to run: stops one left from an earlier
+        /// validation.
+        /// </summary>
+        internal void CloseClient()
+        {
+            try
+            {
+                StopExpirationTimer(true);
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Loads the shared value store (SetValue, GetValue) from the data key of this licence code
+        /// and makes it the store that BatchBuildAssistant.TestPage saves to.
+        /// </summary>
+        internal void LoadValues()
+        {
+            try
+            {
+                if (ko == null)
+                {
+                    ko = new Server(this);
+                }
+                ko.Load();
+                global::RoutePro3000.BatchBuildAssistant.store = ko;
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
+        /// <summary>
+        /// Stops saving the shared value store to this licence's data key.
+        /// </summary>
+        internal void ReleaseValues()
+        {
+            try
+            {
+                if (ko != null && global::RoutePro3000.BatchBuildAssistant.store == ko)
+                {
+                    global::RoutePro3000.BatchBuildAssistant.store = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                BitmapSet.DetachCommand(ex, this);
+                throw;
+            }
+        }
         #endregion
     }
 }  // NameSpace
