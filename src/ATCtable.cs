@@ -1103,10 +1103,7 @@ namespace RoutePro3000
             int height = 0;
             try
             {
-                for (int row = 0; row < _flex.Rows.Count; row++)
-                {
-                    height += _flex.Rows[row].HeightDisplay;
-                }
+                height = _flex.Rows.Count * _flex.Rows.DefaultSize;
                 _flex.Height = height + _flex.Height - _flex.ClientSize.Height;
             }
             catch (Exception ex)
@@ -1150,12 +1147,12 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// The text colour of the grid's header cells. The main form gives its message boxes the
-        /// same colour.
+        /// The text colour of the grid, its header cells included. The main form gives its message
+        /// boxes the same colour.
         /// </summary>
         public Color FlexGridHeaderForeColor
         {
-            get { return _flex.Styles.Fixed.ForeColor; }
+            get { return _flex.ForeColor; }
         }
 
 		/// <summary>
@@ -1176,7 +1173,7 @@ namespace RoutePro3000
 					}
 				}
 				
-				DockingPaneQueue.DetachCommand(this, disposing);
+				base.Dispose(disposing);
 			}
 			catch(Exception ex) 
 			{

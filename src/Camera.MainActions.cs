@@ -19,9 +19,9 @@ namespace RoutePro3000
                 Method.DetachCommand(nextSyncObject, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119016), StreamInvoker.DetachCommand(166744)));
                 Method.DetachCommand(rootLock, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119020), StreamInvoker.DetachCommand(166600)));
                 Method.DetachCommand(namesToken, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119024), StreamInvoker.DetachCommand(57979)));
-                Method.DetachCommand(bii, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119028), StreamInvoker.DetachCommand(4774)));
+                Method.DetachCommand(labelWidth, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119028), StreamInvoker.DetachCommand(4774)));
                 Method.DetachCommand(pathPosition, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119032), StreamInvoker.DetachCommand(167070)));
-                Method.DetachCommand(bij, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119036), StreamInvoker.DetachCommand(60443)));
+                Method.DetachCommand(labelEye, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119036), StreamInvoker.DetachCommand(60443)));
                 Method.DetachCommand(filterCache, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119040), StreamInvoker.DetachCommand(109414)));
                 Method.DetachCommand(versionCount, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119044), StreamInvoker.DetachCommand(66065)));
                 Method.DetachCommand(userDataInitialized, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119048), StreamInvoker.DetachCommand(168004)));
@@ -31,31 +31,31 @@ namespace RoutePro3000
                 Method.DetachCommand(wrapperInstance, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119064), StreamInvoker.DetachCommand(32958)));
                 Method.DetachCommand(lineAvailable, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119068), StreamInvoker.DetachCommand(166744)));
                 Method.DetachCommand(optionsPosition, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119072), StreamInvoker.DetachCommand(109397)));
-                Method.DetachCommand(bih, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119076), StreamInvoker.DetachCommand(167124)));
+                Method.DetachCommand(groupBoxView, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119076), StreamInvoker.DetachCommand(167124)));
                 Method.DetachCommand(groupBoxCamera, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119080), StreamInvoker.DetachCommand(166299)));
-                Method.DetachCommand(bil, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119084), StreamInvoker.DetachCommand(166460)));
-                Method.DetachCommand(bim, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119088), StreamInvoker.DetachCommand(166589)));
-                Method.DetachCommand(bin, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119092), StreamInvoker.DetachCommand(166757)));
+                Method.DetachCommand(groupBoxWidth, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119084), StreamInvoker.DetachCommand(166460)));
+                Method.DetachCommand(groupBoxArc2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119088), StreamInvoker.DetachCommand(166589)));
+                Method.DetachCommand(groupBoxArc1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119092), StreamInvoker.DetachCommand(166757)));
                 Method.DetachCommand(sessionSet, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119096), StreamInvoker.DetachCommand(166911)));
                 Method.DetachCommand(GBcalibratie, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119100), StreamInvoker.DetachCommand(167954)));
                 Method.DetachCommand(comboBoxCameras_4918, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119104), StreamInvoker.DetachCommand(167431)));
                 Method.DetachCommand(CBcameraFlipY_4920, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119108), StreamInvoker.DetachCommand(167263)));
                 Method.DetachCommand(CBcameraFlipX_4921, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119112), StreamInvoker.DetachCommand(167343)));
                 Method.DetachCommand(CBoverview_4919, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119116), StreamInvoker.DetachCommand(167192)));
-                SymbolScope.DetachCommand(bik, PnlColor_4936, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119120), StreamInvoker.DetachCommand(166538)));
-                SymbolScope.DetachCommand(bik, CBcrossHair_4928, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119124), StreamInvoker.DetachCommand(166965)));
-                SymbolScope.DetachCommand(bik, CBarc2Vis_4933, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119128), StreamInvoker.DetachCommand(166704)));
-                SymbolScope.DetachCommand(bik, CBarc2Sync_4934, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119132), StreamInvoker.DetachCommand(166634)));
-                SymbolScope.DetachCommand(bik, CBarc1Vis_4929, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119136), StreamInvoker.DetachCommand(166704)));
-                SymbolScope.DetachCommand(bik, CBarc1Sync_4930, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119140), StreamInvoker.DetachCommand(166799)));
-                SymbolScope.DetachCommand(bik, biq, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119144), StreamInvoker.DetachCommand(168628)));
-                SymbolScope.DetachCommand(bik, CalDist, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119148), StreamInvoker.DetachCommand(169264)));
-                SymbolScope.DetachCommand(bik, CalibrationFact, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119152), StreamInvoker.DetachCommand(170184)));
-                // bkh and bki are kept in fields rather than set on a control. Code that reads
+                SymbolScope.DetachCommand(toolTip, PnlColor_4936, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119120), StreamInvoker.DetachCommand(166538)));
+                SymbolScope.DetachCommand(toolTip, CBcrossHair_4928, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119124), StreamInvoker.DetachCommand(166965)));
+                SymbolScope.DetachCommand(toolTip, CBarc2Vis_4933, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119128), StreamInvoker.DetachCommand(166704)));
+                SymbolScope.DetachCommand(toolTip, CBarc2Sync_4934, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119132), StreamInvoker.DetachCommand(166634)));
+                SymbolScope.DetachCommand(toolTip, CBarc1Vis_4929, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119136), StreamInvoker.DetachCommand(166704)));
+                SymbolScope.DetachCommand(toolTip, CBarc1Sync_4930, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119140), StreamInvoker.DetachCommand(166799)));
+                SymbolScope.DetachCommand(toolTip, button2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119144), StreamInvoker.DetachCommand(168628)));
+                SymbolScope.DetachCommand(toolTip, CalDist, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119148), StreamInvoker.DetachCommand(169264)));
+                SymbolScope.DetachCommand(toolTip, CalibrationFact, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119152), StreamInvoker.DetachCommand(170184)));
+                // textLeft and textRight are kept in fields rather than set on a control. Code that reads
                 // them sees the text from the most recent call of this method.
-                bkh = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119156), StreamInvoker.DetachCommand(170420));
-                bki = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119160), StreamInvoker.DetachCommand(170447));
-                SymbolScope.DetachCommand(bik, bjc, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119164), StreamInvoker.DetachCommand(170460)));
+                textLeft = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119156), StreamInvoker.DetachCommand(170420));
+                textRight = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119160), StreamInvoker.DetachCommand(170447));
+                SymbolScope.DetachCommand(toolTip, buttonApply, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119164), StreamInvoker.DetachCommand(170460)));
                 Method.DetachCommand(DistanceCalGroup, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119168), StreamInvoker.DetachCommand(167495)));
                 Method.DetachCommand(nextCaption, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119172), StreamInvoker.DetachCommand(167551)));
                 Method.DetachCommand(firstPropStore, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(119176), StreamInvoker.DetachCommand(167574)));
@@ -85,18 +85,18 @@ namespace RoutePro3000
                     // true.
                     if (Globals.PCBcalibrate && StubQueue.DetachCommand(Main.GMachineSettings.RCBcalibration))
                     {
-                        StubSettings.DetachCommand(bih, ConfigSettings.DetachCommand(119184) != 0);
-                        StubSettings.DetachCommand(bin, ConfigSettings.DetachCommand(119188) != 0);
-                        StubSettings.DetachCommand(bim, ConfigSettings.DetachCommand(119192) != 0);
-                        ComponentContext.DetachCommand(biq, ConfigSettings.DetachCommand(119196) != 0);
+                        StubSettings.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(119184) != 0);
+                        StubSettings.DetachCommand(groupBoxArc1, ConfigSettings.DetachCommand(119188) != 0);
+                        StubSettings.DetachCommand(groupBoxArc2, ConfigSettings.DetachCommand(119192) != 0);
+                        ComponentContext.DetachCommand(button2, ConfigSettings.DetachCommand(119196) != 0);
                         ComponentContext.DetachCommand(Main.MainForm.ribbonBar15, ConfigSettings.DetachCommand(119200) != 0);
                     }
                     else
                     {
-                        StubSettings.DetachCommand(bih, ConfigSettings.DetachCommand(119204) != 0);
-                        StubSettings.DetachCommand(bin, ConfigSettings.DetachCommand(119208) != 0);
-                        StubSettings.DetachCommand(bim, ConfigSettings.DetachCommand(119212) != 0);
-                        ComponentContext.DetachCommand(biq, ConfigSettings.DetachCommand(119216) != 0);
+                        StubSettings.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(119204) != 0);
+                        StubSettings.DetachCommand(groupBoxArc1, ConfigSettings.DetachCommand(119208) != 0);
+                        StubSettings.DetachCommand(groupBoxArc2, ConfigSettings.DetachCommand(119212) != 0);
+                        ComponentContext.DetachCommand(button2, ConfigSettings.DetachCommand(119216) != 0);
                         MenuItemService.DetachCommand(CBoverview_4919, ConfigSettings.DetachCommand(119220) != 0);
                         MenuItemService.DetachCommand(CBarc1Sync_4930, ConfigSettings.DetachCommand(119224) != 0);
                         MenuItemService.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(119228) != 0);
@@ -115,10 +115,10 @@ namespace RoutePro3000
                     // through. Some controls may already hold values from that branch before this
                     // fallback set is applied. Unlike the else branch, this set does not touch
                     // ribbonBar15.
-                    StubSettings.DetachCommand(bih, ConfigSettings.DetachCommand(119252) != 0);
-                    StubSettings.DetachCommand(bin, ConfigSettings.DetachCommand(119256) != 0);
-                    StubSettings.DetachCommand(bim, ConfigSettings.DetachCommand(119260) != 0);
-                    ComponentContext.DetachCommand(biq, ConfigSettings.DetachCommand(119264) != 0);
+                    StubSettings.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(119252) != 0);
+                    StubSettings.DetachCommand(groupBoxArc1, ConfigSettings.DetachCommand(119256) != 0);
+                    StubSettings.DetachCommand(groupBoxArc2, ConfigSettings.DetachCommand(119260) != 0);
+                    ComponentContext.DetachCommand(button2, ConfigSettings.DetachCommand(119264) != 0);
                     MenuItemService.DetachCommand(CBoverview_4919, ConfigSettings.DetachCommand(119268) != 0);
                     MenuItemService.DetachCommand(CBarc1Sync_4930, ConfigSettings.DetachCommand(119272) != 0);
                     MenuItemService.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(119276) != 0);
@@ -145,7 +145,7 @@ namespace RoutePro3000
             decimal position = default(decimal);
             try
             {
-                XmlFile.DetachCommand(CmPosX_4941, position = ActionInvoker.DetachCommand(VectorStack.DetachCommand(bir)));
+                XmlFile.DetachCommand(CmPosX_4941, position = ActionInvoker.DetachCommand(VectorStack.DetachCommand(comboBoxCalibration)));
                 XmlFile.DetachCommand(CmPosY_4941, position);
             }
             catch (Exception ex)
@@ -256,8 +256,8 @@ namespace RoutePro3000
                 }
                 Globals.Camerafound = ConfigSettings.DetachCommand(119316) != 0;
                 SplitDisk();
-                PathResolverDiskLayout.DetachCommand(big, new PaintEventHandler(DetachCommand));
-                NodeTable.SplitDisk(big, new PaintEventHandler(DetachCommand));
+                PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
+                NodeTable.SplitDisk(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
                 ReplaceBuilder(generatorList, sessionSet);
                 // "as" yields null when the event args are not MouseEventArgs, and then null is
                 // what these two handlers receive.
@@ -454,13 +454,13 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// The pictureBox2_4916 call runs on every call. Only the second call is guarded.
+        /// The pictureBox2 call runs on every call. Only the second call is guarded.
         /// </summary>
         private void TestRegistry(object generatorList, EventArgs sessionSet)
         {
             try
             {
-                DeviceCollection.DetachCommand(pictureBox2_4916);
+                DeviceCollection.DetachCommand(pictureBox2);
                 if (Globals.MouseMovInCam)
                 {
                     if (ReferenceEquals(ReferenceHelper.DetachCommand(ViewConverter.DetachCommand(Main.MainForm.ribbonControl1), StreamInvoker.DetachCommand(89277)), ProcessOptions.DetachCommand(Main.MainForm.ribbonControl1)))
@@ -513,7 +513,7 @@ namespace RoutePro3000
         {
             try
             {
-                FunctionInvoker.DetachCommand(AssistantFactory.DetachCommand(VectorStack.DetachCommand(Main.MainForm.CurZpos_4907), StreamInvoker.DetachCommand(171108), VectorStack.DetachCommand(biw)), ConfigSettings.DetachCommand(119436));
+                FunctionInvoker.DetachCommand(AssistantFactory.DetachCommand(VectorStack.DetachCommand(Main.MainForm.CurZpos_4907), StreamInvoker.DetachCommand(171108), VectorStack.DetachCommand(line2)), ConfigSettings.DetachCommand(119436));
             }
             catch (Exception ex)
             {

@@ -25,7 +25,7 @@ namespace RoutePro3000
             int[] bits;
             // Created before everything else because toolTip is built from it further down. Moving
             // this below that line would pass a null to IconEditor.DetachCommand.
-            generatorList = ConnectionStream.DetachCommand();
+            components = ConnectionStream.DetachCommand();
             // The tooltip text of pictureBoxCamera, the image of pictureBox2 and the window icon
             // are all fetched through this object, so it must exist before any of those steps.
             System.ComponentModel.ComponentResourceManager resources = FunctionToken.DetachCommand(ComponentSite.DetachCommand(typeof(CameraForm).TypeHandle));
@@ -38,35 +38,35 @@ namespace RoutePro3000
             cmWidth = WindowStream.DetachCommand();
             labelWidth = PluginType.DetachCommand();
             namesToken = PluginType.DetachCommand();
-            PnlColor = NetworkContext.DetachCommand();
+            PnlColor_4936 = NetworkContext.DetachCommand();
             groupBoxArc2 = DirectoryLayout.DetachCommand();
             nextGenerator = PluginType.DetachCommand();
             lastQuery = PluginType.DetachCommand();
-            CBarc2Sync = ServerConverter.DetachCommand();
-            CBarc2Vis = ServerConverter.DetachCommand();
-            ceArc2 = WindowStream.DetachCommand();
+            CBarc2Sync_4934 = ServerConverter.DetachCommand();
+            CBarc2Vis_4933 = ServerConverter.DetachCommand();
+            ceArc2_4932 = WindowStream.DetachCommand();
             lineAvailable = PluginType.DetachCommand();
             groupBoxArc1 = DirectoryLayout.DetachCommand();
             wrapperInstance = PluginType.DetachCommand();
             rootLock = PluginType.DetachCommand();
-            CBarc1Sync = ServerConverter.DetachCommand();
-            CBarc1Vis = ServerConverter.DetachCommand();
+            CBarc1Sync_4930 = ServerConverter.DetachCommand();
+            CBarc1Vis_4929 = ServerConverter.DetachCommand();
             ceArc1 = WindowStream.DetachCommand();
             nextSyncObject = PluginType.DetachCommand();
             sessionSet = DirectoryLayout.DetachCommand();
             parentVariable = PluginType.DetachCommand();
-            CBcrossHair = ServerConverter.DetachCommand();
+            CBcrossHair_4928 = ServerConverter.DetachCommand();
             cmEye = WindowStream.DetachCommand();
             cmLength = WindowStream.DetachCommand();
             labelEye = PluginType.DetachCommand();
             pathPosition = PluginType.DetachCommand();
             groupBoxView = DirectoryLayout.DetachCommand();
-            CBoverview = ServerConverter.DetachCommand();
+            CBoverview_4919 = ServerConverter.DetachCommand();
             versionCount = PluginType.DetachCommand();
-            vsw = XmlFileQueueDiskLayout.DetachCommand();
-            CBcameraFlipY = ServerConverter.DetachCommand();
-            CBcameraFlipX = ServerConverter.DetachCommand();
-            comboBoxCameras = Activity.DetachCommand();
+            vsw_4922 = XmlFileQueueDiskLayout.DetachCommand();
+            CBcameraFlipY_4920 = ServerConverter.DetachCommand();
+            CBcameraFlipX_4921 = ServerConverter.DetachCommand();
+            comboBoxCameras_4918 = Activity.DetachCommand();
             DistanceCalGroup = DirectoryLayout.DetachCommand();
             CalDist = ProcessStream.DetachCommand();
             nextCaption = PluginType.DetachCommand();
@@ -79,8 +79,8 @@ namespace RoutePro3000
             pictureBoxCalibration = ProcessContext.DetachCommand();
             userDataInitialized = PluginType.DetachCommand();
             comboBoxCalibration = Activity.DetachCommand();
-            CmPosY = WindowStream.DetachCommand();
-            CmPosX = WindowStream.DetachCommand();
+            CmPosY_4941 = WindowStream.DetachCommand();
+            CmPosX_4941 = WindowStream.DetachCommand();
             filterCache = PluginType.DetachCommand();
             optionsPosition = PluginType.DetachCommand();
             variableInstance = PluginType.DetachCommand();
@@ -88,9 +88,9 @@ namespace RoutePro3000
             checkBoxCameraFPSLimit = ServerConverter.DetachCommand();
             numericUpDownCameraFPSLimit = WindowStream.DetachCommand();
             // Every SymbolScope.DetachCommand call below takes this toolTip, so it has to be
-            // created before the first of them. It is built from generatorList, which is why that
+            // created before the first of them. It is built from components, which is why that
             // field is created at the very top.
-            toolTip = IconEditor.DetachCommand(generatorList);
+            toolTip = IconEditor.DetachCommand(components);
             Grid = ServerConverter.DetachCommand();
             panelPreview = NetworkContext.DetachCommand();
             pictureBoxPreview = ProcessContext.DetachCommand();
@@ -122,7 +122,7 @@ namespace RoutePro3000
             ImageSite.SplitDisk(groupBoxWidth);
             DockingPaneEventArgs.DetachCommand(cmWidth);
             ImageSite.SplitDisk(groupBoxArc2);
-            DockingPaneEventArgs.DetachCommand(ceArc2);
+            DockingPaneEventArgs.DetachCommand(ceArc2_4932);
             ImageSite.SplitDisk(groupBoxArc1);
             DockingPaneEventArgs.DetachCommand(ceArc1);
             ImageSite.SplitDisk(sessionSet);
@@ -135,8 +135,8 @@ namespace RoutePro3000
             DockingPaneEventArgs.DetachCommand(ThresHold);
             ImageSite.SplitDisk(GBcalibratie);
             DockingPaneEventArgs.DetachCommand(pictureBoxCalibration);
-            DockingPaneEventArgs.DetachCommand(CmPosY);
-            DockingPaneEventArgs.DetachCommand(CmPosX);
+            DockingPaneEventArgs.DetachCommand(CmPosY_4941);
+            DockingPaneEventArgs.DetachCommand(CmPosX_4941);
             DockingPaneEventArgs.DetachCommand(numericUpDownCameraFPSLimit);
             ImageSite.SplitDisk(panelPreview);
             DockingPaneEventArgs.DetachCommand(pictureBoxPreview);
@@ -148,7 +148,7 @@ namespace RoutePro3000
             // The form is opened after all of its controls and is also closed after all of them.
             ImageSite.DetachCommand(this);
             // These controls are passed with groupBoxCamera: three buttons, the camera picture,
-            // comboBoxCameras and the seven inner group boxes. Every one of them must already be
+            // comboBoxCameras_4918 and the seven inner group boxes. Every one of them must already be
             // created above. The inner group boxes receive their own children further down.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), buttonX3);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), btnResetCamera);
@@ -159,7 +159,7 @@ namespace RoutePro3000
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), groupBoxArc1);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), sessionSet);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), groupBoxView);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), comboBoxCameras);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), comboBoxCameras_4918);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), DistanceCalGroup);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxCamera), GBcalibratie);
             // From here on, each control is configured in a single run: position, id string, size,
@@ -227,7 +227,7 @@ namespace RoutePro3000
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxWidth), cmWidth);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxWidth), labelWidth);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxWidth), namesToken);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxWidth), PnlColor);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxWidth), PnlColor_4936);
             PageSettings.DetachCommand(groupBoxWidth, Connection.DetachCommand());
             MenuSettings.DetachCommand(groupBoxWidth, new System.Drawing.Point(ConfigSettings.DetachCommand(115168), ConfigSettings.DetachCommand(115172)));
             PackageAttribute.DetachCommand(groupBoxWidth, StreamInvoker.DetachCommand(40387));
@@ -263,7 +263,7 @@ namespace RoutePro3000
             bits[ConfigSettings.DetachCommand(115244)] = ConfigSettings.DetachCommand(115248);
             d = new System.Decimal(bits);
             OutlineConverter.DetachCommand(cmWidth, d);
-            // AllocateDirectory is bound here and also to ceArc2, ceArc1, cmEye, cmLength and both
+            // AllocateDirectory is bound here and also to ceArc2_4932, ceArc1, cmEye, cmLength and both
             // arc Sync check boxes, so one handler serves seven controls. Anything it does for a
             // particular control has to go by the sender.
             VectorScope.DetachCommand(cmWidth, new System.EventHandler(AllocateDirectory));
@@ -280,30 +280,30 @@ namespace RoutePro3000
             StubList.DetachCommand(namesToken, new System.Drawing.Size(ConfigSettings.DetachCommand(115288), ConfigSettings.DetachCommand(115292)));
             ViewDesigner.DetachCommand(namesToken, ConfigSettings.DetachCommand(115296));
             Method.DetachCommand(namesToken, StreamInvoker.DetachCommand(57979));
-            DomainType.DetachCommand(PnlColor, ReferenceTable.DetachCommand());
-            PageEditor.DetachCommand(PnlColor, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(115300));
-            MenuSettings.DetachCommand(PnlColor, new System.Drawing.Point(ConfigSettings.DetachCommand(115304), ConfigSettings.DetachCommand(115308)));
-            PackageAttribute.DetachCommand(PnlColor, StreamInvoker.DetachCommand(166511));
-            StubList.DetachCommand(PnlColor, new System.Drawing.Size(ConfigSettings.DetachCommand(115312), ConfigSettings.DetachCommand(115316)));
-            ViewDesigner.DetachCommand(PnlColor, ConfigSettings.DetachCommand(115320));
-            SymbolScope.DetachCommand(toolTip, PnlColor, StreamInvoker.DetachCommand(166538));
-            // PnlColor is the only control with both a StreamInfo handler, ListWindow, and a paint
+            DomainType.DetachCommand(PnlColor_4936, ReferenceTable.DetachCommand());
+            PageEditor.DetachCommand(PnlColor_4936, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(115300));
+            MenuSettings.DetachCommand(PnlColor_4936, new System.Drawing.Point(ConfigSettings.DetachCommand(115304), ConfigSettings.DetachCommand(115308)));
+            PackageAttribute.DetachCommand(PnlColor_4936, StreamInvoker.DetachCommand(166511));
+            StubList.DetachCommand(PnlColor_4936, new System.Drawing.Size(ConfigSettings.DetachCommand(115312), ConfigSettings.DetachCommand(115316)));
+            ViewDesigner.DetachCommand(PnlColor_4936, ConfigSettings.DetachCommand(115320));
+            SymbolScope.DetachCommand(toolTip, PnlColor_4936, StreamInvoker.DetachCommand(166538));
+            // PnlColor_4936 is the only control with both a StreamInfo handler, ListWindow, and a paint
             // handler.
-            StreamInfo.DetachCommand(PnlColor, new System.EventHandler(ListWindow));
-            // SplitDisk is bound here as a PaintEventHandler, at comboBoxCameras as an
+            StreamInfo.DetachCommand(PnlColor_4936, new System.EventHandler(ListWindow));
+            // SplitDisk is bound here as a PaintEventHandler, at comboBoxCameras_4918 as an
             // EventHandler, and on the form as a KeyEventHandler. The EventHandler binding
             // compiles, so a SplitDisk accepting (object, EventArgs) exists, and that one also
             // fits paint and key delegates. If a paint- or key-specific overload were dropped,
             // these lines would still build and would quietly bind to the general one.
-            NodeTable.SplitDisk(PnlColor, new System.Windows.Forms.PaintEventHandler(SplitDisk));
-            AddinInvoker.DetachCommand(PnlColor, new System.EventHandler(CleanFile));
+            NodeTable.SplitDisk(PnlColor_4936, new System.Windows.Forms.PaintEventHandler(SplitDisk));
+            AddinInvoker.DetachCommand(PnlColor_4936, new System.EventHandler(CleanFile));
             // Children of groupBoxArc2. The arc 1 group below is built the same way from its own
             // six controls.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), nextGenerator);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), lastQuery);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), CBarc2Sync);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), CBarc2Vis);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), ceArc2);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), CBarc2Sync_4934);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), CBarc2Vis_4933);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), ceArc2_4932);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc2), lineAvailable);
             StubSettings.DetachCommand(groupBoxArc2, ConfigSettings.DetachCommand(115324) != 0);
             PageSettings.DetachCommand(groupBoxArc2, Connection.DetachCommand());
@@ -332,46 +332,46 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(lastQuery, ConfigSettings.DetachCommand(115404));
             // String id 166600 is shared with rootLock and parentVariable.
             Method.DetachCommand(lastQuery, StreamInvoker.DetachCommand(166600));
-            DialogSettings.DetachCommand(CBarc2Sync, ConfigSettings.DetachCommand(115408) != 0);
-            MenuItemService.DetachCommand(CBarc2Sync, ConfigSettings.DetachCommand(115412) != 0);
+            DialogSettings.DetachCommand(CBarc2Sync_4934, ConfigSettings.DetachCommand(115408) != 0);
+            MenuItemService.DetachCommand(CBarc2Sync_4934, ConfigSettings.DetachCommand(115412) != 0);
             // CheckState is 0 for Unchecked, 1 for Checked and 2 for Indeterminate. The cast does
             // not reject any other number.
-            ClientHelper.DetachCommand(CBarc2Sync, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115416));
-            MenuSettings.DetachCommand(CBarc2Sync, new System.Drawing.Point(ConfigSettings.DetachCommand(115420), ConfigSettings.DetachCommand(115424)));
-            PackageAttribute.DetachCommand(CBarc2Sync, StreamInvoker.DetachCommand(166603));
-            StubList.DetachCommand(CBarc2Sync, new System.Drawing.Size(ConfigSettings.DetachCommand(115428), ConfigSettings.DetachCommand(115432)));
-            ViewDesigner.DetachCommand(CBarc2Sync, ConfigSettings.DetachCommand(115436));
+            ClientHelper.DetachCommand(CBarc2Sync_4934, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115416));
+            MenuSettings.DetachCommand(CBarc2Sync_4934, new System.Drawing.Point(ConfigSettings.DetachCommand(115420), ConfigSettings.DetachCommand(115424)));
+            PackageAttribute.DetachCommand(CBarc2Sync_4934, StreamInvoker.DetachCommand(166603));
+            StubList.DetachCommand(CBarc2Sync_4934, new System.Drawing.Size(ConfigSettings.DetachCommand(115428), ConfigSettings.DetachCommand(115432)));
+            ViewDesigner.DetachCommand(CBarc2Sync_4934, ConfigSettings.DetachCommand(115436));
             // The tooltip string 166634 is also used for Grid, so both controls show the same tip.
-            SymbolScope.DetachCommand(toolTip, CBarc2Sync, StreamInvoker.DetachCommand(166634));
-            PackageType.DetachCommand(CBarc2Sync, ConfigSettings.DetachCommand(115440) != 0);
-            // Of the two arc 2 check boxes, only this Sync box gets AllocateDirectory. CBarc2Vis
+            SymbolScope.DetachCommand(toolTip, CBarc2Sync_4934, StreamInvoker.DetachCommand(166634));
+            PackageType.DetachCommand(CBarc2Sync_4934, ConfigSettings.DetachCommand(115440) != 0);
+            // Of the two arc 2 check boxes, only this Sync box gets AllocateDirectory. CBarc2Vis_4933
             // gets CleanFile and nothing else.
-            StubConverter.DetachCommand(CBarc2Sync, new System.EventHandler(AllocateDirectory));
-            AddinInvoker.DetachCommand(CBarc2Sync, new System.EventHandler(CleanFile));
-            DialogSettings.DetachCommand(CBarc2Vis, ConfigSettings.DetachCommand(115444) != 0);
-            MenuItemService.DetachCommand(CBarc2Vis, ConfigSettings.DetachCommand(115448) != 0);
-            ClientHelper.DetachCommand(CBarc2Vis, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115452));
-            MenuSettings.DetachCommand(CBarc2Vis, new System.Drawing.Point(ConfigSettings.DetachCommand(115456), ConfigSettings.DetachCommand(115460)));
-            PackageAttribute.DetachCommand(CBarc2Vis, StreamInvoker.DetachCommand(166675));
-            StubList.DetachCommand(CBarc2Vis, new System.Drawing.Size(ConfigSettings.DetachCommand(115464), ConfigSettings.DetachCommand(115468)));
-            ViewDesigner.DetachCommand(CBarc2Vis, ConfigSettings.DetachCommand(115472));
-            // The tooltip string 166704 is also used for CBarc1Vis.
-            SymbolScope.DetachCommand(toolTip, CBarc2Vis, StreamInvoker.DetachCommand(166704));
-            PackageType.DetachCommand(CBarc2Vis, ConfigSettings.DetachCommand(115476) != 0);
-            AddinInvoker.DetachCommand(CBarc2Vis, new System.EventHandler(CleanFile));
-            PageSettings.DetachCommand(ceArc2, Connection.DetachCommand());
-            MenuSettings.DetachCommand(ceArc2, new System.Drawing.Point(ConfigSettings.DetachCommand(115480), ConfigSettings.DetachCommand(115484)));
-            PackageAttribute.DetachCommand(ceArc2, StreamInvoker.DetachCommand(166721));
-            StubList.DetachCommand(ceArc2, new System.Drawing.Size(ConfigSettings.DetachCommand(115488), ConfigSettings.DetachCommand(115492)));
-            ViewDesigner.DetachCommand(ceArc2, ConfigSettings.DetachCommand(115496));
-            FunctionStream.DetachCommand(ceArc2, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(115500));
+            StubConverter.DetachCommand(CBarc2Sync_4934, new System.EventHandler(AllocateDirectory));
+            AddinInvoker.DetachCommand(CBarc2Sync_4934, new System.EventHandler(CleanFile));
+            DialogSettings.DetachCommand(CBarc2Vis_4933, ConfigSettings.DetachCommand(115444) != 0);
+            MenuItemService.DetachCommand(CBarc2Vis_4933, ConfigSettings.DetachCommand(115448) != 0);
+            ClientHelper.DetachCommand(CBarc2Vis_4933, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115452));
+            MenuSettings.DetachCommand(CBarc2Vis_4933, new System.Drawing.Point(ConfigSettings.DetachCommand(115456), ConfigSettings.DetachCommand(115460)));
+            PackageAttribute.DetachCommand(CBarc2Vis_4933, StreamInvoker.DetachCommand(166675));
+            StubList.DetachCommand(CBarc2Vis_4933, new System.Drawing.Size(ConfigSettings.DetachCommand(115464), ConfigSettings.DetachCommand(115468)));
+            ViewDesigner.DetachCommand(CBarc2Vis_4933, ConfigSettings.DetachCommand(115472));
+            // The tooltip string 166704 is also used for CBarc1Vis_4929.
+            SymbolScope.DetachCommand(toolTip, CBarc2Vis_4933, StreamInvoker.DetachCommand(166704));
+            PackageType.DetachCommand(CBarc2Vis_4933, ConfigSettings.DetachCommand(115476) != 0);
+            AddinInvoker.DetachCommand(CBarc2Vis_4933, new System.EventHandler(CleanFile));
+            PageSettings.DetachCommand(ceArc2_4932, Connection.DetachCommand());
+            MenuSettings.DetachCommand(ceArc2_4932, new System.Drawing.Point(ConfigSettings.DetachCommand(115480), ConfigSettings.DetachCommand(115484)));
+            PackageAttribute.DetachCommand(ceArc2_4932, StreamInvoker.DetachCommand(166721));
+            StubList.DetachCommand(ceArc2_4932, new System.Drawing.Size(ConfigSettings.DetachCommand(115488), ConfigSettings.DetachCommand(115492)));
+            ViewDesigner.DetachCommand(ceArc2_4932, ConfigSettings.DetachCommand(115496));
+            FunctionStream.DetachCommand(ceArc2_4932, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(115500));
             bits = new int[ConfigSettings.DetachCommand(115504)];
             bits[ConfigSettings.DetachCommand(115508)] = ConfigSettings.DetachCommand(115512);
             d = new System.Decimal(bits);
-            // ceArc2 receives only this one decimal. ceArc1 also gets PcitureSerializer and
+            // ceArc2_4932 receives only this one decimal. ceArc1 also gets PcitureSerializer and
             // ActivatorSet values, so the two arc fields do not share every setting.
-            OutlineConverter.DetachCommand(ceArc2, d);
-            VectorScope.DetachCommand(ceArc2, new System.EventHandler(AllocateDirectory));
+            OutlineConverter.DetachCommand(ceArc2_4932, d);
+            VectorScope.DetachCommand(ceArc2_4932, new System.EventHandler(AllocateDirectory));
             DialogSettings.DetachCommand(lineAvailable, ConfigSettings.DetachCommand(115516) != 0);
             MenuSettings.DetachCommand(lineAvailable, new System.Drawing.Point(ConfigSettings.DetachCommand(115520), ConfigSettings.DetachCommand(115524)));
             PackageAttribute.DetachCommand(lineAvailable, StreamInvoker.DetachCommand(49639));
@@ -383,8 +383,8 @@ namespace RoutePro3000
             // Children of groupBoxArc1, in the same order as the arc 2 group.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), wrapperInstance);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), rootLock);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), CBarc1Sync);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), CBarc1Vis);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), CBarc1Sync_4930);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), CBarc1Vis_4929);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), ceArc1);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxArc1), nextSyncObject);
             StubSettings.DetachCommand(groupBoxArc1, ConfigSettings.DetachCommand(115540) != 0);
@@ -409,27 +409,27 @@ namespace RoutePro3000
             StubList.DetachCommand(rootLock, new System.Drawing.Size(ConfigSettings.DetachCommand(115612), ConfigSettings.DetachCommand(115616)));
             ViewDesigner.DetachCommand(rootLock, ConfigSettings.DetachCommand(115620));
             Method.DetachCommand(rootLock, StreamInvoker.DetachCommand(166600));
-            DialogSettings.DetachCommand(CBarc1Sync, ConfigSettings.DetachCommand(115624) != 0);
-            MenuSettings.DetachCommand(CBarc1Sync, new System.Drawing.Point(ConfigSettings.DetachCommand(115628), ConfigSettings.DetachCommand(115632)));
-            PackageAttribute.DetachCommand(CBarc1Sync, StreamInvoker.DetachCommand(166768));
-            StubList.DetachCommand(CBarc1Sync, new System.Drawing.Size(ConfigSettings.DetachCommand(115636), ConfigSettings.DetachCommand(115640)));
-            ViewDesigner.DetachCommand(CBarc1Sync, ConfigSettings.DetachCommand(115644));
-            SymbolScope.DetachCommand(toolTip, CBarc1Sync, StreamInvoker.DetachCommand(166799));
-            PackageType.DetachCommand(CBarc1Sync, ConfigSettings.DetachCommand(115648) != 0);
+            DialogSettings.DetachCommand(CBarc1Sync_4930, ConfigSettings.DetachCommand(115624) != 0);
+            MenuSettings.DetachCommand(CBarc1Sync_4930, new System.Drawing.Point(ConfigSettings.DetachCommand(115628), ConfigSettings.DetachCommand(115632)));
+            PackageAttribute.DetachCommand(CBarc1Sync_4930, StreamInvoker.DetachCommand(166768));
+            StubList.DetachCommand(CBarc1Sync_4930, new System.Drawing.Size(ConfigSettings.DetachCommand(115636), ConfigSettings.DetachCommand(115640)));
+            ViewDesigner.DetachCommand(CBarc1Sync_4930, ConfigSettings.DetachCommand(115644));
+            SymbolScope.DetachCommand(toolTip, CBarc1Sync_4930, StreamInvoker.DetachCommand(166799));
+            PackageType.DetachCommand(CBarc1Sync_4930, ConfigSettings.DetachCommand(115648) != 0);
             // As in arc 2, only the Sync box of this group is bound to AllocateDirectory.
-            StubConverter.DetachCommand(CBarc1Sync, new System.EventHandler(AllocateDirectory));
-            AddinInvoker.DetachCommand(CBarc1Sync, new System.EventHandler(CleanFile));
-            DialogSettings.DetachCommand(CBarc1Vis, ConfigSettings.DetachCommand(115652) != 0);
-            MenuItemService.DetachCommand(CBarc1Vis, ConfigSettings.DetachCommand(115656) != 0);
-            ClientHelper.DetachCommand(CBarc1Vis, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115660));
-            MenuSettings.DetachCommand(CBarc1Vis, new System.Drawing.Point(ConfigSettings.DetachCommand(115664), ConfigSettings.DetachCommand(115668)));
-            PackageAttribute.DetachCommand(CBarc1Vis, StreamInvoker.DetachCommand(166846));
-            StubList.DetachCommand(CBarc1Vis, new System.Drawing.Size(ConfigSettings.DetachCommand(115672), ConfigSettings.DetachCommand(115676)));
-            ViewDesigner.DetachCommand(CBarc1Vis, ConfigSettings.DetachCommand(115680));
-            // Same tooltip string as CBarc2Vis.
-            SymbolScope.DetachCommand(toolTip, CBarc1Vis, StreamInvoker.DetachCommand(166704));
-            PackageType.DetachCommand(CBarc1Vis, ConfigSettings.DetachCommand(115684) != 0);
-            AddinInvoker.DetachCommand(CBarc1Vis, new System.EventHandler(CleanFile));
+            StubConverter.DetachCommand(CBarc1Sync_4930, new System.EventHandler(AllocateDirectory));
+            AddinInvoker.DetachCommand(CBarc1Sync_4930, new System.EventHandler(CleanFile));
+            DialogSettings.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(115652) != 0);
+            MenuItemService.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(115656) != 0);
+            ClientHelper.DetachCommand(CBarc1Vis_4929, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115660));
+            MenuSettings.DetachCommand(CBarc1Vis_4929, new System.Drawing.Point(ConfigSettings.DetachCommand(115664), ConfigSettings.DetachCommand(115668)));
+            PackageAttribute.DetachCommand(CBarc1Vis_4929, StreamInvoker.DetachCommand(166846));
+            StubList.DetachCommand(CBarc1Vis_4929, new System.Drawing.Size(ConfigSettings.DetachCommand(115672), ConfigSettings.DetachCommand(115676)));
+            ViewDesigner.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(115680));
+            // Same tooltip string as CBarc2Vis_4933.
+            SymbolScope.DetachCommand(toolTip, CBarc1Vis_4929, StreamInvoker.DetachCommand(166704));
+            PackageType.DetachCommand(CBarc1Vis_4929, ConfigSettings.DetachCommand(115684) != 0);
+            AddinInvoker.DetachCommand(CBarc1Vis_4929, new System.EventHandler(CleanFile));
             PageSettings.DetachCommand(ceArc1, Connection.DetachCommand());
             MenuSettings.DetachCommand(ceArc1, new System.Drawing.Point(ConfigSettings.DetachCommand(115688), ConfigSettings.DetachCommand(115692)));
             bits = new int[ConfigSettings.DetachCommand(115696)];
@@ -459,7 +459,7 @@ namespace RoutePro3000
             // Children of sessionSet: the crosshair check box, the two numeric fields cmEye and
             // cmLength, and three text controls.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), parentVariable);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), CBcrossHair);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), CBcrossHair_4928);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), cmEye);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), cmLength);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(sessionSet), labelEye);
@@ -478,16 +478,16 @@ namespace RoutePro3000
             StubList.DetachCommand(parentVariable, new System.Drawing.Size(ConfigSettings.DetachCommand(115812), ConfigSettings.DetachCommand(115816)));
             ViewDesigner.DetachCommand(parentVariable, ConfigSettings.DetachCommand(115820));
             Method.DetachCommand(parentVariable, StreamInvoker.DetachCommand(166600));
-            DialogSettings.DetachCommand(CBcrossHair, ConfigSettings.DetachCommand(115824) != 0);
-            MenuItemService.DetachCommand(CBcrossHair, ConfigSettings.DetachCommand(115828) != 0);
-            ClientHelper.DetachCommand(CBcrossHair, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115832));
-            MenuSettings.DetachCommand(CBcrossHair, new System.Drawing.Point(ConfigSettings.DetachCommand(115836), ConfigSettings.DetachCommand(115840)));
-            PackageAttribute.DetachCommand(CBcrossHair, StreamInvoker.DetachCommand(166932));
-            StubList.DetachCommand(CBcrossHair, new System.Drawing.Size(ConfigSettings.DetachCommand(115844), ConfigSettings.DetachCommand(115848)));
-            ViewDesigner.DetachCommand(CBcrossHair, ConfigSettings.DetachCommand(115852));
-            SymbolScope.DetachCommand(toolTip, CBcrossHair, StreamInvoker.DetachCommand(166965));
-            PackageType.DetachCommand(CBcrossHair, ConfigSettings.DetachCommand(115856) != 0);
-            AddinInvoker.DetachCommand(CBcrossHair, new System.EventHandler(CleanFile));
+            DialogSettings.DetachCommand(CBcrossHair_4928, ConfigSettings.DetachCommand(115824) != 0);
+            MenuItemService.DetachCommand(CBcrossHair_4928, ConfigSettings.DetachCommand(115828) != 0);
+            ClientHelper.DetachCommand(CBcrossHair_4928, (System.Windows.Forms.CheckState)ConfigSettings.DetachCommand(115832));
+            MenuSettings.DetachCommand(CBcrossHair_4928, new System.Drawing.Point(ConfigSettings.DetachCommand(115836), ConfigSettings.DetachCommand(115840)));
+            PackageAttribute.DetachCommand(CBcrossHair_4928, StreamInvoker.DetachCommand(166932));
+            StubList.DetachCommand(CBcrossHair_4928, new System.Drawing.Size(ConfigSettings.DetachCommand(115844), ConfigSettings.DetachCommand(115848)));
+            ViewDesigner.DetachCommand(CBcrossHair_4928, ConfigSettings.DetachCommand(115852));
+            SymbolScope.DetachCommand(toolTip, CBcrossHair_4928, StreamInvoker.DetachCommand(166965));
+            PackageType.DetachCommand(CBcrossHair_4928, ConfigSettings.DetachCommand(115856) != 0);
+            AddinInvoker.DetachCommand(CBcrossHair_4928, new System.EventHandler(CleanFile));
             PageSettings.DetachCommand(cmEye, Connection.DetachCommand());
             MenuSettings.DetachCommand(cmEye, new System.Drawing.Point(ConfigSettings.DetachCommand(115860), ConfigSettings.DetachCommand(115864)));
             PackageAttribute.DetachCommand(cmEye, StreamInvoker.DetachCommand(166996));
@@ -534,12 +534,12 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(pathPosition, ConfigSettings.DetachCommand(116000));
             Method.DetachCommand(pathPosition, StreamInvoker.DetachCommand(167070));
             AddinInvoker.DetachCommand(pathPosition, new System.EventHandler(CleanFile));
-            // Children of groupBoxView: the overview box, the flip boxes and vsw.
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBoverview);
+            // Children of groupBoxView: the overview box, the flip boxes and vsw_4922.
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBoverview_4919);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), versionCount);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), vsw);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBcameraFlipY);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBcameraFlipX);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), vsw_4922);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBcameraFlipY_4920);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(groupBoxView), CBcameraFlipX_4921);
             StubSettings.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(116004) != 0);
             PageSettings.DetachCommand(groupBoxView, Connection.DetachCommand());
             MenuSettings.DetachCommand(groupBoxView, new System.Drawing.Point(ConfigSettings.DetachCommand(116008), ConfigSettings.DetachCommand(116012)));
@@ -548,13 +548,13 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(116024));
             StoreConverter.DetachCommand(groupBoxView, ConfigSettings.DetachCommand(116028) != 0);
             Method.DetachCommand(groupBoxView, StreamInvoker.DetachCommand(167124));
-            MenuSettings.DetachCommand(CBoverview, new System.Drawing.Point(ConfigSettings.DetachCommand(116032), ConfigSettings.DetachCommand(116036)));
-            PackageAttribute.DetachCommand(CBoverview, StreamInvoker.DetachCommand(167161));
-            StubList.DetachCommand(CBoverview, new System.Drawing.Size(ConfigSettings.DetachCommand(116040), ConfigSettings.DetachCommand(116044)));
-            ViewDesigner.DetachCommand(CBoverview, ConfigSettings.DetachCommand(116048));
-            Method.DetachCommand(CBoverview, StreamInvoker.DetachCommand(167192));
-            PackageType.DetachCommand(CBoverview, ConfigSettings.DetachCommand(116052) != 0);
-            AddinInvoker.DetachCommand(CBoverview, new System.EventHandler(CleanFile));
+            MenuSettings.DetachCommand(CBoverview_4919, new System.Drawing.Point(ConfigSettings.DetachCommand(116032), ConfigSettings.DetachCommand(116036)));
+            PackageAttribute.DetachCommand(CBoverview_4919, StreamInvoker.DetachCommand(167161));
+            StubList.DetachCommand(CBoverview_4919, new System.Drawing.Size(ConfigSettings.DetachCommand(116040), ConfigSettings.DetachCommand(116044)));
+            ViewDesigner.DetachCommand(CBoverview_4919, ConfigSettings.DetachCommand(116048));
+            Method.DetachCommand(CBoverview_4919, StreamInvoker.DetachCommand(167192));
+            PackageType.DetachCommand(CBoverview_4919, ConfigSettings.DetachCommand(116052) != 0);
+            AddinInvoker.DetachCommand(CBoverview_4919, new System.EventHandler(CleanFile));
             DialogSettings.DetachCommand(versionCount, ConfigSettings.DetachCommand(116056) != 0);
             MenuSettings.DetachCommand(versionCount, new System.Drawing.Point(ConfigSettings.DetachCommand(116060), ConfigSettings.DetachCommand(116064)));
             PackageAttribute.DetachCommand(versionCount, StreamInvoker.DetachCommand(49981));
@@ -564,49 +564,49 @@ namespace RoutePro3000
             // ContentAlignment values are single bits (1, 2, 4 up to 1024). The cast passes any
             // other number through unchecked.
             FormConverter.DetachCommand(versionCount, (System.Drawing.ContentAlignment)ConfigSettings.DetachCommand(116080));
-            MenuSettings.DetachCommand(vsw, new System.Drawing.Point(ConfigSettings.DetachCommand(116084), ConfigSettings.DetachCommand(116088)));
-            PluginLoaderDiskLayout.DetachCommand(vsw, ConfigSettings.DetachCommand(116092));
-            IconTreeDiskLayout.DetachCommand(vsw, ConfigSettings.DetachCommand(116096));
-            PackageAttribute.DetachCommand(vsw, StreamInvoker.DetachCommand(167209));
-            DriveEventArgs.DetachCommand(vsw, (System.Windows.Forms.RightToLeft)ConfigSettings.DetachCommand(116100));
-            StubList.DetachCommand(vsw, new System.Drawing.Size(ConfigSettings.DetachCommand(116104), ConfigSettings.DetachCommand(116108)));
-            ViewDesigner.DetachCommand(vsw, ConfigSettings.DetachCommand(116112));
-            Page.DetachCommand(vsw, ConfigSettings.DetachCommand(116116));
-            // ShowTreeNode is bound only here, so vsw is its only sender.
-            ToolbarTreeDiskLayout.DetachCommand(vsw, new System.EventHandler(ShowTreeNode));
-            AddinInvoker.DetachCommand(vsw, new System.EventHandler(CleanFile));
-            MenuSettings.DetachCommand(CBcameraFlipY, new System.Drawing.Point(ConfigSettings.DetachCommand(116120), ConfigSettings.DetachCommand(116124)));
-            PackageAttribute.DetachCommand(CBcameraFlipY, StreamInvoker.DetachCommand(167226));
-            StubList.DetachCommand(CBcameraFlipY, new System.Drawing.Size(ConfigSettings.DetachCommand(116128), ConfigSettings.DetachCommand(116132)));
-            ViewDesigner.DetachCommand(CBcameraFlipY, ConfigSettings.DetachCommand(116136));
-            Method.DetachCommand(CBcameraFlipY, StreamInvoker.DetachCommand(167263));
-            PackageType.DetachCommand(CBcameraFlipY, ConfigSettings.DetachCommand(116140) != 0);
-            // HideToolbox is bound to both flip boxes and also, as a MouseEventHandler, to CmPosY.
-            // Its sender may be either check box or CmPosY, and when a check box raises it the
+            MenuSettings.DetachCommand(vsw_4922, new System.Drawing.Point(ConfigSettings.DetachCommand(116084), ConfigSettings.DetachCommand(116088)));
+            PluginLoaderDiskLayout.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116092));
+            IconTreeDiskLayout.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116096));
+            PackageAttribute.DetachCommand(vsw_4922, StreamInvoker.DetachCommand(167209));
+            DriveEventArgs.DetachCommand(vsw_4922, (System.Windows.Forms.RightToLeft)ConfigSettings.DetachCommand(116100));
+            StubList.DetachCommand(vsw_4922, new System.Drawing.Size(ConfigSettings.DetachCommand(116104), ConfigSettings.DetachCommand(116108)));
+            ViewDesigner.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116112));
+            Page.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116116));
+            // ShowTreeNode is bound only here, so vsw_4922 is its only sender.
+            ToolbarTreeDiskLayout.DetachCommand(vsw_4922, new System.EventHandler(ShowTreeNode));
+            AddinInvoker.DetachCommand(vsw_4922, new System.EventHandler(CleanFile));
+            MenuSettings.DetachCommand(CBcameraFlipY_4920, new System.Drawing.Point(ConfigSettings.DetachCommand(116120), ConfigSettings.DetachCommand(116124)));
+            PackageAttribute.DetachCommand(CBcameraFlipY_4920, StreamInvoker.DetachCommand(167226));
+            StubList.DetachCommand(CBcameraFlipY_4920, new System.Drawing.Size(ConfigSettings.DetachCommand(116128), ConfigSettings.DetachCommand(116132)));
+            ViewDesigner.DetachCommand(CBcameraFlipY_4920, ConfigSettings.DetachCommand(116136));
+            Method.DetachCommand(CBcameraFlipY_4920, StreamInvoker.DetachCommand(167263));
+            PackageType.DetachCommand(CBcameraFlipY_4920, ConfigSettings.DetachCommand(116140) != 0);
+            // HideToolbox is bound to both flip boxes and also, as a MouseEventHandler, to CmPosY_4941.
+            // Its sender may be either check box or CmPosY_4941, and when a check box raises it the
             // arguments are not MouseEventArgs.
-            StubConverter.DetachCommand(CBcameraFlipY, new System.EventHandler(HideToolbox));
-            AddinInvoker.DetachCommand(CBcameraFlipY, new System.EventHandler(CleanFile));
-            MenuSettings.DetachCommand(CBcameraFlipX, new System.Drawing.Point(ConfigSettings.DetachCommand(116144), ConfigSettings.DetachCommand(116148)));
-            PackageAttribute.DetachCommand(CBcameraFlipX, StreamInvoker.DetachCommand(167306));
-            StubList.DetachCommand(CBcameraFlipX, new System.Drawing.Size(ConfigSettings.DetachCommand(116152), ConfigSettings.DetachCommand(116156)));
-            ViewDesigner.DetachCommand(CBcameraFlipX, ConfigSettings.DetachCommand(116160));
-            Method.DetachCommand(CBcameraFlipX, StreamInvoker.DetachCommand(167343));
-            PackageType.DetachCommand(CBcameraFlipX, ConfigSettings.DetachCommand(116164) != 0);
-            StubConverter.DetachCommand(CBcameraFlipX, new System.EventHandler(HideToolbox));
-            AddinInvoker.DetachCommand(CBcameraFlipX, new System.EventHandler(CleanFile));
-            PageSettings.DetachCommand(comboBoxCameras, Connection.DetachCommand());
-            ServerSet.DetachCommand(comboBoxCameras, ConfigSettings.DetachCommand(116168) != 0);
-            MenuSettings.DetachCommand(comboBoxCameras, new System.Drawing.Point(ConfigSettings.DetachCommand(116172), ConfigSettings.DetachCommand(116176)));
-            PackageAttribute.DetachCommand(comboBoxCameras, StreamInvoker.DetachCommand(167390));
-            StubList.DetachCommand(comboBoxCameras, new System.Drawing.Size(ConfigSettings.DetachCommand(116180), ConfigSettings.DetachCommand(116184)));
-            ViewDesigner.DetachCommand(comboBoxCameras, ConfigSettings.DetachCommand(116188));
-            Method.DetachCommand(comboBoxCameras, StreamInvoker.DetachCommand(167431));
-            DirectoryEditorDiskLayout.DetachCommand(comboBoxCameras, new System.EventHandler(SplitDisk));
-            // comboBoxCameras carries three handlers: SplitDisk,
+            StubConverter.DetachCommand(CBcameraFlipY_4920, new System.EventHandler(HideToolbox));
+            AddinInvoker.DetachCommand(CBcameraFlipY_4920, new System.EventHandler(CleanFile));
+            MenuSettings.DetachCommand(CBcameraFlipX_4921, new System.Drawing.Point(ConfigSettings.DetachCommand(116144), ConfigSettings.DetachCommand(116148)));
+            PackageAttribute.DetachCommand(CBcameraFlipX_4921, StreamInvoker.DetachCommand(167306));
+            StubList.DetachCommand(CBcameraFlipX_4921, new System.Drawing.Size(ConfigSettings.DetachCommand(116152), ConfigSettings.DetachCommand(116156)));
+            ViewDesigner.DetachCommand(CBcameraFlipX_4921, ConfigSettings.DetachCommand(116160));
+            Method.DetachCommand(CBcameraFlipX_4921, StreamInvoker.DetachCommand(167343));
+            PackageType.DetachCommand(CBcameraFlipX_4921, ConfigSettings.DetachCommand(116164) != 0);
+            StubConverter.DetachCommand(CBcameraFlipX_4921, new System.EventHandler(HideToolbox));
+            AddinInvoker.DetachCommand(CBcameraFlipX_4921, new System.EventHandler(CleanFile));
+            PageSettings.DetachCommand(comboBoxCameras_4918, Connection.DetachCommand());
+            ServerSet.DetachCommand(comboBoxCameras_4918, ConfigSettings.DetachCommand(116168) != 0);
+            MenuSettings.DetachCommand(comboBoxCameras_4918, new System.Drawing.Point(ConfigSettings.DetachCommand(116172), ConfigSettings.DetachCommand(116176)));
+            PackageAttribute.DetachCommand(comboBoxCameras_4918, StreamInvoker.DetachCommand(167390));
+            StubList.DetachCommand(comboBoxCameras_4918, new System.Drawing.Size(ConfigSettings.DetachCommand(116180), ConfigSettings.DetachCommand(116184)));
+            ViewDesigner.DetachCommand(comboBoxCameras_4918, ConfigSettings.DetachCommand(116188));
+            Method.DetachCommand(comboBoxCameras_4918, StreamInvoker.DetachCommand(167431));
+            DirectoryEditorDiskLayout.DetachCommand(comboBoxCameras_4918, new System.EventHandler(SplitDisk));
+            // comboBoxCameras_4918 carries three handlers: SplitDisk,
             // comboBoxCameras_SelectedIndexChanged and CleanFile. All three are bound here on the
             // same control.
-            ActionScope.DetachCommand(comboBoxCameras, new System.EventHandler(comboBoxCameras_SelectedIndexChanged));
-            AddinInvoker.DetachCommand(comboBoxCameras, new System.EventHandler(CleanFile));
+            ActionScope.DetachCommand(comboBoxCameras_4918, new System.EventHandler(comboBoxCameras_SelectedIndexChanged));
+            AddinInvoker.DetachCommand(comboBoxCameras_4918, new System.EventHandler(CleanFile));
             // Children of DistanceCalGroup: the CalDist button, the three numeric fields CalTool,
             // CalibrationFact and ThresHold, and three text controls.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(DistanceCalGroup), CalDist);
@@ -654,7 +654,7 @@ namespace RoutePro3000
             bits[ConfigSettings.DetachCommand(116308)] = ConfigSettings.DetachCommand(116312);
             bits[ConfigSettings.DetachCommand(116316)] = ConfigSettings.DetachCommand(116320);
             d = new System.Decimal(bits);
-            // CalTool, CalibrationFact, ThresHold, CmPosY and CmPosX each start with an XmlFile
+            // CalTool, CalibrationFact, ThresHold, CmPosY_4941 and CmPosX_4941 each start with an XmlFile
             // decimal. CalTool and CalibrationFact then continue with PcitureSerializer, while the
             // other three get PcitureSerializer right after their position.
             XmlFile.DetachCommand(CalTool, d);
@@ -723,12 +723,12 @@ namespace RoutePro3000
             d = new System.Decimal(bits);
             OutlineConverter.DetachCommand(ThresHold, d);
             // Children of GBcalibratie: the calibration picture and combo box, the two position
-            // fields CmPosY and CmPosX, and three text controls.
+            // fields CmPosY_4941 and CmPosX_4941, and three text controls.
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), pictureBoxCalibration);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), userDataInitialized);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), comboBoxCalibration);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), CmPosY);
-            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), CmPosX);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), CmPosY_4941);
+            DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), CmPosX_4941);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), filterCache);
             DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(GBcalibratie), optionsPosition);
             PageSettings.DetachCommand(GBcalibratie, Connection.DetachCommand());
@@ -777,45 +777,45 @@ namespace RoutePro3000
             Method.DetachCommand(comboBoxCalibration, StreamInvoker.DetachCommand(16166));
             // ListLine is bound only here, so comboBoxCalibration is its only sender.
             ComponentStream.DetachCommand(comboBoxCalibration, new System.EventHandler(ListLine));
-            CommandSet.DetachCommand(CmPosY, ConfigSettings.DetachCommand(116684));
-            PageSettings.DetachCommand(CmPosY, Connection.DetachCommand());
+            CommandSet.DetachCommand(CmPosY_4941, ConfigSettings.DetachCommand(116684));
+            PageSettings.DetachCommand(CmPosY_4941, Connection.DetachCommand());
             bits = new int[ConfigSettings.DetachCommand(116688)];
             bits[ConfigSettings.DetachCommand(116692)] = ConfigSettings.DetachCommand(116696);
             bits[ConfigSettings.DetachCommand(116700)] = ConfigSettings.DetachCommand(116704);
             d = new System.Decimal(bits);
-            XmlFile.DetachCommand(CmPosY, d);
-            MenuSettings.DetachCommand(CmPosY, new System.Drawing.Point(ConfigSettings.DetachCommand(116708), ConfigSettings.DetachCommand(116712)));
+            XmlFile.DetachCommand(CmPosY_4941, d);
+            MenuSettings.DetachCommand(CmPosY_4941, new System.Drawing.Point(ConfigSettings.DetachCommand(116708), ConfigSettings.DetachCommand(116712)));
             bits = new int[ConfigSettings.DetachCommand(116716)];
             bits[ConfigSettings.DetachCommand(116720)] = ConfigSettings.DetachCommand(116724);
             d = new System.Decimal(bits);
-            PcitureSerializer.DetachCommand(CmPosY, d);
-            PackageAttribute.DetachCommand(CmPosY, StreamInvoker.DetachCommand(168073));
-            StubList.DetachCommand(CmPosY, new System.Drawing.Size(ConfigSettings.DetachCommand(116728), ConfigSettings.DetachCommand(116732)));
-            ViewDesigner.DetachCommand(CmPosY, ConfigSettings.DetachCommand(116736));
-            FunctionStream.DetachCommand(CmPosY, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116740));
+            PcitureSerializer.DetachCommand(CmPosY_4941, d);
+            PackageAttribute.DetachCommand(CmPosY_4941, StreamInvoker.DetachCommand(168073));
+            StubList.DetachCommand(CmPosY_4941, new System.Drawing.Size(ConfigSettings.DetachCommand(116728), ConfigSettings.DetachCommand(116732)));
+            ViewDesigner.DetachCommand(CmPosY_4941, ConfigSettings.DetachCommand(116736));
+            FunctionStream.DetachCommand(CmPosY_4941, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116740));
             // This is the mouse binding of HideToolbox. If no overload takes MouseEventArgs, it
             // falls back to the (object, EventArgs) one that the flip boxes use.
-            DialogDictionary.DetachCommand(CmPosY, new System.Windows.Forms.MouseEventHandler(HideToolbox));
-            CommandSet.DetachCommand(CmPosX, ConfigSettings.DetachCommand(116744));
-            PageSettings.DetachCommand(CmPosX, Connection.DetachCommand());
+            DialogDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(HideToolbox));
+            CommandSet.DetachCommand(CmPosX_4941, ConfigSettings.DetachCommand(116744));
+            PageSettings.DetachCommand(CmPosX_4941, Connection.DetachCommand());
             bits = new int[ConfigSettings.DetachCommand(116748)];
             bits[ConfigSettings.DetachCommand(116752)] = ConfigSettings.DetachCommand(116756);
             bits[ConfigSettings.DetachCommand(116760)] = ConfigSettings.DetachCommand(116764);
             d = new System.Decimal(bits);
-            XmlFile.DetachCommand(CmPosX, d);
-            MenuSettings.DetachCommand(CmPosX, new System.Drawing.Point(ConfigSettings.DetachCommand(116768), ConfigSettings.DetachCommand(116772)));
+            XmlFile.DetachCommand(CmPosX_4941, d);
+            MenuSettings.DetachCommand(CmPosX_4941, new System.Drawing.Point(ConfigSettings.DetachCommand(116768), ConfigSettings.DetachCommand(116772)));
             bits = new int[ConfigSettings.DetachCommand(116776)];
             bits[ConfigSettings.DetachCommand(116780)] = ConfigSettings.DetachCommand(116784);
             d = new System.Decimal(bits);
-            PcitureSerializer.DetachCommand(CmPosX, d);
-            PackageAttribute.DetachCommand(CmPosX, StreamInvoker.DetachCommand(168096));
-            StubList.DetachCommand(CmPosX, new System.Drawing.Size(ConfigSettings.DetachCommand(116788), ConfigSettings.DetachCommand(116792)));
-            ViewDesigner.DetachCommand(CmPosX, ConfigSettings.DetachCommand(116796));
-            FunctionStream.DetachCommand(CmPosX, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116800));
+            PcitureSerializer.DetachCommand(CmPosX_4941, d);
+            PackageAttribute.DetachCommand(CmPosX_4941, StreamInvoker.DetachCommand(168096));
+            StubList.DetachCommand(CmPosX_4941, new System.Drawing.Size(ConfigSettings.DetachCommand(116788), ConfigSettings.DetachCommand(116792)));
+            ViewDesigner.DetachCommand(CmPosX_4941, ConfigSettings.DetachCommand(116796));
+            FunctionStream.DetachCommand(CmPosX_4941, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116800));
             // SortXmlFile is bound here as a MouseEventHandler and to checkBoxCameraFPSLimit as an
             // EventHandler. It can therefore be raised by either control, with mouse data only
-            // when CmPosX is the sender.
-            DialogDictionary.DetachCommand(CmPosX, new System.Windows.Forms.MouseEventHandler(SortXmlFile));
+            // when CmPosX_4941 is the sender.
+            DialogDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(SortXmlFile));
             DialogSettings.DetachCommand(filterCache, ConfigSettings.DetachCommand(116804) != 0);
             MenuSettings.DetachCommand(filterCache, new System.Drawing.Point(ConfigSettings.DetachCommand(116808), ConfigSettings.DetachCommand(116812)));
             PackageAttribute.DetachCommand(filterCache, StreamInvoker.DetachCommand(39641));
@@ -864,7 +864,7 @@ namespace RoutePro3000
             Method.DetachCommand(checkBoxCameraFPSLimit, StreamInvoker.DetachCommand(168305));
             PackageType.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116948) != 0);
             ComponentContext.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116952) != 0);
-            // The FPS limit check box and CmPosX share SortXmlFile.
+            // The FPS limit check box and CmPosX_4941 share SortXmlFile.
             StubConverter.DetachCommand(checkBoxCameraFPSLimit, new System.EventHandler(SortXmlFile));
             StubSettings.DetachCommand(numericUpDownCameraFPSLimit, ConfigSettings.DetachCommand(116956) != 0);
             PageSettings.DetachCommand(numericUpDownCameraFPSLimit, Connection.DetachCommand());
@@ -892,7 +892,7 @@ namespace RoutePro3000
             PackageAttribute.DetachCommand(Grid, StreamInvoker.DetachCommand(168407));
             StubList.DetachCommand(Grid, new System.Drawing.Size(ConfigSettings.DetachCommand(117028), ConfigSettings.DetachCommand(117032)));
             ViewDesigner.DetachCommand(Grid, ConfigSettings.DetachCommand(117036));
-            // Grid reuses the tooltip string of CBarc2Sync.
+            // Grid reuses the tooltip string of CBarc2Sync_4934.
             SymbolScope.DetachCommand(toolTip, Grid, StreamInvoker.DetachCommand(166634));
             PackageType.DetachCommand(Grid, ConfigSettings.DetachCommand(117040) != 0);
             // Children of panelPreview: the preview picture and the overlay picture, passed in
@@ -1131,7 +1131,7 @@ namespace RoutePro3000
             EmulatorStream.DetachCommand(cmWidth);
             ToolbarScope.SplitDisk(groupBoxArc2, ConfigSettings.DetachCommand(117652) != 0);
             SymbolEditor.SplitDisk(groupBoxArc2);
-            EmulatorStream.DetachCommand(ceArc2);
+            EmulatorStream.DetachCommand(ceArc2_4932);
             ToolbarScope.SplitDisk(groupBoxArc1, ConfigSettings.DetachCommand(117656) != 0);
             SymbolEditor.SplitDisk(groupBoxArc1);
             EmulatorStream.DetachCommand(ceArc1);
@@ -1149,8 +1149,8 @@ namespace RoutePro3000
             ToolbarScope.SplitDisk(GBcalibratie, ConfigSettings.DetachCommand(117672) != 0);
             SymbolEditor.SplitDisk(GBcalibratie);
             EmulatorStream.DetachCommand(pictureBoxCalibration);
-            EmulatorStream.DetachCommand(CmPosY);
-            EmulatorStream.DetachCommand(CmPosX);
+            EmulatorStream.DetachCommand(CmPosY_4941);
+            EmulatorStream.DetachCommand(CmPosX_4941);
             EmulatorStream.DetachCommand(numericUpDownCameraFPSLimit);
             ToolbarScope.SplitDisk(panelPreview, ConfigSettings.DetachCommand(117676) != 0);
             EmulatorStream.DetachCommand(pictureBoxPreview);

@@ -34,9 +34,9 @@ namespace RoutePro3000
                     ImageDiskLayout.DetachCommand(MemoryFactoryDiskLayout.DetachCommand(bku));
                     StreamEditorDiskLayout.DetachCommand(bku, null);
                     Method.DetachCommand(comboBoxCameras_4918,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(118720),StreamInvoker.DetachCommand(167431)));
-                    StubSettings.DetachCommand(bih,ConfigSettings.DetachCommand(118724)!= 0);
-                    Method.DetachCommand(bih,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(118728),StreamInvoker.DetachCommand(167124)));
-                    PathResolverDiskLayout.DetachCommand(big, DrawHandler);
+                    StubSettings.DetachCommand(groupBoxView,ConfigSettings.DetachCommand(118724)!= 0);
+                    Method.DetachCommand(groupBoxView,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(118728),StreamInvoker.DetachCommand(167124)));
+                    PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, DrawHandler);
 
                 }
 
@@ -45,7 +45,7 @@ namespace RoutePro3000
                 // Globals.CurrentCameraIndex, so it keeps the previous index.
                 if (AssistantDesigner.DetachCommand(comboBoxCameras_4918) < ConfigSettings.DetachCommand(118732))
                 {
-                    PathResolverDiskLayout.DetachCommand(big, DrawHandler);
+                    PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, DrawHandler);
                     Method.DetachCommand(comboBoxCameras_4918,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(118736),StreamInvoker.DetachCommand(167431)));
                     return;
                 }
@@ -61,12 +61,12 @@ namespace RoutePro3000
 
                     StreamEditorDiskLayout.DetachCommand(bku, cam);
 
-                    Method.DetachCommand(bih, DiskQueue.DetachCommand(cam));
+                    Method.DetachCommand(groupBoxView, DiskQueue.DetachCommand(cam));
 
                     // Dropping the paint handler before hooking it again keeps it from being
                     // subscribed twice across repeated camera changes.
-                    PathResolverDiskLayout.DetachCommand(big, DrawHandler);
-                  NodeTable.SplitDisk(big, DrawHandler);
+                    PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, DrawHandler);
+                  NodeTable.SplitDisk(pictureBoxOverlay, DrawHandler);
 
                 }
                 catch (Exception sys_e)
@@ -372,7 +372,7 @@ namespace RoutePro3000
 
                 if (EmulatorStack.DetachCommand(groupBoxCamera))
                 {
-                    DomainType.DetachCommand(pictureBox2_4916, StubDesigner.DetachCommand());
+                    DomainType.DetachCommand(pictureBox2, StubDesigner.DetachCommand());
                     ComponentContext.DetachCommand(groupBoxCamera, ConfigSettings.DetachCommand(118836) != 0);
                     try
                     {
@@ -410,7 +410,7 @@ namespace RoutePro3000
                 }
                 else
                 {
-                    DomainType.DetachCommand(pictureBox2_4916, TextFileType.DetachCommand());
+                    DomainType.DetachCommand(pictureBox2, TextFileType.DetachCommand());
                     ComponentContext.DetachCommand(groupBoxCamera, ConfigSettings.DetachCommand(118888) != 0);
                     try
                     {
@@ -656,7 +656,7 @@ namespace RoutePro3000
         {
             try
             {
-                DomainType.DetachCommand(pictureBox2_4916, TextFileType.DetachCommand());
+                DomainType.DetachCommand(pictureBox2, TextFileType.DetachCommand());
                 CleanFile(sender, e);
             }
             catch (Exception __ex)
@@ -676,7 +676,7 @@ namespace RoutePro3000
                 {
                     return;
                 }
-                DomainType.DetachCommand(pictureBox2_4916, StubDesigner.DetachCommand());
+                DomainType.DetachCommand(pictureBox2, StubDesigner.DetachCommand());
             }
             catch (Exception __ex)
             {

@@ -244,12 +244,12 @@ namespace RoutePro3000
 				centerY = bkq + TemplateScope.DetachCommand(ref blk) / ConfigSettings.DetachCommand(119832);
 				#endregion
 
-				bka.p = bjq;
+				bka.p = toolLeftPen;
 
 				PcitureFactory.DetachCommand(g, bky, ConfigSettings.DetachCommand(119836), ConfigSettings.DetachCommand(119840), SymbolScopeDiskLayout.DetachCommand(blm), TextFileSerializerDiskLayout.DetachCommand(blm));
 				ReferenceDictionary.DetachCommand(g, bka.p, centerX, centerY, ConfigSettings.DetachCommand(119844), ConfigSettings.DetachCommand(119848));
 				PartitionInfo.DetachCommand(g, bka.p, blk);
-				MenuItemDictionary.DetachCommand(biu, bkx);
+				MenuItemDictionary.DetachCommand(pictureBoxPreview, bkx);
 				DirectoryScopeDiskLayout.DetachCommand(g);
 			}
 			finally
@@ -323,7 +323,7 @@ namespace RoutePro3000
 		
 		/// <summary>
 		/// Calibration variant. It scans from near the far edges, shows the mark's sizes, and
-		/// derives a new CalibrationFact from bix, CalTool and bko.
+		/// derives a new CalibrationFact from line3, CalTool and bko.
 		/// </summary>
 		private void HideToolbox()
 		{
@@ -384,14 +384,14 @@ namespace RoutePro3000
 			DirectoryTree.DetachCommand(ref blk, TemplateLoader.DetachCommand(ref blk) + ConfigSettings.DetachCommand(120048));
 			FormManager.DetachCommand(ref blk, TemplateScope.DetachCommand(ref blk) + ConfigSettings.DetachCommand(120052));
 			markHeight = TemplateScope.DetachCommand(ref blk);
-			Method.DetachCommand(biw, MenuSite.DetachCommand(ref markHeight));
+			Method.DetachCommand(line2, MenuSite.DetachCommand(ref markHeight));
 			markWidth = TemplateLoader.DetachCommand(ref blk);
-			Method.DetachCommand(bix, MenuSite.DetachCommand(ref markWidth));
+			Method.DetachCommand(line3, MenuSite.DetachCommand(ref markWidth));
 			// The diagonal is the square root of height squared plus width squared. For example,
 			// 30 and 40 give 50.
 			markDiagonal = ClientEventArgs.DetachCommand(TemplateScope.DetachCommand(ref blk) * TemplateScope.DetachCommand(ref blk) +
 			                                             TemplateLoader.DetachCommand(ref blk) * TemplateLoader.DetachCommand(ref blk));
-			Method.DetachCommand(biv, StreamDictionary.DetachCommand(ref markDiagonal));
+			Method.DetachCommand(line1, StreamDictionary.DetachCommand(ref markDiagonal));
 			#endregion
 
 			FunctionAttributeDiskLayout.DetachCommand(bky, blm);
@@ -407,17 +407,17 @@ namespace RoutePro3000
 				bkr = TemplateLoader.DetachCommand(ref blk);
 				bks = TemplateScope.DetachCommand(ref blk);
 
-				bka.p = bjq;
+				bka.p = toolLeftPen;
 				PcitureFactory.DetachCommand(g, bky, ConfigSettings.DetachCommand(120068), ConfigSettings.DetachCommand(120072), SymbolScopeDiskLayout.DetachCommand(blm), TextFileSerializerDiskLayout.DetachCommand(blm));
 				PartitionInfo.DetachCommand(g, bka.p, blk);
-				MenuItemDictionary.DetachCommand(biu, bkx);
+				MenuItemDictionary.DetachCommand(pictureBoxPreview, bkx);
 				DirectoryScopeDiskLayout.DetachCommand(g);
 
 				try
 				{
 					// If computing the factor throws, the catch stores the fixed decimal instead.
 					// The check below can still replace either result.
-					OutlineConverter.DetachCommand(CalibrationFact, ContextSet.DetachCommand(ActionInvoker.DetachCommand(VectorStack.DetachCommand(bix)), NetworkQueue.DetachCommand(TextFileContext.DetachCommand(CalTool), PackageInvoker.DetachCommand(bko))));
+					OutlineConverter.DetachCommand(CalibrationFact, ContextSet.DetachCommand(ActionInvoker.DetachCommand(VectorStack.DetachCommand(line3)), NetworkQueue.DetachCommand(TextFileContext.DetachCommand(CalTool), PackageInvoker.DetachCommand(bko))));
 				}
 				catch (Exception)
 				{
@@ -432,7 +432,7 @@ namespace RoutePro3000
 				}
 
 				factorDisplay = ContextSet.DetachCommand(AddinEditor.DetachCommand(TextFileContext.DetachCommand(CalibrationFact), new decimal(ConfigSettings.DetachCommand(120120), ConfigSettings.DetachCommand(120124), ConfigSettings.DetachCommand(120128), ConfigSettings.DetachCommand(120132) != 0, (byte)ConfigSettings.DetachCommand(120136))), new decimal(ConfigSettings.DetachCommand(120140), ConfigSettings.DetachCommand(120144), ConfigSettings.DetachCommand(120148), ConfigSettings.DetachCommand(120152) != 0, (byte)ConfigSettings.DetachCommand(120156)));
-				Method.DetachCommand(bja, EmulatorList.DetachCommand(ref factorDisplay, StreamInvoker.DetachCommand(37969)));
+				Method.DetachCommand(line4, EmulatorList.DetachCommand(ref factorDisplay, StreamInvoker.DetachCommand(37969)));
 			}
 			finally
 			{
@@ -443,15 +443,15 @@ namespace RoutePro3000
 		
 		private void OpenDrive(object sender, EventArgs e) 
 		{
-			FunctionAttribute.DetachCommand(biu, ConfigSettings.DetachCommand(120220));
-			FileAdapter.DetachCommand(biu, ConfigSettings.DetachCommand(120224));
+			FunctionAttribute.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120220));
+			FileAdapter.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120224));
 		}
 		
 		
 		private void PrintPage(object sender, EventArgs e) 
 		{
-			FunctionAttribute.DetachCommand(biu, ConfigSettings.DetachCommand(120228));
-			FileAdapter.DetachCommand(biu, ConfigSettings.DetachCommand(120232));
+			FunctionAttribute.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120228));
+			FileAdapter.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120232));
 		}
 		
 
@@ -540,8 +540,8 @@ namespace RoutePro3000
 			// setting.
 			ComponentContext.DetachCommand(DistanceCalGroup, (EmulatorStack.DetachCommand(DistanceCalGroup) ? 1 : 0) == ConfigSettings.DetachCommand(120292));
 			
-			// This must follow the line above so biu picks up DistanceCalGroup's new state.
-			ComponentContext.DetachCommand(biu, EmulatorStack.DetachCommand(DistanceCalGroup)); // Show/Hide on camera view
+			// This must follow the line above so pictureBoxPreview picks up DistanceCalGroup's new state.
+			ComponentContext.DetachCommand(pictureBoxPreview, EmulatorStack.DetachCommand(DistanceCalGroup)); // Show/Hide on camera view
 		}
 
 		#endregion

@@ -19,13 +19,13 @@ namespace RoutePro3000
 			int hr = 0;
 			try
 			{
-				if(bjf.Checked)
+				if(checkBoxOption.Checked)
 				{
-					hr = bln.Set(CameraControlProperty.Focus, bjg.Value, CameraControlFlags.Auto);
+					hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Auto);
 				}
 				else
 				{
-					hr = bln.Set(CameraControlProperty.Focus, bjg.Value, CameraControlFlags.Manual);
+					hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Manual);
 				}
 				DsError.ThrowExceptionForHR(hr);
 				int exposureResult = bln.Set(CameraControlProperty.Exposure, 0, CameraControlFlags.Auto);
@@ -47,20 +47,20 @@ namespace RoutePro3000
 			{
 				int getResult = bln.Get(CameraControlProperty.Focus, out value, out flags);
 				hr = bln.GetRange(CameraControlProperty.Focus, out min, out max, out step, out defaultValue, out rangeFlags);
-				bjg.Minimum = min;
-				bjg.Maximum = max;
+				trackBarValue.Minimum = min;
+				trackBarValue.Maximum = max;
 				// Minimum and Maximum are set before Value because a TrackBar throws when Value
 				// falls outside its range.
-				bjg.Value = value;
+				trackBarValue.Value = value;
 				// Only an exact Auto flag ticks the box, so a combined flags value reads as
 				// manual.
 				if(flags == CameraControlFlags.Auto)
 				{
-					bjf.Checked = true;
+					checkBoxOption.Checked = true;
 				}
 				else
 				{
-					bjf.Checked = false;
+					checkBoxOption.Checked = false;
 				}
 
 				variableLength.Text = System.Convert.ToString(min);
@@ -114,11 +114,11 @@ namespace RoutePro3000
 			try
 			{
 				// Moving the slider always switches focus to manual.
-				bjf.Checked = false;
+				checkBoxOption.Checked = false;
 				Label valueLabel = categoryCollection;
-				value = bjg.Value;
+				value = trackBarValue.Value;
 				valueLabel.Text	 = System.Convert.ToString(value);
-				int hr = bln.Set(CameraControlProperty.Focus, bjg.Value, CameraControlFlags.Manual);
+				int hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Manual);
 			}
 			catch(Exception ex)
 			{

@@ -22,19 +22,19 @@ namespace RoutePro3000
             {
                 if (BookmarkTreeDiskLayout.DetachCommand(e) > ConfigSettings.DetachCommand(117824))
                 {
-                    if (AssistantDesigner.DetachCommand(bir) != 0)
+                    if (AssistantDesigner.DetachCommand(comboBoxCalibration) != 0)
                     {
-                        System.Windows.Forms.ComboBox positionBox = bir;
+                        System.Windows.Forms.ComboBox positionBox = comboBoxCalibration;
                         SymbolTable.DetachCommand(positionBox, AssistantDesigner.DetachCommand(positionBox) - ConfigSettings.DetachCommand(117828));
                     }
                 }
                 else
                 {
-                    System.Windows.Forms.ComboBox positionBox = bir;
+                    System.Windows.Forms.ComboBox positionBox = comboBoxCalibration;
                     SymbolTable.DetachCommand(positionBox, AssistantDesigner.DetachCommand(positionBox) + ConfigSettings.DetachCommand(117832));
                 }
                 System.Windows.Forms.NumericUpDown positionY = CmPosY_4941;
-                XmlFile.DetachCommand(CmPosX_4941, position = ActionInvoker.DetachCommand(VectorStack.DetachCommand(bir)));
+                XmlFile.DetachCommand(CmPosX_4941, position = ActionInvoker.DetachCommand(VectorStack.DetachCommand(comboBoxCalibration)));
                 XmlFile.DetachCommand(positionY, position);
                 ConfigContext.DetachCommand((System.Windows.Forms.HandledMouseEventArgs)e, ConfigSettings.DetachCommand(117836) != 0);
             }
@@ -51,7 +51,7 @@ namespace RoutePro3000
             {
                 BuilderDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(SplitDisk));
                 BuilderDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(SplitDisk));
-                BuilderDictionary.DetachCommand(bir, new System.Windows.Forms.MouseEventHandler(DetachCommand));
+                BuilderDictionary.DetachCommand(comboBoxCalibration, new System.Windows.Forms.MouseEventHandler(DetachCommand));
             }
             catch (System.Exception ex)
             {
@@ -199,7 +199,7 @@ namespace RoutePro3000
                                 try
                                 {
                                     TemplateHelperDiskLayout.DetachCommand(TreeNodeQueue.DetachCommand(e), bjz.p, bjz.xs - ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118208)), zoom)), bjz.ys - ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118212)), zoom)), ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118216)), zoom)), ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118220)), zoom)));
-                                    bjz.p = bjo;
+                                    bjz.p = arc1Pen;
                                     TemplateHelperDiskLayout.DetachCommand(TreeNodeQueue.DetachCommand(e), bjz.p, bjz.xs - ConfigSettings.DetachCommand(118224) - ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118228)), zoom)), bjz.ys - ConfigSettings.DetachCommand(118232) - ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118236)), zoom)), ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118240)), zoom)) + ConfigSettings.DetachCommand(118244), ComponentInfo.DetachCommand(NetworkQueue.DetachCommand(new decimal(ConfigSettings.DetachCommand(118248)), zoom)) + ConfigSettings.DetachCommand(118252));
                                     bjz.p = bjp;
                                 }
@@ -419,7 +419,7 @@ namespace RoutePro3000
                 try
                 {
                     bkv = EditorConverterDiskLayout.DetachCommand(e);
-                    QueueCollection.SplitDisk(big);
+                    QueueCollection.SplitDisk(pictureBoxOverlay);
                 }
                 catch (System.Exception captureEx)
                 {

@@ -42,7 +42,7 @@ public class FWupgrade : C1.Win.C1Ribbon.C1RibbonForm
                 }
             }
 
-            DockingPaneQueue.DetachCommand(this, disposing);
+            base.Dispose(disposing);
         }
         catch (System.Exception ex)
         {

@@ -108,6 +108,11 @@ namespace RoutePro3000
 		public const int DATA_ARRAY = 32;
 		public const int DEFAULT_TOOL_ARRAY = 10;
 		public const string AssemblyName = "RoutePro3000";
+		/// <summary>
+		/// Private window message that tells the API program the spindle slider has a new value
+		/// (read from shared memory); WM_APP, the first message number free for a program's own use.
+		/// </summary>
+		public const int IDM_RP2_SPINDLE_SPEED_BTF_RX = 0x8000;
 		
 		/// <summary>
 		/// This is a value type. Assigning ToolsToProcess[i].mode changes the array element, but
@@ -216,6 +221,12 @@ namespace RoutePro3000
 		public static decimal XtraDepth = new decimal(ConfigSettings.DetachCommand(87164));
 		public static bool XtraReq = (ConfigSettings.DetachCommand(87168) != 0);
 		public static bool Numlock = (ConfigSettings.DetachCommand(87172) != 0);
+		public static int ScanMagX;
+		/// <summary>
+		/// Caption data handed to User.ValueForKey; it is the default text of the looked-up
+		/// captions.
+		/// </summary>
+		public static object UsrData = "";
 		public static int MaxDataLayers
 		{
 			get { return mMaxDataLayers; }
@@ -248,6 +259,7 @@ namespace RoutePro3000
 		public static float CurrentLayerScaleX = ConfigSettings.btr(87220);
 		public static float CurrentLayerScaleY = ConfigSettings.btr(87224);
 		public static string MachineConnectedTo = "";
+		public static string CCDfwPrefix = "";
 		public static string CCDfwVersion = "";
 		public static string CCDfwVersionCurrent = "";
 		public static string CCDfwVersionCurrentBootloader = "";
@@ -430,6 +442,14 @@ namespace RoutePro3000
 			// A numerator of 0 throws DivideByZeroException here. A denominator of 0 does not
 			// throw: the double division gives infinity or NaN instead.
 			return (double)(l4 - checked(l4 % (long)numerator)) / (double)denominator;
+		}
+
+		/// <summary>
+		/// The spindle speed as the text the speed slider shows.
+		/// </summary>
+		public static string ComputeRpmhex(ref int rpm)
+		{
+			return rpm.ToString();
 		}
 	}
 }

@@ -345,7 +345,10 @@ namespace RoutePro3000
         {
           FID -= 1;
           bar.Value = bar.Value + 1;
-          SE.IntReq = "CCDTest";
+          // CCDdirectTestCmd is the stage that sends SE.CCDTestCmd; like the main window's
+          // requests, the entry ends with the queue's separator.
+          SE.IntReq = "CCDdirectTestCmd=";
+          SE.CmdStageEntry();
           Application.DoEvents();
           // The timer is re-armed only after the request is posted, so at most one tick is
           // pending.

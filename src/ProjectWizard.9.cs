@@ -90,7 +90,7 @@ namespace RoutePro3000
                     }
                 }
                 // Runs on both the Dispose and finalizer paths, after mn is released.
-                DockingPaneQueue.DetachCommand(this, disposing);
+                base.Dispose(disposing);
             }
             catch (Exception ex)
             {

@@ -101,6 +101,16 @@ namespace RoutePro3000
 		public static int ReturnCode = ConfigSettings.DetachCommand(130776);
 		public static int watchdogTimeTemp = ConfigSettings.DetachCommand(130780);
 		public static int DoPolling = ConfigSettings.DetachCommand(130784);
+		/// <summary>
+		/// The values the main window puts in DoPolling to switch live polling on and off, and the
+		/// vacuum-off value it sends as CurrentSpindleSpeed. Their values were not kept with the
+		/// source, so each holds 0 here. ATCtool counts the main window's spindle and vacuum
+		/// requests.
+		/// </summary>
+		public static int DoLivePolling;
+		public static int DisablePolling;
+		public static int OP_VACIO_OFF;
+		public static int ATCtool;
 		public static bool TestMode = ConfigSettings.DetachCommand(130788) != 0;
 		public static bool CmdStageReady = ConfigSettings.DetachCommand(130792) != 0;
 		public static bool SpindleActive = ConfigSettings.DetachCommand(130796) != 0;
@@ -323,7 +333,7 @@ namespace RoutePro3000
 		/// The short is widened to int with its sign before masking. Hi of -1 therefore starts from
 		/// 0xFFFFFFFF.
 		/// </summary>
-		private static byte Lo(short x)
+		internal static byte Lo(short x)
 		{
 			try
 			{
@@ -336,7 +346,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private static byte Hi(short x)
+		internal static byte Hi(short x)
 		{
 			try
 			{
@@ -851,7 +861,7 @@ namespace RoutePro3000
 		/// assigns CmdStageReady, notifying the form first unless BufferMode is set. The other
 		/// calls DeploymentConverter, the same call CCDerrorHandler00 makes after loading IntReq.
 		/// </summary>
-		private static void CCDendStage()
+		internal static void CCDendStage()
 		{
 			try
 			{
@@ -884,7 +894,7 @@ namespace RoutePro3000
 		/// query. NextStage is the stage Version10 takes as CurrStage, so Version10 reads the
 		/// reply.
 		/// </summary>
-		private static void Version00()
+		internal static void Version00()
 		{
 			Exception ex = null;
 			try
@@ -3088,7 +3098,7 @@ namespace RoutePro3000
 		/// try), comes back as the exception's text in result. Callers cannot tell an error from a
 		/// normal return by type.
 		/// </summary>
-		private static string InvokeStringMethod(string typeName, string methodName)
+		internal static string InvokeStringMethod(string typeName, string methodName)
 		{
 			System.Reflection.Assembly executingAssembly = null;
 			Type type = null;

@@ -339,7 +339,7 @@ namespace RoutePro3000
             string answer = null;
             if (this.sliceStarted || this.pathStarted)
             {
-                answer = MessageBoxEx.Show(Main.MainForm, Main.LT.GetText(617, "not save"), "system", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
+                answer = MessageBoxEx.Show(Main.MainForm, Main.LT.T(617, "not save"), "system", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
                 if (answer == "ss")
                 {
                     return;
@@ -357,9 +357,9 @@ namespace RoutePro3000
             this.RecNumOfUploadDataTextBox.Clear();
             this.sliceStarted = false;
             this.pathStarted = false;
-            // Pressed is cleared before the main form's handler runs, so that handler sees the
+            // Checked is cleared before the main form's handler runs, so that handler sees the
             // button released.
-            Main.MainForm.TeachButton_4943.Pressed = false;
+            Main.MainForm.TeachButton_4943.Checked = false;
             Main.MainForm.TeachButton_Click(sender, e);
         }
 
@@ -503,7 +503,7 @@ namespace RoutePro3000
         {
             // The folder name comes from translation text 618, so it can differ between languages.
             // The folder is created if it is missing.
-            string folder = "C:\\" + Main.LT.GetText(618, "save as motion") + "\\";
+            string folder = "C:\\" + Main.LT.T(618, "save as motion") + "\\";
             DialogResult result = DialogResult.None;
             StreamWriter writer;
             if (!Directory.Exists(folder))
@@ -596,22 +596,22 @@ namespace RoutePro3000
         /// </summary>
         public void SetTranslation()
         {
-            this.Text = Main.LT.GetText(601, "T2");
-            this.RadioButton13.Text = Main.LT.GetText(602, "A");
-            this.RadioButton14.Text = Main.LT.GetText(603, "B");
-            this.PCBGenerate.Text = Main.LT.GetText(604, "System_PcbStart");
-            this.TestFan.Text = Main.LT.GetText(605, "System_TestFan");
-            this.Label5.Text = Main.LT.GetText(606, "Comp");
-            this.TestCleanFilter.Text = Main.LT.GetText(607, "System_Wallpaper");
-            this.pageButtom.Text = Main.LT.GetText(608, "TestMenu_TestConv");
-            this.c1Button1.Text = Main.LT.GetText(609, "System_Orientation");
-            this.TestCleanFilterNetClear.Text = Main.LT.GetText(610, "TestMenu_1");
-            this.C1SuperTooltip1.SetToolTip(this.TestCleanFilterNetClear, Main.LT.GetText(611, "System_CtrlTip3"));
-            this.C1SuperTooltip1.SetToolTip(this.c1Button1, Main.LT.GetText(612, "System_CtrlTip6"));
-            this.C1SuperTooltip1.SetToolTip(this.pageButtom, Main.LT.GetText(613, "System_CtrlTip5"));
-            this.C1SuperTooltip1.SetToolTip(this.TestCleanFilter, Main.LT.GetText(614, "System_CtrlTip2"));
-            this.C1SuperTooltip1.SetToolTip(this.TestFan, Main.LT.GetText(615, "System_CtrlTip4"));
-            this.C1SuperTooltip1.SetToolTip(this.PCBGenerate, Main.LT.GetText(616, "System_CtrlTip1"));
+            this.Text = Main.LT.T(601, "T2");
+            this.RadioButton13.Text = Main.LT.T(602, "A");
+            this.RadioButton14.Text = Main.LT.T(603, "B");
+            this.PCBGenerate.Text = Main.LT.T(604, "System_PcbStart");
+            this.TestFan.Text = Main.LT.T(605, "System_TestFan");
+            this.Label5.Text = Main.LT.T(606, "Comp");
+            this.TestCleanFilter.Text = Main.LT.T(607, "System_Wallpaper");
+            this.pageButtom.Text = Main.LT.T(608, "TestMenu_TestConv");
+            this.c1Button1.Text = Main.LT.T(609, "System_Orientation");
+            this.TestCleanFilterNetClear.Text = Main.LT.T(610, "TestMenu_1");
+            this.C1SuperTooltip1.SetToolTip(this.TestCleanFilterNetClear, Main.LT.T(611, "System_CtrlTip3"));
+            this.C1SuperTooltip1.SetToolTip(this.c1Button1, Main.LT.T(612, "System_CtrlTip6"));
+            this.C1SuperTooltip1.SetToolTip(this.pageButtom, Main.LT.T(613, "System_CtrlTip5"));
+            this.C1SuperTooltip1.SetToolTip(this.TestCleanFilter, Main.LT.T(614, "System_CtrlTip2"));
+            this.C1SuperTooltip1.SetToolTip(this.TestFan, Main.LT.T(615, "System_CtrlTip4"));
+            this.C1SuperTooltip1.SetToolTip(this.PCBGenerate, Main.LT.T(616, "System_CtrlTip1"));
         }
 
         /// <summary>
@@ -627,7 +627,7 @@ namespace RoutePro3000
         /// </summary>
         private void Teach_KeyDown(object sender, KeyEventArgs e)
         {
-            Main.MainForm.Main_KeyDown(sender, e);
+            Main.MainForm.Form1_KeyDown(sender, e);
         }
     }
 }

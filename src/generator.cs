@@ -138,7 +138,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextConverter {
 
-        protected internal static readonly ContextConverter generatorList;
+        internal static System.Windows.Forms.ListBox.ObjectCollection DetachCommand(System.Windows.Forms.ListBox generatorList) { return generatorList.Items; }
     }
     internal sealed class ContextConverterDiskLayout {
 
@@ -259,7 +259,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextSite {
 
-        internal static readonly ContextSite generatorList;
+        internal static int DetachCommand(float generatorList) { return SE.MMz(generatorList); }
     }
     internal sealed class ContextSiteDiskLayout {
 
@@ -399,7 +399,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlManager {
 
-        internal static readonly ControlManager generatorList;
+        internal static void DetachCommand() { System.Console.ReadLine(); }
     }
     internal sealed class ControlOptions {
 
@@ -497,7 +497,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlResolver {
 
-        protected internal static readonly ControlResolver generatorList;
+        internal static void DetachCommand(System.Windows.Forms.ListBox generatorList, int sessionSet) { generatorList.ItemHeight = sessionSet; }
     }
     internal sealed class ControlScope {
 
@@ -564,7 +564,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DatabaseAttribute {
 
-        internal static readonly DatabaseAttribute generatorList;
+        internal static bool DetachCommand(byte[] generatorList, int sessionSet) { return System.BitConverter.ToBoolean(generatorList, sessionSet); }
     }
     internal sealed class DatabaseCollectionDiskLayout {
 
@@ -684,7 +684,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseService {
 
-        internal static readonly DatabaseService generatorList;
+        internal static void DetachCommand(hid_form generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.hid_set_buf_pos_click(sessionSet, pathPosition); }
     }
     internal sealed class DatabaseSetDiskLayout {
 
@@ -779,7 +779,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DeploymentEventArgs {
 
-        internal static readonly DeploymentEventArgs generatorList;
+        internal static int DetachCommand(FWupgrade generatorList, int sessionSet, int pathPosition) { return generatorList.WD(sessionSet, pathPosition); }
     }
     internal sealed class DeploymentFactory {
 
@@ -886,7 +886,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentSite {
 
-        internal static readonly DeploymentSite generatorList;
+        internal static void DetachCommand(hid_form generatorList) { generatorList.Close(); }
     }
     internal sealed class DeploymentStack {
 
@@ -910,7 +910,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentType {
 
-        internal static readonly DeploymentType generatorList;
+        internal static string DetachCommand(ref bool generatorList) { return generatorList.ToString(); }
     }
     internal sealed class Device {
 
@@ -1089,7 +1089,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceStack {
 
-        internal static readonly DeviceStack generatorList;
+        internal static System.IO.FileStream DetachCommand(string generatorList, System.IO.FileMode sessionSet) { return new System.IO.FileStream(generatorList, sessionSet); }
     }
     internal sealed class DeviceStream {
 
@@ -1101,7 +1101,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceToken {
 
-        internal static readonly DeviceToken generatorList;
+        internal static bool DetachCommand(decimal generatorList, decimal sessionSet) { return generatorList > sessionSet; }
     }
     internal sealed class DeviceTokenDiskLayout {
 
@@ -1152,12 +1152,8 @@ namespace RoutePro3000
     }
     internal sealed class DialogEditor {
 
-        protected internal static readonly DialogEditor generatorList;
-        /// <summary>
-        /// This field has no initializer and the class has no static constructor, so the field is
-        /// null.
-        /// </summary>
-        internal static readonly DialogEditor sessionSet;
+        internal static void DetachCommand(viewer generatorList, RP_Dot sessionSet, int pathPosition, bool filterCache, bool optionsPosition, bool namesToken, bool lineAvailable, bool nextSyncObject, bool cacheExport) { generatorList.VP_AddCommand(sessionSet, pathPosition, filterCache, optionsPosition, namesToken, lineAvailable, nextSyncObject, cacheExport); }
+        internal static void SplitDisk(viewer generatorList, RP_Dot sessionSet, int pathPosition, bool filterCache, bool optionsPosition, bool namesToken, bool lineAvailable, bool nextSyncObject, bool cacheExport) { generatorList.VP_AddCommand(sessionSet, pathPosition, filterCache, optionsPosition, namesToken, lineAvailable, nextSyncObject, cacheExport); }
     }
     internal sealed class DialogEditorDiskLayout {
 
@@ -1225,7 +1221,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogQueue {
 
-        internal static readonly DialogQueue generatorList;
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.SystemColors.ControlText; }
     }
     internal sealed class DialogQueueDiskLayout {
 
@@ -1253,7 +1249,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogSettings {
 
-        protected internal static readonly DialogSettings generatorList;
+        internal static void DetachCommand(System.Windows.Forms.Control generatorList, bool sessionSet) { generatorList.AutoSize = sessionSet; }
     }
     internal sealed class DialogSettingsDiskLayout {
 
@@ -1265,7 +1261,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogSiteDiskLayout {
 
-        protected internal static readonly DialogSiteDiskLayout generatorList;
+        internal static void DetachCommand(System.IO.Ports.SerialPort generatorList) { generatorList.Close(); }
     }
     internal sealed class DialogStack {
 
@@ -1329,7 +1325,7 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryDesigner {
 
-        internal static readonly DirectoryDesigner generatorList;
+        internal static System.Windows.Forms.ListBox DetachCommand() { return new System.Windows.Forms.ListBox(); }
     }
     internal sealed class DirectoryDictionary {
 
@@ -1345,7 +1341,7 @@ namespace RoutePro3000
     /// </summary>
     internal sealed class DirectoryEventArgs {
 
-        protected internal static readonly DirectoryEventArgs generatorList;
+        internal static string DetachCommand(string generatorList, int sessionSet) { return generatorList.Substring(sessionSet); }
     }
     internal sealed class DirectoryFactory {
 
@@ -1369,6 +1365,6 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryInvoker {
 
-        protected internal static readonly DirectoryInvoker generatorList;
+        internal static void DetachCommand(System.Windows.Forms.ProgressBar generatorList, int sessionSet) { generatorList.Maximum = sessionSet; }
     }
 }

@@ -368,7 +368,7 @@ namespace RoutePro3000
     }
     internal sealed class FileTreeDiskLayout {
 
-        internal static void DetachCommand(Language generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.ReadLayerXML(sessionSet, pathPosition); }
+        internal static void DetachCommand(Language generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.ColumnCellTypes_Load(sessionSet, pathPosition); }
     }
     internal sealed class FormAdapter {
 
@@ -700,6 +700,7 @@ namespace RoutePro3000
     internal sealed class QueueCollection {
 
         internal static void DetachCommand(System.Windows.Forms.Control generatorList) { generatorList.Invalidate(); }
+        internal static void SplitDisk(System.Windows.Forms.Control generatorList) { generatorList.Invalidate(); }
     }
     internal sealed class QueueInfo {
 

@@ -73,7 +73,7 @@ namespace RoutePro3000
     }
     internal sealed class BookmarkSettings {
 
-        internal static void DetachCommand(C1.Win.C1Input.Calculator generatorList, C1.Win.C1Input.VisualStyle sessionSet) { generatorList.VisualStyle = sessionSet; }
+        internal static void DetachCommand(C1.Win.C1Input.DropDownCalculator generatorList, C1.Win.C1Input.VisualStyle sessionSet) { generatorList.VisualStyle = sessionSet; }
     }
     internal sealed class BuilderLoader {
 
@@ -105,7 +105,7 @@ namespace RoutePro3000
     }
     internal sealed class Component {
 
-        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.Black; }
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.DarkBlue; }
     }
     internal sealed class ComponentConverter {
 
@@ -397,7 +397,7 @@ namespace RoutePro3000
     }
     internal sealed class ProcessAdapter {
 
-        internal static C1.Win.C1Input.Calculator DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList) { return generatorList.Calculator; }
+        internal static C1.Win.C1Input.DropDownCalculator DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList) { return generatorList.Calculator; }
     }
     internal sealed class ProcessAttribute {
 
@@ -421,7 +421,7 @@ namespace RoutePro3000
     }
     internal sealed class QueueSite {
 
-        internal static void DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList, object sessionSet) { generatorList.Increment = (decimal)sessionSet; }
+        internal static void DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList, object sessionSet) { generatorList.Increment = sessionSet; }
     }
     internal sealed class ReferenceSet {
 
@@ -549,7 +549,7 @@ namespace RoutePro3000
     }
     internal sealed class TreeNodeLayout {
 
-        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.White; }
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.LightYellow; }
     }
     internal sealed class VectorEventArgs {
 
@@ -569,7 +569,7 @@ namespace RoutePro3000
     }
     internal sealed class XmlFileInfo {
 
-        internal static void DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList, object sessionSet) { generatorList.Value = (decimal)sessionSet; }
+        internal static void DetachCommand(C1.Win.C1Input.C1NumericEdit generatorList, object sessionSet) { generatorList.Value = sessionSet; }
     }
     internal sealed class XmlFileSite {
 

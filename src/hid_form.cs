@@ -144,6 +144,10 @@ namespace RoutePro3000
         private string debugFileName;
 
         public bool myDeviceDetected;
+        // The controller's USB vendor and product id. The values are not in the source: the lost
+        // constructor set them, so the device is looked for under whatever they hold.
+        public int VendorId;
+        public int ProductId;
         private string devicePath;
         private bool deviceOpen;
 
@@ -217,6 +221,19 @@ namespace RoutePro3000
         {
             start_pos = new Point();
             HiMove = ConfigSettings.DetachCommand(15104) != 0;
+        }
+
+        // The report buffers hold one HID report: the report id and 64 data bytes. posLine and
+        // posDot are the marks hid_show_pos_cmd moves on the viewer.
+        public hid_form()
+        {
+            InitializeComponent();
+            featureReportBuffer = new byte[65];
+            inputReportBuffer = new byte[65];
+            cmdBufferList = new List<byte[]>();
+            random = new Random();
+            posLine = new RP_Line(start_pos, end_pos, 0, 0);
+            posDot = new RP_Dot(start_pos, 0);
         }
 
         public void Data_has_been_Received(byte[] buffer)
@@ -319,10 +336,17 @@ namespace RoutePro3000
             }
         }
 
+        // Main shows this form once at start-up: the controller is looked for here, and
+        // myDeviceDetected tells Main whether it was found.
         private void hid_form_Load(object sender, EventArgs e)
         {
             try
             {
+                HID_RoutePro3000 = new UsbHid.UsbHidDevice(VendorId, ProductId);
+                HID_RoutePro3000.DataReceived += new UsbHid.UsbHidDevice.DataReceivedDelegate(Data_has_been_Received);
+                HID_RoutePro3000.OnConnected += new UsbHid.UsbHidDevice.ConnectedDelegate(connected);
+                HID_RoutePro3000.OnDisConnected += new UsbHid.UsbHidDevice.DisConnectedDelegate(Disconnected);
+                myDeviceDetected = HID_RoutePro3000.Connect();
             }
             catch (Exception ex)
             {
@@ -3137,7 +3161,7 @@ namespace RoutePro3000
 
                 // The base call runs whether or not disposing is true. components is disposed only
                 // when disposing is true.
-                DockingPaneQueue.DetachCommand(this, disposing);
+                base.Dispose(disposing);
             }
             catch (Exception ex)
             {
@@ -3265,7 +3289,7 @@ namespace RoutePro3000
                 PackageAttribute.DetachCommand(this.progressBar, StreamInvoker.DetachCommand(39588));
                 StubList.DetachCommand(this.progressBar, new System.Drawing.Size(ConfigSettings.DetachCommand(13840), ConfigSettings.DetachCommand(13844)));
                 FormHelper.DetachCommand(this.progressBar, ConfigSettings.DetachCommand(13848));
-                FileStream.DetachCommand(this.progressBar, (System.Windows.Forms.ProgressBarStyle)ConfigSettings.DetachCommand(13852));
+                FileStreamAdapter.DetachCommand(this.progressBar, (System.Windows.Forms.ProgressBarStyle)ConfigSettings.DetachCommand(13852));
                 ViewDesigner.DetachCommand(this.progressBar, ConfigSettings.DetachCommand(13856));
 
                 //

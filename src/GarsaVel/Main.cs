@@ -27,6 +27,17 @@ namespace RoutePro3000
         public const int PROFILE_CONFIG = 3;
 
         /// <summary>
+        /// Motion types of the line-scanner and eMotion tower-laser machines, compared with the
+        /// selected process type. This machine's process list holds neither, so their numbers lie
+        /// past the end of that list.
+        /// </summary>
+        public enum FormMotionType
+        {
+            Scanner = 100,
+            EMotion_TowerLaser = 101
+        }
+
+        /// <summary>
         /// This starting value is replaced in Main_Load, before settings are first loaded into it.
         /// </summary>
         public static Parameters Paramet = new Parameters();        

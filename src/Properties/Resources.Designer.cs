@@ -1723,6 +1723,16 @@ namespace RoutePro3000.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static System.Drawing.Bitmap PanelBackground {
+            get {
+                object obj = ResourceManager.GetObject("PanelBackground", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static System.Drawing.Bitmap Pause_5304_LargeImage {
             get {
                 object obj = ResourceManager.GetObject("Pause_5304_LargeImage", resourceCulture);

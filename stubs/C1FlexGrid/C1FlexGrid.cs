@@ -53,6 +53,7 @@ namespace C1.Win.C1FlexGrid
 		public AllowResizingEnum AllowResizing { get; set; }
 		public AllowMergingEnum AllowMerging { get; set; }
 		public AllowMergingEnum AllowMergingFixed { get; set; }
+		public AllowSortingEnum AllowSorting { get; set; }
 		public bool AutoResize { get; set; }
 		public BorderStyleEnum BorderStyle { get; set; }
 		public DrawModeEnum DrawMode { get; set; }
@@ -65,6 +66,7 @@ namespace C1.Win.C1FlexGrid
 		public ScrollFlags ScrollOptions { get; set; }
 		public SelectionModeEnum SelectionMode { get; set; }
 		public ShowThemedHeadersEnum ShowThemedHeaders { get; set; }
+		public ShowSortPositionEnum ShowSortPosition { get; set; }
 		public bool ShowCellLabels { get; set; }
 		public bool ShowSort { get; set; }
 		public string StyleInfo { get; set; }

@@ -27,6 +27,7 @@ namespace C1.Win.C1FlexGrid
 
 		public bool AllowEditing { get; set; }
 		public bool AllowDragging { get; set; }
+		public bool AllowMerging { get; set; }
 		public CellStyle Style { get; set; }
 		public object UserData { get; set; }
 

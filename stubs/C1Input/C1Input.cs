@@ -33,9 +33,40 @@ namespace C1.Win.C1Input
 	{
 	}
 
-	public class C1NumericEdit : NumericUpDown
+	/// <summary>
+	/// A text box for a number, as in the library (a C1TextBox): Value and Increment are objects,
+	/// the value is shown as the box's text.
+	/// </summary>
+	public class C1NumericEdit : C1TextBox
 	{
+		private readonly DropDownCalculator calculator = new DropDownCalculator();
+
 		public string NullText { get; set; }
+		public object Increment { get; set; }
+		public DropDownControlButtonFlags VisibleButtons { get; set; }
+
+		public DropDownCalculator Calculator
+		{
+			get { return calculator; }
+		}
+
+		public object Value
+		{
+			get
+			{
+				decimal value;
+				return decimal.TryParse(Text, out value) ? (object)value : null;
+			}
+			set { Text = value == null ? NullText : Convert.ToString(value); }
+		}
+	}
+
+	/// <summary>
+	/// The calculator a numeric box drops down; only its look is kept.
+	/// </summary>
+	public class DropDownCalculator : Control
+	{
+		public VisualStyle VisualStyle { get; set; }
 	}
 
 	public enum VisualStyle { Custom, System, Office2007Blue, Office2007Silver, Office2007Black, Office2010Blue, Office2010Silver, Office2010Black }

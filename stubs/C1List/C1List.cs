@@ -12,6 +12,7 @@ namespace C1.Win.C1List
 	{
 		private readonly List<Image> images = new List<Image>();
 		private readonly GridLines rowDivider = new GridLines();
+		private readonly Dictionary<Point, string> cellData = new Dictionary<Point, string>();
 
 		public char AddItemSeparator { get; set; }
 		public string Caption { get; set; }
@@ -51,6 +52,22 @@ namespace C1.Win.C1List
 		{
 			get { return Cursor; }
 			set { Cursor = value; }
+		}
+
+		/// <summary>
+		/// Sets one cell of an AddItem list. The list shows column 0 as the item's text; the other
+		/// columns are only kept.
+		/// </summary>
+		public void SetAddItemData(int row, int col, string data)
+		{
+			if (col == 0)
+			{
+				Items[row] = data;
+			}
+			else
+			{
+				cellData[new Point(col, row)] = data;
+			}
 		}
 
 		void ISupportInitialize.BeginInit()

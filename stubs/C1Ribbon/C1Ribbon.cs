@@ -13,8 +13,15 @@ namespace C1.Win.C1Ribbon
 	{
 	}
 
-	public class C1Ribbon : TabControl
+	public class C1Ribbon : TabControl, ISupportInitialize
 	{
+		void ISupportInitialize.BeginInit()
+		{
+		}
+
+		void ISupportInitialize.EndInit()
+		{
+		}
 	}
 
 	public class RibbonTab : TabPage
@@ -97,6 +104,21 @@ namespace C1.Win.C1Ribbon
 				position++;
 			}
 			strip.Items.Insert(position, item);
+		}
+
+		/// <summary>
+		/// The index of the first item with the given text, or -1.
+		/// </summary>
+		public int IndexOf(string text)
+		{
+			for (int i = 0; i < Count; i++)
+			{
+				if (this[i].Text == text)
+				{
+					return i;
+				}
+			}
+			return -1;
 		}
 	}
 
@@ -204,6 +226,12 @@ namespace C1.Win.C1Ribbon
 	{
 		public RibbonComboBox() : base(new ComboBox())
 		{
+		}
+
+		public int SelectedIndex
+		{
+			get { return ((ComboBox)Control).SelectedIndex; }
+			set { ((ComboBox)Control).SelectedIndex = value; }
 		}
 	}
 

@@ -1,9 +1,10 @@
 // Stand-in for DevComponents.DotNetBar.Bar: a tool bar (a ToolStrip) that shows its items.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-	public class Bar : ToolStrip
+	public class Bar : ToolStrip, ISupportInitialize
 	{
 		public Bar()
 		{
@@ -11,5 +12,16 @@ namespace DevComponents.DotNetBar
 		}
 
 		public new SubItemsCollection Items { get; }
+		public bool AntiAlias { get; set; }
+		public eBarType BarType { get; set; }
+		public eDotNetBarStyle Style { get; set; }
+
+		void ISupportInitialize.BeginInit()
+		{
+		}
+
+		void ISupportInitialize.EndInit()
+		{
+		}
 	}
 }

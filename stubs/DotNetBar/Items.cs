@@ -24,6 +24,13 @@ namespace DevComponents.DotNetBar
 		{
 			OnClick(System.EventArgs.Empty);
 		}
+
+		/// <summary>Far puts the item at the right end of its strip.</summary>
+		public eItemAlignment ItemAlignment
+		{
+			get { return Alignment == ToolStripItemAlignment.Right ? eItemAlignment.Far : eItemAlignment.Near; }
+			set { Alignment = value == eItemAlignment.Far ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left; }
+		}
 	}
 
 	/// <summary>A button; with AutoCheckOnClick it toggles Checked on each click.</summary>
@@ -31,6 +38,7 @@ namespace DevComponents.DotNetBar
 	{
 		public ButtonItem() : base(new CheckBox { Appearance = Appearance.Button, AutoCheck = false, AutoSize = true })
 		{
+			Box.CheckedChanged += delegate { if (CheckedChanged != null) CheckedChanged(this, System.EventArgs.Empty); };
 		}
 
 		private CheckBox Box
@@ -49,12 +57,63 @@ namespace DevComponents.DotNetBar
 			get { return Box.Checked; }
 			set { Box.Checked = value; }
 		}
+
+		/// <summary>Where the image stands beside the text.</summary>
+		public eImagePosition ImagePosition
+		{
+			get
+			{
+				switch (Box.TextImageRelation)
+				{
+					case TextImageRelation.TextBeforeImage: return eImagePosition.Right;
+					case TextImageRelation.ImageAboveText: return eImagePosition.Top;
+					case TextImageRelation.TextAboveImage: return eImagePosition.Bottom;
+					default: return eImagePosition.Left;
+				}
+			}
+			set
+			{
+				switch (value)
+				{
+					case eImagePosition.Right: Box.TextImageRelation = TextImageRelation.TextBeforeImage; break;
+					case eImagePosition.Top: Box.TextImageRelation = TextImageRelation.ImageAboveText; break;
+					case eImagePosition.Bottom: Box.TextImageRelation = TextImageRelation.TextAboveImage; break;
+					default: Box.TextImageRelation = TextImageRelation.ImageBeforeText; break;
+				}
+			}
+		}
+
+		public event System.EventHandler CheckedChanged;
 	}
 
 	public class LabelItem : BaseItem
 	{
 		public LabelItem() : base(new Label { AutoSize = true })
 		{
+		}
+
+		public int PaddingLeft
+		{
+			get { return Control.Padding.Left; }
+			set { Control.Padding = new Padding(value, Control.Padding.Top, Control.Padding.Right, Control.Padding.Bottom); }
+		}
+
+		public int PaddingTop
+		{
+			get { return Control.Padding.Top; }
+			set { Control.Padding = new Padding(Control.Padding.Left, value, Control.Padding.Right, Control.Padding.Bottom); }
+		}
+
+		public int PaddingRight
+		{
+			get { return Control.Padding.Right; }
+			set { Control.Padding = new Padding(Control.Padding.Left, Control.Padding.Top, value, Control.Padding.Bottom); }
+		}
+
+		public int PaddingBottom
+		{
+			get { return Control.Padding.Bottom; }
+			set { Control.Padding = new Padding(Control.Padding.Left, Control.Padding.Top, Control.Padding.Right, value); }
 		}
 	}
 

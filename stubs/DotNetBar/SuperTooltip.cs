@@ -18,6 +18,10 @@ namespace DevComponents.DotNetBar
 			Control control = component as Control;
 			if (control != null)
 				toolTip.SetToolTip(control, info == null ? null : (info.HeaderText + "\r\n" + info.BodyText).Trim());
+			// Items on a bar (tool strip items) show their own tool tip.
+			ToolStripItem item = component as ToolStripItem;
+			if (item != null)
+				item.ToolTipText = info == null ? null : (info.HeaderText + "\r\n" + info.BodyText).Trim();
 		}
 	}
 

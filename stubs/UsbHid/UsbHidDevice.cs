@@ -31,6 +31,18 @@ namespace UsbHid
 			return false;
 		}
 
+		/// <summary>Sends an output report. With no device connected there is nowhere to send it.</summary>
+		public bool Write(byte[] report)
+		{
+			return IsDeviceConnected;
+		}
+
+		/// <summary>Sends a feature report (Set Feature). With no device connected there is nowhere to send it.</summary>
+		public bool SetFeature(byte[] report)
+		{
+			return IsDeviceConnected;
+		}
+
 		public void Disconnect()
 		{
 			IsDeviceConnected = false;
