@@ -49,7 +49,7 @@ namespace RoutePro3000
                         DomainSet.DetachCommand(this.components);
                     }
                 }
-                StreamProviderDiskLayout.DetachCommand(this, disposing);
+                base.Dispose(disposing);
             }
             catch (Exception exception)
             {

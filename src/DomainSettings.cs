@@ -67,8 +67,8 @@ namespace RoutePro3000
     internal static FormProvider DetachCommand(int length)
     {
       NetworkList config = new NetworkList();
-      config.DetachCommand(new AddinProvider(new System.Security.Cryptography.RijndaelManaged(), length));
-      return (config.DetachCommand());
+      config.Init(new AddinProvider(new System.Security.Cryptography.RNGCryptoServiceProvider(), length));
+      return (config.GenerateKeyPair());
     }
 
     //********************************** DetachCommand ***********************************
@@ -82,11 +82,11 @@ namespace RoutePro3000
       // PcitureSettings.
       if (c[0] == 0)
       {
-        output = new OutlineType(c);
+        output = OutlineType.DetachCommand(c);
       }
       else
       {
-        output = new PcitureSettings(c);
+        output = PcitureSettings.DetachCommand(c);
       }
 
       // Create and initialize the encoder
@@ -122,11 +122,11 @@ namespace RoutePro3000
       // Decoding picks the key type from byte 36 instead of byte 0.
       if (c[36] == 0)
       {
-        output = new OutlineType(c);
+        output = OutlineType.DetachCommand(c);
       }
       else
       {
-        output = new PcitureSettings(c);
+        output = PcitureSettings.DetachCommand(c);
       }
 
       // Create and initialize the decoder

@@ -86,7 +86,7 @@ namespace RoutePro3000
 				// AF0= for the new CCD type.
 				if (!MOspindleOnOff_4910.InvokeRequired)
 				{
-					SE.ATCtool = SE.WD;
+					SE.ATCtool = SE.watchdogTimeTemp;
 					SpeedTrackBar_4911.Enabled = false;
 					Main.ATCSettings.c1StatusBar1.Enabled = false;
 					ATCtoolActive_4913.Enabled = false;

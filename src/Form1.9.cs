@@ -230,6 +230,41 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// A tool step of a job streamed over USB ended with the given result: it is handled like
+		/// a step of the tool exchange. False when the job goes on, so the controller is told to
+		/// continue.
+		/// </summary>
+		public bool AskForToolChange(object sender, EventArgs e, int result, bool retry)
+		{
+			CheckToolResult(sender, e, result, retry);
+			return Globals.HandleEscape;
+		}
+
+		/// <summary>
+		/// The controller asks for the drill or route tool in row t of a job streamed over USB:
+		/// its stroke, speeds and info panel are set as for the laser and dispense tools. Returns
+		/// 1 when the stroke is out of range, else 0.
+		/// </summary>
+		public int AskForTool(object sender, EventArgs e, C1.Win.C1FlexGrid.C1FlexGrid Tool, int t, bool mode, bool buffer_handling)
+		{
+			if (CBselectProcessLayer_5306.InvokeRequired)
+			{
+				Form1.TreeNodeInfo dsd = new Form1.TreeNodeInfo(AskForTool);
+				this.Invoke(dsd, new Object[] { sender, e, Tool, t, mode, buffer_handling });
+				return 0;
+			}
+			return SetToolParameters(sender, e, Tool, t, mode);
+		}
+
+		/// <summary>
+		/// The teach window's mode A button passes its click on; the main window keeps no state of
+		/// its own for the mode.
+		/// </summary>
+		public void TeachMode_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
 		/// Ends the tool exchange: the tool buttons and the start button are usable again.
 		/// </summary>
 		private void CancelEditMyBut(object sender, EventArgs e)
@@ -500,7 +535,7 @@ namespace RoutePro3000
 		/// <summary>
 		/// Restarts the machine: the stop and pause marks are cleared and the machine goes home.
 		/// </summary>
-		private void restart(object sender, EventArgs e)
+		internal void restart(object sender, EventArgs e)
 		{
 			StopHit = false;
 			PauseHit = false;

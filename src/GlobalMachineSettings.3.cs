@@ -160,7 +160,7 @@ namespace RoutePro3000
         {
             try
             {
-                // at is released only on an explicit dispose, never from a finalizer pass.
+                // components is released only on an explicit dispose, never from a finalizer pass.
                 if (disposing)
                 {
                     if (components != null)
@@ -169,7 +169,7 @@ namespace RoutePro3000
                     }
                 }
                 // Runs on both paths so the base cleanup always gets the disposing flag.
-                DockingPaneQueue.DetachCommand(this, disposing);
+                base.Dispose(disposing);
             }
             catch (Exception ex)
             {

@@ -90,6 +90,7 @@ namespace RoutePro3000
                 appMenuSeparator4 = Function.DetachCommand();
                 optionsCache = ServerTable.DetachCommand();
                 ParamWriteDefault = ServerTable.DetachCommand();
+                parametersPdfButton = ServerTable.DetachCommand();
                 configToolbar = NodeOptions.DetachCommand();
                 quickAccessToolbar = DialogSite.DetachCommand();
                 // Each kind of element comes from one factory. ProjectLoader makes every tab
@@ -545,6 +546,7 @@ namespace RoutePro3000
                 PaneToken.DetachCommand(ComponentDesigner.DetachCommand(applicationMenu), appMenuSeparator4);
                 PaneToken.DetachCommand(ComponentDesigner.DetachCommand(applicationMenu), optionsCache);
                 PaneToken.DetachCommand(ComponentDesigner.DetachCommand(applicationMenu), ParamWriteDefault);
+                PaneToken.DetachCommand(ComponentDesigner.DetachCommand(applicationMenu), parametersPdfButton);
                 PackageFactory.DetachCommand(applicationMenu, StreamInvoker.DetachCommand(13027));
                 // The application menu is one of the places CleanMethod is attached to directly.
                 GroupEditor.DetachCommand(applicationMenu, new EventHandler(CleanMethod));
@@ -614,6 +616,12 @@ namespace RoutePro3000
                 ConnectionInfo.DetachCommand(ParamWriteDefault, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(14057)));
                 // ParamWriteDefault's click goes to AttachDeployment.
                 GroupCollection.DetachCommand(ParamWriteDefault, new EventHandler(AttachDeployment));
+                // parametersPdfButton writes the global-parameters report; its click goes to
+                // ParametersPdf_Click.
+                ConnectionStack.DetachCommand(parametersPdfButton, RoutePro3000.Properties.Resources.create_pdf1);
+                PackageFactory.DetachCommand(parametersPdfButton, "parametersPdfButton");
+                ConditionStream.DetachCommand(parametersPdfButton, "Parameters PDF");
+                GroupCollection.DetachCommand(parametersPdfButton, new EventHandler(ParametersPdf_Click));
                 PackageFactory.DetachCommand(configToolbar, StreamInvoker.DetachCommand(14108));
                 // configToolbar and quickAccessToolbar at 495 each get one flag through the != 0
                 // rule.

@@ -256,7 +256,7 @@ namespace RoutePro3000
                 vectorConverter = new VectorConverter();
                 vectorConverter.FreePartition = StreamInvoker.DetachCommand(28237);
                 vectorConverter.AllocateVector = StreamInvoker.DetachCommand(28607);
-                vectorConverter.BatchBuildAssistant = (SymbolHelper)1;
+                vectorConverter.Symbols = (SymbolHelper)1;
                 vectorConverter.AddAspect = StreamInvoker.DetachCommand(28674) + generatorList + StreamInvoker.DetachCommand(28695);
                 return vectorConverter;
             }

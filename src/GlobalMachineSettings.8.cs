@@ -628,6 +628,23 @@ namespace RoutePro3000
 			}
 		}
 
+		/// <summary>
+		/// Writes the global-parameters report (GlobalParameters.pdf beside the program) from the
+		/// settings, the ATC table and the default tool tables, and opens it.
+		/// </summary>
+		private void ParametersPdf_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				new PDFgenerator(1).Show();
+			}
+			catch(Exception ex)
+			{
+				BitmapSet.SplitDisk(ex, this, sender, e);
+				throw;
+			}
+		}
+
 		private void SearchDatabase(object sender, EventArgs e)
 		{
 			DateTime now=default(DateTime);

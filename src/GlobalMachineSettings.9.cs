@@ -64,7 +64,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.BoXOffset_6911.Value = this.BoXOffset_6911.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -73,7 +73,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.BoYOffset_6911.Value = this.BoYOffset_6911.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -82,7 +82,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSXYMAXSPEED_6912.Value = this.NewCCDMSXYMAXSPEED_6912.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -91,7 +91,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSXYREFSPEED_6912.Value = this.NewCCDMSXYREFSPEED_6912.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -100,7 +100,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSXYRAMPSPEED_6913.Value = this.NewCCDMSXYRAMPSPEED_6913.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 this.NewCCDMSXYACC_6913.Text = Convert.ToString(profile.GetValue(section, "座標資訊加減速度"));
                 try
@@ -110,7 +110,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSZMAXSPEED_6914.Value = this.NewCCDMSZMAXSPEED_6914.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -119,7 +119,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSZREFSPEED_6914.Value = this.NewCCDMSZREFSPEED_6914.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -128,7 +128,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSZRAMPSPEED_6915.Value = this.NewCCDMSZRAMPSPEED_6915.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 this.NewCCDMSZACC_6915.Text = Convert.ToString(profile.GetValue(section, "Z軸歸0加減速度"));
                 try
@@ -138,7 +138,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.StrokeLimit_6910.Value = this.StrokeLimit_6910.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -147,7 +147,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.strokefree_6910.Value = this.strokefree_6910.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -156,7 +156,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.SpindleDelay_6917.Value = this.SpindleDelay_6917.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -167,7 +167,7 @@ namespace RoutePro3000
                     // Unlike the fields above, a failed read here resets the value to 1 instead of
                     // keeping the previous one.
                     this.NewCCDMSXCORRFACT_7001.Value = new decimal(1);
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -176,7 +176,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSYCORRFACT_7001.Value = new decimal(1);
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -185,7 +185,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.NewCCDMSZCORRFACT_7001.Value = new decimal(1);
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -196,7 +196,7 @@ namespace RoutePro3000
                     // A failed read falls back to the fixed value 1085 rather than keeping the
                     // current value.
                     this.Xr.Value = new decimal(1085);
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -206,7 +206,7 @@ namespace RoutePro3000
                 {
                     // A failed read falls back to the fixed value 40.
                     this.Yr.Value = new decimal(40);
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -225,7 +225,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.AutomaticToolChange_7004.Checked = false;
-                    Globals.ShowMessage("啟動自動換刀功能(會將工具長度做為限位加入全軸限位)" + ex.Message, 0);
+                    Program.WriteLog("啟動自動換刀功能(會將工具長度做為限位加入全軸限位)" + ex.Message, 0);
                 }
                 try
                 {
@@ -234,7 +234,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.Xtable_6910.Value = this.Xtable_6910.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 try
                 {
@@ -243,7 +243,7 @@ namespace RoutePro3000
                 catch (Exception ex)
                 {
                     this.Ytable_6910.Value = this.Ytable_6910.Value;
-                    Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                    Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                 }
                 // ATC1 fills the tool-test position controls. ATC2 to ATC5 fill rows 1 to 4 of the
                 // ATC grid through i - 1, in columns 1 to 3 for X, Y and Z.
@@ -259,7 +259,7 @@ namespace RoutePro3000
                         catch (Exception ex)
                         {
                             this.ToolTestXPos_6920.Value = new decimal(0);
-                            Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                            Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                         }
                         try
                         {
@@ -268,7 +268,7 @@ namespace RoutePro3000
                         catch (Exception ex)
                         {
                             this.ToolTestYPos_6920.Value = new decimal(0);
-                            Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                            Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                         }
                         try
                         {
@@ -284,7 +284,7 @@ namespace RoutePro3000
                         catch (Exception ex)
                         {
                             this.ToolTestZPos_6920.Value = new decimal(0);
-                            Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                            Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                             continue;
                         }
                     }
@@ -295,7 +295,7 @@ namespace RoutePro3000
                     catch (Exception ex)
                     {
                         Main.ATCSettings._flex[i - 1, 1] = 0;
-                        Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                        Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                     }
                     try
                     {
@@ -304,7 +304,7 @@ namespace RoutePro3000
                     catch (Exception ex)
                     {
                         Main.ATCSettings._flex[i - 1, 2] = 0;
-                        Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                        Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                     }
                     try
                     {
@@ -313,7 +313,7 @@ namespace RoutePro3000
                     catch (Exception ex)
                     {
                         Main.ATCSettings._flex[i - 1, 3] = 0;
-                        Globals.ShowMessage("讀取檔案時出現異常:" + ex.Message, 0);
+                        Program.WriteLog("讀取檔案時出現異常:" + ex.Message, 0);
                     }
                 }
                 // The grid height is recalculated after the four ATC rows have been written.
@@ -329,7 +329,7 @@ namespace RoutePro3000
                 }
                 catch (Exception)
                 {
-                    Globals.ShowMessage("This Axis_Num is not number!", 0);
+                    Program.WriteLog("This Axis_Num is not number!", 0);
                 }
                 section = "工具機型式設定值";
                 try
@@ -338,7 +338,7 @@ namespace RoutePro3000
                 }
                 catch (Exception)
                 {
-                    Globals.ShowMessage("This Axis_Num is not number!", 0);
+                    Program.WriteLog("This Axis_Num is not number!", 0);
                 }
                 // These are declared outside the loops and never reset per section. A key that
                 // fails to read keeps the value from the previous AC or BC section, or 0 for the
@@ -372,7 +372,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -380,7 +380,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -388,7 +388,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -396,7 +396,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -404,7 +404,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     // Entries whose Rot_X is 0 are not added to the list.
                     if (rotX != 0)
@@ -431,7 +431,7 @@ namespace RoutePro3000
                         }
                         catch (Exception ex)
                         {
-                            Globals.ShowMessage("讀取檔案時出現異常:" + ex.ToString(), 0);
+                            Program.WriteLog("讀取檔案時出現異常:" + ex.ToString(), 0);
                         }
                         if (found)
                         {
@@ -489,7 +489,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -497,7 +497,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -505,7 +505,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -513,7 +513,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -521,7 +521,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -529,7 +529,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     try
                     {
@@ -537,7 +537,7 @@ namespace RoutePro3000
                     }
                     catch (Exception)
                     {
-                        Globals.ShowMessage("讀取檔案時出現異常:", 0);
+                        Program.WriteLog("讀取檔案時出現異常:", 0);
                     }
                     if (rotX != 0)
                     {
@@ -558,7 +558,7 @@ namespace RoutePro3000
                         }
                         catch (Exception ex)
                         {
-                            Globals.ShowMessage("讀取檔案時出現異常:" + ex.ToString(), 0);
+                            Program.WriteLog("讀取檔案時出現異常:" + ex.ToString(), 0);
                         }
                         if (found)
                         {

@@ -61,6 +61,7 @@ namespace RoutePro3000
         private RibbonButton appMenuButton2;
         private Label machineNameLabel;
         public RibbonButton ParamWriteDefault;
+        private RibbonButton parametersPdfButton;
         public ComboBox MachineType_6901;
         public System.Windows.Forms.Label label2_6901;
         private RibbonSeparator tableSeparator1;

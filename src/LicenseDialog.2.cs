@@ -199,7 +199,7 @@ namespace RoutePro3000
                     DirectoryInvoker.DetachCommand(bqp, brk.RemoveDisk);
                     PaneInfo.DetachCommand(bqp, daysLeft);
                 }
-                if (brk.DeployDockingPane() || FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), brk.AllocateVector))
+                if (brk.DeployDockingPane() || FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), brk.DateExpires))
                 {
                     // This buttons value is built here but is not read again in this method.
                     buttons = (PartitionInvoker)ConfigSettings.DetachCommand(140248);
@@ -242,7 +242,7 @@ namespace RoutePro3000
                 installLocalClient = new VectorConverter();
                 installLocalClient.FreePartition = StreamInvoker.DetachCommand(28237);
                 installLocalClient.AllocateVector = StreamInvoker.DetachCommand(28607);
-                installLocalClient.BatchBuildAssistant = (SymbolHelper)ConfigSettings.DetachCommand(140280);
+                installLocalClient.Symbols = (SymbolHelper)ConfigSettings.DetachCommand(140280);
                 installLocalClient.AddAspect = AssistantFactory.DetachCommand(StreamInvoker.DetachCommand(28674), licenseKey, StreamInvoker.DetachCommand(28695));
                 return installLocalClient;
             }
@@ -264,7 +264,7 @@ namespace RoutePro3000
             {
                 // Unlike the parameterless overload, this branch returns first, so a licence that
                 // passes it never gets trial text.
-                if (license.DeployDockingPane() || FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), license.AllocateVector))
+                if (license.DeployDockingPane() || FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), license.DateExpires))
                 {
                     buttons = (PartitionInvoker)ConfigSettings.DetachCommand(140284);
                     if (brj)

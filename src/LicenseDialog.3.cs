@@ -60,7 +60,7 @@ namespace RoutePro3000
 					// This branch overwrites both the UC* and the User* globals with the same
 					// values. It then sets UCok from a config value, which decides whether a later
 					// call takes the branch above.
-					if (!this.bwl(converter.ConnectDockingPane))
+					if (!this.bwl(converter.UserData))
 					{
 						userInfo = converter.bsx(StreamInvoker.DetachCommand(173891));
 						Method.DetachCommand(this.bpj, BuilderInvokerDiskLayout.DetachCommand(userInfo, StreamInvoker.DetachCommand(162396)) as string);

@@ -45,10 +45,10 @@ namespace RoutePro3000
 
                     // create a license here...
                     license = SelectionOptionsDiskLayout.DetachCommand(NodeSet.DetachCommand(brk)) as VectorConverter;
-                    license.BatchBuildAssistant = this.brk.BatchBuildAssistant;
+                    license.EncodingMode = this.brk.EncodingMode;
                     license.FreePartition = this.brk.FreePartition;
                     license.AllocateVector = this.brk.AllocateVector;
-                    license.BatchBuildAssistant = this.brk.BatchBuildAssistant;
+                    license.Symbols = this.brk.Symbols;
                     license.FreeDrive = this.brk.FreeDrive;
                     license.AddAspect = StreamInvoker.DetachCommand(186199);
                     license.GenerateSolution = this.brk.GenerateSolution;
@@ -66,7 +66,7 @@ namespace RoutePro3000
 
                         case DeploymentSettings.Expired:
                             {
-                                license.BatchBuildAssistant = FilterSerial(bqk.Text);
+                                license.LicenseCode = FilterSerial(bqk.Text);
                             }
                             break;
 
@@ -88,7 +88,7 @@ namespace RoutePro3000
                     if (license.TestPage == 0)
                     {
                         // This reads the new license, because brk was replaced above.
-                        serial = brk.BatchBuildAssistant;
+                        serial = brk.SerialNumber;
                         // The module name and the serial are joined with the same separator string
                         // (28180) that is used for UCstartdate.
                         ActivityToken.SplitDisk(Main.MainForm, AssistantFactory.DetachCommand(Globals.CurrentModulenameforActivation, StreamInvoker.DetachCommand(28180), DirectoryManager.DetachCommand(ref serial)), ConfigSettings.DetachCommand(140700));
@@ -475,11 +475,11 @@ namespace RoutePro3000
                 {
                     if (!(brk.DeployDockingPane()))
                     {
-                        if (!(brj == true && brk.UpdatePage == true && FormCollectionDiskLayout.DetachCommand(DateTime.Now, brk.AllocateVector)))
+                        if (!(brj == true && brk.UpdatePage == true && FormCollectionDiskLayout.DetachCommand(DateTime.Now, brk.DateExpires)))
                         {
                             // When DomainStack returns true for the two serials, the old license
                             // object takes over the data from brk and is saved.
-                            if (DomainStack.DetachCommand(lic.BatchBuildAssistant, brk.BatchBuildAssistant))
+                            if (DomainStack.DetachCommand(lic.LicenseCode, brk.LicenseCode))
                             {
                                 lic.GenerateConnection(brk);
                                 bool dbtest = lic.CleanFile();

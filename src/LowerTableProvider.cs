@@ -650,7 +650,7 @@ namespace RoutePro3000 {
             DateTime now = default(DateTime);
             try {
                 args = new GroupDesigner();
-                // The base interval scales with lb, so the ConnectDockingPane value sets the check
+                // The base interval scales with lb, so the HeartbeatInterval value sets the check
                 // period.
                 interval = (this.lb * ConfigSettings.DetachCommand(152192));
                 interval = (interval * ConfigSettings.DetachCommand(152196));
@@ -818,7 +818,7 @@ namespace RoutePro3000 {
                     try {
                         waitMilliseconds = ConfigSettings.DetachCommand(152244);
                         waitMilliseconds = (waitMilliseconds * ConfigSettings.DetachCommand(152248));
-                        // On expiry, the order is: stop the timer, run AllocateVector, then raise
+                        // On expiry, the order is: stop the timer, run ResetValidation, then raise
                         // Expired, and leave the loop. Expired therefore fires at most once per
                         // loop.
                         if (this.FreeForm()) {

@@ -403,7 +403,7 @@ namespace RoutePro3000
                 // leaves screenSize at string.Empty.
                 try
                 {
-                    environmentCode = (int)ActionEventArgs.DetachCommand();
+                    environmentCode = (int)ProcessSetDiskLayout.DetachCommand();
                     e = PluginFactoryDiskLayout.DetachCommand(GroupStreamDiskLayout.DetachCommand());
                     n = TemplateLoader.DetachCommand(ref e);
                     string id = MenuSite.DetachCommand(ref n);
@@ -571,15 +571,15 @@ namespace RoutePro3000
                     {
                         m = (StoreInvoker)WindowFactory.DetachCommand(w);
                         PageSite.DetachCommand(e, StreamInvoker.DetachCommand(200585));
-                        FunctionContextDiskLayout.DetachCommand(e, StreamInvoker.DetachCommand(39654), m.atd);
-                        x = m.DetachCommand;
+                        FunctionContextDiskLayout.DetachCommand(e, StreamInvoker.DetachCommand(39654), m.title);
+                        x = m.startTime;
                         s = EmulatorSiteDiskLayout.DetachCommand(ref x);
                         FunctionContextDiskLayout.DetachCommand(e, StreamInvoker.DetachCommand(200418), EmulatorTreeDiskLayout.DetachCommand(ref s, AssemblyFactoryDiskLayout.DetachCommand(ClientTree.DetachCommand())));
-                        s = EmulatorSiteDiskLayout.DetachCommand(ref m.sessionSet);
+                        s = EmulatorSiteDiskLayout.DetachCommand(ref m.endTime);
                         FunctionContextDiskLayout.DetachCommand(e, StreamInvoker.DetachCommand(200437), EmulatorTreeDiskLayout.DetachCommand(ref s, AssemblyFactoryDiskLayout.DetachCommand(ClientTree.DetachCommand())));
-                        if (m.DetachCommand)
+                        if (m.HasProperties)
                         {
-                            IEnumerator cb = PcitureSiteDiskLayout.DetachCommand(m.DetachCommand);
+                            IEnumerator cb = PcitureSiteDiskLayout.DetachCommand(m.Properties);
                             try
                             {
                                 while (SelectionStack.DetachCommand(cb))
@@ -655,7 +655,7 @@ namespace RoutePro3000
                 e = new WindowInvoker(stream);
                 g = AssistantService.DetachCommand(e);
                 m = ToolbarConverter.DetachCommand(g);
-                n = m.DetachCommand;
+                n = m.FirstElement;
                 ay = OutlineSetDiskLayout.DetachCommand();
                 // instanceId is freshly generated on every Load and never read from the file, so
                 // two loads of one file get different ids.
@@ -672,14 +672,14 @@ namespace RoutePro3000
                 c.applicationName = n.ReplaceBuilder(StreamInvoker.DetachCommand(198288), string.Empty);
                 c.applicationVersion = n.SortXmlFile(StreamInvoker.DetachCommand(200510), ConfigSettings.btr(156588));
                 c.osVersion = n.SortXmlFile(StreamInvoker.DetachCommand(200531), ConfigSettings.btr(156592));
-                foreach ( ToolbarConverter _ in n.DetachCommand)
+                foreach ( ToolbarConverter _ in n.ChildElements)
                 {
                     ;
                 }
 
                 // Children are told apart by element name: entry elements become StoreInvoker
                 // objects and property elements go into properties. Any other element is ignored.
-                foreach (ToolbarConverter p in n.DetachCommand)
+                foreach (ToolbarConverter p in n.ChildElements)
                 {
                     if (LineQueue.DetachCommand(p.generatorList, StreamInvoker.DetachCommand(200585)))
                     {
@@ -690,12 +690,12 @@ namespace RoutePro3000
                         t = p.HideToolbox(StreamInvoker.DetachCommand(200437), ResourceSiteDiskLayout.DetachCommand());
                         u = new StoreInvoker(r, s, t);
                         ay = OutlineSetDiskLayout.DetachCommand();
-                        // The generatorList value is replaced after construction, so every loaded
+                        // The name (id) is replaced after construction, so every loaded
                         // entry gets a new generated id.
-                        u.generatorList = MenuSiteDiskLayout.DetachCommand(ref ay, StreamInvoker.DetachCommand(106814));
-                        if (p.DetachCommand)
+                        u.name = MenuSiteDiskLayout.DetachCommand(ref ay, StreamInvoker.DetachCommand(106814));
+                        if (p.HasChildElements)
                         {
-                            foreach (ToolbarConverter w in p.DetachCommand)
+                            foreach (ToolbarConverter w in p.ChildElements)
                             {
                                 // An entry property without a name element is skipped. Its value
                                 // may still be null.
@@ -703,7 +703,7 @@ namespace RoutePro3000
                                 if (r != null)
                                 {
                                     x = w.ReplaceBuilder(StreamInvoker.DetachCommand(200561), null);
-                                    MethodFactory.DetachCommand(u.DetachCommand, r, x);
+                                    MethodFactory.DetachCommand((Hashtable)u.Properties, r, x);
                                 }
                             }
                         }
@@ -845,12 +845,12 @@ namespace RoutePro3000
                     for (; g >= ConfigSettings.DetachCommand(156704); g = g - ConfigSettings.DetachCommand(156700))
                     {
                         m = RegistryEventArgs.DetachCommand(this.entries, g) as StoreInvoker;
-                        if (ControlToken.DetachCommand(m.sessionSet, openEndDate))
+                        if (ControlToken.DetachCommand(m.endTime, openEndDate))
                         {
-                            if (LineQueue.DetachCommand(m.atd, name))
+                            if (LineQueue.DetachCommand(m.title, name))
                             {
                                 // Only the end is changed. The entry keeps its place in the list.
-                                m.sessionSet = e;
+                                m.endTime = e;
                                 c = m;
                                 break;
                             }

@@ -197,7 +197,7 @@ namespace RoutePro3000
 					if(generatorList != null)
 						DomainSet.DetachCommand(generatorList);
 				}
-				DockingPaneQueue.DetachCommand(this, disposing);
+				base.Dispose(disposing);
 			}
 			catch(Exception e)
 			{

@@ -39,7 +39,7 @@ namespace RoutePro3000 {
 					jp = (ControlProvider)((int)jp & ConfigSettings.DetachCommand(150040));
 					jp = (ControlProvider)((int)jp | ConfigSettings.DetachCommand(150044));
 					// jo is built only when it is null and is then reused by later calls.
-					// AllocateVector passes the same array on to the copy.
+					// CopyFrom passes the same array on to the copy.
 					if (jo == null) {
 						inner = GetBytes();
 						jo = XmlFileProvider.bvk(jn, inner);

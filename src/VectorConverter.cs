@@ -735,7 +735,7 @@ namespace RoutePro3000
         #endregion
         #region Hooks (optional)
         /// <summary>
-        /// This hook decides, together with AddAspect and lb, whether the second background thread
+        /// This hook decides, together with AddAspectFlag and lb, whether the second background thread
         /// starts in bsp. A subclass can override it.
         /// </summary>
         internal virtual bool SplitDisk()
@@ -1397,7 +1397,8 @@ namespace RoutePro3000
         {
             try
             {
-                if (ko != null && global::RoutePro3000.BatchBuildAssistant.store == ko)
+                Server store = global::RoutePro3000.BatchBuildAssistant.store;
+                if (store != null && store.generatorList == this)
                 {
                     global::RoutePro3000.BatchBuildAssistant.store = null;
                 }

@@ -19,7 +19,7 @@ namespace RoutePro3000
 
       m_encode = bEncode;
 
-      m_bufferLen = OutputStream.n_.a_;
+      m_bufferLen = OutputStream.BasePart.a_;
     }
 
     internal int DetachCommand() // GetEncodedChunkCount
@@ -90,13 +90,13 @@ namespace RoutePro3000
       DockingPaneAttribute subIn1, subIn2;
       DockingPaneAttribute subOut, result;
 
-      // With a PcitureSettings key, two partial results from q_ and r_ are computed and combined.
-      // Any other key uses a single HideToolbox call with SplitDisk and n_.
+      // With a PcitureSettings key, two partial results from Part2 and Part3 are computed and combined.
+      // Any other key uses a single HideToolbox call with SplitDisk and BasePart.
       if (OutputStream is PcitureSettings)
       {
         ParallelOut1 = (PcitureSettings)(OutputStream);
-        subOut1 = ParallelOut1.q_;
-        subOut2 = ParallelOut1.r_;
+        subOut1 = ParallelOut1.Part2;
+        subOut2 = ParallelOut1.Part3;
         bistInfo = ParallelOut1.HideToolbox;
         commandInfo = ParallelOut1.RemoveDrive;
         subOut4 = ParallelOut1.ReplaceBuilder;
@@ -112,7 +112,7 @@ namespace RoutePro3000
         return (result);
       }
       else
-        return (baIn.HideToolbox(OutputStream.SplitDisk, OutputStream.n_));
+        return (baIn.HideToolbox(OutputStream.SplitDisk, OutputStream.BasePart));
     }
   }
     }

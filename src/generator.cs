@@ -545,7 +545,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlToken {
 
-        internal static readonly ControlToken generatorList;
+        internal static bool DetachCommand(System.DateTime generatorList, System.DateTime sessionSet) { return generatorList == sessionSet; }
     }
     internal sealed class ControlTree {
 
@@ -724,7 +724,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseTreeDiskLayout {
 
-        internal static readonly DatabaseTreeDiskLayout generatorList;
+        internal static void DetachCommand(ref System.Guid generatorList, byte[] sessionSet) { generatorList = new System.Guid(sessionSet); }
     }
     internal sealed class DatabaseType {
 
@@ -815,7 +815,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentLoaderDiskLayout {
 
-        protected internal static readonly DeploymentLoaderDiskLayout generatorList;
+        internal static int DetachCommand(System.IO.Stream generatorList, byte[] sessionSet, int pathPosition, int filterCache) { return generatorList.Read(sessionSet, pathPosition, filterCache); }
     }
     internal sealed class DeploymentManager {
 
@@ -925,7 +925,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceAttributeDiskLayout {
 
-        protected internal static readonly DeviceAttributeDiskLayout generatorList;
+        internal static object DetachCommand(System.Reflection.AssemblyName generatorList) { return generatorList.Clone(); }
     }
     internal sealed class DeviceCollection {
 
@@ -934,7 +934,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceCollectionDiskLayout {
 
-        protected internal static readonly DeviceCollectionDiskLayout generatorList;
+        internal static void DetachCommand(System.Resources.ResourceManager generatorList) { generatorList.ReleaseAllResources(); }
     }
     internal sealed class DeviceContext {
 
@@ -958,12 +958,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceDiskLayout {
 
-        internal static readonly DeviceDiskLayout generatorList;
-        /// <summary>
-        /// The modifiers differ from generatorList, but the effective access is the same in a
-        /// sealed class. The value is always null.
-        /// </summary>
-        protected internal static readonly DeviceDiskLayout sessionSet;
+        internal static bool SplitDisk(VectorConverter generatorList) { return generatorList.IsMachineCodeValid(); }
     }
     internal sealed class DeviceEditor {
 
@@ -1037,7 +1032,7 @@ namespace RoutePro3000
     }
     internal sealed class DeviceProviderDiskLayout {
 
-        internal static readonly DeviceProviderDiskLayout generatorList;
+        internal static void DetachCommand(byte[] generatorList) { System.Array.Reverse(generatorList); }
     }
     internal sealed class DeviceQueue {
 
@@ -1189,7 +1184,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogInvokerDiskLayout {
 
-        internal static readonly DialogInvokerDiskLayout generatorList;
+        internal static object DetachCommand(ref System.Collections.DictionaryEntry generatorList) { return generatorList.Value; }
     }
     internal sealed class DialogLayout {
 

@@ -474,7 +474,7 @@ namespace RoutePro3000
     }
     internal sealed class QueueType {
 
-        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, System.EventHandler sessionSet) { generatorList.SelectedIndexChanged += sessionSet; }
+        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, System.EventHandler sessionSet) { generatorList.SelectionChangeCommitted += sessionSet; }
     }
     internal sealed class ReferenceConverter {
 

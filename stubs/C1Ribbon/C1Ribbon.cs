@@ -15,6 +15,55 @@ namespace C1.Win.C1Ribbon
 
 	public class C1Ribbon : TabControl, ISupportInitialize
 	{
+		private readonly ToolTipSettings toolTipSettings = new ToolTipSettings();
+		private RibbonApplicationMenu applicationMenu;
+		private bool minimized;
+		private int expandedHeight;
+
+		public bool AllowMinimize { get; set; }
+
+		/// <summary>
+		/// The application menu opens as the ribbon's context menu (a right click on the tabs).
+		/// </summary>
+		public RibbonApplicationMenu ApplicationMenu
+		{
+			get { return applicationMenu; }
+			set
+			{
+				applicationMenu = value;
+				ContextMenuStrip = value == null ? null : value.DropDown;
+			}
+		}
+
+		public RibbonConfigToolBar ConfigToolBar { get; set; }
+		public RibbonQat Qat { get; set; }
+		public ToolTipSettings ToolTipSettings { get { return toolTipSettings; } }
+
+		/// <summary>
+		/// A minimized ribbon shows only its tab row.
+		/// </summary>
+		public bool Minimized
+		{
+			get { return minimized; }
+			set
+			{
+				if (value == minimized)
+				{
+					return;
+				}
+				if (value)
+				{
+					expandedHeight = Height;
+					Height = ItemSize.Height + 4;
+				}
+				else
+				{
+					Height = expandedHeight;
+				}
+				minimized = value;
+			}
+		}
+
 		void ISupportInitialize.BeginInit()
 		{
 		}
@@ -24,24 +73,129 @@ namespace C1.Win.C1Ribbon
 		}
 	}
 
+	/// <summary>
+	/// A tab page of groups. A tab page cannot hide its own header, so a hidden tab leaves its
+	/// ribbon and comes back at its old place when shown again.
+	/// </summary>
 	public class RibbonTab : TabPage
 	{
+		private readonly RibbonGroupCollection groups;
+		private TabControl hiddenFrom;
+		private int hiddenIndex;
+
+		public RibbonTab()
+		{
+			groups = new RibbonGroupCollection(this);
+		}
+
+		public RibbonGroupCollection Groups { get { return groups; } }
+
+		public new bool Visible
+		{
+			get { return hiddenFrom == null; }
+			set
+			{
+				if (!value && hiddenFrom == null && Parent is TabControl)
+				{
+					hiddenFrom = (TabControl)Parent;
+					hiddenIndex = hiddenFrom.TabPages.IndexOf(this);
+					hiddenFrom.TabPages.Remove(this);
+				}
+				else if (value && hiddenFrom != null)
+				{
+					hiddenFrom.TabPages.Insert(Math.Min(hiddenIndex, hiddenFrom.TabPages.Count), this);
+					hiddenFrom = null;
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// The groups of a tab, shown side by side from the left in the order they were added.
+	/// </summary>
+	public class RibbonGroupCollection : Collection<RibbonGroup>
+	{
+		private readonly Control page;
+
+		internal RibbonGroupCollection(Control page)
+		{
+			this.page = page;
+		}
+
+		protected override void InsertItem(int index, RibbonGroup item)
+		{
+			base.InsertItem(index, item);
+			item.Dock = DockStyle.Left;
+			page.Controls.Add(item);
+			// Docking starts from the back, so the newest group goes to the front to stay rightmost.
+			item.BringToFront();
+		}
 	}
 
 	public class RibbonGroup : ToolStrip
 	{
+		public bool CanBeAddedToQat { get; set; }
 	}
 
-	public class RibbonQat : ToolStrip
+	public class RibbonQat : RibbonItem
 	{
+		public RibbonQat() : base(new ToolStrip())
+		{
+		}
 	}
 
-	public class RibbonConfigToolBar : ToolStrip
+	public class RibbonConfigToolBar : RibbonItem
 	{
+		public RibbonConfigToolBar() : base(new ToolStrip())
+		{
+		}
 	}
 
-	public class RibbonApplicationMenu : ContextMenuStrip
+	/// <summary>
+	/// The application button; a click opens its menu of left pane items.
+	/// </summary>
+	public class RibbonApplicationMenu : RibbonButton
 	{
+		private readonly ContextMenuStrip dropDown = new ContextMenuStrip();
+
+		public RibbonApplicationMenu()
+		{
+			Click += delegate(object sender, EventArgs e) { dropDown.Show(Control, new Point(0, Control.Height)); };
+		}
+
+		public ToolStripItemCollection LeftPaneItems { get { return dropDown.Items; } }
+
+		public int DropDownWidth
+		{
+			get { return dropDown.MinimumSize.Width; }
+			set { dropDown.MinimumSize = new Size(value, 0); }
+		}
+
+		internal ContextMenuStrip DropDown { get { return dropDown; } }
+	}
+
+	/// <summary>
+	/// The look of the ribbon's tooltips and the images they can show.
+	/// </summary>
+	public class ToolTipSettings
+	{
+		private readonly Collection<ImageEntry> images = new Collection<ImageEntry>();
+
+		public Font Font { get; set; }
+		public Color ForeColor { get; set; }
+		public Collection<ImageEntry> Images { get { return images; } }
+	}
+
+	public class ImageEntry
+	{
+		public ImageEntry(string key, Image image)
+		{
+			Key = key;
+			Image = image;
+		}
+
+		public string Key { get; private set; }
+		public Image Image { get; private set; }
 	}
 
 	public class RibbonEventArgs : EventArgs
@@ -85,6 +239,7 @@ namespace C1.Win.C1Ribbon
 	{
 		private readonly ToolStrip strip;
 		private readonly ToolStripItemAlignment alignment;
+		private readonly ComboBox list;
 
 		internal RibbonItemCollection(ToolStrip strip, ToolStripItemAlignment alignment)
 		{
@@ -92,9 +247,42 @@ namespace C1.Win.C1Ribbon
 			this.alignment = alignment;
 		}
 
+		/// <summary>
+		/// Items of a combo box: each is one entry of its list, shown by its text.
+		/// </summary>
+		internal RibbonItemCollection(ComboBox list)
+		{
+			this.list = list;
+		}
+
+		/// <summary>
+		/// Adds a button with the given text and returns it.
+		/// </summary>
+		public RibbonItem Add(string text)
+		{
+			RibbonButton item = new RibbonButton();
+			item.Text = text;
+			Add(item);
+			return item;
+		}
+
+		protected override void ClearItems()
+		{
+			if (list != null)
+			{
+				list.Items.Clear();
+			}
+			base.ClearItems();
+		}
+
 		protected override void InsertItem(int index, RibbonItem item)
 		{
 			base.InsertItem(index, item);
+			if (list != null)
+			{
+				list.Items.Insert(index, item);
+				return;
+			}
 			item.Alignment = alignment;
 			// Each item goes after the left-aligned ones. Right-aligned items are laid out from the
 			// right edge in strip order, so a later one, put before the earlier ones, appears to their right.
@@ -141,6 +329,8 @@ namespace C1.Win.C1Ribbon
 
 		public new event EventHandler Click;
 
+		public bool CanBeAddedToQat { get; set; }
+
 		public string ToolTip
 		{
 			get { return ToolTipText; }
@@ -168,43 +358,43 @@ namespace C1.Win.C1Ribbon
 
 	public class RibbonButton : RibbonItem
 	{
-		public RibbonButton() : base(new Button())
+		public RibbonButton() : this(new Button())
 		{
-			Button button = (Button)Control;
+			((Button)Control).FlatAppearance.BorderSize = 0;
+		}
+
+		protected RibbonButton(ButtonBase button) : base(button)
+		{
 			button.FlatStyle = FlatStyle.Flat;
-			button.FlatAppearance.BorderSize = 0;
 			button.AutoSize = true;
 			button.TextImageRelation = TextImageRelation.ImageBeforeText;
 		}
 
+		/// <summary>
+		/// The second line of the button in a menu.
+		/// </summary>
+		public string Label { get; set; }
+
+		public Image LargeImage { get; set; }
+
 		public Image SmallImage
 		{
-			get { return ((Button)Control).Image; }
-			set { ((Button)Control).Image = value; }
+			get { return ((ButtonBase)Control).Image; }
+			set { ((ButtonBase)Control).Image = value; }
 		}
 	}
 
-	public class RibbonToggleButton : RibbonItem
+	public class RibbonToggleButton : RibbonButton
 	{
 		public RibbonToggleButton() : base(new CheckBox())
 		{
-			CheckBox box = (CheckBox)Control;
-			box.Appearance = Appearance.Button;
-			box.FlatStyle = FlatStyle.Flat;
-			box.AutoSize = true;
-			box.TextImageRelation = TextImageRelation.ImageBeforeText;
+			((CheckBox)Control).Appearance = Appearance.Button;
 		}
 
 		public bool Checked
 		{
 			get { return ((CheckBox)Control).Checked; }
 			set { ((CheckBox)Control).Checked = value; }
-		}
-
-		public Image SmallImage
-		{
-			get { return ((CheckBox)Control).Image; }
-			set { ((CheckBox)Control).Image = value; }
 		}
 	}
 
@@ -212,8 +402,18 @@ namespace C1.Win.C1Ribbon
 	{
 		public RibbonCheckBox() : base(new CheckBox())
 		{
-			((CheckBox)Control).AutoSize = true;
+			CheckBox box = (CheckBox)Control;
+			box.AutoSize = true;
+			box.CheckedChanged += delegate(object sender, EventArgs e)
+			{
+				if (CheckedChanged != null)
+				{
+					CheckedChanged(this, e);
+				}
+			};
 		}
+
+		public event EventHandler CheckedChanged;
 
 		public bool Checked
 		{
@@ -222,16 +422,82 @@ namespace C1.Win.C1Ribbon
 		}
 	}
 
+	/// <summary>
+	/// A captioned combo box whose entries are ribbon items, shown by their text.
+	/// </summary>
 	public class RibbonComboBox : RibbonItem
 	{
-		public RibbonComboBox() : base(new ComboBox())
+		private readonly Label caption = new Label();
+		private readonly ComboBox box = new ComboBox();
+		private readonly RibbonItemCollection items;
+
+		public RibbonComboBox() : base(new FlowLayoutPanel())
 		{
+			AddLabeled(caption, box);
+			items = new RibbonItemCollection(box);
+			box.TextChanged += delegate(object sender, EventArgs e) { OnTextChanged(e); };
+			box.SelectedIndexChanged += delegate(object sender, EventArgs e)
+			{
+				if (SelectedIndexChanged != null)
+				{
+					SelectedIndexChanged(this, e);
+				}
+			};
+		}
+
+		public event EventHandler SelectedIndexChanged;
+
+		public RibbonItemCollection Items { get { return items; } }
+
+		public string Label
+		{
+			get { return caption.Text; }
+			set { caption.Text = value; }
+		}
+
+		public int LabelWidth
+		{
+			get { return caption.Width; }
+			set
+			{
+				caption.AutoSize = false;
+				caption.Width = value;
+			}
+		}
+
+		public RibbonComboBoxStyle DropDownStyle
+		{
+			get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? RibbonComboBoxStyle.DropDownList : RibbonComboBoxStyle.Default; }
+			set { box.DropDownStyle = value == RibbonComboBoxStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+		}
+
+		public int MaxDropDownItems
+		{
+			get { return box.MaxDropDownItems; }
+			set { box.MaxDropDownItems = value; }
+		}
+
+		public override string Text
+		{
+			get { return box.Text; }
+			set { box.Text = value; }
+		}
+
+		/// <summary>
+		/// Kept for the caller; a Windows Forms combo box does not align its text.
+		/// </summary>
+		public HorizontalAlignment TextAlignment { get; set; }
+
+		public int TextAreaWidth
+		{
+			get { return box.Width; }
+			set { box.Width = value; }
 		}
 
 		public int SelectedIndex
 		{
-			get { return ((ComboBox)Control).SelectedIndex; }
-			set { ((ComboBox)Control).SelectedIndex = value; }
+			get { return box.SelectedIndex; }
+			set { box.SelectedIndex = value; }
 		}
 	}
 
@@ -276,10 +542,26 @@ namespace C1.Win.C1Ribbon
 			set { box.Text = value; }
 		}
 
+		public int LabelWidth
+		{
+			get { return caption.Width; }
+			set
+			{
+				caption.AutoSize = false;
+				caption.Width = value;
+			}
+		}
+
 		public int MaxLength
 		{
 			get { return box.MaxLength; }
 			set { box.MaxLength = value; }
+		}
+
+		public HorizontalAlignment TextAlignment
+		{
+			get { return box.TextAlign; }
+			set { box.TextAlign = value; }
 		}
 
 		public bool ReadOnly
@@ -356,6 +638,40 @@ namespace C1.Win.C1Ribbon
 		{
 			get { return box.Maximum; }
 			set { box.Maximum = value; }
+		}
+
+		public decimal Minimum
+		{
+			get { return box.Minimum; }
+			set { box.Minimum = value; }
+		}
+
+		public int DecimalPlaces
+		{
+			get { return box.DecimalPlaces; }
+			set { box.DecimalPlaces = value; }
+		}
+
+		public int LabelWidth
+		{
+			get { return caption.Width; }
+			set
+			{
+				caption.AutoSize = false;
+				caption.Width = value;
+			}
+		}
+
+		public bool ReadOnly
+		{
+			get { return box.ReadOnly; }
+			set { box.ReadOnly = value; }
+		}
+
+		public HorizontalAlignment TextAlignment
+		{
+			get { return box.TextAlign; }
+			set { box.TextAlign = value; }
 		}
 
 		public string Format { get; set; }
