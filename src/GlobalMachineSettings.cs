@@ -313,9 +313,9 @@ namespace RoutePro3000
         public bool SkipMachineReading;
 
         /// <summary>
-        /// InitializeComponent must run before the panel, combo box, label and ribbon groups are
-        /// touched below, because it builds them. The hot-spot control is added last, after the
-        /// designer controls.
+        /// The builder (DetachCommand, the lost InitializeComponent) must run before the panel,
+        /// combo box, label and ribbon groups are touched below, because it builds them. The
+        /// hot-spot control is added last, after the designer controls.
         /// </summary>
         public GlobalMachineSettings()
         {
@@ -356,8 +356,8 @@ namespace RoutePro3000
             this.allowedRangeGroup.Visible =  Settings.Default.GlobalMachineSettingsGroup12Visible;
             this.toolTestGotoButton.Visible =  Settings.Default.GlobalMachineSettingsButton5Visible;
             this.ToolTestCalibrationGroup.Visible =  Settings.Default.ToolTestCalibrationGroupVisible;
-            // atcGroup and variableInstance share one setting and always show or hide together. Separating them
-            // needs a second setting.
+            // atcGroup and variableInstance share one setting and always show or hide together.
+            // Separating them needs a second setting.
             this.atcGroup.Visible =  Settings.Default.variableInstanceVisible;
             this.variableInstance.Visible =  Settings.Default.variableInstanceVisible;
             this.lineAvailable.Visible =  Settings.Default.lineAvailableVisible;

@@ -101,7 +101,7 @@ namespace RoutePro3000
     }
     internal sealed class ConfigTree {
 
-        internal static System.Drawing.Color DetachCommand() { return System.Drawing.SystemColors.Window; }
+        internal static System.Drawing.Color DetachCommand() { return System.Drawing.Color.White; }
     }
     internal sealed class ConnectionDesigner {
 
