@@ -87,7 +87,7 @@ namespace RoutePro3000
                         RoutePro3000.DomainSet.DetachCommand(components);
                     }
                 }
-                RoutePro3000.DockingPaneQueue.DetachCommand(this, disposing);
+                base.Dispose(disposing);
             }
             catch (System.Exception ex)
             {

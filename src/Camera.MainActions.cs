@@ -75,7 +75,7 @@ namespace RoutePro3000
         /// both the global flag and the machine setting allow it, and the else branch applies
         /// otherwise.
         /// </summary>
-        private void SplitDisk()
+        public void GetStartWaardes()
         {
             try
             {
@@ -255,7 +255,7 @@ namespace RoutePro3000
                     return;
                 }
                 Globals.Camerafound = ConfigSettings.DetachCommand(119316) != 0;
-                SplitDisk();
+                GetStartWaardes();
                 PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
                 NodeTable.SplitDisk(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
                 ReplaceBuilder(generatorList, sessionSet);
@@ -360,7 +360,7 @@ namespace RoutePro3000
                 // Runs after both position fields are updated, so anything it reads from CurXpos
                 // or CurYpos already holds the new value.
                 BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
-                blb = ConfigSettings.DetachCommand(119372) != 0;
+                TriggerAtEveryFrame = ConfigSettings.DetachCommand(119372) != 0;
                 // bji takes the current value of vsw_4922 before the next line overwrites it.
                 // Swapping these two lines would store the overwritten value instead.
                 bji = ViewSerializerDiskLayout.DetachCommand(vsw_4922);
@@ -401,7 +401,7 @@ namespace RoutePro3000
         {
             try
             {
-                blb = ConfigSettings.DetachCommand(119396) != 0;
+                TriggerAtEveryFrame = ConfigSettings.DetachCommand(119396) != 0;
                 Page.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(119400));
                 EditorServiceDiskLayout.DetachCommand(MemoryFactoryDiskLayout.DetachCommand(bku), ConfigSettings.DetachCommand(119404) * bko);
                 PathInfoDiskLayout.DetachCommand(MemoryFactoryDiskLayout.DetachCommand(bku), ConfigSettings.DetachCommand(119408) * bko);

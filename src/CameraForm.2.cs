@@ -1070,11 +1070,12 @@ namespace RoutePro3000
             StubList.DetachCommand(pictureBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(117532), ConfigSettings.DetachCommand(117536)));
             PageQueue.DetachCommand(pictureBox2, ConfigSettings.DetachCommand(117540));
             TreeNodeSite.DetachCommand(pictureBox2, ConfigSettings.DetachCommand(117544) != 0);
-            // pictureBox2 gets Check, ToggleTreeNode and GenerateConnection. Like
+            // pictureBox2 gets Check, checkBoxCameraPrev_CheckedChanged and
+            // CameraTouchButton_CheckedChanged. Like
             // pictureBoxOverlay, it does not get CleanFile through AddinInvoker.
             StreamInfo.DetachCommand(pictureBox2, new System.EventHandler(Check));
-            AddinInvoker.DetachCommand(pictureBox2, new System.EventHandler(ToggleTreeNode));
-            ConditionCollection.DetachCommand(pictureBox2, new System.EventHandler(GenerateConnection));
+            AddinInvoker.DetachCommand(pictureBox2, new System.EventHandler(checkBoxCameraPrev_CheckedChanged));
+            ConditionCollection.DetachCommand(pictureBox2, new System.EventHandler(CameraTouchButton_CheckedChanged));
             // Settings for the form itself start here, after every control has been configured.
             AssemblyStream.DetachCommand(this, new System.Drawing.SizeF(ConfigSettings.btr(117548), ConfigSettings.btr(117552)));
             AssistantConverter.DetachCommand(this, (System.Windows.Forms.AutoScaleMode)ConfigSettings.DetachCommand(117556));

@@ -26,7 +26,7 @@ namespace RoutePro3000
 
             try
             {
-                SplitDisk();
+                GetStartWaardes();
                 if (MemoryFactoryDiskLayout.DetachCommand(bku) != null)
                 {
                     //remove handler for previous camera's new frame event
@@ -459,6 +459,40 @@ namespace RoutePro3000
             catch (Exception __ex)
             {
                 BitmapSet.HideToolbox(__ex, this, sender, e, ar, ex1, ar1, ex2);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows the camera view floating over the given dock panel at the given bounds, the way
+        /// Check places it; the machine settings use it for the tool-test calibration.
+        /// </summary>
+        public void GetVert(DockFloat.Docking.DockPanel panel, Rectangle bounds)
+        {
+            try
+            {
+                EditorStack.DetachCommand(this);
+                ImageCollection.DetachCommand(this, panel, bounds);
+            }
+            catch (Exception __ex)
+            {
+                BitmapSet.DetachCommand(__ex, this, panel, bounds);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Ends the camera view that GetVert opened for the tool-test calibration.
+        /// </summary>
+        public void GeefWaarde()
+        {
+            try
+            {
+                EditorStack.DetachCommand(this);
+            }
+            catch (Exception __ex)
+            {
+                BitmapSet.DetachCommand(__ex, this);
                 throw;
             }
         }

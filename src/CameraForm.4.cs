@@ -212,7 +212,7 @@ namespace RoutePro3000
 			// NOW WE CAN ACCESS YOUR DATA
 			EditorStreamDiskLayout.DetachCommand(dockingPanel, bll, ConfigSettings.DetachCommand(119776), str_len);
 
-			blb = ConfigSettings.DetachCommand(119780) != 0;
+			TriggerAtEveryFrame = ConfigSettings.DetachCommand(119780) != 0;
 
 			imgStride = ControlEditorDiskLayout.DetachCommand(blm);
 			scanStartX = (int)ActivatorSite.DetachCommand(ConfigSettings.DetachCommand(119784) * bko / ConfigSettings.bts(119788));
@@ -395,7 +395,7 @@ namespace RoutePro3000
 			#endregion
 
 			FunctionAttributeDiskLayout.DetachCommand(bky, blm);
-			blb = ConfigSettings.DetachCommand(120056) != 0;
+			TriggerAtEveryFrame = ConfigSettings.DetachCommand(120056) != 0;
 			bkx = AssemblyOptions.DetachCommand(SymbolScopeDiskLayout.DetachCommand(blm), TextFileSerializerDiskLayout.DetachCommand(blm));
 
 			g = DriveToken.DetachCommand(bkx);

@@ -115,7 +115,7 @@ namespace RoutePro3000
                     ShowTreeNode(null, null);
                     return;
                 }
-                if (blb)
+                if (TriggerAtEveryFrame)
                 {
                     return;
                 }

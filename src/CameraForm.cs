@@ -269,7 +269,7 @@ namespace RoutePro3000
 
 		private bool bla;
 
-		private bool blb;
+		public bool TriggerAtEveryFrame;
 
 		private global::DirectShowLib.IVideoWindow blc;
 
@@ -339,7 +339,7 @@ namespace RoutePro3000
 			// Everything above only touches fields, so it can run before the designer code.
 			// Everything below reads controls such as cmLength and pictureBoxPreview, which stay null
 			// until InitializeComponent has created them.
-			this.InitializeComponent();
+			this.DetachCommand();
 			// Each flag is true for any nonzero configuration value, not only for 1.
 			ComponentContext.DetachCommand(this.pictureBoxPreview, ConfigSettings.DetachCommand(120460) != 0);
 			ComponentContext.DetachCommand(this.buttonScale, ConfigSettings.DetachCommand(120464) != 0);

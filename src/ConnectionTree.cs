@@ -35,34 +35,34 @@ namespace RoutePro3000
             catch (Exception)
             {
                 picSupportLogo.Image = RouteProResources.SupportLogo;
-                Main.ShowMessage("The support logo could not be loaded.", 0);
+                Program.WriteLog("The support logo could not be loaded.", 0);
             }
 
             // Each GetText call takes a text id and the English text to use as the default.
-            this.Text = Main.LT.GetText(7001, "Support Information - ") + AssemblyTitle;
-            lblVersionCaption.Text = Main.LT.GetText(7002, "System Version ");
-            lblSerialCaption.Text = Main.LT.GetText(7003, "Serial Number: ");
+            this.Text = Main.LT.T(7001, "Support Information - ") + AssemblyTitle;
+            lblVersionCaption.Text = Main.LT.T(7002, "System Version ");
+            lblSerialCaption.Text = Main.LT.T(7003, "Serial Number: ");
             // Convert.ToString gives an empty string for a null setting, so an unset value shows a
             // blank label rather than throwing.
             lblSerialNumber.Text = Convert.ToString(Main.GMachineSettings.SerialNr);
             lblProduct.Text = AssemblyProduct;
-            lblInstallPath.Text = Main.LT.GetText(7004, "Installed in: ") + AssemblyDirectory;
+            lblInstallPath.Text = Main.LT.T(7004, "Installed in: ") + AssemblyDirectory;
             lblCopyright.Text = AssemblyCopyright;
             lblCompany.Text = AssemblyCompany;
             txtLicensedModules.Text = Globals.LicensedModules;
-            btnClose.Text = Main.LT.GetText(7005, "Close");
+            btnClose.Text = Main.LT.T(7005, "Close");
             lblFirmwareVersion.Text = Globals.CCDfwVersion;
-            superTooltip.SetToolTip(btnTestError, Main.LT.GetText(7006, "Test error reporting"));
-            lblDealerEmailCaption.Text = Main.LT.GetText(7007, "E-mail:");
-            lblDealerWebSiteCaption.Text = Main.LT.GetText(7008, "Web site:");
-            lblDealerTelephoneCaption.Text = Main.LT.GetText(7009, "Telephone:");
-            lblDealerNameCaption.Text = Main.LT.GetText(7010, "Dealer:");
+            superTooltip.SetToolTip(btnTestError, Main.LT.T(7006, "Test error reporting"));
+            lblDealerEmailCaption.Text = Main.LT.T(7007, "E-mail:");
+            lblDealerWebSiteCaption.Text = Main.LT.T(7008, "Web site:");
+            lblDealerTelephoneCaption.Text = Main.LT.T(7009, "Telephone:");
+            lblDealerNameCaption.Text = Main.LT.T(7010, "Dealer:");
             lblDealerName.Text = Convert.ToString(Main.GMachineSettings.DealerName);
             lblDealerTelephone.Text = Convert.ToString(Main.GMachineSettings.DealerTelephone);
             lnkDealerWebSite.Text = Convert.ToString(Main.GMachineSettings.DealerWebSite);
             lnkDealerEmail.Text = Convert.ToString(Main.GMachineSettings.DealerEmailAddress);
-            superTooltip.SetToolTip(lnkDealerEmail, Main.LT.GetText(7011, "Send an e-mail to your dealer"));
-            superTooltip.SetToolTip(lnkDealerWebSite, Main.LT.GetText(7012, "Visit your dealer's web site"));
+            superTooltip.SetToolTip(lnkDealerEmail, Main.LT.T(7011, "Send an e-mail to your dealer"));
+            superTooltip.SetToolTip(lnkDealerWebSite, Main.LT.T(7012, "Visit your dealer's web site"));
         }
         #endregion
                 
@@ -548,7 +548,7 @@ namespace RoutePro3000
         /// </summary>
         private void btnTestError_Click(object sender, EventArgs e)
         {
-            Main.ShowMessage("An error will now be raised to test error reporting.", 0);
+            Program.WriteLog("An error will now be raised to test error reporting.", 0);
 
             int divisor = 0;
             int dividend = 1;

@@ -595,7 +595,7 @@ namespace RoutePro3000
 				LicenseDialog.exitButtonClicked = false;
 				using (LicenseDialog dialog = new LicenseDialog(licence))
 				{
-					dialog.ShowDialog(this);
+					dialog.ShowDialogInt(false, true);
 				}
 				if (LicenseDialog.exitButtonClicked && exitOnCancel)
 				{
@@ -676,6 +676,86 @@ namespace RoutePro3000
 			try
 			{
 				new ProjectWizard(0).Show(dockPanel);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Sets, changes or removes the options password. A saved password goes to the
+		/// configuration profile under the entry Main_Load reads it from.
+		/// </summary>
+		private void PWaccept_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				using (passwordDlg dialog = new passwordDlg())
+				{
+					if (dialog.ShowDialog(this) == DialogResult.OK)
+					{
+						Main.m_profiles[Main.PROFILE_CONFIG].SetValue(StreamInvoker.DetachCommand(97093), StreamInvoker.DetachCommand(104408), Globals.PWPassword);
+					}
+				}
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Opens the licence dialog from the main window, to activate a key or a module.
+		/// </summary>
+		private void AddLicense_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				using (LicenseDialog dialog = new LicenseDialog(bvv(StreamInvoker.DetachCommand(97316))))
+				{
+					dialog.ShowDialogInt(false, false);
+				}
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Opens the licence dialog from the main window for removing licences.
+		/// </summary>
+		private void DeleteLicense_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				using (LicenseDialog dialog = new LicenseDialog(bvv(StreamInvoker.DetachCommand(97316))))
+				{
+					dialog.ShowDialogInt(true, true);
+				}
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Shows the support information (dealer, device, licensed modules, program).
+		/// </summary>
+		private void HelpAbout_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				using (ConnectionTree dialog = new ConnectionTree())
+				{
+					dialog.ShowDialog(this);
+				}
 			}
 			catch (Exception serr)
 			{

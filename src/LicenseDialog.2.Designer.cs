@@ -286,7 +286,7 @@ namespace RoutePro3000
                        ConfigSettings.DetachCommand(141460) != 0);
                             }
                         }
-                        if (!bwl(key.UserData))
+                        if (!IsEmptyString(key.UserData))
                         {
                             Method.DetachCommand(bqh, StreamInvoker.DetachCommand(188022));
                             info = key.bsx(StreamInvoker.DetachCommand(173891));

@@ -17,7 +17,7 @@ namespace RoutePro3000
         /// any incoming value go to BitmapSet, and the bare throw then rethrows the original
         /// exception with its stack trace.
         /// </summary>
-        public string ProductName
+        public new string ProductName
         {
             get
             {
@@ -77,7 +77,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    return bri;
+                    return defaultValue;
                 }
                 catch (Exception ex1)
                 {
@@ -89,7 +89,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    bri = value;
+                    defaultValue = value;
                 }
                 catch (Exception ex1)
                 {
@@ -175,7 +175,7 @@ namespace RoutePro3000
                 // never set up.
                 if (Globals.UCok)
                 {
-                    ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140220));
+                    ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140220));
                     return;
                 }
                 if (FilenameService.HasRenderDiskSeekError(brk))
@@ -194,10 +194,10 @@ namespace RoutePro3000
                     if (daysLeft < ConfigSettings.DetachCommand(140236))
                         daysLeft = ConfigSettings.DetachCommand(140240);
                     Method.DetachCommand(rootLock, GroupQueueDiskLayout.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140244), StreamInvoker.DetachCommand(185809)), daysLeft, brk.RemoveDisk));
-                    // RemoveDisk is handed to bqp before daysLeft, so the capped daysLeft is never
+                    // RemoveDisk is handed to progressBar1 before daysLeft, so the capped daysLeft is never
                     // larger than that total.
-                    DirectoryInvoker.DetachCommand(bqp, brk.RemoveDisk);
-                    PaneInfo.DetachCommand(bqp, daysLeft);
+                    DirectoryInvoker.DetachCommand(progressBar1, brk.RemoveDisk);
+                    PaneInfo.DetachCommand(progressBar1, daysLeft);
                 }
                 if (brk.DeployDockingPane() || FormCollectionDiskLayout.DetachCommand(FunctionManager.DetachCommand(), brk.DateExpires))
                 {
@@ -205,12 +205,12 @@ namespace RoutePro3000
                     buttons = (PartitionInvoker)ConfigSettings.DetachCommand(140248);
                     if (brj)
                         buttons = (PartitionInvoker)((int)buttons | ConfigSettings.DetachCommand(140252));
-                    ComponentContext.DetachCommand(bqr, ConfigSettings.DetachCommand(140256) != 0);
-                    ComponentContext.DetachCommand(bqq, ConfigSettings.DetachCommand(140260) != 0);
+                    ComponentContext.DetachCommand(button11, ConfigSettings.DetachCommand(140256) != 0);
+                    ComponentContext.DetachCommand(button10, ConfigSettings.DetachCommand(140260) != 0);
                     Method.DetachCommand(rootLock, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140264), StreamInvoker.DetachCommand(185862)));
-                    PaneInfo.DetachCommand(bqp, ConfigSettings.DetachCommand(140268));
+                    PaneInfo.DetachCommand(progressBar1, ConfigSettings.DetachCommand(140268));
                 }
-                ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140272));
+                ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140272));
             }
             catch (Exception ex1)
             {
@@ -269,8 +269,8 @@ namespace RoutePro3000
                     buttons = (PartitionInvoker)ConfigSettings.DetachCommand(140284);
                     if (brj)
                         buttons = (PartitionInvoker)((int)buttons | ConfigSettings.DetachCommand(140288));
-                    ComponentContext.DetachCommand(bqr, ConfigSettings.DetachCommand(140292) != 0);
-                    ComponentContext.DetachCommand(bqq, ConfigSettings.DetachCommand(140296) != 0);
+                    ComponentContext.DetachCommand(button11, ConfigSettings.DetachCommand(140292) != 0);
+                    ComponentContext.DetachCommand(button10, ConfigSettings.DetachCommand(140296) != 0);
                     return PathQueue.DetachCommand(StreamInvoker.DetachCommand(28180), ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140300), StreamInvoker.DetachCommand(185913)));
                 }
 

@@ -60,7 +60,7 @@ namespace RoutePro3000
 					// This branch overwrites both the UC* and the User* globals with the same
 					// values. It then sets UCok from a config value, which decides whether a later
 					// call takes the branch above.
-					if (!this.bwl(converter.UserData))
+					if (!IsEmptyString(converter.UserData))
 					{
 						userInfo = converter.bsx(StreamInvoker.DetachCommand(173891));
 						Method.DetachCommand(this.bpj, BuilderInvokerDiskLayout.DetachCommand(userInfo, StreamInvoker.DetachCommand(162396)) as string);
@@ -392,14 +392,14 @@ namespace RoutePro3000
 			}
 		}
 		/// <summary>
-		/// This event handler sets bql's flag from a config value. Any failure goes to
+		/// This event handler shows or hides dockingTab1's tabs from a config value. Any failure goes to
 		/// BitmapSet.SplitDisk and is then rethrown.
 		/// </summary>
 		private void SplitDisk(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
-				RegistryDesigner.DetachCommand(this.bql, ConfigSettings.DetachCommand(140620) != 0);
+				RegistryDesigner.DetachCommand(this.dockingTab1, ConfigSettings.DetachCommand(140620) != 0);
 			}
 			catch (Exception objectReference)
 			{
@@ -421,15 +421,15 @@ namespace RoutePro3000
 				openFileDialog = NetworkService.DetachCommand();
 				ConnectionTable.DetachCommand(openFileDialog, PathQueue.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140624), StreamInvoker.DetachCommand(185942)), StreamInvoker.DetachCommand(185969)));
 				// The file is read only when the dialog result equals the configured value. Any
-				// other result leaves bqk unchanged and streamReader null.
+				// other result leaves textBox5 unchanged and streamReader null.
 				if ((int)PackageTreeDiskLayout.DetachCommand(openFileDialog, this) == ConfigSettings.DetachCommand(140628))
 				{
 					streamReader = ConditionQueueDiskLayout.DetachCommand(MenuSet.DetachCommand(openFileDialog));
 					try
 					{
 						// The whole file text goes to Assistant.SplitDisk together with the main
-						// form, and its result replaces the content of bqk.
-						Method.DetachCommand(this.bqk, Assistant.SplitDisk(Main.MainForm, ComponentManager.DetachCommand(streamReader)));
+						// form, and its result replaces the content of textBox5.
+						Method.DetachCommand(this.textBox5, Assistant.SplitDisk(Main.MainForm, ComponentManager.DetachCommand(streamReader)));
 					}
 					finally
 					{
@@ -464,7 +464,7 @@ namespace RoutePro3000
 				dataObject = OptionsQueueDiskLayout.DetachCommand();
 				// If the data object holds no text, or the value is not a string, `as string`
 				// passes null to Assistant.SplitDisk.
-				Method.DetachCommand(this.bqk, Assistant.SplitDisk(Main.MainForm, PcitureEditorDiskLayout.DetachCommand(dataObject, DataFormats.Text, ConfigSettings.DetachCommand(140632) != 0) as string));
+				Method.DetachCommand(this.textBox5, Assistant.SplitDisk(Main.MainForm, PcitureEditorDiskLayout.DetachCommand(dataObject, DataFormats.Text, ConfigSettings.DetachCommand(140632) != 0) as string));
 			}
 			catch (Exception objectReference)
 			{

@@ -14,7 +14,7 @@ namespace RoutePro3000
     public partial class LicenseDialog : C1.Win.C1Ribbon.C1RibbonForm
     {
         /// <summary>
-        /// Activates from the serial typed into bqk. The early returns at 36 and 62 skip the
+        /// Activates from the serial typed into textBox5. The early returns at 36 and 62 skip the
         /// ActionSerializer call at 129, which runs only after the try block finishes or an
         /// exception is handled.
         /// </summary>
@@ -31,14 +31,14 @@ namespace RoutePro3000
             try
             {
                 // A null serial counts as empty, so the user gets a prompt and nothing is created.
-                if (IsEmptyString(bqk.Text) == true)
+                if (IsEmptyString(textBox5.Text) == true)
                 {
                     Method.DetachCommand(bpp, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140636), StreamInvoker.DetachCommand(185998)));
                     ComponentContext.DetachCommand(bpp, ConfigSettings.DetachCommand(140640) != 0);
                     return;
                 }
 
-                else if (bqk.Text != "")
+                else if (textBox5.Text != "")
                 {
                     Method.DetachCommand(bpp, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140644), StreamInvoker.DetachCommand(186150)));
                     PageType.DetachCommand();
@@ -52,7 +52,7 @@ namespace RoutePro3000
                     license.FreeDrive = this.brk.FreeDrive;
                     license.AddAspect = StreamInvoker.DetachCommand(186199);
                     license.GenerateSolution = this.brk.GenerateSolution;
-                    dsVal = license.BatchBuildAssistant(bqk.Text, string.Empty);
+                    dsVal = license.BatchBuildAssistant(textBox5.Text, string.Empty);
 
                     // check the license
                     switch (dsVal)
@@ -66,7 +66,7 @@ namespace RoutePro3000
 
                         case DeploymentSettings.Expired:
                             {
-                                license.LicenseCode = FilterSerial(bqk.Text);
+                                license.LicenseCode = FilterSerial(textBox5.Text);
                             }
                             break;
 
@@ -93,7 +93,7 @@ namespace RoutePro3000
                         // (28180) that is used for UCstartdate.
                         ActivityToken.SplitDisk(Main.MainForm, AssistantFactory.DetachCommand(Globals.CurrentModulenameforActivation, StreamInvoker.DetachCommand(28180), DirectoryManager.DetachCommand(ref serial)), ConfigSettings.DetachCommand(140700));
                         HideToolbox();
-                        ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140704));
+                        ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140704));
                     }
                     else
                     {
@@ -160,18 +160,18 @@ namespace RoutePro3000
 
         /// <summary>
         /// bpp is cleared first so no earlier serial error stays on screen. NoTimer picks which
-        /// text bql shows.
+        /// page dockingTab1 shows.
         /// </summary>
         private void TestPage(object sender, EventArgs e)
         {
             Method.DetachCommand(bpp, String.Empty);
             if (NoTimer == true)
             {
-                ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140768));
+                ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140768));
                 return;
             }
 
-            ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140772));
+            ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140772));
         }
 
         private void Check(object sender, EventArgs e)
@@ -189,7 +189,7 @@ namespace RoutePro3000
 
         private void AllocateDirectory(object sender, EventArgs e)
         {
-            ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(140780));
+            ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(140780));
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace RoutePro3000
 
                 // Every field is checked without stopping at the first failure, so all bad fields
                 // are flagged together.
-                if (LineQueue.DetachCommand(bre.Text, ""))
+                if (LineQueue.DetachCommand(textBox11.Text, ""))
                 {
                     ComponentContext.DetachCommand(namesToken, true);
                     wrongFormat = true;
@@ -245,7 +245,7 @@ namespace RoutePro3000
                     ComponentContext.DetachCommand(namesToken, false);
                 }
 
-                if (LineQueue.DetachCommand(brd.Text, ""))
+                if (LineQueue.DetachCommand(textBox10.Text, ""))
                 {
                     ComponentContext.DetachCommand(optionsPosition, true);
                     wrongFormat = true;
@@ -255,7 +255,7 @@ namespace RoutePro3000
                     ComponentContext.DetachCommand(optionsPosition, false);
                 }
 
-                if (LineQueue.DetachCommand(brc.Text, ""))
+                if (LineQueue.DetachCommand(textBox9.Text, ""))
                 {
                     ComponentContext.DetachCommand(filterCache, true);
                     wrongFormat = true;
@@ -265,7 +265,7 @@ namespace RoutePro3000
                     ComponentContext.DetachCommand(filterCache, false);
                 }
 
-                if (LineQueue.DetachCommand(brb.Text, ""))
+                if (LineQueue.DetachCommand(textBox8.Text, ""))
                 {
                     ComponentContext.DetachCommand(pathPosition, true);
                     wrongFormat = true;
@@ -276,7 +276,7 @@ namespace RoutePro3000
                 }
 
                 // An empty e-mail and a badly formed one show different texts on sessionSet.
-                if (LineQueue.DetachCommand(bra.Text, ""))
+                if (LineQueue.DetachCommand(textBox7.Text, ""))
                 {
                     ComponentContext.DetachCommand(sessionSet, true);
                     Method.DetachCommand(sessionSet, StreamInvoker.DetachCommand(162351));
@@ -284,7 +284,7 @@ namespace RoutePro3000
                 }
                 else
                 {
-                    if (isEmail(bra.Text))
+                    if (isEmail(textBox7.Text))
                         ComponentContext.DetachCommand(sessionSet, false);
                     else
                     {
@@ -294,21 +294,21 @@ namespace RoutePro3000
                     }
                 }
 
-                if (LineQueue.DetachCommand(bqy.Text, ""))
+                if (LineQueue.DetachCommand(textBox6.Text, ""))
                 {
-                    ComponentContext.DetachCommand(bph, true);
-                    Method.DetachCommand(bph, StreamInvoker.DetachCommand(162351));
+                    ComponentContext.DetachCommand(label1, true);
+                    Method.DetachCommand(label1, StreamInvoker.DetachCommand(162351));
                     wrongFormat = true;
                 }
-                else if (DomainStack.DetachCommand(bqy.Text, bra.Text))
+                else if (DomainStack.DetachCommand(textBox6.Text, textBox7.Text))
                 {
-                    ComponentContext.DetachCommand(bph, true);
-                    Method.DetachCommand(bph, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140888), StreamInvoker.DetachCommand(186970)));
+                    ComponentContext.DetachCommand(label1, true);
+                    Method.DetachCommand(label1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(140888), StreamInvoker.DetachCommand(186970)));
                     wrongFormat = true;
                 }
                 else
                 {
-                    ComponentContext.DetachCommand(bph, false);
+                    ComponentContext.DetachCommand(label1, false);
                 }
 
                 if (wrongFormat)
@@ -322,11 +322,11 @@ namespace RoutePro3000
                     today = DateTime.Now;
                     // Each value goes into both the User* and the UC* globals, so the two sets
                     // stay equal.
-                    Globals.Username = Globals.UCname = bre.Text;
-                    Globals.UserCompany = Globals.UCcompany = brd.Text;
-                    Globals.UserCountry = Globals.UCcountry = brc.Text;
-                    Globals.UserPhone = Globals.UCtelephone = brb.Text;
-                    Globals.UserEmail = Globals.UCemail = bra.Text;
+                    Globals.Username = Globals.UCname = textBox11.Text;
+                    Globals.UserCompany = Globals.UCcompany = textBox10.Text;
+                    Globals.UserCountry = Globals.UCcountry = textBox9.Text;
+                    Globals.UserPhone = Globals.UCtelephone = textBox8.Text;
+                    Globals.UserEmail = Globals.UCemail = textBox7.Text;
                     // The machine code comes from brk. If a serial was accepted earlier in this
                     // dialog, that is the swapped-in license.
                     Globals.UCmachinecode = brk.ProcessBitmap();
@@ -382,7 +382,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// Only characters found in brm are kept, in their original order. The builder is sized to
+        /// Only characters found in staticText are kept, in their original order. The builder is sized to
         /// the input length, which is the largest possible result.
         /// </summary>
         static private string FilterSerial(string value)
@@ -391,7 +391,7 @@ namespace RoutePro3000
             for (int i = 0; i < ActivatorProvider.DetachCommand(value); i += 1)
             {
                 char s = WindowList.DetachCommand(value, i);
-                if (ActivityLayout.DetachCommand(brm, s) != -1)
+                if (ActivityLayout.DetachCommand(staticText, s) != -1)
                     FunctionFactoryDiskLayout.DetachCommand(result, s);
 
             }
@@ -434,30 +434,30 @@ namespace RoutePro3000
                 if ((!lic.CloseStream() && !(brj == true && lic.UpdatePage == true)) || Globals.UCok == true)
                 {
                     // this is a registered license so ask for re-activation....
-                    ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(141008));
+                    ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141008));
 
                     HideToolbox();
-                    // From the client, bpu and bpv are disabled and NoTimer is set, so the
-                    // TestPage handler shows the other bql text.
+                    // From the client, button1 and button2 are disabled and NoTimer is set, so the
+                    // TestPage handler shows the other dockingTab1 page.
                     if (mode == true) // from client
                     {
 
-                        ComponentContext.DetachCommand(bpu, false);
-                        ComponentContext.DetachCommand(bpv, false);
+                        ComponentContext.DetachCommand(button1, false);
+                        ComponentContext.DetachCommand(button2, false);
                         NoTimer = true;
                         if (Deactivate == true)
                         {
-                            ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(141024));
+                            ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141024));
                         }
                     }
                     else // from main
                     {
-                        ComponentContext.DetachCommand(bpu, true);
-                        ComponentContext.DetachCommand(bpv, true);
+                        ComponentContext.DetachCommand(button1, true);
+                        ComponentContext.DetachCommand(button2, true);
                         NoTimer = false;
-                        // bpk is set only on this path. ProcessStub clears it again before
+                        // timer1 is set only on this path. ProcessStub clears it again before
                         // closing.
-                        OutlineDictionary.DetachCommand(bpk, true);
+                        OutlineDictionary.DetachCommand(timer1, true);
                     }
                     DialogResult result = ActionOptions.SplitDisk(this);
                     // if we only changed info return false, i.e. do not reset
@@ -468,7 +468,7 @@ namespace RoutePro3000
 
                 PartitionInvoker lp = lic.TestPage;
                 if (Deactivate == true)
-                    ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(141048));
+                    ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141048));
                 DialogResult res = ActionOptions.SplitDisk(this);
                 // A cancelled dialog skips the refresh and falls through to the UCok result.
                 if (ConfigEventArgsDiskLayout.DetachCommand(this) != DialogResult.Cancel)
@@ -515,8 +515,8 @@ namespace RoutePro3000
 
         private void ProcessStub(object sender, EventArgs e)
         {
-            // This undoes the bpk flag set by ShowDialogInt on the main-window path.
-            OutlineDictionary.DetachCommand(bpk, false);
+            // This undoes the timer1 flag set by ShowDialogInt on the main-window path.
+            OutlineDictionary.DetachCommand(timer1, false);
             ControlConverter.DetachCommand(this);
         }
 
@@ -527,16 +527,16 @@ namespace RoutePro3000
 
         private void BuildBitmap(object sender, EventArgs e)
         {
-            ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(141072));
+            ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141072));
         }
 
         private void TestRegistry(object sender, EventArgs e)
         {
-            // bqq and bqr are disabled and bqo and bqs are set before SplitDisk runs.
-            ComponentContext.DetachCommand(bqq, false);
-            ComponentContext.DetachCommand(bqr, false);
-            StubSettings.DetachCommand(bqo, true);
-            StubSettings.DetachCommand(bqs, true);
+            // button10 and button11 are disabled and button9 and button12 are set before SplitDisk runs.
+            ComponentContext.DetachCommand(button10, false);
+            ComponentContext.DetachCommand(button11, false);
+            StubSettings.DetachCommand(button9, true);
+            StubSettings.DetachCommand(button12, true);
 
             SplitDisk();
         }
@@ -547,13 +547,13 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// The bql text shown here tells a change of data apart from a restart of the application.
+        /// The dockingTab1 page shown here tells a change of data apart from a restart of the application.
         /// </summary>
         private void FormatResource(object sender, EventArgs e)
         {
             // this helps us to distinguish if the user just changes his data 
             // or actually wants to restart the app...
-            ClientSet.DetachCommand(bql, ConfigSettings.DetachCommand(141092));
+            ClientSet.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141092));
         }
     }
 }

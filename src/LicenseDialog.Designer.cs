@@ -16,9 +16,9 @@ namespace RoutePro3000
                 this.groupBox3 = DirectoryLayout.DetachCommand();
                 this.pictureBox1 = NetworkContext.DetachCommand();
                 this.groupBox2 = DirectoryLayout.DetachCommand();
-                this.textBox1 = BitmapFactory.DetachCommand();
+                this.bpi = BitmapFactory.DetachCommand();
                 this.groupBox1 = DirectoryLayout.DetachCommand();
-                this.textBox2 = BitmapFactory.DetachCommand();
+                this.bpj = BitmapFactory.DetachCommand();
                 this.tabPage2 = MethodOptions.DetachCommand();
                 this.groupBox4 = DirectoryLayout.DetachCommand();
                 this.pictureBox2 = NetworkContext.DetachCommand();
@@ -33,11 +33,11 @@ namespace RoutePro3000
                 this.button5 = SolutionInfo.DetachCommand();
                 this.button6 = SolutionInfo.DetachCommand();
                 this.tabPage3 = MethodOptions.DetachCommand();
-                this.textBox3 = BitmapFactory.DetachCommand();
+                this.bpp = BitmapFactory.DetachCommand();
                 this.groupBox6 = DirectoryLayout.DetachCommand();
                 this.userDataInitialized = SolutionInfo.DetachCommand();
                 this.groupBox7 = DirectoryLayout.DetachCommand();
-                this.textBox4 = BitmapFactory.DetachCommand();
+                this.bqh = BitmapFactory.DetachCommand();
                 this.button7 = SolutionInfo.DetachCommand();
                 this.button8 = SolutionInfo.DetachCommand();
                 this.versionCount = SolutionInfo.DetachCommand();
@@ -82,7 +82,7 @@ namespace RoutePro3000
                 this.textBox11 = BitmapFactory.DetachCommand();
                 this.wrapperInstance = PluginType.DetachCommand();
                 this.timer1 = AssemblyEditor.DetachCommand(this.components);
-                this.timer2 = AssemblyEditor.DetachCommand(this.components);
+                this.bpw = AssemblyEditor.DetachCommand(this.components);
                 DockingPaneEventArgs.DetachCommand(this.dockingTab1);
                 ImageSite.SplitDisk(this.dockingTab1);
                 ImageSite.SplitDisk(this.tabPage1);
@@ -174,7 +174,7 @@ namespace RoutePro3000
                 StubList.DetachCommand(this.pictureBox1, new System.Drawing.Size(ConfigSettings.DetachCommand(137276), ConfigSettings.DetachCommand(137280)));
                 ViewDesigner.DetachCommand(this.pictureBox1, ConfigSettings.DetachCommand(137284));
 
-                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox2), this.textBox1);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox2), this.bpi);
                 LineSite.DetachCommand(this.groupBox2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137288), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137292), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137296), (byte)ConfigSettings.DetachCommand(137300)));
                 PageSettings.DetachCommand(this.groupBox2, FormLoader.DetachCommand());
                 MenuSettings.DetachCommand(this.groupBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(137304), ConfigSettings.DetachCommand(137308)));
@@ -184,19 +184,19 @@ namespace RoutePro3000
                 StoreConverter.DetachCommand(this.groupBox2, ConfigSettings.DetachCommand(137324) != 0);
                 Method.DetachCommand(this.groupBox2, StreamInvoker.DetachCommand(183386));
 
-                DomainType.DetachCommand(this.textBox1, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137328), ConfigSettings.DetachCommand(137332), ConfigSettings.DetachCommand(137336)));
-                ResourceEditorDiskLayout.DetachCommand(this.textBox1, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137340));
-                LineSite.DetachCommand(this.textBox1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137344), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137348), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137352), (byte)ConfigSettings.DetachCommand(137356)));
-                PageSettings.DetachCommand(this.textBox1, Connection.DetachCommand());
-                MenuSettings.DetachCommand(this.textBox1, new System.Drawing.Point(ConfigSettings.DetachCommand(137360), ConfigSettings.DetachCommand(137364)));
-                DockingPaneList.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137368) != 0);
-                PackageAttribute.DetachCommand(this.textBox1, StreamInvoker.DetachCommand(50163));
-                BuilderSet.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137372) != 0);
-                DirectorySettings.DetachCommand(this.textBox1, (System.Windows.Forms.ScrollBars)ConfigSettings.DetachCommand(137376));
-                StubList.DetachCommand(this.textBox1, new System.Drawing.Size(ConfigSettings.DetachCommand(137380), ConfigSettings.DetachCommand(137384)));
-                ViewDesigner.DetachCommand(this.textBox1, ConfigSettings.DetachCommand(137388));
+                DomainType.DetachCommand(this.bpi, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137328), ConfigSettings.DetachCommand(137332), ConfigSettings.DetachCommand(137336)));
+                ResourceEditorDiskLayout.DetachCommand(this.bpi, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137340));
+                LineSite.DetachCommand(this.bpi, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137344), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137348), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137352), (byte)ConfigSettings.DetachCommand(137356)));
+                PageSettings.DetachCommand(this.bpi, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.bpi, new System.Drawing.Point(ConfigSettings.DetachCommand(137360), ConfigSettings.DetachCommand(137364)));
+                DockingPaneList.DetachCommand(this.bpi, ConfigSettings.DetachCommand(137368) != 0);
+                PackageAttribute.DetachCommand(this.bpi, StreamInvoker.DetachCommand(50163));
+                BuilderSet.DetachCommand(this.bpi, ConfigSettings.DetachCommand(137372) != 0);
+                DirectorySettings.DetachCommand(this.bpi, (System.Windows.Forms.ScrollBars)ConfigSettings.DetachCommand(137376));
+                StubList.DetachCommand(this.bpi, new System.Drawing.Size(ConfigSettings.DetachCommand(137380), ConfigSettings.DetachCommand(137384)));
+                ViewDesigner.DetachCommand(this.bpi, ConfigSettings.DetachCommand(137388));
 
-                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox1), this.textBox2);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox1), this.bpj);
                 LineSite.DetachCommand(this.groupBox1, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137392), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137396), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137400), (byte)ConfigSettings.DetachCommand(137404)));
                 PageSettings.DetachCommand(this.groupBox1, FormLoader.DetachCommand());
                 MenuSettings.DetachCommand(this.groupBox1, new System.Drawing.Point(ConfigSettings.DetachCommand(137408), ConfigSettings.DetachCommand(137412)));
@@ -206,17 +206,17 @@ namespace RoutePro3000
                 StoreConverter.DetachCommand(this.groupBox1, ConfigSettings.DetachCommand(137428) != 0);
                 Method.DetachCommand(this.groupBox1, StreamInvoker.DetachCommand(183417));
 
-                DomainType.DetachCommand(this.textBox2, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137432), ConfigSettings.DetachCommand(137436), ConfigSettings.DetachCommand(137440)));
-                ResourceEditorDiskLayout.DetachCommand(this.textBox2, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137444));
-                LineSite.DetachCommand(this.textBox2, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137448), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137452), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137456), (byte)ConfigSettings.DetachCommand(137460)));
-                PageSettings.DetachCommand(this.textBox2, Connection.DetachCommand());
-                MenuSettings.DetachCommand(this.textBox2, new System.Drawing.Point(ConfigSettings.DetachCommand(137464), ConfigSettings.DetachCommand(137468)));
-                DockingPaneList.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137472) != 0);
-                PackageAttribute.DetachCommand(this.textBox2, StreamInvoker.DetachCommand(183446));
-                BuilderSet.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137476) != 0);
-                StubList.DetachCommand(this.textBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(137480), ConfigSettings.DetachCommand(137484)));
-                ViewDesigner.DetachCommand(this.textBox2, ConfigSettings.DetachCommand(137488));
-                Method.DetachCommand(this.textBox2, StreamInvoker.DetachCommand(183481));
+                DomainType.DetachCommand(this.bpj, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137432), ConfigSettings.DetachCommand(137436), ConfigSettings.DetachCommand(137440)));
+                ResourceEditorDiskLayout.DetachCommand(this.bpj, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(137444));
+                LineSite.DetachCommand(this.bpj, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(137448), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(137452), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(137456), (byte)ConfigSettings.DetachCommand(137460)));
+                PageSettings.DetachCommand(this.bpj, Connection.DetachCommand());
+                MenuSettings.DetachCommand(this.bpj, new System.Drawing.Point(ConfigSettings.DetachCommand(137464), ConfigSettings.DetachCommand(137468)));
+                DockingPaneList.DetachCommand(this.bpj, ConfigSettings.DetachCommand(137472) != 0);
+                PackageAttribute.DetachCommand(this.bpj, StreamInvoker.DetachCommand(183446));
+                BuilderSet.DetachCommand(this.bpj, ConfigSettings.DetachCommand(137476) != 0);
+                StubList.DetachCommand(this.bpj, new System.Drawing.Size(ConfigSettings.DetachCommand(137480), ConfigSettings.DetachCommand(137484)));
+                ViewDesigner.DetachCommand(this.bpj, ConfigSettings.DetachCommand(137488));
+                Method.DetachCommand(this.bpj, StreamInvoker.DetachCommand(183481));
 
                 DriveOptions.DetachCommand(this.tabPage2, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(137492), ConfigSettings.DetachCommand(137496), ConfigSettings.DetachCommand(137500)));
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage2), this.groupBox4);
@@ -352,7 +352,7 @@ namespace RoutePro3000
                 StreamInfo.DetachCommand(this.button6, new System.EventHandler(ListLine));
 
                 BuilderScopeDiskLayout.DetachCommand(this.tabPage3, StreamInvoker.DetachCommand(184080));
-                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.textBox3);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.bpp);
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.groupBox6);
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.tabPage3), this.groupBox7);
                 MenuSettings.DetachCommand(this.tabPage3, new System.Drawing.Point(ConfigSettings.DetachCommand(138004), ConfigSettings.DetachCommand(138008)));
@@ -361,16 +361,16 @@ namespace RoutePro3000
                 ViewDesigner.DetachCommand(this.tabPage3, ConfigSettings.DetachCommand(138020));
                 Method.DetachCommand(this.tabPage3, StreamInvoker.DetachCommand(184219));
 
-                DomainType.DetachCommand(this.textBox3, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138024), ConfigSettings.DetachCommand(138028), ConfigSettings.DetachCommand(138032)));
-                ResourceEditorDiskLayout.DetachCommand(this.textBox3, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(138036));
-                LineSite.DetachCommand(this.textBox3, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138040), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138044), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138048), (byte)ConfigSettings.DetachCommand(138052)));
-                PageSettings.DetachCommand(this.textBox3, LineLayout.DetachCommand());
-                MenuSettings.DetachCommand(this.textBox3, new System.Drawing.Point(ConfigSettings.DetachCommand(138056), ConfigSettings.DetachCommand(138060)));
-                DockingPaneList.DetachCommand(this.textBox3, ConfigSettings.DetachCommand(138064) != 0);
-                PackageAttribute.DetachCommand(this.textBox3, StreamInvoker.DetachCommand(184246));
-                StubList.DetachCommand(this.textBox3, new System.Drawing.Size(ConfigSettings.DetachCommand(138068), ConfigSettings.DetachCommand(138072)));
-                ViewDesigner.DetachCommand(this.textBox3, ConfigSettings.DetachCommand(138076));
-                Method.DetachCommand(this.textBox3, StreamInvoker.DetachCommand(111110));
+                DomainType.DetachCommand(this.bpp, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138024), ConfigSettings.DetachCommand(138028), ConfigSettings.DetachCommand(138032)));
+                ResourceEditorDiskLayout.DetachCommand(this.bpp, (System.Windows.Forms.BorderStyle)ConfigSettings.DetachCommand(138036));
+                LineSite.DetachCommand(this.bpp, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138040), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138044), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138048), (byte)ConfigSettings.DetachCommand(138052)));
+                PageSettings.DetachCommand(this.bpp, LineLayout.DetachCommand());
+                MenuSettings.DetachCommand(this.bpp, new System.Drawing.Point(ConfigSettings.DetachCommand(138056), ConfigSettings.DetachCommand(138060)));
+                DockingPaneList.DetachCommand(this.bpp, ConfigSettings.DetachCommand(138064) != 0);
+                PackageAttribute.DetachCommand(this.bpp, StreamInvoker.DetachCommand(184246));
+                StubList.DetachCommand(this.bpp, new System.Drawing.Size(ConfigSettings.DetachCommand(138068), ConfigSettings.DetachCommand(138072)));
+                ViewDesigner.DetachCommand(this.bpp, ConfigSettings.DetachCommand(138076));
+                Method.DetachCommand(this.bpp, StreamInvoker.DetachCommand(111110));
 
                 DomainType.DetachCommand(this.groupBox6, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138080), ConfigSettings.DetachCommand(138084), ConfigSettings.DetachCommand(138088)));
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox6), this.userDataInitialized);
@@ -393,7 +393,7 @@ namespace RoutePro3000
                 StreamInfo.DetachCommand(this.userDataInitialized, new System.EventHandler(TestPage));
 
                 DomainType.DetachCommand(this.groupBox7, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138172), ConfigSettings.DetachCommand(138176), ConfigSettings.DetachCommand(138180)));
-                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.textBox4);
+                DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.bqh);
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.button7);
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.button8);
                 DiskHelper.DetachCommand(XmlFileFactory.SplitDisk(this.groupBox7), this.versionCount);
@@ -406,15 +406,15 @@ namespace RoutePro3000
                 StoreConverter.DetachCommand(this.groupBox7, ConfigSettings.DetachCommand(138220) != 0);
                 Method.DetachCommand(this.groupBox7, StreamInvoker.DetachCommand(184310));
 
-                ServerCollectionDiskLayout.DetachCommand(this.textBox4, (System.Windows.Forms.AnchorStyles)ConfigSettings.DetachCommand(138224));
-                DomainType.DetachCommand(this.textBox4, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138228), ConfigSettings.DetachCommand(138232), ConfigSettings.DetachCommand(138236)));
-                PageSettings.DetachCommand(this.textBox4, DialogQueue.DetachCommand());
-                MenuSettings.DetachCommand(this.textBox4, new System.Drawing.Point(ConfigSettings.DetachCommand(138240), ConfigSettings.DetachCommand(138244)));
-                DockingPaneList.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138248) != 0);
-                PackageAttribute.DetachCommand(this.textBox4, StreamInvoker.DetachCommand(184373));
-                BuilderSet.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138252) != 0);
-                StubList.DetachCommand(this.textBox4, new System.Drawing.Size(ConfigSettings.DetachCommand(138256), ConfigSettings.DetachCommand(138260)));
-                ViewDesigner.DetachCommand(this.textBox4, ConfigSettings.DetachCommand(138264));
+                ServerCollectionDiskLayout.DetachCommand(this.bqh, (System.Windows.Forms.AnchorStyles)ConfigSettings.DetachCommand(138224));
+                DomainType.DetachCommand(this.bqh, MenuItemCollection.DetachCommand(ConfigSettings.DetachCommand(138228), ConfigSettings.DetachCommand(138232), ConfigSettings.DetachCommand(138236)));
+                PageSettings.DetachCommand(this.bqh, DialogQueue.DetachCommand());
+                MenuSettings.DetachCommand(this.bqh, new System.Drawing.Point(ConfigSettings.DetachCommand(138240), ConfigSettings.DetachCommand(138244)));
+                DockingPaneList.DetachCommand(this.bqh, ConfigSettings.DetachCommand(138248) != 0);
+                PackageAttribute.DetachCommand(this.bqh, StreamInvoker.DetachCommand(184373));
+                BuilderSet.DetachCommand(this.bqh, ConfigSettings.DetachCommand(138252) != 0);
+                StubList.DetachCommand(this.bqh, new System.Drawing.Size(ConfigSettings.DetachCommand(138256), ConfigSettings.DetachCommand(138260)));
+                ViewDesigner.DetachCommand(this.bqh, ConfigSettings.DetachCommand(138264));
 
                 LineSite.DetachCommand(this.button7, GroupSerializer.DetachCommand(StreamInvoker.DetachCommand(12664), ConfigSettings.btr(138268), (System.Drawing.FontStyle)ConfigSettings.DetachCommand(138272), (System.Drawing.GraphicsUnit)ConfigSettings.DetachCommand(138276), (byte)ConfigSettings.DetachCommand(138280)));
                 PageSettings.DetachCommand(this.button7, FormLoader.DetachCommand());
@@ -856,7 +856,7 @@ namespace RoutePro3000
 
                 DiskResolver.DetachCommand(this.timer1, ConfigSettings.DetachCommand(140060));
                 DiskSite.DetachCommand(this.timer1, new System.EventHandler(ProcessStub));
-                DiskSite.DetachCommand(this.timer2, new System.EventHandler(ReplaceBuilder));
+                DiskSite.DetachCommand(this.bpw, new System.EventHandler(ReplaceBuilder));
 
                 TextFileLoader.DetachCommand(this, new System.Drawing.Size(ConfigSettings.DetachCommand(140064), ConfigSettings.DetachCommand(140068)));
                 DialogSettings.DetachCommand(this, ConfigSettings.DetachCommand(140072) != 0);

@@ -21,8 +21,8 @@ namespace RoutePro3000
         private Label optionsPosition;
         private Label namesToken;
         private Label lineAvailable;
-        private TextBox textBox1;
-        private TextBox textBox2;
+        private TextBox bpi;
+        private TextBox bpj;
         private System.Windows.Forms.Timer timer1;
         private Label nextSyncObject;
         public GroupBox groupBox2;
@@ -32,16 +32,16 @@ namespace RoutePro3000
         private GroupBox groupBox5;
         private GroupBox groupBox6;
         private GroupBox groupBox7;
-        private TextBox textBox3;
-        private Panel panel1;
-        private Panel panel2;
+        private TextBox bpp;
+        private Panel pictureBox1;
+        private Panel pictureBox2;
         private GroupBox groupBox8;
         private GroupBox groupBox9;
         private C1Button button1;
         private C1Button button2;
         private Label variableInstance;
         public C1CheckBox TermsAcceptance;
-        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Timer bpw;
         private GroupBox groupBox10;
         private C1Button button3;
         private C1Button button4;
@@ -54,17 +54,17 @@ namespace RoutePro3000
         private C1Button button7;
         private GroupBox groupBox13;
         private Label lastQuery;
-        private TextBox textBox4;
+        private TextBox bqh;
         private Label wrapperInstance;
         private C1Button button8;
         private System.ComponentModel.IContainer components;
         private TextBox textBox5;
-        private C1DockingTab dockingTab;
+        private C1DockingTab dockingTab1;
         private C1DockingTabPage tabPage2;
         private C1DockingTabPage tabPage3;
         private C1Button button9;
         private Label rootLock;
-        private ProgressBar progressBar;
+        private ProgressBar progressBar1;
         private Label parentVariable;
         private C1Button button10;
         private C1Button button11;
@@ -91,11 +91,11 @@ namespace RoutePro3000
 
         public bool NoTimer;
         public string EmailAddress;
-        private string currentValue;
-        private bool pendingFlag;
+        private string brg;
+        private bool brh;
         private string defaultValue;
-        private bool closingFlag;
-        private VectorConverter license;
+        private bool brj;
+        private VectorConverter brk;
 
         public LicenseDialog()
         {
@@ -104,13 +104,13 @@ namespace RoutePro3000
             DetachCommand();
             ActivityContextDiskLayout.DetachCommand(this);
             // The configuration value becomes a flag: any non-zero value passes true.
-            FunctionList.DetachCommand(dockingTab, ConfigSettings.DetachCommand(141844) != 0);
+            FunctionList.DetachCommand(dockingTab1, ConfigSettings.DetachCommand(141844) != 0);
         }
 
         public LicenseDialog(VectorConverter license)
             : this()
         {
-            this.license = license;
+            this.brk = license;
         }
 
         protected override void Dispose(bool disposing)
@@ -137,7 +137,7 @@ namespace RoutePro3000
         /// Static fields initialise in textual order, so this runs before exitButtonClicked and
         /// staticText are assigned.
         /// </summary>
-        private static string[] localizedTexts = CreateLocalizedTexts();
+        private static string[] brl = CreateLocalizedTexts();
 
         public static bool exitButtonClicked = ConfigSettings.DetachCommand(141984) != 0;
 

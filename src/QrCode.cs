@@ -1,4 +1,3 @@
-using Logging;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -143,7 +142,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                ErrorHandler.Show("Cleanliness initiating... pay attention.  Ignore at your own peril." + ex.Message, 1640);
+                Program.WriteLog("Cleanliness initiating... pay attention.  Ignore at your own peril." + ex.Message, 1640);
             }
         }
 
@@ -161,7 +160,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, disposing);
+                Program.ShowException(ex, this, disposing);
                 // throw; rethrows the same exception with its stack trace after logging. Every
                 // handler here follows this pattern.
                 throw;
@@ -845,6 +844,7 @@ namespace RoutePro3000
                 this.Text = "QR Code Generator";
                 this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.QrCode_FormClosing);
                 this.Load += new System.EventHandler(this.QrCode_Load);
+                this.Activated += new System.EventHandler(this.QrCode_Activated);
                 ((System.ComponentModel.ISupportInitialize)(this.intTextLength)).EndInit();
                 ((System.ComponentModel.ISupportInitialize)(this.SerialCount)).EndInit();
                 this.grpLogo.ResumeLayout(false);
@@ -866,7 +866,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, resources, zoomItems);
+                Program.ShowException(ex, this, resources, zoomItems);
                 throw;
             }
         }
@@ -880,7 +880,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -913,7 +913,7 @@ namespace RoutePro3000
                     // 
                     // Generate text to encode using project data
                     // 
-                    qrConnect = Globals.ProjectPath + "\r\n" + Globals.ProjectFile;
+                    qrConnect = Globals.ProjectPath + "\r\n" + Globals.ProjectName;
                 }
                 else
                 {
@@ -977,7 +977,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e, qrConnect, qrCodeEncoder, sizeOfDots, image, w);
+                Program.ShowException(ex, this, sender, e, qrConnect, qrCodeEncoder, sizeOfDots, image, w);
                 throw;
             }
         }
@@ -992,7 +992,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, format);
+                Program.ShowException(ex, this, format);
                 throw;
             }
         }
@@ -1007,7 +1007,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1037,7 +1037,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e, dr);
+                Program.ShowException(ex, this, sender, e, dr);
                 throw;
             }
         }
@@ -1058,7 +1058,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1072,7 +1072,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1080,7 +1080,7 @@ namespace RoutePro3000
         /// <summary>
         /// Closes when no printer is installed. Otherwise resets to custom text, targets the
         /// selected printer, attaches PrintLabel and builds the first code. A failure in the inner
-        /// block is shown to the user rather than rethrown.
+        /// block is written to the log rather than rethrown.
         /// </summary>
         private void QrCode_Load(object sender, EventArgs e)
         {
@@ -1093,7 +1093,7 @@ namespace RoutePro3000
                 {
                     // With no printers the form closes right after the message, and nothing below
                     // runs.
-                    string answer = Main.MainForm.ShowMessage(Main.LT.GetMessage(1131, "No printer drivers found. " + Environment.NewLine + "Choose a project option in place of Custom to use text from a saved project file."), "Save project!", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
+                    string answer = Main.MainForm.NewMsgBox(Main.LT.T(1131, "No printer drivers found. " + Environment.NewLine + "Choose a project option in place of Custom to use text from a saved project file."), "Save project!", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
                     btnClose_Click(sender, e);
                     return;
                 }
@@ -1124,12 +1124,12 @@ namespace RoutePro3000
                 catch (Exception exNo)
                 {
                     exUsed = exNo;
-                    ErrorHandler.Show("Cleanliness initiating... pay attention.  Ignore at your own peril." + exUsed.Message, 1642);
+                    Program.WriteLog("Cleanliness initiating... pay attention.  Ignore at your own peril." + exUsed.Message, 1642);
                 }
             }
             catch (Exception ex_)
             {
-                Logger.LogError(ex_, this, sender, e, exUsed);
+                Program.ShowException(ex_, this, sender, e, exUsed);
                 throw;
             }
         }
@@ -1154,7 +1154,7 @@ namespace RoutePro3000
                 // 
                 temp = DateTime.Now;
                 sTemp2 = temp.ToString();
-                sTemp3 = Globals.ProjectFile;
+                sTemp3 = Globals.ProjectName;
                 try
                 {
                     // Drops the last four characters, such as a dot and a three-letter extension.
@@ -1211,7 +1211,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sTemp2, sTemp3, exUsed, temp, assetNo, tempNo);
+                Program.ShowException(ex, this, sTemp2, sTemp3, exUsed, temp, assetNo, tempNo);
                 throw;
             }
         }
@@ -1337,7 +1337,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e, y, w, h, scaleX, scaleY, scale, wNew, hNew, imgScaled, imgLogo, g, imgQR, h2);
+                Program.ShowException(ex, this, sender, e, y, w, h, scaleX, scaleY, scale, wNew, hNew, imgScaled, imgLogo, g, imgQR, h2);
                 throw;
             }
         }
@@ -1378,7 +1378,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1423,7 +1423,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1442,7 +1442,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1477,7 +1477,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1493,7 +1493,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1505,7 +1505,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1522,9 +1522,9 @@ namespace RoutePro3000
                     // 
                     // Verify that project has been saved
                     // 
-                    if (Globals.ProjectFile == "")
+                    if (Globals.ProjectName == "")
                     {
-                        string answer = Main.MainForm.ShowMessage(Main.LT.GetMessage(5422, "Save Project"), "Save project!", MessageBoxExIcon.Question, 0, false);
+                        string answer = Main.MainForm.NewMsgBox(Main.LT.T(5422, "Save Project"), "Save project!", MessageBoxExIcon.Question, 0, false);
 
                         // Unchecking re-enters this handler with Checked false, which shows
                         // UserInfo and calls RefreshQr before the return below.
@@ -1547,7 +1547,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1562,7 +1562,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }
@@ -1575,42 +1575,42 @@ namespace RoutePro3000
             object[] zoomItems = null;
             try
             {
-                grpPreview.Text = Main.LT.GetMessage(5970, "Settings");
-                grpLogo.Text = Main.LT.GetMessage(8026, "Text to print");
-                grpQrCode.Text = Main.LT.GetMessage(8025, "Generated QR Code");
-                grpText.Text = Main.LT.GetMessage(8028, "QR Text");
-                lblDotSize.Text = Main.LT.GetMessage(8036, "Size of dots (0 - 80) (100 = 1 inch)");
-                CBlogo.Text = Main.LT.GetMessage(5313, "Check for Logo");
-                lblLogoAbove.Text = Main.LT.GetMessage(8032, "Logo above?");
-                lblLogoSize.Text = Main.LT.GetMessage(8031, "Logo size (in printer resolution)");
-                CBprojectLocation.Text = Main.LT.GetMessage(8030, "Use project data");
-                lblQrSize.Text = Main.LT.GetMessage(8029, "Size of QR Code area");
-                lblCheatSheet.Text = Main.LT.GetMessage(8023, "Cheat sheet >>");
-                lblFontSize.Text = Main.LT.GetMessage(8038, "Font size (Select Font at top of control)");
-                DateTimeFormat.Text = Main.LT.GetMessage(8024, "Date/time format");
-                UserInfo.Text = Main.LT.GetMessage(8027, "Enter up to 6 lines of final text here");
-                superTooltip.SetSuperTooltip(UserInfo, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8027, "Enter up to 6 lines of final text here"), "", Main.LT.GetMessage(8039, "Title will go here"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
-                superTooltip.SetSuperTooltip(SizeQR, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8031, "Logo Size"), "", Main.LT.GetMessage(8043, "Size of imbedded graphic.\r\nYou may need to reduce the\r\nQR size to work"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
-                superTooltip.SetSuperTooltip(CBprinterSelection, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(5777, "Printer Selection"), "", Main.LT.GetMessage(8076, "Displays all printers\r\ninstalled on this computer"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
-                superTooltip.SetSuperTooltip(SerialCount, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8042, "Number to print with\r\neach print in the montage"), "", Main.LT.GetMessage(8037, "Label on line 6"), Properties.Resources.TooltipIcon, Properties.Resources.TooltipIcon, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
-                superTooltip.SetSuperTooltip(DateTimeFormat, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8040, "Date/time format.\r\nClick < Date Formats > for help."), "", Main.LT.GetMessage(8530, "Current Date/Time: "), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
-                superTooltip.SetSuperTooltip(SerialDigits, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8041, "Number of sequential\r\ndigits to increment\r\neach QR code"), "", Main.LT.GetMessage(5840, "Sequence digits"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
-                superTooltip.SetSuperTooltip(CBprojectLocation, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8044, "Text to be used in\r\nwill come from\r\nopen project file"), "", Main.LT.GetMessage(8046, "Project data include "), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
-                superTooltip.SetSuperTooltip(btnNext, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8045, "Create new QR during printing"), "", Main.LT.GetMessage(8033, "Create/Print the next\r\nprint in the series"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
-                superTooltip.SetSuperTooltip(btnPrint, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8045, "Create new QR during printing"), "", Main.LT.GetMessage(8035, "Print your labels"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
-                lblDateTimeFormat.Text = Main.LT.GetMessage(8024, "Date/time format");
+                grpPreview.Text = Main.LT.T(5970, "Settings");
+                grpLogo.Text = Main.LT.T(8026, "Text to print");
+                grpQrCode.Text = Main.LT.T(8025, "Generated QR Code");
+                grpText.Text = Main.LT.T(8028, "QR Text");
+                lblDotSize.Text = Main.LT.T(8036, "Size of dots (0 - 80) (100 = 1 inch)");
+                CBlogo.Text = Main.LT.T(5313, "Check for Logo");
+                lblLogoAbove.Text = Main.LT.T(8032, "Logo above?");
+                lblLogoSize.Text = Main.LT.T(8031, "Logo size (in printer resolution)");
+                CBprojectLocation.Text = Main.LT.T(8030, "Use project data");
+                lblQrSize.Text = Main.LT.T(8029, "Size of QR Code area");
+                lblCheatSheet.Text = Main.LT.T(8023, "Cheat sheet >>");
+                lblFontSize.Text = Main.LT.T(8038, "Font size (Select Font at top of control)");
+                DateTimeFormat.Text = Main.LT.T(8024, "Date/time format");
+                UserInfo.Text = Main.LT.T(8027, "Enter up to 6 lines of final text here");
+                superTooltip.SetSuperTooltip(UserInfo, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8027, "Enter up to 6 lines of final text here"), "", Main.LT.T(8039, "Title will go here"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
+                superTooltip.SetSuperTooltip(SizeQR, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8031, "Logo Size"), "", Main.LT.T(8043, "Size of imbedded graphic.\r\nYou may need to reduce the\r\nQR size to work"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
+                superTooltip.SetSuperTooltip(CBprinterSelection, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(5777, "Printer Selection"), "", Main.LT.T(8076, "Displays all printers\r\ninstalled on this computer"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
+                superTooltip.SetSuperTooltip(SerialCount, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8042, "Number to print with\r\neach print in the montage"), "", Main.LT.T(8037, "Label on line 6"), Properties.Resources.TooltipIcon, Properties.Resources.TooltipIcon, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
+                superTooltip.SetSuperTooltip(DateTimeFormat, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8040, "Date/time format.\r\nClick < Date Formats > for help."), "", Main.LT.T(8530, "Current Date/Time: "), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
+                superTooltip.SetSuperTooltip(SerialDigits, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8041, "Number of sequential\r\ndigits to increment\r\neach QR code"), "", Main.LT.T(5840, "Sequence digits"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
+                superTooltip.SetSuperTooltip(CBprojectLocation, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8044, "Text to be used in\r\nwill come from\r\nopen project file"), "", Main.LT.T(8046, "Project data include "), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow, true, false, new System.Drawing.Size(-1, -1)));
+                superTooltip.SetSuperTooltip(btnNext, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8045, "Create new QR during printing"), "", Main.LT.T(8033, "Create/Print the next\r\nprint in the series"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
+                superTooltip.SetSuperTooltip(btnPrint, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8045, "Create new QR during printing"), "", Main.LT.T(8035, "Print your labels"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
+                lblDateTimeFormat.Text = Main.LT.T(8024, "Date/time format");
                 cbZoom.Items.Clear();
                 System.Windows.Forms.ComboBox.ObjectCollection zoomList = cbZoom.Items;
-                zoomItems = new object[] { Main.LT.GetMessage(8047, "128"), "256", "384", "512" };
+                zoomItems = new object[] { Main.LT.T(8047, "128"), "256", "384", "512" };
                 zoomList.AddRange(zoomItems);
-                superTooltip.SetSuperTooltip(btnClose, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.GetMessage(8042, "Number to print with"), "", Main.LT.GetMessage(8034, "Resend last print"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
+                superTooltip.SetSuperTooltip(btnClose, new DevComponents.DotNetBar.SuperTooltipInfo(Main.LT.T(8042, "Number to print with"), "", Main.LT.T(8034, "Resend last print"), Properties.Resources.TooltipIcon, null, DevComponents.DotNetBar.eTooltipColor.Yellow));
                 // Items.Clear above resets the selection. Setting index 2 raises
                 // SelectedIndexChanged, which runs UpdatePreview with zoom 2.0.
                 cbZoom.SelectedIndex = 2;
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, zoomItems);
+                Program.ShowException(ex, this, zoomItems);
                 throw;
             }
         }
@@ -1620,7 +1620,7 @@ namespace RoutePro3000
             try
             {
                 // Save project on close
-                if (Globals.ProjectFile != "")
+                if (Globals.ProjectName != "")
                 {
                     // SkipEvent is raised only around ManualSave and lowered once it returns.
                     Globals.SkipEvent = true;
@@ -1630,7 +1630,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex, this, sender, e);
+                Program.ShowException(ex, this, sender, e);
                 throw;
             }
         }

@@ -67,7 +67,7 @@ namespace RoutePro3000
 			{
 				// A null OutputPath makes GetExtension return null, so ToLower throws and the
 				// failure is logged here.
-				GlobalsLogger.ExceptionLogger.LogError(ex, "showCursor=" + showCursor.ToString() + ", OutputPath=" + OutputPath + ", control=" + control + ", ptSourcePoint=" + ptSourcePoint + ", curSize=" + curSize + ", ext=" + ext + ", curPos=" + curPos + ", SelectionRectangle=" + SelectionRectangle + ", pt1=" + pt1 + ", pt2=" + pt2 + "\r\n");
+				Program.ShowException(ex, "showCursor=" + showCursor.ToString() + ", OutputPath=" + OutputPath + ", control=" + control + ", ptSourcePoint=" + ptSourcePoint + ", curSize=" + curSize + ", ext=" + ext + ", curPos=" + curPos + ", SelectionRectangle=" + SelectionRectangle + ", pt1=" + pt1 + ", pt2=" + pt2 + "\r\n");
 				throw;
 			}
 
@@ -163,7 +163,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex2)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex2, "showCursor=" + showCursor.ToString() + ", curSize=" + curSize.ToString() + ", curPos=" + curPos.ToString() + ", SourcePoint=" + SourcePoint.ToString() + ", DestinationPoint=" + DestinationPoint.ToString() + ", SelectionRectangle=" + SelectionRectangle.ToString() + ", FilePath=" + FilePath + ", extension=" + extension + ", bitmap=" + bitmap + ", g=" + g + ", rect=" + rect + ", ex=" + ex + ", switchVar=" + switchVar + "\r\n");
+				Program.ShowException(ex2, "showCursor=" + showCursor.ToString() + ", curSize=" + curSize.ToString() + ", curPos=" + curPos.ToString() + ", SourcePoint=" + SourcePoint.ToString() + ", DestinationPoint=" + DestinationPoint.ToString() + ", SelectionRectangle=" + SelectionRectangle.ToString() + ", FilePath=" + FilePath + ", extension=" + extension + ", bitmap=" + bitmap + ", g=" + g + ", rect=" + rect + ", ex=" + ex + ", switchVar=" + switchVar + "\r\n");
 				throw;
 			};
 		}
@@ -190,12 +190,12 @@ namespace RoutePro3000
 			//
 			InitializeComponent();
 
-			this.toolTip.SetToolTip(this.okButton, Main.LT.GetString(GlobalStrings.OK, "OK"));
-			this.toolTip.SetToolTip(this.cancelButton, Main.LT.GetString(GlobalStrings.Cancel, "Cancel"));
+			this.toolTip.SetToolTip(this.okButton, Main.LT.T(0, "OK"));
+			this.toolTip.SetToolTip(this.cancelButton, Main.LT.T(0, "Cancel"));
 
-			this.bypassButton.Text = Main.LT.GetString(GlobalStrings.Bypass, "Bypass");
-			this.promptLabel.Text = Main.LT.GetString(GlobalStrings.VirtualBarcodeKeypad, "Virtual Barcode Keypad");
-			this.cancelButton.Text = Main.LT.GetString(GlobalStrings.Cancel, "Cancel");
+			this.bypassButton.Text = Main.LT.T(0, "Bypass");
+			this.promptLabel.Text = Main.LT.T(0, "Virtual Barcode Keypad");
+			this.cancelButton.Text = Main.LT.T(0, "Cancel");
 
 			// Bypass
 			Globals.BarcodeReadOK = 4;
@@ -216,7 +216,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "disposing = " + disposing.ToString() + "\r\n");
+				Program.ShowException(ex, "disposing = " + disposing.ToString() + "\r\n");
 				throw;
 			};
 		}
@@ -280,7 +280,7 @@ namespace RoutePro3000
 				// 
 				// okButton 
 				// 
-				this.okButton.BackgroundImage = RoutePro3000.Resources.ok;
+				this.okButton.BackgroundImage = Properties.Resources.accept;
 				this.okButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 				this.okButton.Location = new System.Drawing.Point(493, 0);
 				this.okButton.Padding = new System.Windows.Forms.Padding(8);
@@ -314,7 +314,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "" + "\r\n");
+				Program.ShowException(ex, "" + "\r\n");
 				throw;
 			};
 		}
@@ -371,7 +371,7 @@ namespace RoutePro3000
 					}
 					else
 					{
-						MessageBoxEx.Show(Main.MainForm, Main.LT.GetString(GlobalStrings.BarcodeFormatIsInvalid, "Barcode format is invalid"), "Please scan Barcode", MessageBoxExIcon.Error, 0, false);
+						MessageBoxEx.Show(Main.MainForm, Main.LT.T(0, "Barcode format is invalid"), "Please scan Barcode", MessageBoxExIcon.Error, 0, false);
 						this.barcodeTextBox.Text = "";
 						Globals.BarcodeText = "";
 						this.barcodeTextBox.Focus();
@@ -379,7 +379,7 @@ namespace RoutePro3000
 				}
 				catch (Exception)
 				{
-					MessageBoxEx.Show(Main.MainForm, Main.LT.GetString(GlobalStrings.BarcodeFormatIsInvalid, "Barcode format is invalid"), "Please scan Barcode", MessageBoxExIcon.Error, 0, false);
+					MessageBoxEx.Show(Main.MainForm, Main.LT.T(0, "Barcode format is invalid"), "Please scan Barcode", MessageBoxExIcon.Error, 0, false);
 					this.barcodeTextBox.Text = "";
 					Globals.BarcodeText = "";
 					this.barcodeTextBox.Focus();
@@ -387,7 +387,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender + ", " + "e = " + e + ", readCode = " + readCode + ", delimiterChars = " + delimiterChars + ", sessionList = " + sessionList + ", paths = " + paths + "\r\n");
+				Program.ShowException(ex, "sender = " + sender + ", " + "e = " + e + ", readCode = " + readCode + ", delimiterChars = " + delimiterChars + ", sessionList = " + sessionList + ", paths = " + paths + "\r\n");
 				throw;
 			}
 		}
@@ -403,7 +403,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
 				throw;
 			};
 		}
@@ -422,7 +422,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
 				throw;
 			};
 		}
@@ -439,7 +439,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
 				throw;
 			};
 		}
@@ -457,7 +457,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
 				throw;
 			};
 		}
@@ -469,7 +469,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				GlobalsLogger.ExceptionLogger.LogError(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
 				throw;
 			};
 		}

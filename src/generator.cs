@@ -40,7 +40,7 @@ namespace RoutePro3000
     }
     internal sealed class ConnectionScopeDiskLayout {
 
-        internal static readonly ConnectionScopeDiskLayout generatorList;
+        internal static System.Drawing.Image DetachCommand() { return Properties.Resources._1356740484_Info; }
     }
     internal sealed class ConnectionSerializer {
 
@@ -207,7 +207,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextLoaderDiskLayout {
 
-        internal static readonly ContextLoaderDiskLayout generatorList;
+        internal static void DetachCommand(ref System.Drawing.Rectangle generatorList, int sessionSet, int pathPosition, int filterCache, int optionsPosition) { generatorList = new System.Drawing.Rectangle(sessionSet, pathPosition, filterCache, optionsPosition); }
     }
     internal sealed class ContextManager {
 
@@ -215,7 +215,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextOptionsDiskLayout {
 
-        internal static readonly ContextOptionsDiskLayout generatorList;
+        internal static void DetachCommand(int generatorList) { DirectShowLib.DsError.ThrowExceptionForHR(generatorList); }
     }
     internal sealed class ContextProvider {
 
@@ -251,7 +251,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextSet {
 
-        internal static readonly ContextSet generatorList;
+        internal static decimal DetachCommand(decimal generatorList, decimal sessionSet) { return decimal.Divide(generatorList, sessionSet); }
     }
     internal sealed class ContextSettings {
 
@@ -267,7 +267,7 @@ namespace RoutePro3000
     }
     internal sealed class ContextStack {
 
-        protected internal static readonly ContextStack generatorList;
+        internal static void DetachCommand(System.Windows.Forms.ButtonBase generatorList, System.Drawing.Image sessionSet) { generatorList.Image = sessionSet; }
     }
     internal sealed class ContextStream {
 
@@ -354,7 +354,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlEditorDiskLayout {
 
-        protected internal static readonly ControlEditorDiskLayout generatorList;
+        internal static int DetachCommand(System.Drawing.Imaging.BitmapData generatorList) { return generatorList.Stride; }
     }
     /// <summary>
     /// This shares its simple name with System.Windows.Forms.ControlEventArgs. It does not derive
@@ -580,7 +580,7 @@ namespace RoutePro3000
     }
     internal sealed class DatabaseConverterDiskLayout {
 
-        protected internal static readonly DatabaseConverterDiskLayout generatorList;
+        internal static void DetachCommand(System.Drawing.Image generatorList, System.IO.Stream sessionSet, System.Drawing.Imaging.ImageCodecInfo pathPosition, System.Drawing.Imaging.EncoderParameters filterCache) { generatorList.Save(sessionSet, pathPosition, filterCache); }
     }
     internal sealed class DatabaseDesigner {
 
@@ -811,7 +811,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentListDiskLayout {
 
-        internal static readonly DeploymentListDiskLayout generatorList;
+        internal static void DetachCommand(object generatorList, ref bool sessionSet) { System.Threading.Monitor.Enter(generatorList, ref sessionSet); }
     }
     internal sealed class DeploymentLoaderDiskLayout {
 
@@ -855,7 +855,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentSerializerDiskLayout {
 
-        protected internal static readonly DeploymentSerializerDiskLayout generatorList;
+        internal static void DetachCommand(TouchlessLib.TouchlessMgr generatorList) { generatorList.RefreshCameraList(); }
     }
     internal sealed class DeploymentServiceDiskLayout {
 
@@ -877,8 +877,8 @@ namespace RoutePro3000
         /// new array element of this type.
         /// </summary>
         generatorList = 0,
-        sessionSet = 1,
-        pathPosition = 2,
+        NoDate = 1,
+        Expired = 2,
     }
     internal sealed class DeploymentSettingsDiskLayout {
 
@@ -898,7 +898,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentTableDiskLayout {
 
-        internal static readonly DeploymentTableDiskLayout generatorList;
+        internal static void DetachCommand(ref System.Drawing.RectangleF generatorList, float sessionSet, float pathPosition, float filterCache, float optionsPosition) { generatorList = new System.Drawing.RectangleF(sessionSet, pathPosition, filterCache, optionsPosition); }
     }
     internal sealed class DeploymentToken {
 
@@ -906,7 +906,7 @@ namespace RoutePro3000
     }
     internal sealed class DeploymentTree {
 
-        protected internal static readonly DeploymentTree generatorList;
+        internal static System.Drawing.Imaging.EncoderParameter[] DetachCommand(System.Drawing.Imaging.EncoderParameters generatorList) { return generatorList.Param; }
     }
     internal sealed class DeploymentType {
 
@@ -1127,7 +1127,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogCollection {
 
-        protected internal static readonly DialogCollection generatorList;
+        internal static void DetachCommand(DevComponents.DotNetBar.ButtonX generatorList, string sessionSet) { generatorList.Tooltip = sessionSet; }
     }
     internal sealed class DialogContext {
 
@@ -1143,7 +1143,7 @@ namespace RoutePro3000
     }
     internal sealed class DialogDictionary {
 
-        protected internal static readonly DialogDictionary generatorList;
+        internal static void DetachCommand(System.Windows.Forms.Control generatorList, System.Windows.Forms.MouseEventHandler sessionSet) { generatorList.MouseUp += sessionSet; }
     }
     internal sealed class DialogEditor {
 
@@ -1328,7 +1328,7 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryEditorDiskLayout {
 
-        protected internal static readonly DirectoryEditorDiskLayout generatorList;
+        internal static void DetachCommand(System.Windows.Forms.ComboBox generatorList, System.EventHandler sessionSet) { generatorList.DropDown += sessionSet; }
     }
     /// <summary>
     /// The class is not derived from System.EventArgs, so the same EventHandler&lt;TEventArgs&gt;
@@ -1344,7 +1344,7 @@ namespace RoutePro3000
     }
     internal sealed class DirectoryHelperDiskLayout {
 
-        internal static readonly DirectoryHelperDiskLayout generatorList;
+        internal static bool DetachCommand(System.Guid generatorList, System.Guid sessionSet) { return generatorList == sessionSet; }
     }
     /// <summary>
     /// This shares its simple name with System.IO.DirectoryInfo, and the same lookup rule applies.

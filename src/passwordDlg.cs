@@ -32,14 +32,14 @@ namespace RoutePro3000
 		{
 			InitializeComponent();
 
-			this.label1.Text = Main.LT("Password", "Password");
-			this.label2.Text = Main.LT("Enter"," Enter");
-			this.label3.Text = Main.LT("Confirm","Confirm");
-			this.label4.Text =  Main.LT("OptionalPrefix","Optional Prefix");
-			this.label5.Text = Main.LT("PasswordCannot","Password cannot be blank:");
-			this.label6.Text = Main.LT("Current", "Current");
-			this.btnClose.Text = Main.LT("Close1","Close");
-			this.btnOK.Text = Main.LT("Save","Save");
+			this.label1.Text = Main.LT.T(0, "Password");
+			this.label2.Text = Main.LT.T(0, " Enter");
+			this.label3.Text = Main.LT.T(0, "Confirm");
+			this.label4.Text =  Main.LT.T(0, "Optional Prefix");
+			this.label5.Text = Main.LT.T(0, "Password cannot be blank:");
+			this.label6.Text = Main.LT.T(0, "Current");
+			this.btnClose.Text = Main.LT.T(0, "Close");
+			this.btnOK.Text = Main.LT.T(0, "Save");
 		}
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, disposing);
+				BitmapSet.DetachCommand(ex, this, disposing);
 				// A bare throw keeps the original stack trace after logging.
 				throw;
 			}
@@ -243,7 +243,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this);
+				BitmapSet.DetachCommand(ex, this);
 				throw;
 			}
 		}
@@ -257,7 +257,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, sender, e);
+				BitmapSet.DetachCommand(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -270,7 +270,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, sender, e);
+				BitmapSet.DetachCommand(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -284,8 +284,8 @@ namespace RoutePro3000
 				if(Globals.PWPassword != tbCurrentPassword.Text)
 				{
 					// the current password must be typed in before it can be changed
-					MessageBoxEx.Show(Main.MainForm, Main.LT("ToCreateRemoveOrAlterA", "To create, remove, or alter a password"),
-						Main.LT("must","you must know the current password and type that into the current password field."),
+					MessageBoxEx.Show(Main.MainForm, Main.LT.T(0, "To create, remove, or alter a password"),
+						Main.LT.T(0, "you must know the current password and type that into the current password field."),
 						MessageBoxButtons.OK, MessageBoxExIcon.Warning, 150, false, false);
 					tbCurrentPassword.Focus();
 					return;   
@@ -294,8 +294,8 @@ namespace RoutePro3000
 				// if the user is creating a new password, make sure that both entries match
 				if(!tbPassword1.Text.Equals(tbPassword2.Text))
 				{
-					MessageBoxEx.Show(Main.MainForm, Main.LT("PasswordsDontMatch", "Passwords don't match"),
-						Main.LT("textboxes","your configured password and>the confirmation password must match"),
+					MessageBoxEx.Show(Main.MainForm, Main.LT.T(0, "Passwords don't match"),
+						Main.LT.T(0, "your configured password and>the confirmation password must match"),
 						MessageBoxButtons.OK, MessageBoxExIcon.Warning, 150, false, false);
 					// Both entries are cleared so the user retypes the pair rather than fixing
 					// only one of them.
@@ -314,7 +314,7 @@ namespace RoutePro3000
             }
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, sender, e);
+				BitmapSet.DetachCommand(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -330,7 +330,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this);
+				BitmapSet.DetachCommand(ex, this);
 				throw;
 			}
 		}
@@ -345,7 +345,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, sender, e);
+				BitmapSet.DetachCommand(ex, this, sender, e);
 				throw;
 			}
         }
@@ -368,37 +368,37 @@ namespace RoutePro3000
 				if(bits <= 28.0)
 				{
 					// it's just too short
-                    rating = Main.LT("PasswordTooShort1", "Password too short");
+                    rating = Main.LT.T(0, "Password too short");
 				}
 				else if(bits <= 36.0)
 				{
 					// works pretty good, but the user could flex it
-                    rating = Main.LT("PasswordGood1", "Password good");
+                    rating = Main.LT.T(0, "Password good");
 				}
 				else if(bits <= 60.0)
 				{
 					// it's all you need
-					rating = Main.LT("PasswordExcellent1", "Password excellent");
+					rating = Main.LT.T(0, "Password excellent");
 				}
 				else if(bits > 60.0)
 				{
 					// seek professional help
-					rating = Main.LT("PasswordIsBeyondExcellent", "Password is beyond excellent");
+					rating = Main.LT.T(0, "Password is beyond excellent");
 				}
 
 				parts = new object[5];
-				parts[0] = Main.LT("Strength", "Strength: ");
+				parts[0] = Main.LT.T(0, "Strength: ");
 				parts[1] = rating;
-				parts[2] = Main.LT("Entropy", " (");
+				parts[2] = Main.LT.T(0, " (");
 				parts[3] = Math.Round(bits, 1);
-				parts[4] = Main.LT("Bits", " bits)");
+				parts[4] = Main.LT.T(0, " bits)");
 				// This replaces the blank-password hint with the strength text from the first
 				// keystroke on.
 				this.label5.Text = string.Concat(parts);
             }
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, length, score, rating, bits, parts);
+				BitmapSet.DetachCommand(ex, this, length, score, rating, bits, parts);
 				throw;
 			}
 		}
@@ -429,7 +429,7 @@ namespace RoutePro3000
 		    }
 		    catch(Exception ex)
 		    {
-		        Invoker.LogException(ex, this, password, pool);
+		        BitmapSet.DetachCommand(ex, this, password, pool);
 		        throw;
 		    }
 		}
@@ -444,7 +444,7 @@ namespace RoutePro3000
 		    }
 		    catch(Exception ex)
 		    {
-		        Invoker.LogException(ex, this, password, regex);
+		        BitmapSet.DetachCommand(ex, this, password, regex);
 		        throw;
 		    }
 		}
@@ -459,7 +459,7 @@ namespace RoutePro3000
 		    }
 		    catch(Exception ex)
 		    {
-		        Invoker.LogException(ex, this, password, regex);
+		        BitmapSet.DetachCommand(ex, this, password, regex);
 		        throw;
 		    }
 		}
@@ -474,7 +474,7 @@ namespace RoutePro3000
 		    }
 		    catch(Exception ex)
 		    {
-		        Invoker.LogException(ex, this, password, regex);
+		        BitmapSet.DetachCommand(ex, this, password, regex);
 		        throw;
 		    }
 		}
@@ -489,7 +489,7 @@ namespace RoutePro3000
 		    }
 		    catch(Exception ex)
 		    {
-		        Invoker.LogException(ex, this, password, regex);
+		        BitmapSet.DetachCommand(ex, this, password, regex);
 		        throw;
 		    }
 		}
@@ -516,7 +516,7 @@ namespace RoutePro3000
 			}
 			catch(Exception ex)
 			{
-				Invoker.LogException(ex, this, sender, e);
+				BitmapSet.DetachCommand(ex, this, sender, e);
 				throw;
 			}
 		}

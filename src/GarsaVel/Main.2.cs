@@ -14,53 +14,53 @@ namespace RoutePro3000
     {
         /// <summary>
         /// Every caption is assigned from its English source text, so changing a string here
-        /// changes what is passed to Main.LT. bqd and bpz get the same caption.
+        /// changes what is passed to Main.LT. button5 and button4 get the same caption.
         /// </summary>
         public void SetTranslation()
         {
-            bpj.Text = Main.LT("Please enter a valid 20 character key:");
-            TermsAcceptance.Text = Main.LT("You Must Agree with Terms of Use");
-            variableInstance.Text = Main.LT("Thank you for your support of QuadaNor.   Please enter the product activation number you received by email below.   For support please contact us at www.QuadaNor.com.");
-            bpu.Text = Main.LT("Do Not Modify");
-            bpp.Text = Main.LT("Warning: this software is protected by international copyright law and any");
-            previousNames.Text = Main.LT("Hyperlink to QuadaNor");
-            nextCaption.Text = Main.LT("Contact Email:");
-            firstPropStore.Text = Main.LT("Your Max Mobile ID:");
-            categoryCollection.Text = Main.LT("Request Trial");
-            lastQuery.Text = Main.LT("Name of Business:");
-            rootLock.Text = Main.LT("Terms of Use: NO PERSONAL DATA of End Users SHALL BE COLLECTED OR RETAINED - QuadaNor SHALL PROTECT Users' PERSONAL DATA FROM UNAUTHORIZED USE, ACCIDENTAL LOSS OR UNAUTHORIZED ACCESS.  IF ANY PERSONAL DATA IS LOST, STOLEN OR REVEALED WITHOUT AUTHORIZATION, QuadaNor WILL IMMEDIATELY NOTIFY ALL USERS AND THEIR CUSTOMERS OF ANY BREACH AND PROVIDE RENUMERATION FOR ALL LEGAL FEES RELATED TO SUCH LOSS UP TO THE LICENSE LEVEL PURCHASED.");
-            bqx.Text = Main.LT("CHECKOUT - CREDIT CARD");
-            bqz.Text = Main.LT("Online file generation");
-            generatorList.Text = Main.LT("Demo/Instructions");
-            bqt.Text = Main.LT("Lite or Demo");
-            bqn.Text = Main.LT("Sync Mobile");
-            bqm.Text = Main.LT("Mobile Update");
-            bps.Text = Main.LT("Additional Setup");
-            bpm.Text = Main.LT("Max Mobile:");
-            bpl.Text = Main.LT("Support:");
-            groupBox3.Text = Main.LT("Script Window");
-            groupBox2.Text = Main.LT("Location History");
-            bqa.Text = Main.LT("Simulation Speed");
-            groupBox1.Text = Main.LT("Turn Off");
-            lineAvailable.Text = Main.LT("Clear User,Password,code and email");
-            bqu.Text = Main.LT("Local external file/CDMA 1.2.3.**");
-            bqv.Text = Main.LT("Local external file/CDMA 2.3.2.**+");
-            bqo.Text = Main.LT("Reset Hardware");
-            bqq.Text = Main.LT("Toggle CDMA");
-            bpv.Text = Main.LT("Export Data");
-            versionCount.Text = Main.LT("Detect Version");
-            bqs.Text = Main.LT("Toggle GPS");
-            bqd.Text = Main.LT("Start Recording");
-            bqe.Text = Main.LT("Browse Recording");
-            bpz.Text = Main.LT("Start Recording");
-            bqi.Text = Main.LT("Tools");
-            brf.Text = Main.LT("Load CDMA");
-            userDataInitialized.Text = Main.LT("Media Location");
-            bpy.Text = Main.LT("Database Location");
-            bqr.Text = Main.LT("Toggle Modem Trace (for debugging sync)");
-            parentVariable.Text = Main.LT("Connect");
-            nextSyncObject.Text = Main.LT("Reset Device");
-            nextGenerator.Text = Main.LT("Save File As");
+            bpj.Text = Main.LT.T(0, "Please enter a valid 20 character key:");
+            TermsAcceptance.Text = Main.LT.T(0, "You Must Agree with Terms of Use");
+            variableInstance.Text = Main.LT.T(0, "Thank you for your support of QuadaNor.   Please enter the product activation number you received by email below.   For support please contact us at www.QuadaNor.com.");
+            button1.Text = Main.LT.T(0, "Do Not Modify");
+            bpp.Text = Main.LT.T(0, "Warning: this software is protected by international copyright law and any");
+            previousNames.Text = Main.LT.T(0, "Hyperlink to QuadaNor");
+            nextCaption.Text = Main.LT.T(0, "Contact Email:");
+            firstPropStore.Text = Main.LT.T(0, "Your Max Mobile ID:");
+            categoryCollection.Text = Main.LT.T(0, "Request Trial");
+            lastQuery.Text = Main.LT.T(0, "Name of Business:");
+            rootLock.Text = Main.LT.T(0, "Terms of Use: NO PERSONAL DATA of End Users SHALL BE COLLECTED OR RETAINED - QuadaNor SHALL PROTECT Users' PERSONAL DATA FROM UNAUTHORIZED USE, ACCIDENTAL LOSS OR UNAUTHORIZED ACCESS.  IF ANY PERSONAL DATA IS LOST, STOLEN OR REVEALED WITHOUT AUTHORIZATION, QuadaNor WILL IMMEDIATELY NOTIFY ALL USERS AND THEIR CUSTOMERS OF ANY BREACH AND PROVIDE RENUMERATION FOR ALL LEGAL FEES RELATED TO SUCH LOSS UP TO THE LICENSE LEVEL PURCHASED.");
+            label2.Text = Main.LT.T(0, "CHECKOUT - CREDIT CARD");
+            label3.Text = Main.LT.T(0, "Online file generation");
+            generatorList.Text = Main.LT.T(0, "Demo/Instructions");
+            tabPage4.Text = Main.LT.T(0, "Lite or Demo");
+            tabPage3.Text = Main.LT.T(0, "Sync Mobile");
+            tabPage2.Text = Main.LT.T(0, "Mobile Update");
+            groupBox8.Text = Main.LT.T(0, "Additional Setup");
+            groupBox5.Text = Main.LT.T(0, "Max Mobile:");
+            groupBox4.Text = Main.LT.T(0, "Support:");
+            groupBox3.Text = Main.LT.T(0, "Script Window");
+            groupBox2.Text = Main.LT.T(0, "Location History");
+            groupBox11.Text = Main.LT.T(0, "Simulation Speed");
+            groupBox1.Text = Main.LT.T(0, "Turn Off");
+            lineAvailable.Text = Main.LT.T(0, "Clear User,Password,code and email");
+            button13.Text = Main.LT.T(0, "Local external file/CDMA 1.2.3.**");
+            button14.Text = Main.LT.T(0, "Local external file/CDMA 2.3.2.**+");
+            button9.Text = Main.LT.T(0, "Reset Hardware");
+            button10.Text = Main.LT.T(0, "Toggle CDMA");
+            button2.Text = Main.LT.T(0, "Export Data");
+            versionCount.Text = Main.LT.T(0, "Detect Version");
+            button12.Text = Main.LT.T(0, "Toggle GPS");
+            button5.Text = Main.LT.T(0, "Start Recording");
+            button6.Text = Main.LT.T(0, "Browse Recording");
+            button4.Text = Main.LT.T(0, "Start Recording");
+            button8.Text = Main.LT.T(0, "Tools");
+            button15.Text = Main.LT.T(0, "Load CDMA");
+            userDataInitialized.Text = Main.LT.T(0, "Media Location");
+            button3.Text = Main.LT.T(0, "Database Location");
+            button11.Text = Main.LT.T(0, "Toggle Modem Trace (for debugging sync)");
+            parentVariable.Text = Main.LT.T(0, "Connect");
+            nextSyncObject.Text = Main.LT.T(0, "Reset Device");
+            nextGenerator.Text = Main.LT.T(0, "Save File As");
         }
 
         private void BatchBuildAssistant(object sender, EventArgs e)

@@ -3,16 +3,57 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace C1.Win.C1Command
 {
-	public class C1DockingTab : TabControl
+	public class C1DockingTab : TabControl, ISupportInitialize
 	{
+		private bool showTabs = true;
+		private Size tabSize;
+
+		public bool CanAutoHide { get; set; }
+		public TabStyleEnum TabStyle { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+
+		/// <summary>
+		/// False hides the row of tabs, so only the selected page shows; the pages are then chosen
+		/// in code.
+		/// </summary>
+		public bool ShowTabs
+		{
+			get { return showTabs; }
+			set
+			{
+				if (value == showTabs)
+				{
+					return;
+				}
+				showTabs = value;
+				if (!value)
+				{
+					tabSize = ItemSize;
+				}
+				Appearance = value ? TabAppearance.Normal : TabAppearance.FlatButtons;
+				SizeMode = value ? TabSizeMode.Normal : TabSizeMode.Fixed;
+				ItemSize = value ? tabSize : new Size(0, 1);
+			}
+		}
+
+		void ISupportInitialize.BeginInit()
+		{
+		}
+
+		void ISupportInitialize.EndInit()
+		{
+		}
 	}
 
 	public class C1DockingTabPage : TabPage
 	{
+		public string CaptionText { get; set; }
 	}
 
 	public class C1CommandHolder : Component, ISupportInitialize

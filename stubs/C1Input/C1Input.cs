@@ -27,6 +27,16 @@ namespace C1.Win.C1Input
 
 	public class C1CheckBox : CheckBox
 	{
+		public BorderStyle BorderStyle { get; set; }
+
+		/// <summary>
+		/// The check state as a value: true or false; null or any other value clears the box.
+		/// </summary>
+		public object Value
+		{
+			get { return Checked; }
+			set { Checked = value is bool && (bool)value; }
+		}
 	}
 
 	public class C1PictureBox : PictureBox

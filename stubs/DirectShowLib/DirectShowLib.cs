@@ -37,7 +37,15 @@ namespace DirectShowLib
 	{
 	}
 
-	public class DsROTEntry
+	public class DsROTEntry : IDisposable
+	{
+		public void Dispose()
+		{
+		}
+	}
+
+	/// <summary>The capture graph builder: without DirectShow it implements none of the graph interfaces.</summary>
+	public class CaptureGraphBuilder2
 	{
 	}
 
@@ -60,14 +68,18 @@ namespace DirectShowLib
 
 	public interface IMediaControl
 	{
+		int Stop();
 	}
 
 	public interface IVideoWindow
 	{
+		int put_Visible(OABool visible);
+		int put_Owner(IntPtr owner);
 	}
 
 	public interface IMediaEventEx
 	{
+		int SetNotifyWindow(IntPtr hwnd, int lMsg, IntPtr lInstanceData);
 	}
 
 	public interface IAMCameraControl

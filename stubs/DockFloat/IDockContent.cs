@@ -23,6 +23,12 @@ namespace DockFloat.Docking
 			get { DockContent content = Form as DockContent; return content != null ? content.TabText : Form.Text; }
 		}
 
+		/// <summary>True while the content is shown floating on its own.</summary>
+		public bool IsFloat
+		{
+			get { DockContent content = Form as DockContent; return content != null && content.DockState == DockState.Float; }
+		}
+
 		public void Close()
 		{
 			Form.Close();

@@ -7,6 +7,8 @@ namespace DevComponents.DotNetBar
 	{
 		public eButtonColor ColorTable { get; set; }
 		public eDotNetBarStyle Style { get; set; }
+		public bool Checked { get; set; }
+		public string Tooltip { get; set; }
 	}
 
 	public class LabelX : Label

@@ -17,6 +17,12 @@ namespace TouchlessLib
 
 		public Camera CurrentCamera { get; set; }
 
+		/// <summary>Looks for cameras again: none here.</summary>
+		public void RefreshCameraList()
+		{
+			cameras.Clear();
+		}
+
 		public void Dispose()
 		{
 		}
@@ -28,9 +34,18 @@ namespace TouchlessLib
 		{
 		}
 
-		public string Name { get; private set; }
+		public string Name { get; set; }
+		public int Fps { get; set; }
+		public int CaptureWidth { get; set; }
+		public int CaptureHeight { get; set; }
+		public RotateFlipType RotateFlip { get; set; }
 
 		public event EventHandler<CameraEventArgs> OnImageCaptured;
+
+		/// <summary>The driver's settings dialog of the camera.</summary>
+		public void ShowPropertiesDialog(IntPtr parentWindowHandle)
+		{
+		}
 
 		public override string ToString()
 		{

@@ -43,10 +43,19 @@ namespace DevComponents.DotNetBar.Controls
 	/// <summary>A line across the middle of the control.</summary>
 	public class Line : Control
 	{
+		private int thickness = 1;
+
+		/// <summary>Width of the line in pixels.</summary>
+		public int Thickness
+		{
+			get { return thickness; }
+			set { thickness = value; Invalidate(); }
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			using (Pen pen = new Pen(ForeColor))
+			using (Pen pen = new Pen(ForeColor, thickness))
 				e.Graphics.DrawLine(pen, 0, Height / 2, Width, Height / 2);
 		}
 	}

@@ -28,6 +28,13 @@ namespace DevComponents.Editors
 			get { return (int)Maximum; }
 			set { Maximum = value; }
 		}
+
+		/// <summary>The value as a whole number, as in the library.</summary>
+		public new int Value
+		{
+			get { return (int)base.Value; }
+			set { base.Value = value; }
+		}
 	}
 
 	public class DoubleInput : NumericUpDown
@@ -37,6 +44,13 @@ namespace DevComponents.Editors
 			Minimum = decimal.MinValue;
 			Maximum = decimal.MaxValue;
 			DecimalPlaces = 2;
+		}
+
+		/// <summary>The value as a double, as in the library.</summary>
+		public new double Value
+		{
+			get { return (double)base.Value; }
+			set { base.Value = (decimal)value; }
 		}
 	}
 }
