@@ -290,12 +290,11 @@ namespace RoutePro3000
             // PnlColor_4936 is the only control with both a StreamInfo handler, ListWindow, and a paint
             // handler.
             StreamInfo.DetachCommand(PnlColor_4936, new System.EventHandler(ListWindow));
-            // SplitDisk is bound here as a PaintEventHandler, at comboBoxCameras_4918 as an
-            // EventHandler, and on the form as a KeyEventHandler. The EventHandler binding
-            // compiles, so a SplitDisk accepting (object, EventArgs) exists, and that one also
-            // fits paint and key delegates. If a paint- or key-specific overload were dropped,
-            // these lines would still build and would quietly bind to the general one.
-            NodeTable.SplitDisk(PnlColor_4936, new System.Windows.Forms.PaintEventHandler(SplitDisk));
+            // The paint handler is DrawHandler, the paint-specific overload: it rebuilds the overlay
+            // geometry with the panel's colour. SplitDisk is bound at comboBoxCameras_4918 as an
+            // EventHandler and on the form as a KeyEventHandler; its (object, EventArgs) overload
+            // would also fit a paint delegate and quietly refill the camera list on every repaint.
+            NodeTable.SplitDisk(PnlColor_4936, new System.Windows.Forms.PaintEventHandler(DrawHandler));
             AddinInvoker.DetachCommand(PnlColor_4936, new System.EventHandler(CleanFile));
             // Children of groupBoxArc2. The arc 1 group below is built the same way from its own
             // six controls.

@@ -4,7 +4,6 @@ namespace RoutePro3000
     using System;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using SpecialUtilities;
     #endregion
 
     /// <summary>
@@ -84,45 +83,45 @@ namespace RoutePro3000
         private DevComponents.DotNetBar.SuperTabItem superTabItem3;
         private DevComponents.Editors.DoubleInput numZOffset;
         private DevComponents.DotNetBar.LabelX labelX16;
-        private DevComponents.DotNetBar.ButtonX buttonX2;
+        private DevComponents.DotNetBar.ButtonX btnTestGrid;
         private DevComponents.Editors.DoubleInput numLineLength;
-        private DevComponents.Editors.DoubleInput doubleInput1;
+        private DevComponents.Editors.DoubleInput gridOffsetStep;
         private DevComponents.DotNetBar.LabelX labelX17;
         private RadioButton radioButton9;
         private RadioButton radioButton10;
         private DevComponents.DotNetBar.LabelX labelX18;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel9;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX1;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX2;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX3;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX4;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX5;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX6;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem1;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem2;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem3;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem4;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem5;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem6;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX7;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX8;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX9;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX10;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX11;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem7;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem8;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX12;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX13;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX14;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX15;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX16;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem9;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem10;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX17;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX18;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX19;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX20;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX21;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX22;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX23;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX24;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX25;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem11;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem12;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem13;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem14;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem15;
+        private DevComponents.DotNetBar.Controls.CheckBoxX gridItem16;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel10;
         private DevComponents.Editors.DoubleInput doubleInput2;
         private DevComponents.Editors.DoubleInput doubleInput3;
         private DevComponents.DotNetBar.LabelX labelX19;
         private DevComponents.DotNetBar.LabelX labelX20;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX26;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkLargeGrid;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel11;
         private DevComponents.DotNetBar.Controls.Line line1;
         private DevComponents.DotNetBar.Controls.Line line2;
@@ -149,6 +148,10 @@ namespace RoutePro3000
         private DevComponents.DotNetBar.Controls.Line line20;
         private DevComponents.DotNetBar.Controls.Line line21;
         private DevComponents.DotNetBar.Controls.Line line22;
+        private DevComponents.Editors.IntegerInput gridOriginX;
+        private DevComponents.Editors.IntegerInput gridOriginY;
+        private DevComponents.DotNetBar.ButtonX btnMinApply;
+        private DevComponents.DotNetBar.ButtonX btnClose;
 
         /// <summary>
         /// These two fields are initialised here and can be changed by rbMinCount_CheckedChanged.

@@ -429,7 +429,7 @@ namespace RoutePro3000
     }
     internal sealed class QueueManager {
 
-        internal static void DetachCommand(DevComponents.Editors.IntegerInput generatorList, int sessionSet) { generatorList.Value = sessionSet; }
+        internal static void DetachCommand(DevComponents.Editors.DoubleInput generatorList, int sessionSet) { generatorList.Value = sessionSet; }
     }
     internal sealed class ReferenceDictionary {
 

@@ -88,7 +88,7 @@ namespace RoutePro3000
                 num7 += ConfigSettings.DetachCommand(101464);
             }
             // Reached only when both passes complete without a cancel.
-            this.DetachCommand();
+            this.ReturnToStart();
             this.btnTestGrid.Checked = ConfigSettings.DetachCommand(101468) != 0;
         }
 
@@ -99,7 +99,7 @@ namespace RoutePro3000
         private bool DetachCommand(float x, float y)
         {
             // A non-zero result from the laser setup aborts before any position is sent.
-            if (this.DetachCommand((double) ConditionSite.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.LaserMaxHeight)), VectorStack.DetachCommand(this.dotLaserPower), (byte) AssistantDesigner.DetachCommand(this.dotLaserMode), (short) FileLayout.DetachCommand(this.dotLaserTime)) != 0)
+            if (this.MoveToHeight((double) ConditionSite.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.LaserMaxHeight)), VectorStack.DetachCommand(this.intMaxSpeed), (byte) AssistantDesigner.DetachCommand(this.cbMaxPower), (short) FileLayout.DetachCommand(this.intMaxCl)) != 0)
             {
                 return ConfigSettings.DetachCommand(101544) != 0;
             }
@@ -134,7 +134,7 @@ namespace RoutePro3000
             // nothing sent.
             num7 = Xc + (CircleRadius * ((float) Math.Cos((double) angle)));
             float generationState = Yc + (CircleRadius * ((float) Math.Sin((double) angle)));
-            if (this.DetachCommand((double) ConditionSite.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.LaserMinHeight)), VectorStack.DetachCommand(this.circleLaserPower), (byte) AssistantDesigner.DetachCommand(this.circleLaserMode), (short) FileLayout.DetachCommand(this.circleLaserTime)) != 0)
+            if (this.MoveToHeight((double) ConditionSite.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.LaserMinHeight)), VectorStack.DetachCommand(this.intMinSpeed), (byte) AssistantDesigner.DetachCommand(this.cbMinPower), (short) FileLayout.DetachCommand(this.intMinCl)) != 0)
             {
                 return ConfigSettings.DetachCommand(101616) != 0;
             }
@@ -188,7 +188,7 @@ namespace RoutePro3000
         /// </summary>
         private void GenerateConnection(object sender, EventArgs e)
         {
-            this.pnlGrid.Visible = ConfigSettings.DetachCommand(101676) != 0;
+            this.groupPanel9.Visible = ConfigSettings.DetachCommand(101676) != 0;
             if (this.chkLargeGrid.Checked)
             {
                 ComponentContext.DetachCommand(this.gridItem1, ConfigSettings.DetachCommand(101680) != 0);
@@ -248,8 +248,8 @@ namespace RoutePro3000
             string[] strArray = text.Split(separators);
             int sizeX = BitmapScope.DetachCommand(strArray[ConfigSettings.DetachCommand(101836)]);
             int sizeY = BitmapScope.DetachCommand(strArray[ConfigSettings.DetachCommand(101840)]);
-            QueueManager.DetachCommand(this.gridSizeXInput, sizeX);
-            QueueManager.DetachCommand(this.gridSizeYInput, sizeY);
+            QueueManager.DetachCommand(this.doubleInput2, sizeX);
+            QueueManager.DetachCommand(this.doubleInput3, sizeY);
         }
 
         /// <summary>
@@ -257,37 +257,37 @@ namespace RoutePro3000
         /// </summary>
         private void CleanFile(object sender, EventArgs e)
         {
-            Line line;
+            DevComponents.DotNetBar.Controls.Line line;
             // All eleven row lines are reset first, so only the clicked line keeps the selected
             // value and style.
-            StoreStream.DetachCommand(this.rowLine1, ConfigSettings.DetachCommand(101844));
-            StoreStream.DetachCommand(this.rowLine2, ConfigSettings.DetachCommand(101848));
-            StoreStream.DetachCommand(this.rowLine3, ConfigSettings.DetachCommand(101852));
-            StoreStream.DetachCommand(this.rowLine4, ConfigSettings.DetachCommand(101856));
-            StoreStream.DetachCommand(this.rowLine5, ConfigSettings.DetachCommand(101860));
-            StoreStream.DetachCommand(this.rowLine6, ConfigSettings.DetachCommand(101864));
-            StoreStream.DetachCommand(this.rowLine7, ConfigSettings.DetachCommand(101868));
-            StoreStream.DetachCommand(this.rowLine8, ConfigSettings.DetachCommand(101872));
-            StoreStream.DetachCommand(this.rowLine9, ConfigSettings.DetachCommand(101876));
-            StoreStream.DetachCommand(this.rowLine10, ConfigSettings.DetachCommand(101880));
-            StoreStream.DetachCommand(this.rowLine11, ConfigSettings.DetachCommand(101884));
-            PageSettings.DetachCommand(this.rowLine1, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine2, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine3, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine4, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine5, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine6, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine7, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine8, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine9, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine10, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.rowLine11, Connection.DetachCommand());
-            line = (Line) sender;
+            StoreStream.DetachCommand(this.line1, ConfigSettings.DetachCommand(101844));
+            StoreStream.DetachCommand(this.line2, ConfigSettings.DetachCommand(101848));
+            StoreStream.DetachCommand(this.line3, ConfigSettings.DetachCommand(101852));
+            StoreStream.DetachCommand(this.line4, ConfigSettings.DetachCommand(101856));
+            StoreStream.DetachCommand(this.line5, ConfigSettings.DetachCommand(101860));
+            StoreStream.DetachCommand(this.line6, ConfigSettings.DetachCommand(101864));
+            StoreStream.DetachCommand(this.line7, ConfigSettings.DetachCommand(101868));
+            StoreStream.DetachCommand(this.line8, ConfigSettings.DetachCommand(101872));
+            StoreStream.DetachCommand(this.line9, ConfigSettings.DetachCommand(101876));
+            StoreStream.DetachCommand(this.line10, ConfigSettings.DetachCommand(101880));
+            StoreStream.DetachCommand(this.line11, ConfigSettings.DetachCommand(101884));
+            PageSettings.DetachCommand(this.line1, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line2, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line3, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line4, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line5, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line6, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line7, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line8, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line9, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line10, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line11, Connection.DetachCommand());
+            line = (DevComponents.DotNetBar.Controls.Line) sender;
             StoreStream.DetachCommand(line, ConfigSettings.DetachCommand(101888));
             PageSettings.DetachCommand(line, LineLayout.DetachCommand());
             // The measured row value is a linear step from the base. For example, with base 2.0,
             // step 0.5 and a line number of 3, the result is 3.5.
-            this.selectedRowValue = DomainContext.DetachCommand(this.rowBaseValue) + (MenuItemList.DetachCommand(VectorStack.DetachCommand(line)) * DomainContext.DetachCommand(this.rowStepValue));
+            this._minHeight = DomainContext.DetachCommand(this.numMinHeight) + (MenuItemList.DetachCommand(VectorStack.DetachCommand(line)) * DomainContext.DetachCommand(this.numMinIncrement));
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace RoutePro3000
         /// </summary>
         private void ProcessStub(object sender, EventArgs e)
         {
-            Line line = (Line) sender;
+            DevComponents.DotNetBar.Controls.Line line = (DevComponents.DotNetBar.Controls.Line) sender;
             if (ComponentSerializer.DetachCommand(line) != ConfigSettings.DetachCommand(101892))
             {
                 PageSettings.DetachCommand(line, TextFileType.DetachCommand());
@@ -308,7 +308,7 @@ namespace RoutePro3000
         /// </summary>
         private void ExitGroup(object sender, EventArgs e)
         {
-            Line line = (Line) sender;
+            DevComponents.DotNetBar.Controls.Line line = (DevComponents.DotNetBar.Controls.Line) sender;
             if (ComponentSerializer.DetachCommand(line) != ConfigSettings.DetachCommand(101896))
             {
                 PageSettings.DetachCommand(line, Connection.DetachCommand());
@@ -316,12 +316,12 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// Selects the first row line by default. It reuses the click handler with rowLine1 as the
+        /// Selects the first row line by default. It reuses the click handler with line1 as the
         /// sender, so the Line cast still holds.
         /// </summary>
         private void BuildBitmap(object sender, EventArgs e)
         {
-            this.CleanFile(this.rowLine1, e);
+            this.CleanFile(this.line1, e);
         }
 
         /// <summary>
@@ -330,34 +330,34 @@ namespace RoutePro3000
         /// </summary>
         private void TestRegistry(object sender, EventArgs e)
         {
-            Line line;
-            StoreStream.DetachCommand(this.columnLine1, ConfigSettings.DetachCommand(101900));
-            StoreStream.DetachCommand(this.columnLine2, ConfigSettings.DetachCommand(101904));
-            StoreStream.DetachCommand(this.columnLine3, ConfigSettings.DetachCommand(101908));
-            StoreStream.DetachCommand(this.columnLine4, ConfigSettings.DetachCommand(101912));
-            StoreStream.DetachCommand(this.columnLine5, ConfigSettings.DetachCommand(101916));
-            StoreStream.DetachCommand(this.columnLine6, ConfigSettings.DetachCommand(101920));
-            StoreStream.DetachCommand(this.columnLine7, ConfigSettings.DetachCommand(101924));
-            StoreStream.DetachCommand(this.columnLine8, ConfigSettings.DetachCommand(101928));
-            StoreStream.DetachCommand(this.columnLine9, ConfigSettings.DetachCommand(101932));
-            StoreStream.DetachCommand(this.columnLine10, ConfigSettings.DetachCommand(101936));
-            StoreStream.DetachCommand(this.columnLine11, ConfigSettings.DetachCommand(101940));
-            PageSettings.DetachCommand(this.columnLine1, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine2, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine3, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine4, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine5, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine6, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine7, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine8, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine9, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine10, Connection.DetachCommand());
-            PageSettings.DetachCommand(this.columnLine11, Connection.DetachCommand());
-            line = (Line) sender;
+            DevComponents.DotNetBar.Controls.Line line;
+            StoreStream.DetachCommand(this.line12, ConfigSettings.DetachCommand(101900));
+            StoreStream.DetachCommand(this.line13, ConfigSettings.DetachCommand(101904));
+            StoreStream.DetachCommand(this.line14, ConfigSettings.DetachCommand(101908));
+            StoreStream.DetachCommand(this.line15, ConfigSettings.DetachCommand(101912));
+            StoreStream.DetachCommand(this.line16, ConfigSettings.DetachCommand(101916));
+            StoreStream.DetachCommand(this.line17, ConfigSettings.DetachCommand(101920));
+            StoreStream.DetachCommand(this.line18, ConfigSettings.DetachCommand(101924));
+            StoreStream.DetachCommand(this.line19, ConfigSettings.DetachCommand(101928));
+            StoreStream.DetachCommand(this.line20, ConfigSettings.DetachCommand(101932));
+            StoreStream.DetachCommand(this.line21, ConfigSettings.DetachCommand(101936));
+            StoreStream.DetachCommand(this.line22, ConfigSettings.DetachCommand(101940));
+            PageSettings.DetachCommand(this.line12, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line13, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line14, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line15, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line16, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line17, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line18, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line19, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line20, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line21, Connection.DetachCommand());
+            PageSettings.DetachCommand(this.line22, Connection.DetachCommand());
+            line = (DevComponents.DotNetBar.Controls.Line) sender;
             StoreStream.DetachCommand(line, ConfigSettings.DetachCommand(101944));
             PageSettings.DetachCommand(line, LineLayout.DetachCommand());
             // Same linear rule as the row value, using the column base and step.
-            this.selectedColumnValue = DomainContext.DetachCommand(this.columnBaseValue) + (MenuItemList.DetachCommand(VectorStack.DetachCommand(line)) * DomainContext.DetachCommand(this.columnStepValue));
+            this._maxHeight = DomainContext.DetachCommand(this.numMaxHeight) + (MenuItemList.DetachCommand(VectorStack.DetachCommand(line)) * DomainContext.DetachCommand(this.numMaxIncrement));
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace RoutePro3000
         /// </summary>
         private void CleanMethod(object sender, EventArgs e)
         {
-            this.TestRegistry(this.columnLine1, e);
+            this.TestRegistry(this.line12, e);
         }
 
         /// <summary>
@@ -377,45 +377,45 @@ namespace RoutePro3000
             string str;
             // A label and its copy always show the same translation, because one string is
             // assigned to both.
-            this.lblCaption1.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101948), StreamInvoker.DetachCommand(46072));
-            this.lblCaption1Copy.Text = str;
-            this.lblCaption2.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101952), StreamInvoker.DetachCommand(62489));
-            this.lblCaption2Copy.Text = str;
-            this.lblCaption3.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101956), StreamInvoker.DetachCommand(46305));
-            this.lblCaption3Copy.Text = str;
-            this.lblCaption4.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101960), StreamInvoker.DetachCommand(156961));
-            this.lblCaption4Copy.Text = str;
+            this.labelX1.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101948), StreamInvoker.DetachCommand(46072));
+            this.labelX9.Text = str;
+            this.labelX2.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101952), StreamInvoker.DetachCommand(62489));
+            this.labelX10.Text = str;
+            this.labelX3.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101956), StreamInvoker.DetachCommand(46305));
+            this.labelX11.Text = str;
+            this.labelX4.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101960), StreamInvoker.DetachCommand(156961));
+            this.labelX12.Text = str;
             // This caption is shared by three labels.
-            this.lblCaption5.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101964), StreamInvoker.DetachCommand(3798));
-            this.lblCaption5Copy.Text = str;
-            this.lblCaption5Copy2.Text = str;
-            this.lblCaption6.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101968), StreamInvoker.DetachCommand(1080));
-            this.lblCaption7.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101972), StreamInvoker.DetachCommand(156980));
-            this.lblCaption8.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101976), StreamInvoker.DetachCommand(157007));
-            this.lblCaption8Copy.Text = str;
-            this.lblCaption9.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101980), StreamInvoker.DetachCommand(157024));
-            this.lblCaption9Copy.Text = str;
-            this.lblCaption10.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101984), StreamInvoker.DetachCommand(157041));
-            this.lblGroupCaption1.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101988), StreamInvoker.DetachCommand(157064));
+            this.labelX5.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101964), StreamInvoker.DetachCommand(3798));
+            this.labelX13.Text = str;
+            this.labelX16.Text = str;
+            this.labelX6.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101968), StreamInvoker.DetachCommand(1080));
+            this.labelX17.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101972), StreamInvoker.DetachCommand(156980));
+            this.labelX7.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101976), StreamInvoker.DetachCommand(157007));
+            this.labelX14.Text = str;
+            this.labelX8.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101980), StreamInvoker.DetachCommand(157024));
+            this.labelX15.Text = str;
+            this.labelX18.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101984), StreamInvoker.DetachCommand(157041));
+            this.groupPanel5.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101988), StreamInvoker.DetachCommand(157064));
             this.groupPanel1.Text = str;
-            this.lblGroupCaption2.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101992), StreamInvoker.DetachCommand(157093));
+            this.groupPanel6.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101992), StreamInvoker.DetachCommand(157093));
             this.groupPanel2.Text = str;
             // Tooltip texts go through DialogCollection, not through a Text property.
-            DialogCollection.DetachCommand(this.tooltipItem1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101996), StreamInvoker.DetachCommand(157130)));
-            DialogCollection.DetachCommand(this.tooltipItem2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102000), StreamInvoker.DetachCommand(157151)));
-            this.lblGroupCaption3.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102004), StreamInvoker.DetachCommand(157186));
+            DialogCollection.DetachCommand(this.buttonX1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(101996), StreamInvoker.DetachCommand(157130)));
+            DialogCollection.DetachCommand(this.btnMinTest, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102000), StreamInvoker.DetachCommand(157151)));
+            this.groupPanel7.Text = str = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102004), StreamInvoker.DetachCommand(157186));
             this.groupPanel3.Text = str;
             // The default-text argument matches tooltip 2, but the value passed with it differs.
-            DialogCollection.DetachCommand(this.tooltipItem3, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102008), StreamInvoker.DetachCommand(157151)));
+            DialogCollection.DetachCommand(this.btnMaxTest, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102008), StreamInvoker.DetachCommand(157151)));
             this.btnTestGrid.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102012), StreamInvoker.DetachCommand(157219));
-            this.btnTestDots.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102016), StreamInvoker.DetachCommand(157240));
-            SelectionCollection.DetachCommand(this.selectionItem1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102020), StreamInvoker.DetachCommand(157269)));
-            SelectionCollection.DetachCommand(this.selectionItem2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102024), StreamInvoker.DetachCommand(157292)));
-            this.lblCaption11.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102028), StreamInvoker.DetachCommand(23771));
-            this.lblCaption12.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102032), StreamInvoker.DetachCommand(157313));
-            SelectionCollection.DetachCommand(this.selectionItem3, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102036), StreamInvoker.DetachCommand(157346)));
+            this.buttonX3.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102016), StreamInvoker.DetachCommand(157240));
+            SelectionCollection.DetachCommand(this.superTabItem1, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102020), StreamInvoker.DetachCommand(157269)));
+            SelectionCollection.DetachCommand(this.superTabItem2, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102024), StreamInvoker.DetachCommand(157292)));
+            this.labelX19.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102028), StreamInvoker.DetachCommand(23771));
+            this.labelX20.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102032), StreamInvoker.DetachCommand(157313));
+            SelectionCollection.DetachCommand(this.superTabItem3, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102036), StreamInvoker.DetachCommand(157346)));
             this.Text = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102040), StreamInvoker.DetachCommand(157383));
-            DialogCollection.DetachCommand(this.tooltipItem4, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102044), StreamInvoker.DetachCommand(157418)));
+            DialogCollection.DetachCommand(this.buttonX3, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(102044), StreamInvoker.DetachCommand(157418)));
         }
 
         /// <summary>
