@@ -12,7 +12,7 @@ namespace RoutePro3000
         /// </summary>
         private int SetToolParameters(object sender, System.EventArgs e, C1.Win.C1FlexGrid.C1FlexGrid Tool, int t, bool laser)
         {
-            SE.SM = int.Parse(Main.GMachineSettings.StrokeLimit.Text);
+            SE.SM = int.Parse(Main.GMachineSettings.StrokeLimit_6910.Text);
 
             // Stroke = limit - base plate + gap - board - tool Z offset, e.g. 20000 - 3000 + 500 -
             // 1600 - 100 = 15800.
@@ -25,14 +25,14 @@ namespace RoutePro3000
             if ((currentProcessType == (int)Main.FormMotionType.Scanner) || (currentProcessType == (int)Main.FormMotionType.EMotion_TowerLaser))
             {
                 SE.SF = SE.SM;
-                SE.ZtoolSpeed = Main.GMachineSettings.NewCCDMSZMAXSPEED.Text;
+                SE.ZtoolSpeed = Main.GMachineSettings.NewCCDMSZMAXSPEED_6914.Text;
             }
             else
             {
                 // With DispenseZoffset 200 and strokefree 1000 this gives SM 15600 and SF 14600;
                 // scanner types keep SF equal to SM.
                 SE.SM -= (float)Convert.ToDecimal(Main.GMachineSettings.DispenseZoffset.Text);
-                SE.SF = SE.SM - int.Parse(Main.GMachineSettings.strokefree.Text);
+                SE.SF = SE.SM - int.Parse(Main.GMachineSettings.strokefree_6910.Text);
                 SE.ZtoolSpeed = Tool[t, (int)ToolCol.ZtoolSpeed].ToString();
             }
 
@@ -76,7 +76,7 @@ namespace RoutePro3000
             if (laser)
                 SE.XYtoolSpeed = Tool[t, (int)ToolCol.XYtoolSpeed].ToString();
             else
-                SE.XYtoolSpeed = Main.GMachineSettings.NewCCDMSXYREFSPEED.Text;
+                SE.XYtoolSpeed = Main.GMachineSettings.NewCCDMSXYREFSPEED_6912.Text;
 
             // Camera view forces both strokes to 50000 after the calculation, so the range check
             // below then returns 1 whenever StrokeLimit is below 50000.
@@ -91,7 +91,7 @@ namespace RoutePro3000
             Application.DoEvents();
 
             // Returns 1 when the computed stroke falls outside 0..StrokeLimit and 0 otherwise.
-            if (SE.SM < 0 || SE.SM > int.Parse(Main.GMachineSettings.StrokeLimit.Text))
+            if (SE.SM < 0 || SE.SM > int.Parse(Main.GMachineSettings.StrokeLimit_6910.Text))
             {
                 return 1;
             }
@@ -388,12 +388,12 @@ namespace RoutePro3000
             // laser or dispense offset, e.g. 100 + 250 - 20 + 35 = 365.
             m_ox = Convert.ToInt32(Xoffset_4303.Text);
 
-            m_ox += Convert.ToInt32(Main.GMachineSettings.BoXOffset.Text); //machine
+            m_ox += Convert.ToInt32(Main.GMachineSettings.BoXOffset_6911.Text); //machine
             m_ox += Convert.ToInt32(Globals.CurrentLayerOffsetX);
 
             if (CamViewMode.Checked)
             {
-                m_ox += Convert.ToInt32(Main.cam1.CmPosX.Text);//Adding the offset in the cam-system!
+                m_ox += Convert.ToInt32(Main.cam1.CmPosX_4941.Text);//Adding the offset in the cam-system!
             }
             fg = currentProcessType;
             // Process types other than the four listed add no machine-type offset.
@@ -420,12 +420,12 @@ namespace RoutePro3000
 
             // Built the same way as AddXoffset, using the Y fields.
             m_oy = Convert.ToInt32(Yoffset_4303.Text);
-            m_oy += Convert.ToInt32(Main.GMachineSettings.BoYOffset.Text); //machine
+            m_oy += Convert.ToInt32(Main.GMachineSettings.BoYOffset_6911.Text); //machine
             m_oy += Convert.ToInt32(Globals.CurrentLayerOffsetY);
 
             if (CamViewMode.Checked)
             {
-                m_oy += Convert.ToInt32(Main.cam1.CmPosY.Text);//Adding the offset in the cam-system!
+                m_oy += Convert.ToInt32(Main.cam1.CmPosY_4941.Text);//Adding the offset in the cam-system!
             }
             fg = currentProcessType;
             switch (fg)

@@ -97,9 +97,9 @@ namespace RoutePro3000
 						Main.ATCSettings.UIdisableForATC();
 						// Row 0 is the header, so there is one row per slot plus one. With 8 slots
 						// the grid has 9 rows, and rows 1 to 8 get their slot number in column 0.
-						Main.ATCSettings._flex.Rows.Count = Convert.ToInt32(Main.GMachineSettings.NrATCslots) + 1;
+						Main.ATCSettings._flex.Rows.Count = Convert.ToInt32(Main.GMachineSettings.NrATCslots_6913) + 1;
 						i = 1;
-						while (i <= Convert.ToInt32(Main.GMachineSettings.NrATCslots))
+						while (i <= Convert.ToInt32(Main.GMachineSettings.NrATCslots_6913))
 						{
 							Main.ATCSettings._flex.SetData(i, 0, i);
 							i = i + 1;
@@ -364,7 +364,7 @@ namespace RoutePro3000
 				}
 				// The slider is inverted onto the page value: 360 - value, so 100 gives 260 and
 				// 360 gives 0.
-				Main.cam1.vsw.Page = -(this.PresetZoom1_7700.Value - 360);
+				Main.cam1.vsw_4922.Value = -(this.PresetZoom1_7700.Value - 360);
 				Main.MainForm.SetCameraLightMode(0);
 			}
 			catch (Exception exception)

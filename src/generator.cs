@@ -417,7 +417,7 @@ namespace RoutePro3000
         /// true for every value, so check for "no flags" with == generatorList.
         /// </summary>
         generatorList = 0,
-        sessionSet = 1,
+        ByHTMLComponents = 1,
         pathPosition = 2,
         filterCache = 4,
         /// <summary>
@@ -983,7 +983,7 @@ namespace RoutePro3000
         /// generatorList.
         /// </summary>
         generatorList = 0,
-        sessionSet = 1,
+        ByHTMLComponents = 1,
     }
     internal sealed class DeviceFactoryDiskLayout {
 

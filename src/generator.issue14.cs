@@ -134,7 +134,7 @@ namespace RoutePro3000
     }
     internal sealed class FormTable {
 
-        internal static DevComponents.DotNetBar.InputButtonSettings DetachCommand(DevComponents.Editors.IntegerInput generatorList) { return generatorList.ButtonFreeText; }
+        internal static DevComponents.Editors.InputButtonSettings DetachCommand(DevComponents.Editors.IntegerInput generatorList) { return generatorList.ButtonFreeText; }
     }
     internal sealed class FunctionQueue {
 
@@ -368,7 +368,7 @@ namespace RoutePro3000
     }
     internal sealed class ToolboxInfo {
 
-        internal static void DetachCommand(DevComponents.DotNetBar.InputButtonSettings generatorList, DevComponents.DotNetBar.eShortcut sessionSet) { generatorList.Shortcut = sessionSet; }
+        internal static void DetachCommand(DevComponents.Editors.InputButtonSettings generatorList, DevComponents.DotNetBar.eShortcut sessionSet) { generatorList.Shortcut = sessionSet; }
     }
     internal sealed class ToolboxManager {
 

@@ -431,7 +431,11 @@ namespace C1.Win.C1FlexGrid
 
 		private string GetDataDisplay(int row, int col)
 		{
-			return Convert.ToString(GetData(row, col), CultureInfo.CurrentCulture);
+			object value = GetData(row, col);
+			string format = cols[col].Format;
+			return value is IFormattable && !string.IsNullOrEmpty(format) && row >= rows.Fixed
+				? ((IFormattable)value).ToString(format, CultureInfo.CurrentCulture)
+				: Convert.ToString(value, CultureInfo.CurrentCulture);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

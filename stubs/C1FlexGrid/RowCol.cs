@@ -59,6 +59,7 @@ namespace C1.Win.C1FlexGrid
 		public bool AllowSorting { get; set; }
 		public Control Editor { get; set; }
 		public string ComboList { get; set; }
+		public string Format { get; set; }
 		public TextAlignEnum TextAlign { get; set; }
 		public TextAlignEnum TextAlignFixed { get; set; }
 		public ImageAlignEnum ImageAlign { get; set; }
