@@ -44,7 +44,7 @@ namespace RoutePro3000
             lblSerialCaption.Text = Main.LT.T(7003, "Serial Number: ");
             // Convert.ToString gives an empty string for a null setting, so an unset value shows a
             // blank label rather than throwing.
-            lblSerialNumber.Text = Convert.ToString(Main.GMachineSettings.SerialNr);
+            lblSerialNumber.Text = Convert.ToString(Main.GMachineSettings.SerialNr.Text);
             lblProduct.Text = AssemblyProduct;
             lblInstallPath.Text = Main.LT.T(7004, "Installed in: ") + AssemblyDirectory;
             lblCopyright.Text = AssemblyCopyright;
@@ -57,10 +57,10 @@ namespace RoutePro3000
             lblDealerWebSiteCaption.Text = Main.LT.T(7008, "Web site:");
             lblDealerTelephoneCaption.Text = Main.LT.T(7009, "Telephone:");
             lblDealerNameCaption.Text = Main.LT.T(7010, "Dealer:");
-            lblDealerName.Text = Convert.ToString(Main.GMachineSettings.DealerName);
-            lblDealerTelephone.Text = Convert.ToString(Main.GMachineSettings.DealerTelephone);
-            lnkDealerWebSite.Text = Convert.ToString(Main.GMachineSettings.DealerWebSite);
-            lnkDealerEmail.Text = Convert.ToString(Main.GMachineSettings.DealerEmailAddress);
+            lblDealerName.Text = Convert.ToString(Main.GMachineSettings.DealerName.Text);
+            lblDealerTelephone.Text = Convert.ToString(Main.GMachineSettings.DealerTelephone.Text);
+            lnkDealerWebSite.Text = Convert.ToString(Main.GMachineSettings.DealerWebSite.Text);
+            lnkDealerEmail.Text = Convert.ToString(Main.GMachineSettings.DealerEmailAddress.Text);
             superTooltip.SetToolTip(lnkDealerEmail, Main.LT.T(7011, "Send an e-mail to your dealer"));
             superTooltip.SetToolTip(lnkDealerWebSite, Main.LT.T(7012, "Visit your dealer's web site"));
         }
@@ -563,7 +563,7 @@ namespace RoutePro3000
         /// </summary>
         void lnkDealerEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            HelpGeniusCustomerDialog.LaunchURL(Convert.ToString(Main.GMachineSettings.DealerEmailAddress));
+            HelpGeniusCustomerDialog.LaunchURL(Convert.ToString(Main.GMachineSettings.DealerEmailAddress.Text));
         }
         #endregion
 
@@ -572,7 +572,7 @@ namespace RoutePro3000
         {
             // The stored web address is passed unchanged to the shell, which opens it with its
             // default handler.
-            System.Diagnostics.Process.Start(Convert.ToString(Main.GMachineSettings.DealerWebSite));
+            System.Diagnostics.Process.Start(Convert.ToString(Main.GMachineSettings.DealerWebSite.Text));
         }
         #endregion
                 

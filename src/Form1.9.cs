@@ -54,6 +54,11 @@ namespace RoutePro3000
 		/// </summary>
 		private Form arg;
 
+		/// <summary>
+		/// The aperture table, made on first use of the Apertures button.
+		/// </summary>
+		private ApertureParser apertureParser;
+
 		private System.Globalization.CultureInfo resourceState;
 
 		/// <summary>
@@ -73,7 +78,8 @@ namespace RoutePro3000
 
 		/// <summary>
 		/// Puts the chosen language on the texts of the windows: the language table, the machine
-		/// settings, the tool changer table, the layer table and the viewer.
+		/// settings, the tool changer table, the layer table, the viewer, the camera and the QR
+		/// label.
 		/// </summary>
 		private void ListLine()
 		{
@@ -84,6 +90,8 @@ namespace RoutePro3000
 				Main.ATCSettings.SetTranslation();
 				Main.Layerform2.SetTranslation();
 				Main.m_viewer.SetTranslation();
+				Main.cam1.SetTranslation();
+				Main.qr_code.SetTranslation();
 			}
 			catch (Exception serr)
 			{
@@ -676,6 +684,86 @@ namespace RoutePro3000
 			try
 			{
 				new ProjectWizard(0).Show(dockPanel);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Shows the aperture table in the dock panel; it hides on close, so the one window is
+		/// kept and shown again.
+		/// </summary>
+		private void aperturesButton_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (apertureParser == null)
+				{
+					apertureParser = new ApertureParser();
+				}
+				apertureParser.Show(dockPanel);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Writes the project report (PDFgenerator mode 0) from the layer table and the tool
+		/// tables and opens it; the window closes itself when done.
+		/// </summary>
+		private void projectReportButton_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				new PDFgenerator(0).Show();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// The language chosen in the list ("number name") becomes the program's language: the
+		/// number is kept in the configuration profile under the entry Main_Load reads, the help
+		/// file follows it and the windows take its texts. Skipped while NoUpdate is set (the
+		/// load and the language import step through the list).
+		/// </summary>
+		private void CBlanguage_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				if (NoUpdate || CBlanguage_5104.SelectedIndex < 0)
+				{
+					return;
+				}
+				Language.LanguageNr = CBlanguage_5104.Text.Split(' ')[0];
+				Globals.HelpFile = DockingPaneToken.DetachCommand(DockingPaneService.DetachCommand(), StreamInvoker.DetachCommand(97579), Language.LanguageNr, StreamInvoker.DetachCommand(97628));
+				Main.m_profiles[Main.PROFILE_CONFIG].SetValue(StreamInvoker.DetachCommand(97093), StreamInvoker.DetachCommand(25090), Language.LanguageNr);
+				ListLine();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Shows the language table (the editor of the translated texts) in the dock panel.
+		/// </summary>
+		private void ShowLanguage_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Main.LT.Show(dockPanel);
 			}
 			catch (Exception serr)
 			{

@@ -100,6 +100,7 @@ namespace RoutePro3000
             this.ReportTab = new DevComponents.DotNetBar.RibbonTabItem();
             this.ReportTabPanel = new DevComponents.DotNetBar.RibbonPanel();
             this.barReport = new DevComponents.DotNetBar.RibbonBar();
+            this.projectReportButton = new DevComponents.DotNetBar.ButtonItem();
             this.HelpTab = new DevComponents.DotNetBar.RibbonTabItem();
             this.HelpTabPanel = new DevComponents.DotNetBar.RibbonPanel();
             this.barHelp = new DevComponents.DotNetBar.RibbonBar();
@@ -115,6 +116,7 @@ namespace RoutePro3000
             this.basePlateThickness_4304 = new System.Windows.Forms.NumericUpDown();
             this.ScaleXY_4309 = new System.Windows.Forms.NumericUpDown();
             this.openFileButton = new DevComponents.DotNetBar.ButtonItem();
+            this.aperturesButton = new DevComponents.DotNetBar.ButtonItem();
             this.CBhpglSegmentsSmall_4602 = new System.Windows.Forms.ComboBox();
             this.CBhpglSegmentsBig_4603 = new System.Windows.Forms.ComboBox();
             this.CBhpglStepSize_4604 = new System.Windows.Forms.ComboBox();
@@ -171,6 +173,7 @@ namespace RoutePro3000
             this.firstUserData = new DevComponents.DotNetBar.CheckBoxItem();
             this.rootVariable = new DevComponents.DotNetBar.CheckBoxItem();
             this.CBlanguage_5104 = new DevComponents.DotNetBar.ComboBoxItem();
+            this.ShowLanguage = new DevComponents.DotNetBar.ButtonItem();
             this.SelectProcessForDefaultTool_5103 = new System.Windows.Forms.ComboBox();
             this.primaryItem = new DevComponents.DotNetBar.ButtonItem();
             this.secondaryItem = new DevComponents.DotNetBar.ButtonItem();
@@ -289,6 +292,7 @@ namespace RoutePro3000
             this.barImport.Name = "barImport";
             this.barImport.Text = "Import";
             this.barImport.Items.Add(this.openFileButton);
+            this.barImport.Items.Add(this.aperturesButton);
             this.barImport.Controls.Add(this.CBhpglSegmentsSmall_4602);
             this.barImport.Controls.Add(this.CBhpglSegmentsBig_4603);
             this.barImport.Controls.Add(this.CBhpglStepSize_4604);
@@ -416,6 +420,7 @@ namespace RoutePro3000
             this.barOptions.Name = "barOptions";
             this.barOptions.Text = "Options";
             this.barOptions.Items.Add(this.CBlanguage_5104);
+            this.barOptions.Items.Add(this.ShowLanguage);
             this.barOptions.Controls.Add(this.SelectProcessForDefaultTool_5103);
             this.barOptions.Items.Add(this.primaryItem);
             this.barOptions.Items.Add(this.secondaryItem);
@@ -620,6 +625,7 @@ namespace RoutePro3000
             this.barReport.Dock = System.Windows.Forms.DockStyle.Left;
             this.barReport.Name = "barReport";
             this.barReport.Text = "Report";
+            this.barReport.Items.Add(this.projectReportButton);
             this.ReportTabPanel.Controls.Add(this.barReport);
             this.ribbonControl1.Controls.Add(this.ReportTabPanel);
             this.ribbonControl1.Items.Add(this.ReportTab);
@@ -698,6 +704,13 @@ namespace RoutePro3000
             this.openFileButton.Name = "openFileButton";
             this.openFileButton.Text = "Open file";
             this.openFileButton.Click += new System.EventHandler(this.ProcessStub);
+            this.aperturesButton.Name = "aperturesButton";
+            this.aperturesButton.Text = "Apertures";
+            this.aperturesButton.Click += new System.EventHandler(this.aperturesButton_Click);
+            this.projectReportButton.Name = "projectReportButton";
+            this.projectReportButton.Text = "Project report";
+            this.projectReportButton.Image = RoutePro3000.Properties.Resources.create_pdf;
+            this.projectReportButton.Click += new System.EventHandler(this.projectReportButton_Click);
             this.CBhpglSegmentsSmall_4602.Name = "CBhpglSegmentsSmall_4602";
             this.CBhpglSegmentsSmall_4602.Dock = System.Windows.Forms.DockStyle.Left;
             this.CBhpglSegmentsSmall_4602.Width = 100;
@@ -861,6 +874,11 @@ namespace RoutePro3000
             this.rootVariable.Text = "Variable";
             this.CBlanguage_5104.Name = "CBlanguage_5104";
             this.CBlanguage_5104.Text = "Language";
+            this.CBlanguage_5104.SelectedIndexChanged += new System.EventHandler(this.CBlanguage_SelectedIndexChanged);
+            this.ShowLanguage.Name = "ShowLanguage";
+            this.ShowLanguage.Text = "Language table";
+            this.ShowLanguage.Image = RoutePro3000.Properties.Resources.ShowLanguage_LargeImage;
+            this.ShowLanguage.Click += new System.EventHandler(this.ShowLanguage_Click);
             this.SelectProcessForDefaultTool_5103.Name = "SelectProcessForDefaultTool_5103";
             this.SelectProcessForDefaultTool_5103.Dock = System.Windows.Forms.DockStyle.Left;
             this.SelectProcessForDefaultTool_5103.Width = 100;
@@ -1158,6 +1176,7 @@ namespace RoutePro3000
         public DevComponents.DotNetBar.RibbonTabItem ReportTab;
         public DevComponents.DotNetBar.RibbonPanel ReportTabPanel;
         public DevComponents.DotNetBar.RibbonBar barReport;
+        public DevComponents.DotNetBar.ButtonItem projectReportButton;
         public DevComponents.DotNetBar.RibbonTabItem HelpTab;
         public DevComponents.DotNetBar.RibbonPanel HelpTabPanel;
         public DevComponents.DotNetBar.RibbonBar barHelp;
@@ -1173,6 +1192,7 @@ namespace RoutePro3000
         public System.Windows.Forms.NumericUpDown basePlateThickness_4304;
         public System.Windows.Forms.NumericUpDown ScaleXY_4309;
         public DevComponents.DotNetBar.ButtonItem openFileButton;
+        public DevComponents.DotNetBar.ButtonItem aperturesButton;
         public System.Windows.Forms.ComboBox CBhpglSegmentsSmall_4602;
         public System.Windows.Forms.ComboBox CBhpglSegmentsBig_4603;
         public System.Windows.Forms.ComboBox CBhpglStepSize_4604;
@@ -1229,6 +1249,7 @@ namespace RoutePro3000
         public DevComponents.DotNetBar.CheckBoxItem firstUserData;
         public DevComponents.DotNetBar.CheckBoxItem rootVariable;
         public DevComponents.DotNetBar.ComboBoxItem CBlanguage_5104;
+        public DevComponents.DotNetBar.ButtonItem ShowLanguage;
         public System.Windows.Forms.ComboBox SelectProcessForDefaultTool_5103;
         public DevComponents.DotNetBar.ButtonItem primaryItem;
         public DevComponents.DotNetBar.ButtonItem secondaryItem;

@@ -108,9 +108,9 @@ namespace RoutePro3000
                     c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2634, ""));
                     break;
                 case 1:
-                    // Column 10 holds the layer's file path, the same value that double-click
-                    // offers to delete.
-                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.T(2636, "") + Convert.ToString(_flex[wv.Row, 10]));
+                    // The file column holds the layer's file path, the same value that
+                    // double-click offers to delete.
+                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.T(2636, "") + Convert.ToString(_flex[wv.Row, _FilenameCol]));
                     break;
                 case 2:
                     c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2637, ""));
@@ -192,7 +192,7 @@ namespace RoutePro3000
             // only re-activates the viewer when the clicked layer differs from the one that was
             // selected before.
             Globals.PreviousLayer = Globals.CurrentLayer;
-            Globals.CurrentLayer = (int)_flex[wv.Row, 16];
+            Globals.CurrentLayer = (int)_flex[wv.Row, _Layer];
 
             //获取鼠标点击的列编号
             colSelected = wv.Column;
@@ -201,7 +201,7 @@ namespace RoutePro3000
             {
                 try
                 {
-                    sBuffer = Main.LT.T(2652, "") + Convert.ToString(_flex[wv.Row, 10]);
+                    sBuffer = Main.LT.T(2652, "") + Convert.ToString(_flex[wv.Row, _FilenameCol]);
                     buttons = MessageBoxButtons.YesNo;
 
                     answer = MessageBoxEx.Show(Main.MainForm, sBuffer, "RoutePro3000", buttons, MessageBoxExIcon.Warning, 2, false, false);
@@ -213,14 +213,14 @@ namespace RoutePro3000
                             // Only IOException is swallowed here. Any other exception jumps to the
                             // outer catch, so the layer stays open in the viewer and its row stays
                             // in the grid.
-                            File.Delete(Convert.ToString(_flex[wv.Row, 10]));
+                            File.Delete(Convert.ToString(_flex[wv.Row, _FilenameCol]));
                         }
                         catch (IOException)
                         {
                         }
 
                         // The viewer closes the layer before its LayerArray slot is disposed and
-                        // nulled. The index comes from column 16, read before the row is removed.
+                        // nulled. The index comes from the layer column, read before the row is removed.
                         Main.m_viewer.VP_SendRemoveLayerData(Globals.CurrentLayer);
 
                         //关闭对应层打开的pin块
@@ -254,8 +254,8 @@ namespace RoutePro3000
                             // RemoveItem has already run, so the row above the deleted one becomes
                             // the selection. If row 1 was deleted, row 1 now holds what used to be
                             // row 2.
-                            if (wv.Row > 1) Globals.CurrentLayer = (int)_flex[wv.Row - 1, 16];
-                            else if (wv.Row == 1) Globals.CurrentLayer = (int)_flex[1, 16];
+                            if (wv.Row > 1) Globals.CurrentLayer = (int)_flex[wv.Row - 1, _Layer];
+                            else if (wv.Row == 1) Globals.CurrentLayer = (int)_flex[1, _Layer];
                             Main.MainForm.RefreshBaseGrids(sender, e);
                         }
 
@@ -269,7 +269,7 @@ namespace RoutePro3000
             }
             else if (Globals.PreviousLayer != Globals.CurrentLayer)
             {
-                Main.m_viewer.VP_SelectLayer((int)_flex[wv.Row, 16]);
+                Main.m_viewer.VP_SelectLayer((int)_flex[wv.Row, _Layer]);
                 Main.m_viewer.Visible = true;
                 Main.m_viewer.Invalidate();
             }
@@ -298,34 +298,34 @@ namespace RoutePro3000
             // With no layer rows, the previous extents and labels are left as they were.
             if (Main.Layerform2._flex.Rows.Count < 2) return;
 
-            // Row 1 seeds the running values, so no sentinel is needed. Columns 12 and 13 keep
-            // minimums, 14 and 15 keep maximums. The cells must hold boxed decimals or the
+            // Row 1 seeds the running values, so no sentinel is needed. _MinX and _MinY keep
+            // minimums, _MaxX and _MaxY keep maximums. The cells must hold boxed decimals or the
             // unboxing cast throws.
-            wx = (decimal)_flex[1, 12];
-            wy = (decimal)_flex[1, 13];
-            pathPosition = (decimal)_flex[1, 14];
-            filterCache = (decimal)_flex[1, 15];
+            wx = (decimal)_flex[1, _MinX];
+            wy = (decimal)_flex[1, _MinY];
+            pathPosition = (decimal)_flex[1, _MaxX];
+            filterCache = (decimal)_flex[1, _MaxY];
 
             if (Main.Layerform2._flex.Rows.Count > 2)
             {
                 i = 2;
                 while (i < Main.Layerform2._flex.Rows.Count)
                 {
-                    if ((decimal)_flex[i, 12] < wx)
+                    if ((decimal)_flex[i, _MinX] < wx)
                     {
-                        wx = (decimal)_flex[i, 12];
+                        wx = (decimal)_flex[i, _MinX];
                     }
-                    if ((decimal)_flex[i, 13] < wy)
+                    if ((decimal)_flex[i, _MinY] < wy)
                     {
-                        wy = (decimal)_flex[i, 13];
+                        wy = (decimal)_flex[i, _MinY];
                     }
-                    if ((decimal)_flex[i, 14] > pathPosition)
+                    if ((decimal)_flex[i, _MaxX] > pathPosition)
                     {
-                        pathPosition = (decimal)_flex[i, 14];
+                        pathPosition = (decimal)_flex[i, _MaxX];
                     }
-                    if ((decimal)_flex[i, 15] > filterCache)
+                    if ((decimal)_flex[i, _MaxY] > filterCache)
                     {
-                        filterCache = (decimal)_flex[i, 15];
+                        filterCache = (decimal)_flex[i, _MaxY];
                     }
                     i += 1;
                 }

@@ -232,10 +232,10 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Reads back what WriteLayerXML writes, from the project file chosen last (project folder
-		/// and file name), which becomes the current project: the settings go back into their
-		/// controls, then the layer grid and each layer's tool grid are filled. A value missing
-		/// from the file leaves its control as it is. False when the file cannot be read.
+		/// Reads back what WriteLayerXML writes, from the current project file (project folder and
+		/// project name): the settings go back into their controls, then the layer grid and each
+		/// layer's tool grid are filled. A value missing from the file leaves its control as it
+		/// is. False when the file cannot be read.
 		/// </summary>
 		public bool ReadLayerXML(object sender, System.EventArgs e)
 		{
@@ -248,15 +248,13 @@ namespace RoutePro3000
 				doc = new XmlDocument();
 				try
 				{
-					doc.Load(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), ReferenceSettings.DetachCommand()));
+					doc.Load(AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), MemoryStreamAdapter.DetachCommand()));
 				}
 				catch (System.Exception ex)
 				{
 					FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(12420) + ex.ToString(), ConfigSettings.DetachCommand(37800));
 					return false;
 				}
-				AssemblySettings.DetachCommand(ReferenceSettings.DetachCommand());
-
 				Main.MainForm.BoardLength_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60686), Main.MainForm.BoardLength_4801.Text);
 				Main.MainForm.BoardWidth_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60709), Main.MainForm.BoardWidth_4801.Text);
 				Main.MainForm.BoardThickness_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60730), Main.MainForm.BoardThickness_4801.Text);

@@ -64,12 +64,12 @@ namespace RoutePro3000
                 // every row.
                 if (Main.panelize.PCBnrX.Value != 0 || Main.panelize.PCBnrY.Value != 0)
                 {
-                    shapeIndex = 0;
+                    shapeIndex = 1;
                     while (shapeIndex < Main.Layerform2._flex.Rows.Count)
                     {
-                        layerIndex = (int)Main.Layerform2._flex.GetData(shapeIndex, 0);
-                        MagX = (float)Main.Layerform2._flex.GetData(shapeIndex, 3);
-                        MagY = (float)Main.Layerform2._flex.GetData(shapeIndex, 4);
+                        layerIndex = (int)Main.Layerform2._flex.GetData(shapeIndex, _Layer);
+                        MagX = (float)Main.Layerform2._flex.GetData(shapeIndex, _ScaleXCol);
+                        MagY = (float)Main.Layerform2._flex.GetData(shapeIndex, _ScaleYCol);
                         // Spacing is rounded to a whole number before it is divided by scale and
                         // magnification. For example, width 100.4 × spacing 1.5 = 150.6, which
                         // rounds to 151. With scale 2 that gives 75.5, and with MagX 0.5 it gives
@@ -133,11 +133,11 @@ namespace RoutePro3000
                             Program.WriteLog(ex.ToString(), 0);
                         }
 
-                        // If column 2 does not hold a Color, the cast throws and the layer's
-                        // default colour is used instead.
+                        // If the colour column does not hold a Color, the cast throws and the
+                        // layer's default colour is used instead.
                         try
                         {
-                            layerColor = (Color)Main.Layerform2._flex.GetData(shapeIndex, 2);
+                            layerColor = (Color)Main.Layerform2._flex.GetData(shapeIndex, _ColorCol);
                             generatorList = ColorToInt32(layerColor);
                         }
                         catch (Exception)
@@ -148,10 +148,10 @@ namespace RoutePro3000
 
                         Main.m_viewer.VP_ClearLayer(layerIndex, true);
 
-                        // Only rows whose column 13 equals Tools._DOT_DISPENSEs get true as the
-                        // last argument. If that cell is null, the exception reaches the outer
+                        // Only rows whose process type equals Tools._DOT_DISPENSEs get true as
+                        // the last argument. If that cell is null, the exception reaches the outer
                         // catch and the remaining rows are skipped.
-                        if (_flex.GetData(shapeIndex, 13).ToString() == Tools._DOT_DISPENSEs)
+                        if (_flex.GetData(shapeIndex, _ProcessTypeCol).ToString() == Tools._DOT_DISPENSEs)
                         {
                             Main.m_viewer.VP_Showfile(layerIndex, layerIndex, generatorList, true, true);
                         }
@@ -160,12 +160,11 @@ namespace RoutePro3000
                             Main.m_viewer.VP_Showfile(layerIndex, layerIndex, generatorList, true, false);
                         }
 
-                        // The bounds are read after setShapeCS so that they include the copies.
-                        // Columns 15 to 18 match the MinX to MaxY headers.
-                        _flex.SetData(shapeIndex, 15, viewer.VP_MinX);
-                        _flex.SetData(shapeIndex, 16, viewer.VP_MinY);
-                        _flex.SetData(shapeIndex, 17, viewer.VP_MaxX);
-                        _flex.SetData(shapeIndex, 18, viewer.VP_MaxY);
+                        // The bounds are read after VP_Showfile so that they include the copies.
+                        _flex.SetData(shapeIndex, _MinX, viewer.VP_MinX);
+                        _flex.SetData(shapeIndex, _MinY, viewer.VP_MinY);
+                        _flex.SetData(shapeIndex, _MaxX, viewer.VP_MaxX);
+                        _flex.SetData(shapeIndex, _MaxY, viewer.VP_MaxY);
                         shapeIndex++;
                     }
                 }

@@ -1235,11 +1235,11 @@ namespace RoutePro3000
 
 			// The six default tool tables are filled before their row counts are checked below.
 			Main.MainForm.FillDefaultToolTable(0, 0, true);
-			Main.MainForm.FillDefaultToolTable(1, 0, true);
-			Main.MainForm.FillDefaultToolTable(2, 0, true);
-			Main.MainForm.FillDefaultToolTable(3, 0, true);
-			Main.MainForm.FillDefaultToolTable(4, 0, true);
-			Main.MainForm.FillDefaultToolTable(5, 0, true);
+			Main.MainForm.FillDefaultToolTable(0, 1, true);
+			Main.MainForm.FillDefaultToolTable(0, 2, true);
+			Main.MainForm.FillDefaultToolTable(0, 3, true);
+			Main.MainForm.FillDefaultToolTable(0, 4, true);
+			Main.MainForm.FillDefaultToolTable(0, 5, true);
 			Main.MainForm.Refresh();
 
 			// A table with no rows adds no page and no contents entry.

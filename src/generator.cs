@@ -375,7 +375,7 @@ namespace RoutePro3000
     }
     internal sealed class ControlHelper {
 
-        internal static void DetachCommand(string generatorList) { Globals.FilePath = generatorList; }
+        internal static void DetachCommand(string generatorList) { ExcellonParser.ParseExcellonFile(generatorList, true); }
     }
     internal sealed class ControlInfo {
 
@@ -2377,7 +2377,7 @@ namespace RoutePro3000
     }
     internal sealed class AssemblySettings {
 
-        internal static void DetachCommand(string generatorList) { Globals.ProjectName = generatorList; }
+        internal static void DetachCommand(string generatorList) { Globals.FileName = generatorList; }
     }
     internal sealed class AssemblyType {
 
@@ -2708,7 +2708,7 @@ namespace RoutePro3000
     }
     internal sealed class NetworkResolver {
 
-        internal static decimal DetachCommand(System.Windows.Forms.NumericUpDown generatorList) { return generatorList.Value; }
+        internal static decimal DetachCommand(System.Windows.Forms.NumericUpDown generatorList) { return generatorList.Maximum; }
     }
     internal sealed class NetworkSerializer {
 
@@ -2797,7 +2797,7 @@ namespace RoutePro3000
     }
     internal sealed class PcitureSerializer {
 
-        internal static void DetachCommand(System.Windows.Forms.NumericUpDown generatorList, decimal sessionSet) { generatorList.Value = sessionSet; }
+        internal static void DetachCommand(System.Windows.Forms.NumericUpDown generatorList, decimal sessionSet) { generatorList.Maximum = sessionSet; }
     }
     internal sealed class PluginDictionary {
 
@@ -2967,7 +2967,7 @@ namespace RoutePro3000
     }
     internal sealed class TemplateStack {
 
-        internal static void DetachCommand(string generatorList) { Globals.FileName = generatorList; }
+        internal static void DetachCommand(string generatorList) { Globals.ProjectName = generatorList; }
     }
     internal sealed class TextFileContext {
 
