@@ -273,12 +273,12 @@ namespace RoutePro3000
             }
             catch (FileNotFoundException fe)
             {
-                string gp = Main.MainForm.NewMsgBox(fe.Message + Const.VbCRVbLF + Main.LT.T(0, "Please choose an existing aperture file."), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
+                string gp = Main.MainForm.NewMsgBox(fe.Message + Const.VbCRVbLF + Main.LT.T(0, "DF271A6C43EC4061A6219DE80FC6D015"), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
                 return;
             }
             catch
             {
-                string sj = Main.MainForm.NewMsgBox(Main.LT.T(0, "The aperture file could not be opened."), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
+                string sj = Main.MainForm.NewMsgBox(Main.LT.T(0, "130AC29E9974469C8A44A004B79CF7F4"), Si.ErrV1, MessageBoxButtons.OK, MessageBoxExIcon.Stop, 0, false, false);
                 return;
             }
             while (ReadApertureLine(sr, out ApertureLines))
