@@ -112,7 +112,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				((HandledMouseEventArgs)e).Handled = true;
+				if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true; // Mono passes plain MouseEventArgs
 			}
 			catch (Exception serr)
 			{
@@ -125,7 +125,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				((HandledMouseEventArgs)e).Handled = true;
+				if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true; // Mono passes plain MouseEventArgs
 			}
 			catch (Exception serr)
 			{

@@ -441,7 +441,7 @@ namespace RoutePro3000
             // 
             // RunCNCtab_5300
             // 
-            this.RunCNCtab_5300.Name = "RunCNCtab_5300";
+            this.RunCNCtab_5300.Name = "tabProcess"; // the layer table finds the process tab by this name
             this.RunCNCtab_5300.Text = "Run";
             this.RunCNCtab_5300.Panel = this.RunCNCtab_5300Panel;
             this.RunCNCtab_5300Panel.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -152,6 +152,7 @@ namespace RoutePro3000
 		private void ChuckButton_Click(object sender, EventArgs e)
 		{
 			Main.MainForm.MOchuckOpenClose2_5330.Checked = !Main.MainForm.MOchuckOpenClose2_5330.Checked;
+			Main.MainForm.MOchuckOpenClose2_5330.RaiseClick();
 		}
 
 		private void CloseTimer_Tick(object sender, EventArgs e)

@@ -1439,7 +1439,7 @@ namespace RoutePro3000
                                 // Globals.QR_code and the RCBqrCode setting all to be set.
                                 if (BitmapConverter.DetachCommand(Main.MainForm.CBprintQRcode) && Globals.QR_code && StubQueue.DetachCommand(Main.GMachineSettings.RCBqrCode)) //if printing is enabled
                                 {
-                                    ClientService.DetachCommand(Main.MainForm, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(12380), StreamInvoker.DetachCommand(38522)), StreamInvoker.DetachCommand(28001), (System.Windows.Forms.MessageBoxButtons)ConfigSettings.DetachCommand(12384), (MessageBoxExIcon)ConfigSettings.DetachCommand(12388), ConfigSettings.DetachCommand(12392), ConfigSettings.DetachCommand(12396) != 0, ConfigSettings.DetachCommand(12400) != 0);
+                                    message = ClientService.DetachCommand(Main.MainForm, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(12380), StreamInvoker.DetachCommand(38522)), StreamInvoker.DetachCommand(28001), (System.Windows.Forms.MessageBoxButtons)ConfigSettings.DetachCommand(12384), (MessageBoxExIcon)ConfigSettings.DetachCommand(12388), ConfigSettings.DetachCommand(12392), ConfigSettings.DetachCommand(12396) != 0, ConfigSettings.DetachCommand(12400) != 0);
 
                                     if (LineQueue.DetachCommand(message, StreamInvoker.DetachCommand(29469)))
                                         ActionOptions.DetachCommand(Main.qr_code);
