@@ -208,12 +208,14 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Stops the new CCD type: the queued commands and the pending request are dropped.
+		/// Stops the new CCD type: the queued commands and the pending request are dropped and the
+		/// board gets its emergency command over USB.
 		/// </summary>
 		private void C1Serial_StotmfSend(object sender, EventArgs e)
 		{
 			Main.usb_hid.cmdBufferList.Clear();
 			SE.IntReq = "";
+			Main.usb_hid.Emergency(sender, e);
 		}
 
 		/// <summary>
