@@ -336,24 +336,6 @@ namespace C1.Win.C1Ribbon
 			get { return ToolTipText; }
 			set { ToolTipText = value; }
 		}
-
-		/// <summary>
-		/// Puts the caption before the box in the hosted panel, for items that have a Label.
-		/// </summary>
-		internal void AddLabeled(Label caption, Control box)
-		{
-			FlowLayoutPanel panel = (FlowLayoutPanel)Control;
-			panel.AutoSize = true;
-			panel.WrapContents = false;
-			panel.BackColor = Color.Transparent;
-			panel.Margin = Padding.Empty;
-			caption.AutoSize = true;
-			caption.Anchor = AnchorStyles.Left;
-			caption.Margin = Padding.Empty;
-			box.Margin = Padding.Empty;
-			panel.Controls.Add(caption);
-			panel.Controls.Add(box);
-		}
 	}
 
 	public class RibbonButton : RibbonItem
@@ -423,31 +405,27 @@ namespace C1.Win.C1Ribbon
 	}
 
 	/// <summary>
-	/// A captioned combo box whose entries are ribbon items, shown by their text.
+	/// Base of the captioned items: a caption before a box in the hosted panel.
 	/// </summary>
-	public class RibbonComboBox : RibbonItem
+	public class RibbonLabeledItem<TBox> : RibbonItem where TBox : Control, new()
 	{
 		private readonly Label caption = new Label();
-		private readonly ComboBox box = new ComboBox();
-		private readonly RibbonItemCollection items;
+		protected readonly TBox box = new TBox();
 
-		public RibbonComboBox() : base(new FlowLayoutPanel())
+		protected RibbonLabeledItem() : base(new FlowLayoutPanel())
 		{
-			AddLabeled(caption, box);
-			items = new RibbonItemCollection(box);
-			box.TextChanged += delegate(object sender, EventArgs e) { OnTextChanged(e); };
-			box.SelectedIndexChanged += delegate(object sender, EventArgs e)
-			{
-				if (SelectedIndexChanged != null)
-				{
-					SelectedIndexChanged(this, e);
-				}
-			};
+			FlowLayoutPanel panel = (FlowLayoutPanel)Control;
+			panel.AutoSize = true;
+			panel.WrapContents = false;
+			panel.BackColor = Color.Transparent;
+			panel.Margin = Padding.Empty;
+			caption.AutoSize = true;
+			caption.Anchor = AnchorStyles.Left;
+			caption.Margin = Padding.Empty;
+			box.Margin = Padding.Empty;
+			panel.Controls.Add(caption);
+			panel.Controls.Add(box);
 		}
-
-		public event EventHandler SelectedIndexChanged;
-
-		public RibbonItemCollection Items { get { return items; } }
 
 		public string Label
 		{
@@ -465,6 +443,43 @@ namespace C1.Win.C1Ribbon
 			}
 		}
 
+		public override string Text
+		{
+			get { return box.Text; }
+			set { box.Text = value; }
+		}
+
+		public int TextAreaWidth
+		{
+			get { return box.Width; }
+			set { box.Width = value; }
+		}
+	}
+
+	/// <summary>
+	/// A captioned combo box whose entries are ribbon items, shown by their text.
+	/// </summary>
+	public class RibbonComboBox : RibbonLabeledItem<ComboBox>
+	{
+		private readonly RibbonItemCollection items;
+
+		public RibbonComboBox()
+		{
+			items = new RibbonItemCollection(box);
+			box.TextChanged += delegate(object sender, EventArgs e) { OnTextChanged(e); };
+			box.SelectedIndexChanged += delegate(object sender, EventArgs e)
+			{
+				if (SelectedIndexChanged != null)
+				{
+					SelectedIndexChanged(this, e);
+				}
+			};
+		}
+
+		public event EventHandler SelectedIndexChanged;
+
+		public RibbonItemCollection Items { get { return items; } }
+
 		public RibbonComboBoxStyle DropDownStyle
 		{
 			get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? RibbonComboBoxStyle.DropDownList : RibbonComboBoxStyle.Default; }
@@ -477,22 +492,10 @@ namespace C1.Win.C1Ribbon
 			set { box.MaxDropDownItems = value; }
 		}
 
-		public override string Text
-		{
-			get { return box.Text; }
-			set { box.Text = value; }
-		}
-
 		/// <summary>
 		/// Kept for the caller; a Windows Forms combo box does not align its text.
 		/// </summary>
 		public HorizontalAlignment TextAlignment { get; set; }
-
-		public int TextAreaWidth
-		{
-			get { return box.Width; }
-			set { box.Width = value; }
-		}
 
 		public int SelectedIndex
 		{
@@ -519,37 +522,11 @@ namespace C1.Win.C1Ribbon
 		}
 	}
 
-	public class RibbonTextBox : RibbonItem
+	public class RibbonTextBox : RibbonLabeledItem<TextBox>
 	{
-		private readonly Label caption = new Label();
-		private readonly TextBox box = new TextBox();
-
-		public RibbonTextBox() : base(new FlowLayoutPanel())
+		public RibbonTextBox()
 		{
-			AddLabeled(caption, box);
 			box.TextChanged += delegate(object sender, EventArgs e) { OnTextChanged(e); };
-		}
-
-		public string Label
-		{
-			get { return caption.Text; }
-			set { caption.Text = value; }
-		}
-
-		public override string Text
-		{
-			get { return box.Text; }
-			set { box.Text = value; }
-		}
-
-		public int LabelWidth
-		{
-			get { return caption.Width; }
-			set
-			{
-				caption.AutoSize = false;
-				caption.Width = value;
-			}
 		}
 
 		public int MaxLength
@@ -580,14 +557,10 @@ namespace C1.Win.C1Ribbon
 	/// <summary>
 	/// A captioned numeric up-down box.
 	/// </summary>
-	public class RibbonNumericBox : RibbonItem
+	public class RibbonNumericBox : RibbonLabeledItem<NumericUpDown>
 	{
-		private readonly Label caption = new Label();
-		private readonly NumericUpDown box = new NumericUpDown();
-
-		public RibbonNumericBox() : base(new FlowLayoutPanel())
+		public RibbonNumericBox()
 		{
-			AddLabeled(caption, box);
 			box.Minimum = decimal.MinValue;
 			box.Maximum = decimal.MaxValue;
 			box.ValueChanged += delegate(object sender, EventArgs e)
@@ -600,18 +573,6 @@ namespace C1.Win.C1Ribbon
 		}
 
 		public event EventHandler ValueChanged;
-
-		public string Label
-		{
-			get { return caption.Text; }
-			set { caption.Text = value; }
-		}
-
-		public override string Text
-		{
-			get { return box.Text; }
-			set { box.Text = value; }
-		}
 
 		public decimal Value
 		{
@@ -650,16 +611,6 @@ namespace C1.Win.C1Ribbon
 		{
 			get { return box.DecimalPlaces; }
 			set { box.DecimalPlaces = value; }
-		}
-
-		public int LabelWidth
-		{
-			get { return caption.Width; }
-			set
-			{
-				caption.AutoSize = false;
-				caption.Width = value;
-			}
 		}
 
 		public bool ReadOnly
