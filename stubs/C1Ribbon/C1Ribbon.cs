@@ -546,12 +546,6 @@ namespace C1.Win.C1Ribbon
 			get { return box.ReadOnly; }
 			set { box.ReadOnly = value; }
 		}
-
-		public int TextAreaWidth
-		{
-			get { return box.Width; }
-			set { box.Width = value; }
-		}
 	}
 
 	/// <summary>
@@ -628,12 +622,6 @@ namespace C1.Win.C1Ribbon
 		public string Format { get; set; }
 
 		public int ControlWidth
-		{
-			get { return box.Width; }
-			set { box.Width = value; }
-		}
-
-		public int TextAreaWidth
 		{
 			get { return box.Width; }
 			set { box.Width = value; }
