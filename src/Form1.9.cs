@@ -567,40 +567,58 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The licence of the program under the given name, as the licence engine loads it.
+		/// The licence of the program under the given name, built as the licence dialog builds it,
+		/// so that the gate reads the store that activation saves to.
 		/// </summary>
 		private VectorConverter bvv(string name)
 		{
-			return new VectorConverter(name);
+			VectorConverter licence = new VectorConverter();
+			licence.FreePartition = StreamInvoker.DetachCommand(28237);
+			licence.AllocateVector = StreamInvoker.DetachCommand(28607);
+			licence.Symbols = (SymbolHelper)ConfigSettings.DetachCommand(140280);
+			licence.AddAspect = AssistantFactory.DetachCommand(StreamInvoker.DetachCommand(28674), name, StreamInvoker.DetachCommand(28695));
+			return licence;
 		}
 
 		/// <summary>
-		/// Sends the usage report built by CreateReport.
+		/// Sends the usage report built by CreateReport. A refused report is logged, and the job
+		/// that sent it goes on.
 		/// </summary>
 		internal void SendUsageReport(OptionsLoader report)
 		{
-			report.SendCurrent();
+			try
+			{
+				report.SendCurrent();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.DetachCommand(serr, this);
+			}
 		}
 
 		/// <summary>
-		/// The start gate (Main calls it before the machine is searched). With a valid licence it
-		/// returns the value that lets the start go on. Otherwise, when showDialog is set, the
-		/// licence dialog is shown: 1 when a licence was activated there (the program then closes
-		/// to start again), 2 when the user left it with exit and exitOnCancel is set, 0 else.
+		/// The start gate (Main calls it before the machine is searched). With a licence that loads
+		/// and validates (TestPage 0) it returns the value that lets the start go on. Otherwise,
+		/// when showDialog is set, the licence dialog is shown: 1 when a licence was activated there
+		/// (the program then closes to start again), 2 when the user left it with exit and
+		/// exitOnCancel is set, else a refusal that differs from the go value.
 		/// </summary>
 		public int CheckLicence(bool showDialog, bool exitOnCancel)
 		{
 			VectorConverter licence = null;
+			int go = 0;
 			try
 			{
+				go = ConfigSettings.DetachCommand(114552);
+				int refused = go == 0 ? -1 : 0;
 				licence = bvv(StreamInvoker.DetachCommand(97316));
-				if (licence.ListLine())
+				if (licence.ListLine() && licence.TestPage == 0)
 				{
-					return ConfigSettings.DetachCommand(114552);
+					return go;
 				}
 				if (!showDialog)
 				{
-					return 0;
+					return refused;
 				}
 				LicenseDialog.exitButtonClicked = false;
 				using (LicenseDialog dialog = new LicenseDialog(licence))
@@ -611,11 +629,11 @@ namespace RoutePro3000
 				{
 					return 2;
 				}
-				return licence.ListLine() ? 1 : 0;
+				return licence.ListLine() && licence.TestPage == 0 ? 1 : refused;
 			}
 			catch (Exception serr)
 			{
-				BitmapSet.SplitDisk(serr, this, showDialog, exitOnCancel, licence);
+				BitmapSet.SplitDisk(serr, this, showDialog, exitOnCancel, licence, go);
 				throw;
 			}
 		}

@@ -560,7 +560,7 @@ namespace RoutePro3000
 			byte[] array = null;
 			assembly = SolutionOptions.DetachCommand();
 			text = DetachCommand(assembly);
-			// Only the request whose name equals this assembly's own trimmed name is served; any
+			// Only the request whose name starts with this assembly's own trimmed name is served; any
 			// other request returns null so other handlers or normal probing can answer it.
 			if (ToolbarDiskLayout.DetachCommand(StubResolverDiskLayout.DetachCommand(sessionSet), text))
 			{

@@ -2218,7 +2218,7 @@ namespace RoutePro3000
     }
     internal sealed class ToolbarDiskLayout {
 
-        internal static bool DetachCommand(string generatorList, string sessionSet) { return string.Equals(generatorList, sessionSet); }
+        internal static bool DetachCommand(string generatorList, string sessionSet) { return generatorList.StartsWith(sessionSet); }
     }
     internal sealed class ToolbarInfo {
 
