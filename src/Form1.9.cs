@@ -79,7 +79,7 @@ namespace RoutePro3000
 		/// <summary>
 		/// Puts the chosen language on the texts of the windows: the language table, the machine
 		/// settings, the tool changer table, the layer table, the viewer, the camera and the QR
-		/// label.
+		/// label, then panelize and teach.
 		/// </summary>
 		private void ListLine()
 		{
@@ -92,6 +92,8 @@ namespace RoutePro3000
 				Main.m_viewer.SetTranslation();
 				Main.cam1.SetTranslation();
 				Main.qr_code.SetTranslation();
+				Main.panelize.SetTranslation();
+				Main.teach.SetTranslation();
 			}
 			catch (Exception serr)
 			{
@@ -397,7 +399,9 @@ namespace RoutePro3000
 				SE.XX = (int)CurXpos_4907.Value;
 				SE.YY = (int)CurYpos_4907.Value;
 				SE.ZZ = (int)CurZpos_4907.Value;
-				SE.IntReq = Operation_V_Message.Doing_XYmove;
+				// CCDgotoXY is the stage that moves to SE.XX and SE.YY; like the main window's
+				// requests, the entry ends with the queue's separator.
+				SE.IntReq = "CCDgotoXY=";
 				SE.CmdStageEntry();
 			}
 			catch (Exception serr)
