@@ -340,7 +340,7 @@ namespace RoutePro3000
             if (this.sliceStarted || this.pathStarted)
             {
                 answer = MessageBoxEx.Show(Main.MainForm, Main.LT.T(617, "not save"), "system", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
-                if (answer == "ss")
+                if (answer == "No")
                 {
                     return;
                 }
