@@ -302,8 +302,8 @@ namespace RoutePro3000
 
         /// <summary>
         /// Lays out one height test tab: the height group, the speed group, the test lines (one per
-        /// pass, captioned with the pass number that the line selectors read), the line count
-        /// choice and the test and apply buttons.
+        /// pass in pass order, captioned with its offset from the marked pass, which the line
+        /// selectors read), the line count choice and the test and apply buttons.
         /// </summary>
         private void PlaceTest(Control tab, DevComponents.DotNetBar.Controls.GroupPanel heights, DevComponents.DotNetBar.Controls.GroupPanel speeds, DevComponents.DotNetBar.Controls.GroupPanel lineGroup, DevComponents.DotNetBar.Controls.GroupPanel countGroup,
             Control[] heightRows, Control[] speedRows, Control lineLabel, DevComponents.DotNetBar.Controls.Line[] lines, int firstLine,
@@ -324,12 +324,16 @@ namespace RoutePro3000
                 lineLabel.Location = new Point(10, 18);
                 lineGroup.Controls.Add(lineLabel);
             }
+            // line1 (line12) is the marked pass, which the default choice selects; line8 to line11
+            // are the two passes either side of it, and the longer tests add the pairs 6 and 7, 4
+            // and 5, 2 and 3 (rbMinCount_CheckedChanged, rbMaxCount_CheckedChanged).
+            int[] offsets = { 0, -5, 5, -4, 4, -3, 3, -2, -1, 1, 2 };
             for (int i = 0; i < 11; i++)
             {
                 DevComponents.DotNetBar.Controls.Line line = lines[firstLine + i];
-                line.Location = new Point(10, 40 + i * 16);
+                line.Location = new Point(10, 40 + (offsets[i] + 5) * 16);
                 line.Size = new Size(190, 12);
-                line.Text = i.ToString();
+                line.Text = offsets[i].ToString();
                 line.Cursor = Cursors.Hand;
                 lineGroup.Controls.Add(line);
             }
