@@ -8,9 +8,10 @@ namespace RoutePro3000
 	/// <summary>
 	/// The serial link to the controller (Main.ComSettings). SerialPortCCD is the one port in use.
 	/// ScanPorts tries the ports of this computer one after the other through the stage engine SE,
-	/// which names the port that answers in ActiveComport. A frame goes out from SerialBufferOut. A
-	/// reply, read from the serial port or passed on by hid_form, is kept in SerialBufferIn and as
-	/// text in str1, and the stage engine then runs the stage it named next.
+	/// which names the port that answers in ActiveComport. A frame goes out from SerialBufferOut,
+	/// through hid_form when the USB controller is connected. A reply, gathered from the serial
+	/// port or passed on by hid_form, is kept in SerialBufferIn and as text in str1, and the stage
+	/// engine then runs the stage it named next.
 	/// </summary>
 	public class ComPortSettings : Form
 	{
@@ -26,6 +27,11 @@ namespace RoutePro3000
 		public static string str1 = "";
 		public static byte[] SerialBufferOut = new byte[256];
 		public static byte[] SerialBufferIn = new byte[256];
+		/// <summary>
+		/// The bytes of the serial reply gathered so far in SerialBufferIn; a frame sent starts a
+		/// new reply.
+		/// </summary>
+		private static int replyCount;
 		/// <summary>
 		/// Index of the controller's error into the error table (Globals.ErrorHandlerRP).
 		/// </summary>
@@ -68,7 +74,9 @@ namespace RoutePro3000
 		/// Called by Main when no USB controller is found. Every serial port of this computer is
 		/// listed in c1Combo1 and the stage engine tries them from the first on; the watchdog moves
 		/// on to the next port when one stays silent. True when a controller with the expected
-		/// firmware answered. A controller with other firmware is offered the firmware upgrade.
+		/// firmware answered. A controller with other firmware is offered the firmware upgrade;
+		/// after a good flash that port alone is asked again, and where askForDemoMode is set and
+		/// it does not answer, the user may go on in demo mode.
 		/// </summary>
 		public bool ScanPorts(object sender, EventArgs e)
 		{
@@ -86,16 +94,27 @@ namespace RoutePro3000
 				{
 					return false;
 				}
-				SE.ReturnCode = SE.UNDEFINED;
-				SE.Version00();
-				while (SE.ReturnCode == SE.UNDEFINED)
+				do
 				{
-					Application.DoEvents();
-				}
-				if (SE.ReturnCode == SE.CCDWRONGFIRMWARE)
-				{
+					SE.ReturnCode = SE.UNDEFINED;
+					SE.Version00();
+					while (SE.ReturnCode == SE.UNDEFINED)
+					{
+						Application.DoEvents();
+					}
+					if (SE.ReturnCode != SE.CCDWRONGFIRMWARE || ScanSinglePort)
+					{
+						break;
+					}
 					Main.FWU = new FWupgrade();
 					Main.FWU.ShowDialog();
+					ScanSinglePort = SE.FirmGradeOK;
+				}
+				while (ScanSinglePort);
+				if (SE.ReturnCode != SE.CCDFOUND && askForDemoMode && Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoStartDemoMode"), StreamInvoker.DetachCommand(28001), MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false) == "Yes")
+				{
+					Globals.DemoMode = true;
+					return true;
 				}
 				return SE.ReturnCode == SE.CCDFOUND;
 			}
@@ -166,16 +185,27 @@ namespace RoutePro3000
 
 		/// <summary>
 		/// Sends the first count bytes of SerialBufferOut, as the firmware blocks are built there.
-		/// False when the port is not open.
+		/// When the USB controller is connected they go out in one report of hid_form, built as its
+		/// own requests are, under HID_RP3000_CMD; the reply comes back through its
+		/// ReadSerialBuffer. Otherwise false when the port is not open.
 		/// </summary>
 		public static bool SendBuffer(int count)
 		{
 			try
 			{
+				if (Main.usb_hid.myDeviceDetected)
+				{
+					Main.usb_hid.BuildCommand((byte)count, hid_form.HID_RP3000_CMD);
+					Array.Copy(SerialBufferOut, 0, Main.usb_hid.featureReportBuffer, hid_form.HEX_OFFSET_DATA, count);
+					Main.usb_hid.featureReportBuffer[hid_form.HEX_OFFSET_CRC] = Main.usb_hid.calc_hex_crc(Main.usb_hid.featureReportBuffer);
+					Main.usb_hid.WriteToHID();
+					return true;
+				}
 				if (!SerialPortCCD.IsOpen)
 				{
 					return false;
 				}
+				replyCount = 0;
 				SerialPortCCD.Write(SerialBufferOut, 0, count);
 				return true;
 			}
@@ -187,8 +217,9 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Runs on the serial port's own thread: the bytes waiting are read into SerialBufferIn and
-		/// handed on as text to ReplyReceived on the forms' thread.
+		/// Runs on the serial port's own thread: the bytes waiting are gathered in SerialBufferIn
+		/// until it holds a whole reply, the block hid_form's ReadSerialBuffer hands over from the
+		/// USB controller, which goes on as text to ReplyReceived on the forms' thread.
 		/// </summary>
 		private void SerialPortCCD_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
@@ -196,13 +227,18 @@ namespace RoutePro3000
 			string text = null;
 			try
 			{
-				count = Math.Min(SerialPortCCD.BytesToRead, SerialBufferIn.Length);
-				count = SerialPortCCD.Read(SerialBufferIn, 0, count);
+				count = Math.Min(SerialPortCCD.BytesToRead, ConfigSettings.DetachCommand(11460) - replyCount);
+				replyCount += SerialPortCCD.Read(SerialBufferIn, replyCount, count);
+				if (replyCount < ConfigSettings.DetachCommand(11460))
+				{
+					return;
+				}
 				text = "";
-				for (int i = 0; i < count; i++)
+				for (int i = 0; i < replyCount; i++)
 				{
 					text += (char)SerialBufferIn[i];
 				}
+				replyCount = 0;
 				uiContext.Post(delegate { ReplyReceived(sender, new ReplyEventArgs(text)); }, null);
 			}
 			catch (Exception ex)

@@ -1765,7 +1765,7 @@ namespace RoutePro3000
         /// last. Every button handler passes hidCommand as cmd, so their requests differ only in
         /// data_len.
         /// </summary>
-        private void BuildCommand(byte data_len, byte cmd)
+        internal void BuildCommand(byte data_len, byte cmd)
         {
             try
             {
