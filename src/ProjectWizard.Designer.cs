@@ -19,6 +19,7 @@ namespace RoutePro3000
         private void buf()
         {
             this.mn = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProjectWizard));
             this.ProjectWizardTabs = new C1DockingTab();
             this.PCBsubTabs = new C1DockingTab();
             this.tabPage1 = new C1DockingTabPage();
@@ -1672,6 +1673,34 @@ namespace RoutePro3000
             // sw
             // 
             this.sw.Tick += new System.EventHandler(this.ConnectDockingPane);
+            // 
+            // sl
+            // 
+            this.sl.Images.Add(((System.Drawing.Image)(resources.GetObject("sl.Images"))));
+            this.sl.Images.Add(((System.Drawing.Image)(resources.GetObject("sl.Images"))));
+            // 
+            // so
+            // 
+            this.so.Images.Add(((System.Drawing.Image)(resources.GetObject("so.Images"))));
+            this.so.Images.Add(((System.Drawing.Image)(resources.GetObject("so.Images"))));
+            // 
+            // sp
+            // 
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            // 
+            // su
+            // 
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            // 
+            // vs
+            // 
+            this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
+            this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
             // 
             // ProjectWizard
             // 
