@@ -465,7 +465,7 @@ namespace RoutePro3000
             // rp
             // 
             this.rp.Name = "rp";
-            this.rp.Cols.Count = 5;
+            this.rp.Cols.Count = 6;
             this.rp.Cols.Fixed = 0;
             this.rp.Rows.Count = 1;
             this.rp.Size = new System.Drawing.Size(560, 220);
