@@ -1702,6 +1702,10 @@ namespace RoutePro3000
             this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
             this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
             // 
+            // pk
+            // 
+            this.pk.Multiselect = true;
+            // 
             // ProjectWizard
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
