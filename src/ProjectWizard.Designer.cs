@@ -569,7 +569,7 @@ namespace RoutePro3000
             // tabPage3
             // 
             this.tabPage3.Name = "tabPage3";
-            PlaceControls(this.tabPage3, this.oj, this.nx, this.no, this.ok, this.ns, this.nj, this.sj, this.sk, this.oi);
+            PlaceControls(this.tabPage3, this.oj, this.nx, this.no, this.ok, this.ns, this.nj, this.sj, this.sk);
             PlaceButtons(this.tabPage3, this.pq, this.nv, this.nh);
             // 
             // ol
@@ -678,7 +678,7 @@ namespace RoutePro3000
             // tabPage4
             // 
             this.tabPage4.Name = "tabPage4";
-            PlaceControls(this.tabPage4, this.ol, this.nn, this.ne, this.oh, this.ov, this.ro, this.rr, this.rs, this.rz, this.rw, this.rt, this.sh, this.si, this.sc, this.rv, this.ru, this.sa, this.sb);
+            PlaceControls(this.tabPage4, this.ol, this.nn, this.ne, this.oh, this.ov, this.ro, this.rr, this.rs, this.rz, this.rw, this.rt, this.sh, this.si, this.sc, this.rv, this.ru, this.sa, this.sb, this.oi);
             PlaceButtons(this.tabPage4, this.pr, this.pj, this.nm);
             this.tabPage4.Enter += new System.EventHandler(this.BuildBitmap);
             // 
