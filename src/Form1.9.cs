@@ -437,7 +437,7 @@ namespace RoutePro3000
 				CBlanguage_5104.Items.Clear();
 				for (row = Main.LT._flex.Rows.Fixed; row < Main.LT._flex.Rows.Count; row++)
 				{
-					if (Convert.ToString(Main.LT._flex[row, Language._IndexCol]) != "0")
+					if (Language.ToInt(Main.LT._flex[row, Language._IndexCol]) != 0)
 					{
 						continue;
 					}

@@ -84,7 +84,7 @@ namespace RoutePro3000
 		/// Keeps only the digits and parses them. For example, "L002" gives 2. Null, no digits, or
 		/// too many digits for an int all give 0.
 		/// </summary>
-		private static int ToInt(object value)
+		internal static int ToInt(object value)
 		{
 			string digits = new string(Convert.ToString(value).Where(char.IsDigit).ToArray());
 			int number;
