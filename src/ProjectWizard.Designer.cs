@@ -19,6 +19,7 @@ namespace RoutePro3000
         private void buf()
         {
             this.mn = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProjectWizard));
             this.ProjectWizardTabs = new C1DockingTab();
             this.PCBsubTabs = new C1DockingTab();
             this.tabPage1 = new C1DockingTabPage();
@@ -464,7 +465,7 @@ namespace RoutePro3000
             // rp
             // 
             this.rp.Name = "rp";
-            this.rp.Cols.Count = 5;
+            this.rp.Cols.Count = 6;
             this.rp.Cols.Fixed = 0;
             this.rp.Rows.Count = 1;
             this.rp.Size = new System.Drawing.Size(560, 220);
@@ -568,7 +569,7 @@ namespace RoutePro3000
             // tabPage3
             // 
             this.tabPage3.Name = "tabPage3";
-            PlaceControls(this.tabPage3, this.oj, this.nx, this.no, this.ok, this.ns, this.nj, this.sj, this.sk, this.oi);
+            PlaceControls(this.tabPage3, this.oj, this.nx, this.no, this.ok, this.ns, this.nj, this.sj, this.sk);
             PlaceButtons(this.tabPage3, this.pq, this.nv, this.nh);
             // 
             // ol
@@ -677,7 +678,7 @@ namespace RoutePro3000
             // tabPage4
             // 
             this.tabPage4.Name = "tabPage4";
-            PlaceControls(this.tabPage4, this.ol, this.nn, this.ne, this.oh, this.ov, this.ro, this.rr, this.rs, this.rz, this.rw, this.rt, this.sh, this.si, this.sc, this.rv, this.ru, this.sa, this.sb);
+            PlaceControls(this.tabPage4, this.ol, this.nn, this.ne, this.oh, this.ov, this.ro, this.rr, this.rs, this.rz, this.rw, this.rt, this.sh, this.si, this.sc, this.rv, this.ru, this.sa, this.sb, this.oi);
             PlaceButtons(this.tabPage4, this.pr, this.pj, this.nm);
             this.tabPage4.Enter += new System.EventHandler(this.BuildBitmap);
             // 
@@ -1672,6 +1673,38 @@ namespace RoutePro3000
             // sw
             // 
             this.sw.Tick += new System.EventHandler(this.ConnectDockingPane);
+            // 
+            // sl
+            // 
+            this.sl.Images.Add(((System.Drawing.Image)(resources.GetObject("sl.Images"))));
+            this.sl.Images.Add(((System.Drawing.Image)(resources.GetObject("sl.Images"))));
+            // 
+            // so
+            // 
+            this.so.Images.Add(((System.Drawing.Image)(resources.GetObject("so.Images"))));
+            this.so.Images.Add(((System.Drawing.Image)(resources.GetObject("so.Images"))));
+            // 
+            // sp
+            // 
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            this.sp.Images.Add(((System.Drawing.Image)(resources.GetObject("sp.Images"))));
+            // 
+            // su
+            // 
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            this.su.Images.Add(((System.Drawing.Image)(resources.GetObject("su.Images"))));
+            // 
+            // vs
+            // 
+            this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
+            this.vs.Images.Add(((System.Drawing.Image)(resources.GetObject("vs.Images"))));
+            // 
+            // pk
+            // 
+            this.pk.Multiselect = true;
             // 
             // ProjectWizard
             // 
