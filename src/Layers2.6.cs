@@ -152,7 +152,9 @@ namespace RoutePro3000
 							lc=Main.m_viewer.DefLayerColors[Globals.CurrentLayer];
 							generatorList=ColorToInt32(lc);
 						}
-						Main.m_viewer.VP_ClearLayer(Globals.CurrentLayer, false);
+						// The layer's lines, holes and pens go before the file is read again, so a
+						// reload does not add them a second time.
+						Main.m_viewer.VP_SendRemoveLayerData(Globals.CurrentLayer);
 
 						if(RegistryScope.DetachCommand(file))
 						{
@@ -183,6 +185,7 @@ namespace RoutePro3000
 								HPGLparser.ParseHPGLFile(file,true);
 								RegistryScope.DetachCommand(Tools._ROUTE);
 							}
+							HPGLparser.SetRouteTools();
 						}
 						else if(RegistryScope.SplitDisk(file))
 						{
@@ -215,6 +218,7 @@ namespace RoutePro3000
 									// Plain drill layers keep no single colour.
 									_flex[row,_ColorCol]=Color.Empty;
 								}
+								ExcellonParser.SetDrillTools();
 								// Sorting is skipped only when the combo box shows the no-sort
 								// text.
 								if(Main.MainForm.CBexcellonSort_4607.Text!=ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(67492), StreamInvoker.DetachCommand(86431)))
@@ -228,6 +232,7 @@ namespace RoutePro3000
 							// Gerber pads come in as dots, like the holes of a drill file.
 							GerberParser.ParseGerberFile(file,true);
 							RegistryScope.DetachCommand(Tools._DRILL);
+							ExcellonParser.SetDrillTools();
 						}
 
 						if (Globals.Update)
