@@ -164,6 +164,9 @@ namespace RoutePro3000
                                 SuspendRepaintViewer = ConfigSettings.DetachCommand(37716) != 0;
                                 Group.DetachCommand(this);
                                 ProjectSet.DetachCommand(Main.Layerform2, sender, args);
+                                // The table is saved before it is read back, so the new row and its
+                                // tool grid are part of what ReadLayerXML loads.
+                                Main.Layerform2.WriteLayerXML(sender, args);
                                 bool handled = TreeNodeLoader.DetachCommand(Main.Layerform2, sender, args);
                                 SuspendRepaintViewer = ConfigSettings.DetachCommand(37720) != 0;
                             }

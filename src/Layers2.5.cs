@@ -233,9 +233,10 @@ namespace RoutePro3000
 
 		/// <summary>
 		/// Reads back what WriteLayerXML writes, from the current project file (project folder and
-		/// project name): the settings go back into their controls, then the layer grid and each
-		/// layer's tool grid are filled. A value missing from the file leaves its control as it
-		/// is. False when the file cannot be read.
+		/// project name): the project open so far is cleared, the settings go back into their
+		/// controls, the layer grid and each layer's tool grid are filled, and the layer files are
+		/// loaded. A value missing from the file leaves its control as it is. False when the file
+		/// cannot be read; the project open so far then stays.
 		/// </summary>
 		public bool ReadLayerXML(object sender, System.EventArgs e)
 		{
@@ -255,6 +256,8 @@ namespace RoutePro3000
 					FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(12420) + ex.ToString(), ConfigSettings.DetachCommand(37800));
 					return false;
 				}
+				// The project open so far leaves the viewer, the layer grid and its tool windows.
+				ClearProject();
 				Main.MainForm.BoardLength_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60686), Main.MainForm.BoardLength_4801.Text);
 				Main.MainForm.BoardWidth_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60709), Main.MainForm.BoardWidth_4801.Text);
 				Main.MainForm.BoardThickness_4801.Text = GetValueLayerXML(doc, StreamInvoker.DetachCommand(60730), Main.MainForm.BoardThickness_4801.Text);
@@ -298,7 +301,9 @@ namespace RoutePro3000
 				Main.qr_code.userfont = new Font(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61712), Main.qr_code.userfont.Name), float.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61764), Main.qr_code.userfont.Size.ToString())), (FontStyle)int.Parse(GetValueLayerXML(doc, StreamInvoker.DetachCommand(61737), Convert.ToInt32((object)Main.qr_code.userfont.Style).ToString())));
 
 				// The layer grid first, then one tool grid per layer row, as WriteLayerXML wrote
-				// them; a layer without its element keeps the tool grid it has.
+				// them. Each layer gets its tool window of the row's process, shown as the layer
+				// table's add shows it (its load builds the grid), before its tools are read in; a
+				// layer without its element gets its window when its file is loaded below.
 				node = PartitionStack.DetachCommand(doc).SelectSingleNode(ComponentService.DetachCommand(_flex));
 				if (node != null)
 				{
@@ -313,12 +318,14 @@ namespace RoutePro3000
 					{
 						if (SymbolDesigner.DetachCommand()[layerNr] == null)
 						{
-							SymbolDesigner.DetachCommand()[layerNr] = new Tools(layerNr, false);
+							SymbolDesigner.DetachCommand()[layerNr] = new Tools(ProcessCode(_flex[i, _ProcessTypeCol].ToString()), false);
+							SymbolDesigner.DetachCommand()[layerNr].Show(Main.MainForm.dockPanel);
 						}
 						SymbolDesigner.DetachCommand()[layerNr]._flex.ReadXml(node);
 					}
 					i += ConfigSettings.DetachCommand(37796);
 				}
+				Load_Files(sender, e);
 				return true;
 			}
 			catch (Exception ex)
@@ -326,6 +333,35 @@ namespace RoutePro3000
 				BitmapSet.HideToolbox(ex, this, sender, e, doc, node, i, layerNr);
 				throw;
 			}
+		}
+
+		/// <summary>
+		/// The process code (Tools._ROUTE, Tools._DRILL, ...) of a process name in the layer grid,
+		/// paired as Load_Files pairs them; any other name is a route.
+		/// </summary>
+		private static int ProcessCode(string processName)
+		{
+			if (processName == Tools._DRILLs)
+			{
+				return Tools._DRILL;
+			}
+			if (processName == Tools._LINE_LASERs)
+			{
+				return Tools._LINE_LASER;
+			}
+			if (processName == Tools._DOT_LASERs)
+			{
+				return Tools._DOT_LASER;
+			}
+			if (processName == Tools._LINE_DISPENSEs)
+			{
+				return Tools._LINE_DISPENSE;
+			}
+			if (processName == Tools._DOT_DISPENSEs)
+			{
+				return Tools._DOT_DISPENSE;
+			}
+			return Tools._ROUTE;
 		}
 
 		/// <summary>
