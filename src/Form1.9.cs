@@ -491,10 +491,7 @@ namespace RoutePro3000
 		/// </summary>
 		public void FillDefaultToolTable(int layer, int toolTable, bool show)
 		{
-			if (Globals.DefaultToolForm_Array[toolTable] == null)
-			{
-				Globals.DefaultToolForm_Array[toolTable] = new Tools(toolTable, true);
-			}
+			LoadDefaultToolTable(toolTable);
 			if (Globals.ToolForm_Array[layer] == null)
 			{
 				Globals.ToolForm_Array[layer] = new Tools(toolTable, false);
@@ -502,6 +499,21 @@ namespace RoutePro3000
 			if (show)
 			{
 				Globals.ToolForm_Array[layer].Show(dockPanel);
+			}
+		}
+
+		/// <summary>
+		/// Makes sure the default tool table of the process (toolTable) exists with its tools: a new
+		/// one is shown once and hidden again, as the barcode load does, so that its load builds
+		/// the grid and reads the tool library.
+		/// </summary>
+		public void LoadDefaultToolTable(int toolTable)
+		{
+			if (Globals.DefaultToolForm_Array[toolTable] == null)
+			{
+				Globals.DefaultToolForm_Array[toolTable] = new Tools(toolTable, true);
+				Globals.DefaultToolForm_Array[toolTable].Show(dockPanel);
+				Globals.DefaultToolForm_Array[toolTable].Hide();
 			}
 		}
 

@@ -1234,12 +1234,12 @@ namespace RoutePro3000
 			paintRect.Width = paintRect.Width + (5 + shiftString);
 
 			// The six default tool tables are filled before their row counts are checked below.
-			Main.MainForm.FillDefaultToolTable(0, 0, true);
-			Main.MainForm.FillDefaultToolTable(0, 1, true);
-			Main.MainForm.FillDefaultToolTable(0, 2, true);
-			Main.MainForm.FillDefaultToolTable(0, 3, true);
-			Main.MainForm.FillDefaultToolTable(0, 4, true);
-			Main.MainForm.FillDefaultToolTable(0, 5, true);
+			Main.MainForm.LoadDefaultToolTable(0);
+			Main.MainForm.LoadDefaultToolTable(1);
+			Main.MainForm.LoadDefaultToolTable(2);
+			Main.MainForm.LoadDefaultToolTable(3);
+			Main.MainForm.LoadDefaultToolTable(4);
+			Main.MainForm.LoadDefaultToolTable(5);
 			Main.MainForm.Refresh();
 
 			// A table with no rows adds no page and no contents entry.
