@@ -532,9 +532,14 @@ namespace C1.Win.C1FlexGrid
 				return;
 			}
 			Select(info.Row, info.Column);
-			// A check box cell toggles on the click itself.
+			// A check box cell toggles on the click itself, between BeforeEdit and AfterEdit, as the
+			// real grid does.
 			if (GetData(row, col) is bool && CanEdit(row, col))
 			{
+				if (BeforeEdit != null)
+				{
+					BeforeEdit(this, new RowColEventArgs(row, col));
+				}
 				SetData(row, col, !(bool)GetData(row, col));
 				if (AfterEdit != null)
 				{
