@@ -109,8 +109,8 @@ namespace RoutePro3000
                     break;
                 case 1:
                     // The file column holds the layer's file path, the same value that
-                    // double-click offers to delete.
-                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, 11]) + Main.LT.T(2636, "") + Convert.ToString(_flex[wv.Row, _FilenameCol]));
+                    // double-click offers to delete; the tip names the file it was copied from too.
+                    c1SuperTooltip1.SetToolTip(_flex, Convert.ToString(_flex[wv.Row, _OriginalFile]) + Main.LT.T(2636, "") + Convert.ToString(_flex[wv.Row, _FilenameCol]));
                     break;
                 case 2:
                     c1SuperTooltip1.SetToolTip(_flex, Main.LT.T(2637, ""));

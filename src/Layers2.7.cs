@@ -9,23 +9,21 @@ namespace RoutePro3000
     {
         public void SetTranslation()
         {
-            _flex.Cols[1].Caption = Main.LT.T(0, "Print");
-            _flex.Cols[2].Caption = Main.LT.T(0, "Show");
-            _flex.Cols[3].Caption = Main.LT.T(0, "Color");
-            _flex.Cols[4].Caption = Main.LT.T(0, "Mag. X");
-            _flex.Cols[5].Caption = Main.LT.T(0, "Mag. Y");
-            _flex.Cols[6].Caption = Main.LT.T(0, "Shift X");
-            _flex.Cols[7].Caption = Main.LT.T(0, "Shift Y");
-            _flex.Cols[9].Caption = Main.LT.T(0, "Mark Height");
-            _flex.Cols[10].Caption = Main.LT.T(0, "Mark Width");
+            _flex.Cols[_ProcessCol].Caption = Main.LT.T(0, "Print");
+            _flex.Cols[_ShowCol].Caption = Main.LT.T(0, "Show");
+            _flex.Cols[_ColorCol].Caption = Main.LT.T(0, "Color");
+            _flex.Cols[_ScaleXCol].Caption = Main.LT.T(0, "Mag. X");
+            _flex.Cols[_ScaleYCol].Caption = Main.LT.T(0, "Mag. Y");
+            _flex.Cols[_OffsetXCol].Caption = Main.LT.T(0, "Shift X");
+            _flex.Cols[_OffsetYCol].Caption = Main.LT.T(0, "Shift Y");
 
-            _flex.Cols[12].Caption = Main.LT.T(0, "Layer");
-            _flex.Cols[13].Caption = Main.LT.T(0, "File Name");
+            _flex.Cols[_Layer].Caption = Main.LT.T(0, "Layer");
+            _flex.Cols[_FilenameCol].Caption = Main.LT.T(0, "File Name");
 
-            _flex.Cols[15].Caption = Main.LT.T(0, "MinX");
-            _flex.Cols[16].Caption = Main.LT.T(0, "MinY");
-            _flex.Cols[17].Caption = Main.LT.T(0, "MaxX");
-            _flex.Cols[18].Caption = Main.LT.T(0, "MaxY");
+            _flex.Cols[_MinX].Caption = Main.LT.T(0, "MinX");
+            _flex.Cols[_MinY].Caption = Main.LT.T(0, "MinY");
+            _flex.Cols[_MaxX].Caption = Main.LT.T(0, "MaxX");
+            _flex.Cols[_MaxY].Caption = Main.LT.T(0, "MaxY");
 
             xn.Text = Main.LT.T(0, xn.Text);
 
