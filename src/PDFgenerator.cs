@@ -1500,6 +1500,9 @@ namespace RoutePro3000
 		{
 			// The timer is stopped first so the report is built only once.
 			timer1.Enabled = false;
+			// Both reports start from an empty document with its title, page area and the
+			// information group (with the user's data and licences).
+			CreateMachineInformation(true);
 			// 0 builds the project report. Any other value builds the global parameter report.
 			if (documentType == 0)
 			{
