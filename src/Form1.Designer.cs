@@ -703,7 +703,7 @@ namespace RoutePro3000
             this.ScaleXY_4309.Leave += new System.EventHandler(this.ExitDisk);
             this.openFileButton.Name = "openFileButton";
             this.openFileButton.Text = "Open file";
-            this.openFileButton.Click += new System.EventHandler(this.ProcessStub);
+            this.openFileButton.Click += new System.EventHandler(Main.Layerform2.HideToolbox);
             this.aperturesButton.Name = "aperturesButton";
             this.aperturesButton.Text = "Apertures";
             this.aperturesButton.Click += new System.EventHandler(this.aperturesButton_Click);

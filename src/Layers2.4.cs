@@ -8,11 +8,11 @@ namespace RoutePro3000
     public partial class Layers2 : DockContent
     {
         /// <summary>
-        /// Handler that adds a layer. It grows the grid by one row, imports the chosen file, fills
-        /// that row, then opens the layer in a docked viewer. Any branch that rejects the file
-        /// leaves the grid as it was.
+        /// Handler that adds a layer (the layer table's add, the import's Open file). It grows the
+        /// grid by one row, imports the chosen file, fills that row, then opens the layer in a
+        /// docked viewer. Any branch that rejects the file leaves the grid as it was.
         /// </summary>
-        private void HideToolbox(object sender, EventArgs args)
+        internal void HideToolbox(object sender, EventArgs args)
         {
             // The locals are declared before the try so the catch block can report their values at
             // the moment of failure.
