@@ -437,5 +437,37 @@ namespace RoutePro3000
             ControlLoader.DetachCommand(this, sender, e);
             FunctionTable.DetachCommand(this, ConfigSettings.DetachCommand(69008));
         }
+
+        /// <summary>
+        /// A new line grid step: the viewer draws the line grid again.
+        /// </summary>
+        private void CBviewLineGrid_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Main.m_viewer.VP_ChangeLineGrid(true);
+            }
+            catch (Exception serr)
+            {
+                BitmapSet.SplitDisk(serr, this, sender, e);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// A new dot grid step: the viewer draws the dot grid again.
+        /// </summary>
+        private void CBviewDotGrid_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Main.m_viewer.VP_ChangeDotGrid(true);
+            }
+            catch (Exception serr)
+            {
+                BitmapSet.SplitDisk(serr, this, sender, e);
+                throw;
+            }
+        }
     }
 }

@@ -1004,9 +1004,11 @@ namespace RoutePro3000
             this.CBviewLineGrid_5502.Name = "CBviewLineGrid_5502";
             this.CBviewLineGrid_5502.Dock = System.Windows.Forms.DockStyle.Left;
             this.CBviewLineGrid_5502.Width = 100;
+            this.CBviewLineGrid_5502.SelectedIndexChanged += new System.EventHandler(this.CBviewLineGrid_SelectedIndexChanged);
             this.CBviewDotGrid_5503.Name = "CBviewDotGrid_5503";
             this.CBviewDotGrid_5503.Dock = System.Windows.Forms.DockStyle.Left;
             this.CBviewDotGrid_5503.Width = 100;
+            this.CBviewDotGrid_5503.SelectedIndexChanged += new System.EventHandler(this.CBviewDotGrid_SelectedIndexChanged);
             this.TBtable_5504.Name = "TBtable_5504";
             this.TBtable_5504.Dock = System.Windows.Forms.DockStyle.Left;
             this.TBtable_5504.Width = 100;
