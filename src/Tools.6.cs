@@ -23,14 +23,18 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Uses the same report-then-rethrow pattern as the combo handler, so a failure here is
-		/// both logged and still seen by the caller.
+		/// After a cell edit (AfterEdit) the default tool tables are written back to the tool
+		/// library, unless the edit comes from a load (Globals.SkipEvent). Uses the same
+		/// report-then-rethrow pattern as the combo handler.
 		/// </summary>
 		private void _Flex_RowColChange(object sender, RowColEventArgs e)
 		{
 			try
 			{
-				bool skipEvent = Globals.SkipEvent;
+				if (!Globals.SkipEvent)
+				{
+					WriteDefaultToolsXML(sender, e);
+				}
 			}
 			catch (Exception ex)
 			{
