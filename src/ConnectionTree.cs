@@ -35,7 +35,7 @@ namespace RoutePro3000
             catch (Exception)
             {
                 picSupportLogo.Image = RouteProResources.SupportLogo;
-                Program.WriteLog("The support logo could not be loaded.", 0);
+                Main.MainForm.NewMsgBox("The support logo could not be loaded.", "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
             }
 
             // Each GetText call takes a text id and the English text to use as the default.
@@ -548,7 +548,7 @@ namespace RoutePro3000
         /// </summary>
         private void btnTestError_Click(object sender, EventArgs e)
         {
-            Program.WriteLog("An error will now be raised to test error reporting.", 0);
+            Main.MainForm.NewMsgBox("An error will now be raised to test error reporting.", "RoutePro3000", MessageBoxButtons.OK, MessageBoxExIcon.Information, 0, false, false);
 
             int divisor = 0;
             int dividend = 1;
