@@ -3511,7 +3511,7 @@ namespace RoutePro3000
     }
     internal sealed class OptionsSerializer {
 
-        internal static int DetachCommand() { return Globals.CurrentLayer; }
+        internal static int DetachCommand() { return Globals.CurrentLayerIndex; }
     }
     internal sealed class OutlineCollection {
 
