@@ -703,7 +703,7 @@ namespace RoutePro3000
             this.ScaleXY_4309.Leave += new System.EventHandler(this.ExitDisk);
             this.openFileButton.Name = "openFileButton";
             this.openFileButton.Text = "Open file";
-            this.openFileButton.Click += new System.EventHandler(this.ProcessStub);
+            this.openFileButton.Click += new System.EventHandler(Main.Layerform2.HideToolbox);
             this.aperturesButton.Name = "aperturesButton";
             this.aperturesButton.Text = "Apertures";
             this.aperturesButton.Click += new System.EventHandler(this.aperturesButton_Click);
@@ -1004,9 +1004,11 @@ namespace RoutePro3000
             this.CBviewLineGrid_5502.Name = "CBviewLineGrid_5502";
             this.CBviewLineGrid_5502.Dock = System.Windows.Forms.DockStyle.Left;
             this.CBviewLineGrid_5502.Width = 100;
+            this.CBviewLineGrid_5502.SelectedIndexChanged += new System.EventHandler(this.CBviewLineGrid_SelectedIndexChanged);
             this.CBviewDotGrid_5503.Name = "CBviewDotGrid_5503";
             this.CBviewDotGrid_5503.Dock = System.Windows.Forms.DockStyle.Left;
             this.CBviewDotGrid_5503.Width = 100;
+            this.CBviewDotGrid_5503.SelectedIndexChanged += new System.EventHandler(this.CBviewDotGrid_SelectedIndexChanged);
             this.TBtable_5504.Name = "TBtable_5504";
             this.TBtable_5504.Dock = System.Windows.Forms.DockStyle.Left;
             this.TBtable_5504.Width = 100;

@@ -8,11 +8,11 @@ namespace RoutePro3000
     public partial class Layers2 : DockContent
     {
         /// <summary>
-        /// Handler that adds a layer. It grows the grid by one row, imports the chosen file, fills
-        /// that row, then opens the layer in a docked viewer. Any branch that rejects the file
-        /// leaves the grid as it was.
+        /// Handler that adds a layer (the layer table's add, the import's Open file). It grows the
+        /// grid by one row, imports the chosen file, fills that row, then opens the layer in a
+        /// docked viewer. Any branch that rejects the file leaves the grid as it was.
         /// </summary>
-        private void HideToolbox(object sender, EventArgs args)
+        internal void HideToolbox(object sender, EventArgs args)
         {
             // The locals are declared before the try so the catch block can report their values at
             // the moment of failure.
@@ -164,6 +164,9 @@ namespace RoutePro3000
                                 SuspendRepaintViewer = ConfigSettings.DetachCommand(37716) != 0;
                                 Group.DetachCommand(this);
                                 ProjectSet.DetachCommand(Main.Layerform2, sender, args);
+                                // The table is saved before it is read back, so the new row and its
+                                // tool grid are part of what ReadLayerXML loads.
+                                Main.Layerform2.WriteLayerXML(sender, args);
                                 bool handled = TreeNodeLoader.DetachCommand(Main.Layerform2, sender, args);
                                 SuspendRepaintViewer = ConfigSettings.DetachCommand(37720) != 0;
                             }

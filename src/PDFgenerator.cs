@@ -1234,12 +1234,12 @@ namespace RoutePro3000
 			paintRect.Width = paintRect.Width + (5 + shiftString);
 
 			// The six default tool tables are filled before their row counts are checked below.
-			Main.MainForm.FillDefaultToolTable(0, 0, true);
-			Main.MainForm.FillDefaultToolTable(0, 1, true);
-			Main.MainForm.FillDefaultToolTable(0, 2, true);
-			Main.MainForm.FillDefaultToolTable(0, 3, true);
-			Main.MainForm.FillDefaultToolTable(0, 4, true);
-			Main.MainForm.FillDefaultToolTable(0, 5, true);
+			Main.MainForm.LoadDefaultToolTable(0);
+			Main.MainForm.LoadDefaultToolTable(1);
+			Main.MainForm.LoadDefaultToolTable(2);
+			Main.MainForm.LoadDefaultToolTable(3);
+			Main.MainForm.LoadDefaultToolTable(4);
+			Main.MainForm.LoadDefaultToolTable(5);
 			Main.MainForm.Refresh();
 
 			// A table with no rows adds no page and no contents entry.
@@ -1500,6 +1500,9 @@ namespace RoutePro3000
 		{
 			// The timer is stopped first so the report is built only once.
 			timer1.Enabled = false;
+			// Both reports start from an empty document with its title, page area and the
+			// information group (with the user's data and licences).
+			CreateMachineInformation(true);
 			// 0 builds the project report. Any other value builds the global parameter report.
 			if (documentType == 0)
 			{
