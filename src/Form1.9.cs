@@ -559,6 +559,51 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// The Run tab's Start: the window is locked for the run, the job queued for the board in
+		/// buffer mode (cmdBufferList) is sent and the board starts it; the end of the run
+		/// (hid_form) unlocks the window with EnableAfterRun. While a run goes on (step preview
+		/// keeps Start usable) the job is on the board already, so Start only starts it again,
+		/// as the repeat run does.
+		/// </summary>
+		private void Start_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (!Globals.RunInfoPanel)
+				{
+					DisableBeforeRun();
+					if (!Main.usb_hid.CalculateAndSendBlocks())
+					{
+						EnableAfterRun();
+						return;
+					}
+				}
+				Main.usb_hid.hid_start_process_click(sender, e);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// The Run tab's Pause: the board is told to pause the run.
+		/// </summary>
+		private void Pause_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Main.usb_hid.hid_pause_process_click(sender, e);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
 		/// After a restart without tool exchange the window is usable again.
 		/// </summary>
 		public void ResumeEditing(object sender, EventArgs e)

@@ -940,8 +940,10 @@ namespace RoutePro3000
             this.dockPortionButton.Click += new System.EventHandler(this.CloneDisk);
             this.Start_5303.Name = "Start_5303";
             this.Start_5303.Text = "Start";
+            this.Start_5303.Click += new System.EventHandler(this.Start_Click);
             this.Pause.Name = "Pause";
             this.Pause.Text = "Pause";
+            this.Pause.Click += new System.EventHandler(this.Pause_Click);
             this.YmaxButton_5371.Name = "YmaxButton_5371";
             this.YmaxButton_5371.Text = "Y max";
             this.YmaxButton_5371.AutoCheckOnClick = true;
