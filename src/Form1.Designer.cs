@@ -254,7 +254,7 @@ namespace RoutePro3000
             // 
             // ProjectTabGeneral_4300
             // 
-            this.ProjectTabGeneral_4300.Name = "ProjectTabGeneral_4300";
+            this.ProjectTabGeneral_4300.Name = "CreateTabNew"; // EnableOperations selects the project tab by this name
             this.ProjectTabGeneral_4300.Text = "General";
             this.ProjectTabGeneral_4300.Panel = this.ProjectTabGeneral_4300Panel;
             this.ProjectTabGeneral_4300Panel.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -36,12 +36,14 @@ namespace DevComponents.DotNetBar
 
 		public eLicenseStatus LicenseStatus { get; set; }
 
-		/// <summary>The selected tab: it shows checked and its panel alone is visible.</summary>
+		/// <summary>The selected tab: it shows checked and its panel alone is visible. Null leaves the selection.</summary>
 		public RibbonTabItem SelectedRibbonTabItem
 		{
 			get { return selected; }
 			set
 			{
+				if (value == null)
+					return;
 				selected = value;
 				foreach (BaseItem item in Items)
 				{
