@@ -813,13 +813,12 @@ namespace RoutePro3000
             this.MOspindleOnOff_4910.Name = "MOspindleOnOff_4910";
             this.MOspindleOnOff_4910.Text = "Spindle";
             this.MOspindleOnOff_4910.AutoCheckOnClick = true;
-            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.FreeQueue);
+            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.DisableDrive);
             this.SpeedTrackBar_4911.Name = "SpeedTrackBar_4911";
             this.SpeedTrackBar_4911.ValueChanged += new System.EventHandler(this.FreeQueue);
             this.tB_SpindleSpeed.Name = "tB_SpindleSpeed";
             this.VacuumCleaner.Name = "VacuumCleaner";
             this.VacuumCleaner.Text = "Vacuum off";
-            this.VacuumCleaner.Click += new System.EventHandler(this.DisableDrive);
             this.MOchuckOpenClose.Name = "MOchuckOpenClose";
             this.MOchuckOpenClose.Text = "Chuck";
             this.MOchuckOpenClose.AutoCheckOnClick = true;
