@@ -152,11 +152,12 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Sends the request in SE.IntReq (spindle or vacuum switch) to the machine.
+		/// Meant to send the raw I/O request in SE.IntReq ("BM0=", "BF0=", "AF0=": spindle or
+		/// vacuum switch) to the I/O module. They are not stage names, and the source does not
+		/// show how such a request is sent, so nothing is sent.
 		/// </summary>
 		private void AdvantechSpindleOnOff()
 		{
-			SE.CmdStageEntry();
 		}
 
 		/// <summary>
