@@ -605,6 +605,24 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
+		/// The Manual tab's chuck button: the tool changer's chuck toggle takes its state and
+		/// sends the chuck's open or close request.
+		/// </summary>
+		private void MOchuckOpenClose_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Main.ATCSettings.ChuckToggleATC_7918.Checked = MOchuckOpenClose.Checked;
+				Main.ATCSettings.ChuckToggleATC_7918.RaiseClick();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
 		/// After a restart without tool exchange the window is usable again.
 		/// </summary>
 		public void ResumeEditing(object sender, EventArgs e)

@@ -822,6 +822,7 @@ namespace RoutePro3000
             this.MOchuckOpenClose.Name = "MOchuckOpenClose";
             this.MOchuckOpenClose.Text = "Chuck";
             this.MOchuckOpenClose.AutoCheckOnClick = true;
+            this.MOchuckOpenClose.Click += new System.EventHandler(this.MOchuckOpenClose_Click);
             this.ATCtoolActive_4913.Name = "ATCtoolActive_4913";
             this.ATCtoolActive_4913.Text = "ATC";
             this.ATCtoolActive_4913.AutoCheckOnClick = true;
