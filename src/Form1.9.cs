@@ -182,13 +182,13 @@ namespace RoutePro3000
 
 		/// <summary>
 		/// Sets the spindle speed slider and the speed sent to the machine; 0 also switches the
-		/// spindle button off.
+		/// spindle button off, first, so the slider's handler sends no spindle request.
 		/// </summary>
 		public void SetSpindle(int speed)
 		{
+			MOspindleOnOff_4910.Checked = speed != 0;
 			SpeedTrackBar_4911.Value = speed;
 			SE.CurrentSpindleSpeed = (byte)(speed & 0xff);
-			MOspindleOnOff_4910.Checked = speed != 0;
 		}
 
 		/// <summary>
