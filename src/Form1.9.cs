@@ -62,7 +62,7 @@ namespace RoutePro3000
 		private System.Globalization.CultureInfo resourceState;
 
 		/// <summary>
-		/// Nothing to prepare before the load steps; kept as the first step of the load.
+		/// The first step of the load; what it prepares is not in the source.
 		/// </summary>
 		private void ReplaceBuilder()
 		{
@@ -231,19 +231,18 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Logs a failed step of the tool exchange (the result is in Globals.ToolResult) and stops
-		/// the exchange.
+		/// Logs a failed step of the tool exchange (the result is in Globals.ToolResult). What it
+		/// asks the user, and how a retry goes, is not in the source.
 		/// </summary>
 		private void CheckToolResult(object sender, EventArgs e, int step, bool retry)
 		{
 			SE.Log("ATC " + step.ToString() + ": " + Globals.ToolResult.ToString(), 1);
-			Globals.HandleEscape = !retry;
 		}
 
 		/// <summary>
-		/// A tool step of a job streamed over USB ended with the given result: it is handled like
-		/// a step of the tool exchange. False when the job goes on, so the controller is told to
-		/// continue.
+		/// A tool step of a job streamed over USB ended with the given result: it is logged like
+		/// a step of the tool exchange. False when the job goes on (no escape pending), so the
+		/// controller is told to continue.
 		/// </summary>
 		public bool AskForToolChange(object sender, EventArgs e, int result, bool retry)
 		{
@@ -268,8 +267,8 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The teach window's mode A button passes its click on; the main window keeps no state of
-		/// its own for the mode.
+		/// The teach window's mode A button passes its click on; what the main window does with it
+		/// is not in the source.
 		/// </summary>
 		public void TeachMode_Click(object sender, EventArgs e)
 		{
@@ -515,6 +514,9 @@ namespace RoutePro3000
 			MOspindleOnOff_4910.Enabled = false;
 		}
 
+		/// <summary>
+		/// The extra press button's step once its state is set; what it does is not in the source.
+		/// </summary>
 		private void FindToolbox(object sender, EventArgs e)
 		{
 		}
@@ -555,6 +557,9 @@ namespace RoutePro3000
 			SE.CmdStageEntry();
 		}
 
+		/// <summary>
+		/// The zoom slider sets the camera light mode; what a mode switches is not in the source.
+		/// </summary>
 		public void SetCameraLightMode(int mode)
 		{
 		}
@@ -919,8 +924,8 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The last layer row was deleted and the layer is already off the viewer: nothing is
-		/// left to set up.
+		/// The last layer row was deleted and the layer is already off the viewer; what it sets up
+		/// then is not in the source.
 		/// </summary>
 		public void SetupBaseGridsFromDB(object sender, EventArgs e)
 		{
@@ -960,7 +965,8 @@ namespace RoutePro3000
 		}
 
 		// Module licences (MyFeatures): the settings window hands each module's licence flag to
-		// the main window, which shows that module's part only when the flag is set.
+		// the main window, which shows that module's part only when the flag is set. The API,
+		// Wi-Fi, scripting and barcode modules have no part of the main window in the source.
 
 		public void EnableDocumentation(bool licensed) { ReportTab.Visible = licensed; }
 
