@@ -62,7 +62,7 @@ namespace RoutePro3000
 		private System.Globalization.CultureInfo resourceState;
 
 		/// <summary>
-		/// Nothing to prepare before the load steps; kept as the first step of the load.
+		/// The first step of the load; what it prepares is not in the source.
 		/// </summary>
 		private void ReplaceBuilder()
 		{
@@ -154,11 +154,12 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Sends the request in SE.IntReq (spindle or vacuum switch) to the machine.
+		/// Meant to send the raw I/O request in SE.IntReq ("BM0=", "BF0=", "AF0=": spindle or
+		/// vacuum switch) to the I/O module. They are not stage names, and the source does not
+		/// show how such a request is sent, so nothing is sent.
 		/// </summary>
 		private void AdvantechSpindleOnOff()
 		{
-			SE.CmdStageEntry();
 		}
 
 		/// <summary>
@@ -183,13 +184,13 @@ namespace RoutePro3000
 
 		/// <summary>
 		/// Sets the spindle speed slider and the speed sent to the machine; 0 also switches the
-		/// spindle button off.
+		/// spindle button off, first, so the slider's handler sends no spindle request.
 		/// </summary>
 		public void SetSpindle(int speed)
 		{
+			MOspindleOnOff_4910.Checked = speed != 0;
 			SpeedTrackBar_4911.Value = speed;
 			SE.CurrentSpindleSpeed = (byte)(speed & 0xff);
-			MOspindleOnOff_4910.Checked = speed != 0;
 		}
 
 		/// <summary>
@@ -232,19 +233,18 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// Logs a failed step of the tool exchange (the result is in Globals.ToolResult) and stops
-		/// the exchange.
+		/// Logs a failed step of the tool exchange (the result is in Globals.ToolResult). What it
+		/// asks the user, and how a retry goes, is not in the source.
 		/// </summary>
 		private void CheckToolResult(object sender, EventArgs e, int step, bool retry)
 		{
 			SE.Log("ATC " + step.ToString() + ": " + Globals.ToolResult.ToString(), 1);
-			Globals.HandleEscape = !retry;
 		}
 
 		/// <summary>
-		/// A tool step of a job streamed over USB ended with the given result: it is handled like
-		/// a step of the tool exchange. False when the job goes on, so the controller is told to
-		/// continue.
+		/// A tool step of a job streamed over USB ended with the given result: it is logged like
+		/// a step of the tool exchange. False when the job goes on (no escape pending), so the
+		/// controller is told to continue.
 		/// </summary>
 		public bool AskForToolChange(object sender, EventArgs e, int result, bool retry)
 		{
@@ -269,8 +269,8 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The teach window's mode A button passes its click on; the main window keeps no state of
-		/// its own for the mode.
+		/// The teach window's mode A button passes its click on; what the main window does with it
+		/// is not in the source.
 		/// </summary>
 		public void TeachMode_Click(object sender, EventArgs e)
 		{
@@ -530,6 +530,9 @@ namespace RoutePro3000
 			MOspindleOnOff_4910.Enabled = false;
 		}
 
+		/// <summary>
+		/// The extra press button's step once its state is set; what it does is not in the source.
+		/// </summary>
 		private void FindToolbox(object sender, EventArgs e)
 		{
 		}
@@ -570,8 +573,74 @@ namespace RoutePro3000
 			SE.CmdStageEntry();
 		}
 
+		/// <summary>
+		/// The zoom slider sets the camera light mode; what a mode switches is not in the source.
+		/// </summary>
 		public void SetCameraLightMode(int mode)
 		{
+		}
+
+		/// <summary>
+		/// The Run tab's Start: the window is locked for the run, the job queued for the board in
+		/// buffer mode (cmdBufferList) is sent and the board starts it; the end of the run
+		/// (hid_form) unlocks the window with EnableAfterRun. While a run goes on (step preview
+		/// keeps Start usable) the job is on the board already, so Start only starts it again,
+		/// as the repeat run does.
+		/// </summary>
+		private void Start_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (!Globals.RunInfoPanel)
+				{
+					DisableBeforeRun();
+					if (!Main.usb_hid.CalculateAndSendBlocks())
+					{
+						EnableAfterRun();
+						return;
+					}
+				}
+				Main.usb_hid.hid_start_process_click(sender, e);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// The Run tab's Pause: the board is told to pause the run.
+		/// </summary>
+		private void Pause_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Main.usb_hid.hid_pause_process_click(sender, e);
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// The Manual tab's chuck button: the tool changer's chuck toggle takes its state and
+		/// sends the chuck's open or close request.
+		/// </summary>
+		private void MOchuckOpenClose_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Main.ATCSettings.ChuckToggleATC_7918.Checked = MOchuckOpenClose.Checked;
+				Main.ATCSettings.ChuckToggleATC_7918.RaiseClick();
+			}
+			catch (Exception serr)
+			{
+				BitmapSet.SplitDisk(serr, this, sender, e);
+				throw;
+			}
 		}
 
 		/// <summary>
@@ -889,8 +958,8 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The last layer row was deleted and the layer is already off the viewer: nothing is
-		/// left to set up.
+		/// The last layer row was deleted and the layer is already off the viewer; what it sets up
+		/// then is not in the source.
 		/// </summary>
 		public void SetupBaseGridsFromDB(object sender, EventArgs e)
 		{
@@ -930,7 +999,8 @@ namespace RoutePro3000
 		}
 
 		// Module licences (MyFeatures): the settings window hands each module's licence flag to
-		// the main window, which shows that module's part only when the flag is set.
+		// the main window, which shows that module's part only when the flag is set. The API,
+		// Wi-Fi, scripting and barcode modules have no part of the main window in the source.
 
 		public void EnableDocumentation(bool licensed) { ReportTab.Visible = licensed; }
 

@@ -254,7 +254,7 @@ namespace RoutePro3000
             // 
             // ProjectTabGeneral_4300
             // 
-            this.ProjectTabGeneral_4300.Name = "ProjectTabGeneral_4300";
+            this.ProjectTabGeneral_4300.Name = "CreateTabNew"; // EnableOperations selects the project tab by this name
             this.ProjectTabGeneral_4300.Text = "General";
             this.ProjectTabGeneral_4300.Panel = this.ProjectTabGeneral_4300Panel;
             this.ProjectTabGeneral_4300Panel.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -813,16 +813,16 @@ namespace RoutePro3000
             this.MOspindleOnOff_4910.Name = "MOspindleOnOff_4910";
             this.MOspindleOnOff_4910.Text = "Spindle";
             this.MOspindleOnOff_4910.AutoCheckOnClick = true;
-            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.FreeQueue);
+            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.DisableDrive);
             this.SpeedTrackBar_4911.Name = "SpeedTrackBar_4911";
             this.SpeedTrackBar_4911.ValueChanged += new System.EventHandler(this.FreeQueue);
             this.tB_SpindleSpeed.Name = "tB_SpindleSpeed";
             this.VacuumCleaner.Name = "VacuumCleaner";
             this.VacuumCleaner.Text = "Vacuum off";
-            this.VacuumCleaner.Click += new System.EventHandler(this.DisableDrive);
             this.MOchuckOpenClose.Name = "MOchuckOpenClose";
             this.MOchuckOpenClose.Text = "Chuck";
             this.MOchuckOpenClose.AutoCheckOnClick = true;
+            this.MOchuckOpenClose.Click += new System.EventHandler(this.MOchuckOpenClose_Click);
             this.ATCtoolActive_4913.Name = "ATCtoolActive_4913";
             this.ATCtoolActive_4913.Text = "ATC";
             this.ATCtoolActive_4913.AutoCheckOnClick = true;
@@ -940,8 +940,10 @@ namespace RoutePro3000
             this.dockPortionButton.Click += new System.EventHandler(this.CloneDisk);
             this.Start_5303.Name = "Start_5303";
             this.Start_5303.Text = "Start";
+            this.Start_5303.Click += new System.EventHandler(this.Start_Click);
             this.Pause.Name = "Pause";
             this.Pause.Text = "Pause";
+            this.Pause.Click += new System.EventHandler(this.Pause_Click);
             this.YmaxButton_5371.Name = "YmaxButton_5371";
             this.YmaxButton_5371.Text = "Y max";
             this.YmaxButton_5371.AutoCheckOnClick = true;
