@@ -156,10 +156,12 @@ namespace RoutePro3000
 		/// <summary>
 		/// Meant to send the raw I/O request in SE.IntReq ("BM0=", "BF0=", "AF0=": spindle or
 		/// vacuum switch) to the I/O module. They are not stage names, and the source does not
-		/// show how such a request is sent, so nothing is sent.
+		/// show how such a request is sent, so nothing is sent; the request is taken off the
+		/// queue, so that no stage end reads it as a stage name.
 		/// </summary>
 		private void AdvantechSpindleOnOff()
 		{
+			SE.IntReq = "";
 		}
 
 		/// <summary>
@@ -622,6 +624,19 @@ namespace RoutePro3000
 			{
 				BitmapSet.SplitDisk(serr, this, sender, e);
 				throw;
+			}
+		}
+
+		/// <summary>
+		/// The spindle button: FreeQueue sends the spindle request with the slider's speed while
+		/// the button is on; switched off, DisableDrive sends the spindle-off request.
+		/// </summary>
+		private void MOspindleOnOff_Click(object sender, EventArgs e)
+		{
+			FreeQueue(sender, e);
+			if (!MOspindleOnOff_4910.Checked)
+			{
+				DisableDrive(sender, e);
 			}
 		}
 

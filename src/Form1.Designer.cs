@@ -813,7 +813,7 @@ namespace RoutePro3000
             this.MOspindleOnOff_4910.Name = "MOspindleOnOff_4910";
             this.MOspindleOnOff_4910.Text = "Spindle";
             this.MOspindleOnOff_4910.AutoCheckOnClick = true;
-            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.DisableDrive);
+            this.MOspindleOnOff_4910.Click += new System.EventHandler(this.MOspindleOnOff_Click);
             this.SpeedTrackBar_4911.Name = "SpeedTrackBar_4911";
             this.SpeedTrackBar_4911.ValueChanged += new System.EventHandler(this.FreeQueue);
             this.tB_SpindleSpeed.Name = "tB_SpindleSpeed";
