@@ -6406,7 +6406,6 @@ namespace RoutePro3000
     internal sealed class ImageManager {
 
         internal static void DetachCommand(string generatorList, bool sessionSet) { HPGLparser.ParseHPGLFile(generatorList, sessionSet); }
-        internal static System.Drawing.Bitmap GetBitmapByName(string generatorList) { return (System.Drawing.Bitmap)Properties.Resources.ResourceManager.GetObject(generatorList); }
     }
     internal sealed class OptionsHelper {
 

@@ -8,7 +8,7 @@ namespace AMS.Profile
 {
 	public class Config : Profile
 	{
-		public override string DefaultName
+		protected override string DefaultName
 		{
 			get { return DefaultFileName(".exe.config"); }
 		}

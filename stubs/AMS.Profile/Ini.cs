@@ -7,7 +7,7 @@ namespace AMS.Profile
 {
 	public class Ini : Profile
 	{
-		public override string DefaultName
+		protected override string DefaultName
 		{
 			get { return DefaultFileName(".ini"); }
 		}

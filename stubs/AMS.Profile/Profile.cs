@@ -23,7 +23,7 @@ namespace AMS.Profile
 			set { m_name = value ?? DefaultName; }
 		}
 
-		public abstract string DefaultName { get; }
+		protected abstract string DefaultName { get; }
 
 		protected string DefaultFileName(string extension)
 		{

@@ -7,7 +7,7 @@ namespace AMS.Profile
 {
 	public class Registry : Profile
 	{
-		public override string DefaultName
+		protected override string DefaultName
 		{
 			get { return "Software\\" + Application.CompanyName + "\\" + Application.ProductName; }
 		}

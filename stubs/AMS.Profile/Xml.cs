@@ -8,7 +8,7 @@ namespace AMS.Profile
 {
 	public class Xml : Profile
 	{
-		public override string DefaultName
+		protected override string DefaultName
 		{
 			get { return DefaultFileName(".xml"); }
 		}

@@ -67,8 +67,6 @@ namespace C1.Win.C1FlexGrid
 		public SelectionModeEnum SelectionMode { get; set; }
 		public ShowThemedHeadersEnum ShowThemedHeaders { get; set; }
 		public ShowSortPositionEnum ShowSortPosition { get; set; }
-		public bool ShowCellLabels { get; set; }
-		public bool ShowSort { get; set; }
 		public string StyleInfo { get; set; }
 		public VisualStyle VisualStyle { get; set; }
 
@@ -151,12 +149,6 @@ namespace C1.Win.C1FlexGrid
 			rows[row].Data[column] = value;
 			Invalidate();
 			return true;
-		}
-
-		public void SetCellImage(int row, int col, Image newImage)
-		{
-			rows[row].Images[cols[col]] = newImage;
-			Invalidate();
 		}
 
 		public void RemoveItem(int index)
@@ -485,12 +477,7 @@ namespace C1.Win.C1FlexGrid
 			{
 				g.FillRectangle(brush, bounds);
 			}
-			Image image;
-			rows[r].Images.TryGetValue(column, out image);
-			if (value is Image && image == null)
-			{
-				image = (Image)value;
-			}
+			Image image = value as Image;
 			if (image != null)
 			{
 				g.DrawImage(image, column.ImageAlign == ImageAlignEnum.CenterCenter ? bounds.X + (bounds.Width - image.Width) / 2 : bounds.X + 2, bounds.Y + (bounds.Height - image.Height) / 2, image.Width, image.Height);
@@ -499,7 +486,7 @@ namespace C1.Win.C1FlexGrid
 			{
 				ControlPaint.DrawCheckBox(g, bounds.X + (bounds.Width - 13) / 2, bounds.Y + (bounds.Height - 13) / 2, 13, 13, (bool)value ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
 			}
-			TextAlignEnum align = style != null && style.TextAlign.HasValue ? style.TextAlign.Value : fixedCell ? column.TextAlignFixed : column.TextAlign;
+			TextAlignEnum align = fixedCell ? column.TextAlignFixed : column.TextAlign;
 			using (StringFormat format = new StringFormat())
 			using (SolidBrush brush = new SolidBrush(fore))
 			{
@@ -507,16 +494,13 @@ namespace C1.Win.C1FlexGrid
 					: align <= TextAlignEnum.RightBottom ? StringAlignment.Far : value is string || value == null ? StringAlignment.Near : StringAlignment.Far;
 				format.LineAlignment = (StringAlignment)((int)align % 3);
 				format.Trimming = style != null ? style.Trimming : StringTrimming.None;
-				if (style == null || !style.WordWrap)
-				{
-					format.FormatFlags = StringFormatFlags.NoWrap;
-				}
+				format.FormatFlags = StringFormatFlags.NoWrap;
 				Rectangle textBounds = Rectangle.Inflate(bounds, -2, 0);
 				if (image != null && column.ImageAlign != ImageAlignEnum.CenterCenter)
 				{
 					textBounds = new Rectangle(textBounds.X + image.Width + 2, textBounds.Y, Math.Max(0, textBounds.Width - image.Width - 2), textBounds.Height);
 				}
-				g.DrawString(text, style != null && style.Font != null ? style.Font : Font, brush, textBounds, format);
+				g.DrawString(text, Font, brush, textBounds, format);
 			}
 			g.DrawLine(SystemPens.ControlDark, bounds.Left, bounds.Bottom - 1, bounds.Right - 1, bounds.Bottom - 1);
 			g.DrawLine(SystemPens.ControlDark, bounds.Right - 1, bounds.Top, bounds.Right - 1, bounds.Bottom - 1);

@@ -43,7 +43,6 @@ namespace C1.Win.C1FlexGrid
 	public class Row : RowCol
 	{
 		internal readonly Dictionary<Column, object> Data = new Dictionary<Column, object>();
-		internal readonly Dictionary<Column, Image> Images = new Dictionary<Column, Image>();
 	}
 
 	public class Column : RowCol
@@ -54,7 +53,7 @@ namespace C1.Win.C1FlexGrid
 			TextAlignFixed = TextAlignEnum.CenterCenter;
 		}
 
-		public string Name { get; set; }
+		internal string Name { get; set; }
 		public Type DataType { get; set; }
 		public bool AllowSorting { get; set; }
 		public Control Editor { get; set; }

@@ -13,13 +13,9 @@ namespace C1.Win.C1FlexGrid
 			Trimming = StringTrimming.None;
 		}
 
-		public string Name { get; internal set; }
 		public Color BackColor { get; set; }
 		public Color ForeColor { get; set; }
-		public Font Font { get; set; }
-		public TextAlignEnum? TextAlign { get; set; }
 		public StringTrimming Trimming { get; set; }
-		public bool WordWrap { get; set; }
 	}
 
 	public class CellStyleCollection
@@ -34,7 +30,6 @@ namespace C1.Win.C1FlexGrid
 		public CellStyle Add(string name)
 		{
 			CellStyle style = new CellStyle();
-			style.Name = name;
 			styles.Add(name, style);
 			return style;
 		}

@@ -317,7 +317,7 @@ namespace C1.C1Pdf
 			Size = size;
 		}
 
-		public SizeF Size { get; private set; }
+		internal SizeF Size { get; private set; }
 		public object Tag { get; set; }
 
 		internal void Draw(Action<XGraphics> draw)

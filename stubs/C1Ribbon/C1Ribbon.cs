@@ -194,8 +194,8 @@ namespace C1.Win.C1Ribbon
 			Image = image;
 		}
 
-		public string Key { get; private set; }
-		public Image Image { get; private set; }
+		internal string Key { get; private set; }
+		internal Image Image { get; private set; }
 	}
 
 	public class RibbonEventArgs : EventArgs

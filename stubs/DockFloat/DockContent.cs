@@ -11,7 +11,6 @@ namespace DockFloat.Docking
 			DockAreas = DockAreas.Float | DockAreas.DockLeft | DockAreas.DockRight | DockAreas.DockTop | DockAreas.DockBottom | DockAreas.Document;
 			CloseButton = true;
 			CloseButtonVisible = true;
-			AutoHidePortion = 0.25;
 			AllowEndUserDocking = true;
 			DockHandler = new DockContentHandler(this);
 		}
@@ -34,14 +33,13 @@ namespace DockFloat.Docking
 		}
 
 		private DockPanel dockPanel;
-		public DockState DockState { get; private set; }
+		internal DockState DockState { get; private set; }
 		public DockAreas DockAreas { get; set; }
 		public string TabText { get; set; }
 		public bool CloseButton { get; set; }
 		public bool CloseButtonVisible { get; set; }
 		/// <summary>Closing only hides the content, so it can be shown again.</summary>
 		public bool HideOnClose { get; set; }
-		public double AutoHidePortion { get; set; }
 		public bool AllowEndUserDocking { get; set; }
 
 		public void Show(DockPanel dockPanel)

@@ -36,8 +36,8 @@ namespace DockFloat.Docking
 		/// <summary>Size of a side's contents: up to 1 a share of the panel, above 1 pixels.</summary>
 		public double DockLeftPortion { get; set; }
 		public double DockRightPortion { get; set; }
-		public double DockTopPortion { get; set; }
-		public double DockBottomPortion { get; set; }
+		internal double DockTopPortion { get; set; }
+		internal double DockBottomPortion { get; set; }
 
 		/// <summary>allWindows also covers floating windows, which lay themselves out here.</summary>
 		public void SuspendLayout(bool allWindows)
@@ -50,17 +50,6 @@ namespace DockFloat.Docking
 			ResumeLayout(performLayout);
 		}
 
-		/// <summary>Stops laying out the contents until AttachLayoutEvents (the flag is the caller's setting).</summary>
-		public void DetachLayoutEvents(bool setting)
-		{
-			SuspendLayout();
-		}
-
-		public void AttachLayoutEvents()
-		{
-			ResumeLayout();
-		}
-
 		internal int SidePixels(double portion, int whole)
 		{
 			return portion > 1 ? (int)portion : (int)(portion * whole);
@@ -68,11 +57,6 @@ namespace DockFloat.Docking
 	}
 
 	public class DockContentCollection : System.Collections.ObjectModel.Collection<IDockContent>
-	{
-	}
-
-	/// <summary>A pane of a dock panel (the stand-in panel holds the contents directly).</summary>
-	public class DockPane : Panel
 	{
 	}
 }

@@ -16,7 +16,7 @@ namespace DockFloat.Docking
 			Form = form;
 		}
 
-		public Form Form { get; }
+		internal Form Form { get; }
 
 		public string TabText
 		{

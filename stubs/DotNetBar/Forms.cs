@@ -29,11 +29,6 @@ namespace DevComponents.DotNetBar
 			tabStrip.SendToBack();
 		}
 
-		public SubItemsCollection Tabs
-		{
-			get { return Items; }
-		}
-
 		public eLicenseStatus LicenseStatus { get; set; }
 
 		/// <summary>The selected tab: it shows checked and its panel alone is visible. Null leaves the selection.</summary>

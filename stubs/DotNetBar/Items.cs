@@ -183,12 +183,6 @@ namespace DevComponents.DotNetBar
 			set { Bar.Value = value; }
 		}
 
-		public int Minimum
-		{
-			get { return Bar.Minimum; }
-			set { Bar.Minimum = value; }
-		}
-
 		public int Maximum
 		{
 			get { return Bar.Maximum; }

@@ -16,9 +16,9 @@ namespace UsbHid
 			ProductId = pid;
 		}
 
-		public int VendorId { get; private set; }
-		public int ProductId { get; private set; }
-		public bool IsDeviceConnected { get; private set; }
+		internal int VendorId { get; private set; }
+		internal int ProductId { get; private set; }
+		internal bool IsDeviceConnected { get; private set; }
 
 		public event DataReceivedDelegate DataReceived;
 		public event ConnectedDelegate OnConnected;
@@ -43,7 +43,7 @@ namespace UsbHid
 			return IsDeviceConnected;
 		}
 
-		public void Disconnect()
+		internal void Disconnect()
 		{
 			IsDeviceConnected = false;
 		}

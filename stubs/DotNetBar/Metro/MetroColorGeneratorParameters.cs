@@ -12,7 +12,7 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
 			BaseColor = baseColor;
 		}
 
-		public Color CanvasColor { get; }
-		public Color BaseColor { get; }
+		internal Color CanvasColor { get; }
+		internal Color BaseColor { get; }
 	}
 }
