@@ -172,6 +172,9 @@ namespace RoutePro3000
                 StubSettings.DetachCommand(oa, ConfigSettings.DetachCommand(16184) != 0);
                 Layers2.SuspendRepaintViewer = ConfigSettings.DetachCommand(16188) != 0;
                 ProjectSet.DetachCommand(Main.Layerform2, sender, e);
+                // The table is saved before it is read back, as the layer table's add does, so the
+                // wizard's rows are what ReadLayerXML loads.
+                Main.Layerform2.WriteLayerXML(sender, e);
                 bool deleted = TreeNodeLoader.DetachCommand(Main.Layerform2, sender, e);
                 Layers2.SuspendRepaintViewer = ConfigSettings.DetachCommand(16192) != 0;
                 Method.DetachCommand(Main.MainForm, AssistantFactory.DetachCommand(StreamInvoker.DetachCommand(42521), VectorStack.DetachCommand(c1TextBox3), VectorStack.DetachCommand(c1TextBox1)));
