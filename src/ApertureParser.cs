@@ -285,7 +285,7 @@ namespace RoutePro3000
             {
                 // Fields 1, 2, 3 and 5 are read, so a header needs at least six '*'-separated
                 // fields.
-                if (ApertureLines.IndexOf("%") == 0 && Layo1)
+                if (ApertureLines.IndexOf("%") == 0 && Layo1 && ApertureLines.Split(new char[] { '*' }).Length >= 6)
                 {
                     SplitName = ApertureLines.Split(new char[] { '*' });
                     // This match is exact and case-sensitive, while the D-CODE tests below ignore
@@ -324,13 +324,13 @@ namespace RoutePro3000
                     this.cbLines.Items.Add(i.ToString());
                 }
                 this.gridApertures[this.gridApertures.Rows.Count - 1, 0] = (this.gridApertures.Rows.Count - 1).ToString();
-                // Fields fill columns 1 to 3 and wrap, so a fourth field overwrites column 1. For
-                // example, "a*b*c*d" gives d, b, c.
+                // Fields fill columns 1 to the last grid column and wrap, so a field past the last
+                // column overwrites column 1.
                 foreach (string ss in SplitName)
                 {
                     this.gridApertures[this.gridApertures.Rows.Count - 1, localRow] = ss.Trim();
                     localRow++;
-                    if (localRow > 3)
+                    if (localRow > this.gridApertures.Cols.Count - 1)
                     {
                         localRow = 1;
                     }
@@ -399,7 +399,7 @@ namespace RoutePro3000
         // Stops the reparse from adding row numbers to cbLines again.
         this.skip = true;
         this.ParseApertureFile(sender, e, this.lblSourceFile.Text, false);
-        this.skip = true;
+        this.skip = false;
         this.gridChecked.Rows.Count = 1;
         this.gridChecked.Rows.Count = cbLines.SelectedIndex;
         for (localRow = 1;
