@@ -31,7 +31,10 @@ namespace RoutePro3000
                 else
                 {
                     System.Windows.Forms.ComboBox positionBox = comboBoxCalibration;
-                    SymbolTable.DetachCommand(positionBox, AssistantDesigner.DetachCommand(positionBox) + ConfigSettings.DetachCommand(117832));
+                    if (AssistantDesigner.DetachCommand(positionBox) + ConfigSettings.DetachCommand(117832) < positionBox.Items.Count)
+                    {
+                        SymbolTable.DetachCommand(positionBox, AssistantDesigner.DetachCommand(positionBox) + ConfigSettings.DetachCommand(117832));
+                    }
                 }
                 System.Windows.Forms.NumericUpDown positionY = CmPosY_4941;
                 XmlFile.DetachCommand(CmPosX_4941, position = ActionInvoker.DetachCommand(VectorStack.DetachCommand(comboBoxCalibration)));
@@ -148,6 +151,10 @@ namespace RoutePro3000
                     DeploymentListDiskLayout.DetachCommand(lockTarget = this, ref lockTaken);
                     if (bkv != null)
                     {
+                        if (bkw != null)
+                        {
+                            bkw.Dispose();
+                        }
                         bkw = SymbolConverter.DetachCommand(bkv);
                         StreamInvokerDiskLayout.DetachCommand(TreeNodeQueue.DetachCommand(e), bkv, frameCorners, sourceRect, unit);
                         if (PageSet.DetachCommand(Main.MainForm.Start_5303) || (object)ReferenceHelper.DetachCommand(ViewConverter.DetachCommand(Main.MainForm.ribbonControl1), StreamInvoker.DetachCommand(60378)) != (object)ProcessOptions.DetachCommand(Main.MainForm.ribbonControl1))
