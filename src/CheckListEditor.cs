@@ -52,11 +52,12 @@ namespace RoutePro3000
 
             checkedListBox.Items.Clear();
             string text = value.ToString();
+            string[] parts = text.Split(new string[] { StreamInvoker.DetachCommand(34305) }, StringSplitOptions.None);
             foreach(string item in this.items)
             {
-                // Matching is by substring, so an item whose text appears anywhere in the current
-                // value starts checked.
-                CheckState state = text.Contains(item) ? CheckState.Checked : CheckState.Unchecked;
+                // Matching is by whole entry, so an item starts checked only when it equals one of
+                // the separated entries of the current value.
+                CheckState state = Array.IndexOf(parts, item) >= 0 ? CheckState.Checked : CheckState.Unchecked;
                 this.checkedListBox.Items.Add(item, state);
             }
 
