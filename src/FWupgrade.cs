@@ -234,6 +234,7 @@ public class FWupgrade : C1.Win.C1Ribbon.C1RibbonForm
             if (DeploymentEventArgs.DetachCommand(this, ConfigSettings.DetachCommand(86796), ConfigSettings.DetachCommand(86800)) > ConfigSettings.DetachCommand(86804))
             {
                 ControlConverter.DetachCommand(this);
+                return;
             }
 
             // These four boxes must be filled before the timer ticks, because the tick compares
