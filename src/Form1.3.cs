@@ -141,6 +141,8 @@ namespace RoutePro3000
 					}
 					DoTraceTime(2); AdvantechSpindleOnOff();
 
+					this.Invoke((MethodInvoker)delegate
+					{
 					// Update spindle speed
 					tB_SpindleSpeed.Value = 0;
 					Pbar1.Value = 0;
@@ -153,6 +155,7 @@ namespace RoutePro3000
 					SpeedTrackBar_4911.Enabled = true;
 					Main.ATCSettings.c1StatusBar1.Enabled = true;
 					ATCtoolActive_4913.Enabled = true;
+					});
 
 					if (Globals.RouteProAPI)
 					{
@@ -174,7 +177,7 @@ namespace RoutePro3000
 					}
 				}
 			}
-			catch (System.Exception x) { x.StackTrace.ToString(); }
+			catch (System.Exception x) { MessageBox.Show(" Spindle/vacuum off: " + x.Message, MESSAGES.ToString() ?? default(string), MessageBoxButtons.OK, MessageBoxIcon.Error); }
 		}
 		/// <summary>
 		/// Both overloads pass null EventArgs.
