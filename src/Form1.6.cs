@@ -335,7 +335,10 @@ namespace RoutePro3000
 					string text = Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoActivateATC"), 
 						User.ValueForKey(191, Globals.UsrData, true), System.Windows.Forms.MessageBoxButtons.OKCancel, 
 						MessageBoxExIcon.Question, 18000, false, false);
-					this.Init_LaserAlign(generatorList, sessionSet);
+					if (text == "OK")
+					{
+						this.Init_LaserAlign(generatorList, sessionSet);
+					}
 				}
 				else
 				{
@@ -410,14 +413,13 @@ namespace RoutePro3000
 			object[] args = null;
 			try
 			{
-				// Any other thread is marshalled onto the UI thread. That caller always gets an
-				// empty string back, never the dialog result.
+				// Any other thread is marshalled onto the UI thread. That caller gets the dialog
+				// result back.
 				if (this.CBselectProcessLayer_5306.InvokeRequired)
 				{
 					method = new Form1.Options(this.NewMsgBox);
 					args = new object[] { text, caption, buttons, icon, Timer, Chuck, WiFi };
-					base.Invoke(method, args);
-					return "";
+					return (string)base.Invoke(method, args);
 				}
 				// WiFi is forced to false, so the remote always receives false for it, whatever
 				// the caller passed.
