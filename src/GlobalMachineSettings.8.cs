@@ -515,6 +515,7 @@ namespace RoutePro3000
 					catch (Exception ex)
 					{
 						copyError = ex;
+						FunctionInvoker.DetachCommand(PathQueue.DetachCommand(StreamInvoker.DetachCommand(30092), DiskQueue.DetachCommand(copyError)), ConfigSettings.DetachCommand(6596));
 					}
 				}
 			}
@@ -553,6 +554,7 @@ namespace RoutePro3000
 				catch (Exception ex)
 				{
 					copyError = ex;
+					MessageBox.Show(copyError.Message);
 				}
 			}
 			catch (Exception ex)
@@ -702,6 +704,7 @@ namespace RoutePro3000
 				catch (Exception ex)
 				{
 					copyError = ex;
+					MessageBox.Show(copyError.Message);
 				}
 			}
 			catch (Exception ex)
