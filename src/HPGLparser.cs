@@ -456,7 +456,7 @@ namespace RoutePro3000
                             x4 = (ValueX + ArcRadius * (float)(Math.Cos(Angle)));
                             y4 = (ValueY + ArcRadius * (float)(Math.Sin(Angle)));
 
-                            for (i = ConfigSettings.DetachCommand(97292); i < (Count - ConfigSettings.DetachCommand(97304)); i += ConfigSettings.DetachCommand(97300))
+                            for (i = ConfigSettings.DetachCommand(97292); i < (Count + ConfigSettings.DetachCommand(97152)); i += ConfigSettings.DetachCommand(97300))
                             {
 
                                 x4 = (ValueX + ArcRadius * (float)(Math.Cos(Angle)));
