@@ -757,7 +757,11 @@ namespace RoutePro3000
 									{
 										if(Convert.ToString(_flex[row, _SearchCol]) == lookupKey)
 										{
-											if(parts[2] == "-") break;
+											if(parts[2] == "-")
+											{
+												found = true;
+												break;
+											}
 
 											oldText = Convert.ToString(_flex[row, _TextCol]);
 											newText = Convert.ToString(parts[2]);
@@ -895,6 +899,7 @@ namespace RoutePro3000
 					}
 					else
 					{
+						log.Close();
 						return;
 					}
 				}
@@ -907,6 +912,7 @@ namespace RoutePro3000
 					                     0,
 					                     false,
 					                     false);
+					log.Close();
 					return;
 				}
 
