@@ -266,7 +266,7 @@ namespace RoutePro3000
         private void flex_MouseDown(object sender, MouseEventArgs e)
         {
             // Hyperlinks are followed only while the hand cursor is showing.
-            if (this.Cursor == Cursors.Hand)
+            if (this.flex.Cursor == Cursors.Hand)
             {
                 hti = this.flex.HitTest(e.X, e.Y);
                 if (hti.Type == C1.Win.C1FlexGrid.HitTestTypeEnum.Cell)
@@ -304,7 +304,10 @@ namespace RoutePro3000
         private void btnRemoveRow_Click(object sender, EventArgs e)
         {
             RowCollection rows = this.flex.Rows;
-            rows.Count = rows.Count - 1;
+            if (rows.Count > rows.Fixed)
+            {
+                rows.Count = rows.Count - 1;
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -329,6 +332,10 @@ namespace RoutePro3000
             XmlDocument doc = new XmlDocument();
             // With no resolver, external DTDs and entities in the file are not fetched.
             doc.XmlResolver = null;
+            if (!File.Exists("Layers.xml"))
+            {
+                return;
+            }
             doc.Load("Layers.xml");
             XmlNode node = doc.SelectSingleNode("Layers");
             // Reads the first child of the Layers root, which is the element written by
