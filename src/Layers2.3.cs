@@ -39,9 +39,9 @@ namespace RoutePro3000
                         ww = this._flex.Styles.Add("LayerColor" + e.Row);
                     }
 
-                    if ((e.Text == "3") || (e.Text == "4"))
+                    strV = e.Text.Split(new char[] { ':', '(' });
+                    if (((e.Text == "3") || (e.Text == "4")) && (strV.Length > 5))
                     {
-                        strV = e.Text.Split(new char[] { ':', '(' });
                         g = e.Graphics;
 
                         b = new SolidBrush(Color.FromArgb(
