@@ -23,6 +23,8 @@ namespace RoutePro3000
             {
                 if (Settings2.Default.ProductFile == "")
                 {
+                    Main.MainForm.AttachDockingPaneEvents();
+                    Main.MainForm.dockPanel.AttachLayoutEvents();
                     return Settings2.Default.ImportShow2Files;
                 }
 
@@ -44,6 +46,7 @@ namespace RoutePro3000
                     TemplateFilename = "";
                     Main.MainForm.AttachDockingPaneEvents();
                     Main.MainForm.dockPanel.AttachLayoutEvents();
+                    AttachToolboxEvents();
                     SuspendRepaintViewer = Settings2.Default.ImportShow2Layers;
                     return false;
                 }
@@ -56,6 +59,7 @@ namespace RoutePro3000
                     string VIAdrills = Main.LT.GetEnglishString("Are you sure you want to use VIA drills as fixed tools?");
                     MessageBoxEx.Show(Main.MainForm, VIAdrills, "RoutePro", MessageBoxButtons.YesNo, MessageBoxExIcon.Question, 0, false, false);
                     Main.MainForm.dockPanel.AttachLayoutEvents();
+                    AttachToolboxEvents();
                     SuspendRepaintViewer = Settings2.Default.ImportShow2Layers;
                     Main.MainForm.AttachDockingPaneEvents();
                     return false;
