@@ -142,7 +142,7 @@ namespace RoutePro3000
         this.num_ImageCenterX.Hexadecimal = true;
         this.num_ImageCenterX.Location = new System.Drawing.Point(6, 181);
         this.num_ImageCenterX.Maximum = new decimal(new int[] {
-            300,
+            255,
             0,
             0,
             0});
@@ -344,7 +344,7 @@ namespace RoutePro3000
         if (FID > 0)
         {
           FID -= 1;
-          bar.Value = bar.Value + 1;
+          bar.PerformStep();
           // CCDdirectTestCmd is the stage that sends SE.CCDTestCmd; like the main window's
           // requests, the entry ends with the queue's separator.
           SE.IntReq = "CCDdirectTestCmd=";
@@ -352,7 +352,8 @@ namespace RoutePro3000
           Application.DoEvents();
           // The timer is re-armed only after the request is posted, so at most one tick is
           // pending.
-          timer1.Enabled = true;
+          if (SE.TestMode)
+            timer1.Enabled = true;
           return;
         }
         timer1.Enabled = false;
