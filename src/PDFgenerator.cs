@@ -434,11 +434,12 @@ namespace RoutePro3000
 				tableOfContents.Add(new string[] { buffer3, heading, localTag });
 			}
 			StepProgress();
-			// The group number only advances after a group drawn with the ".1" suffix, and then by
-			// 2. For example, 1 with ".1" gives "1.1.Name" and leaves 3.
-			if (groupSuffix.Contains(".1"))
+			// The group number advances after every group except one drawn with the ".1" suffix,
+			// so the ".2" table that follows shares its number. For example, 1 with ".1" gives
+			// "1.1.Name", its table "1.2.Name", and leaves 2.
+			if (!groupSuffix.Contains(".1"))
 			{
-				groupNumber += 2;
+				groupNumber += 1;
 			}
 		}
 
@@ -1470,8 +1471,10 @@ namespace RoutePro3000
 					Process.Start(fileName);
 				}
 			}
-			catch (Exception)
+			catch (Exception saveObj)
 			{
+				Program.WriteLog("Error: " + Convert.ToString(saveObj), 0);
+				MessageBox.Show(saveObj.Message);
 			}
 		}
 
@@ -1513,7 +1516,7 @@ namespace RoutePro3000
 				CreatePDFofGlobalParameters(sender, e);
 			}
 			// The form closes after saving, and also when the save fails, since FinishDocument
-			// swallows that error.
+			// only logs and shows that error.
 			Close();
 		}
 
@@ -1635,6 +1638,7 @@ namespace RoutePro3000
 			// The picture always starts 30 below the top of the content area, wherever the group
 			// heading ended.
 			imageArea.Y = imageArea.Y + 30;
+			imageArea.Height = imageArea.Height - 30;
 			paintRect.Width = rememberedWidth;
 
 			// The scale is worked out once, from the widest and tallest of all parts, and reused
@@ -1665,7 +1669,7 @@ namespace RoutePro3000
 			imageRect.Height = (int)(flexImage.Height * scaling);
 
 			c1PdfDocument1.DrawImage(flexImage, imageRect);
-			paintRect.Y = imageRect.Height;
+			paintRect.Y = imageRect.Bottom;
 		}
 	}
 }
