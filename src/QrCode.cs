@@ -1352,7 +1352,7 @@ namespace RoutePro3000
             {
                 printPreview.UseAntiAlias = true;
 
-                if (cbZoom.SelectedIndex == 0)
+                if (cbZoom.SelectedIndex <= 0)
                 {
                     // 
                     // Fit preview to the control
@@ -1366,8 +1366,8 @@ namespace RoutePro3000
                     // 
                     printPreview.AutoZoom = false;
                     // The zoom factor is the item index, not the item text: index 1 gives 1.0, 2
-                    // gives 2.0 and 3 gives 3.0. Every index other than 0 lands here, including -1
-                    // when nothing is selected.
+                    // gives 2.0 and 3 gives 3.0. Only indexes above 0 land here; -1, when nothing
+                    // is selected, fits the preview like index 0.
                     printPreview.Zoom = (float)cbZoom.SelectedIndex;
                 }
 
