@@ -102,7 +102,7 @@ namespace RoutePro3000
 						g.CopyFromScreen(SourcePoint, DestinationPoint, SelectionRectangle.Size);
 						if (showCursor) 
 						{
-							rect = new Rectangle(curPos, curSize);
+							rect = new Rectangle(new Point(curPos.X - SourcePoint.X + DestinationPoint.X - Cursor.Current.HotSpot.X, curPos.Y - SourcePoint.Y + DestinationPoint.Y - Cursor.Current.HotSpot.Y), Cursor.Current.Size);
 							Cursor.Current.Draw(g, rect);
 						}
 
@@ -151,9 +151,10 @@ namespace RoutePro3000
 				}
 				catch (Exception bitmap_ex)
 				{
-					// Errors from drawing or saving stop here and are not rethrown, so the caller
-					// gets no exception even when no file was written.
+					// Errors from drawing or saving are kept in ex and rethrown, so the outer catch
+					// logs them and the caller sees the failure.
 					ex = bitmap_ex;
+					throw;
 				}
 				finally
 				{   // free bitmap memory
