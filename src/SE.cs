@@ -202,6 +202,7 @@ namespace RoutePro3000
 		public static int cnt;
 		private static short FCaddress;
 		private static byte CRC;
+		private static int flashFrameStart;
 		public static bool FirmGradeOK = ConfigSettings.DetachCommand(130952) != 0;
 		public static float DCF = ConfigSettings.btr(130956);
 		public static float XCF = ConfigSettings.btr(130960);
@@ -1197,6 +1198,7 @@ namespace RoutePro3000
 				// 0x25, is the byte appended after the data.
 				CRC = (byte)(CommandInfoDiskLayout.DetachCommand(FCaddress) ^ DockingPaneDictionaryDiskLayout.DetachCommand(FCaddress));
 				cnt += ConfigSettings.DetachCommand(126672);
+				flashFrameStart = iFlashloop;
 				// The loop count is fixed for every frame. While the image lasts, bytes come from
 				// BuilderInvoker.bgo at iFlashloop. After it runs out, pad bytes are written only
 				// while cnt is under the limit checked below, so the remaining passes may write
@@ -1304,9 +1306,10 @@ namespace RoutePro3000
 				{
 					errcnt += ConfigSettings.DetachCommand(126804);
 					// This steps iFlashloop back so the retry resends the same image bytes. The
-					// step must equal the number of image bytes one frame takes. Together with the
+					// step must equal the number of image bytes a full frame takes; a partly
+					// filled last frame goes back only to its own start. Together with the
 					// unchanged FCaddress, that makes the retry an exact copy of the failed frame.
-					iFlashloop -= ConfigSettings.DetachCommand(126808);
+					iFlashloop = Math.Max(iFlashloop - ConfigSettings.DetachCommand(126808), flashFrameStart);
 					ComPortSettings.str1 = string.Empty;
 				}
 				else
@@ -2676,6 +2679,9 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129696) != 0);
 				if (!Globals.NewCCDtype)
 				{
+					CurrStage = string.Empty;
+					NextStage = string.Empty;
+					ProjectLoaderDiskLayout.DetachCommand();
 					return;
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179135), ConfigSettings.DetachCommand(129700));
@@ -2700,6 +2706,9 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129756) != 0);
 				if (!Globals.NewCCDtype)
 				{
+					CurrStage = string.Empty;
+					NextStage = string.Empty;
+					ProjectLoaderDiskLayout.DetachCommand();
 					return;
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179191), ConfigSettings.DetachCommand(129760));
