@@ -529,6 +529,7 @@ namespace RoutePro3000
                     }
                     catch (Exception ex)
                     {
+                        result = DialogResult.None;
                         MessageBox.Show("\r\n" + ex.Message);
                     }
                 }
@@ -549,6 +550,7 @@ namespace RoutePro3000
                     }
                     catch (Exception ex)
                     {
+                        result = DialogResult.None;
                         MessageBox.Show("\r\n" + ex.Message);
                     }
                 }
