@@ -54,7 +54,7 @@ namespace RoutePro3000
                     for (int i = 0; i < Globals.nToolBoxCnt; i++)
                     {
                         // A missing ToolsFormN element leaves that slot's existing panel as it is.
-                        if (node.SelectSingleNode("ToolsForm" + i.ToString()) == null)
+                        if (doc.SelectSingleNode("utility/ToolBox/ToolsForm" + i.ToString()) == null)
                             continue;
                         string strToolBoxNode = "ToolsForm" + i.ToString();
                         node = doc.SelectSingleNode("utility");
@@ -91,9 +91,9 @@ namespace RoutePro3000
                         {
                             collectioneditor2.SelectedItemIndex = int.Parse(nodeCollection.SelectSingleNode("SelectedItemIndex").InnerText.Trim());
                         }
-                        // The count of Collection elements limits how many ItemN children of the
-                        // first Collection are read. A missing ItemN is skipped.
-                        for (nCollectionIndex = 0; nCollectionIndex < nCollectionCount; nCollectionIndex++)
+                        // The child count of the first Collection limits how many ItemN children
+                        // of it are read. A missing ItemN is skipped.
+                        for (nCollectionIndex = 0; nodeCollection != null && nCollectionIndex < nodeCollection.ChildNodes.Count; nCollectionIndex++)
                         {
                             if (nodeCollection.SelectNodes("Item" + nCollectionIndex.ToString()) == null || nodeCollection.SelectNodes("Item" + nCollectionIndex.ToString()).Count <= 0)
                                 continue;
