@@ -280,7 +280,7 @@ namespace RoutePro3000
         currentLayer = VectorAttribute.DetachCommand();
         
         // This is plain double division. If deltaX is zero the ratio is infinite, and if both
-        // deltas are zero it is NaN, which then carries into rotationAngle.
+        // deltas are zero it is NaN, in which case rotationAngle is set so no rotation is applied.
         deltaY = (double)LineType.DetachCommand(ref sessionSet) - (double)(float)LineType.DetachCommand(ref bfq); 
         deltaX = (double)VectorInvoker.DetachCommand(ref sessionSet) - (double)(float)VectorInvoker.DetachCommand(ref bfq);
         sourceAngle = ToDegrees(ActivityService.DetachCommand(deltaY / deltaX));
@@ -296,6 +296,8 @@ namespace RoutePro3000
         originX = VectorInvoker.DetachCommand(ref bfq) + (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bfs));
         originY = LineType.DetachCommand(ref bfq) - (int)ActivatorAdapter.DetachCommand((float)DialogTable.DetachCommand(bft));
         rotationAngle = targetAngle - sourceAngle;
+        if (double.IsNaN(rotationAngle))
+          rotationAngle = ConfigSettings.bts(107808);
 
         // Each grid row names a layer. ConditionSettings makes it current, because the helpers
         // below act on the current layer.
