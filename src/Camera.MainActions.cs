@@ -140,7 +140,7 @@ namespace RoutePro3000
         /// The same computed value goes to both CmPosX and CmPosY. It is assigned inside the first
         /// call so the catch can report it. It stays zero if the read fails before the assignment.
         /// </summary>
-        private void ListLine(object generatorList, EventArgs sessionSet)
+        private void comboBoxCalibration_TextChanged(object generatorList, EventArgs sessionSet)
         {
             decimal position = default(decimal);
             try
@@ -155,7 +155,7 @@ namespace RoutePro3000
             }
         }
 
-        private void SortXmlFile(object generatorList, MouseEventArgs sessionSet)
+        private void CmPosX_4941_MouseUp(object generatorList, MouseEventArgs sessionSet)
         {
             try
             {
@@ -168,7 +168,7 @@ namespace RoutePro3000
             }
         }
 
-        private void HideToolbox(object generatorList, MouseEventArgs sessionSet)
+        private void CmPosY_4941_MouseUp(object generatorList, MouseEventArgs sessionSet)
         {
             try
             {
@@ -198,7 +198,7 @@ namespace RoutePro3000
         /// Rebuilds the camera list and selects a camera. The list is cleared and bku prepared
         /// before enumeration, so the combo box holds only cameras from this pass.
         /// </summary>
-        private void ProcessStub(object generatorList, EventArgs sessionSet)
+        private void CameraForm_Shown(object generatorList, EventArgs sessionSet)
         {
             Camera camera = null;
             IEnumerator<Camera> enumerator = null;
@@ -256,13 +256,13 @@ namespace RoutePro3000
                 }
                 Globals.Camerafound = ConfigSettings.DetachCommand(119316) != 0;
                 GetStartWaardes();
-                PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
-                NodeTable.SplitDisk(pictureBoxOverlay, new PaintEventHandler(DetachCommand));
-                ReplaceBuilder(generatorList, sessionSet);
+                PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, new PaintEventHandler(pictureBoxOverlay_Paint));
+                NodeTable.SplitDisk(pictureBoxOverlay, new PaintEventHandler(pictureBoxOverlay_Paint));
+                CBresolution_SelectedIndexChanged(generatorList, sessionSet);
                 // "as" yields null when the event args are not MouseEventArgs, and then null is
                 // what these two handlers receive.
-                HideToolbox(generatorList, sessionSet as MouseEventArgs);
-                RemoveDrive(generatorList, sessionSet as MouseEventArgs);
+                CmPosY_4941_MouseUp(generatorList, sessionSet as MouseEventArgs);
+                pictureBoxOverlay_MouseMove(generatorList, sessionSet as MouseEventArgs);
                 TestPage();
             }
             catch (Exception ex)
@@ -380,7 +380,7 @@ namespace RoutePro3000
             }
         }
 
-        private void DetachCommand(object generatorList, PreviewKeyDownEventArgs sessionSet)
+        private void CameraForm_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
         {
             try
             {
@@ -397,7 +397,7 @@ namespace RoutePro3000
         /// Repeats the tail of the click handler without updating bji. It ends by setting bkz where
         /// the click handler sets bla.
         /// </summary>
-        private void ExitGroup(object generatorList, EventArgs sessionSet)
+        private void CalDist_Click(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -419,7 +419,7 @@ namespace RoutePro3000
         /// Records bjp and the two click values in bjz, but only under the same MouseMovInCam and
         /// ribbon condition used by the click guards.
         /// </summary>
-        private void RemoveDrive(object generatorList, MouseEventArgs sessionSet)
+        private void pictureBoxOverlay_MouseMove(object generatorList, MouseEventArgs sessionSet)
         {
             try
             {
@@ -440,7 +440,7 @@ namespace RoutePro3000
             }
         }
 
-        private void BuildBitmap(object generatorList, EventArgs sessionSet)
+        private void pictureBoxOverlay_MouseLeave(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -456,7 +456,7 @@ namespace RoutePro3000
         /// <summary>
         /// The pictureBox2 call runs on every call. Only the second call is guarded.
         /// </summary>
-        private void TestRegistry(object generatorList, EventArgs sessionSet)
+        private void pictureBoxOverlay_MouseEnter(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -479,7 +479,7 @@ namespace RoutePro3000
         /// <summary>
         /// Sets blj and vsw_4922 before CalDist is given its new value.
         /// </summary>
-        private void CleanMethod(object generatorList, EventArgs sessionSet)
+        private void CameraForm_Deactivate(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -494,7 +494,7 @@ namespace RoutePro3000
             }
         }
 
-        private void FormatResource(object generatorList, EventArgs sessionSet)
+        private void buttonOptions_Click(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -509,7 +509,7 @@ namespace RoutePro3000
             }
         }
 
-        private void SaveAspect(object generatorList, EventArgs sessionSet)
+        private void buttonScale_Click(object generatorList, EventArgs sessionSet)
         {
             try
             {

@@ -188,7 +188,7 @@ namespace RoutePro3000
             // Each of the three camera buttons gets its own handler through StreamInfo:
             // HideOutline here, AllocateVector and ConnectDockingPane below. All three also share
             // CleanFile through AddinInvoker.
-            StreamInfo.DetachCommand(buttonX3, new System.EventHandler(HideOutline));
+            StreamInfo.DetachCommand(buttonX3, new System.EventHandler(buttonX3_Click));
             // CleanFile is bound through AddinInvoker to most controls in this window, so any
             // change to CleanFile affects all of them. The sender is the only thing that tells
             // them apart.
@@ -201,7 +201,7 @@ namespace RoutePro3000
             StubList.DetachCommand(btnResetCamera, new System.Drawing.Size(ConfigSettings.DetachCommand(115096), ConfigSettings.DetachCommand(115100)));
             BookmarkSet.DetachCommand(btnResetCamera, (DevComponents.DotNetBar.eDotNetBarStyle)ConfigSettings.DetachCommand(115104));
             ViewDesigner.DetachCommand(btnResetCamera, ConfigSettings.DetachCommand(115108));
-            StreamInfo.DetachCommand(btnResetCamera, new System.EventHandler(AllocateVector));
+            StreamInfo.DetachCommand(btnResetCamera, new System.EventHandler(btnResetCamera_Click));
             AddinInvoker.DetachCommand(btnResetCamera, new System.EventHandler(CleanFile));
             ClientProvider.DetachCommand(button2, (AccessibleRole)ConfigSettings.DetachCommand(115112));
             MethodSerializer.DetachCommand(button2, (DevComponents.DotNetBar.eButtonColor)ConfigSettings.DetachCommand(115116));
@@ -211,7 +211,7 @@ namespace RoutePro3000
             StubList.DetachCommand(button2, new System.Drawing.Size(ConfigSettings.DetachCommand(115128), ConfigSettings.DetachCommand(115132)));
             BookmarkSet.DetachCommand(button2, (DevComponents.DotNetBar.eDotNetBarStyle)ConfigSettings.DetachCommand(115136));
             ViewDesigner.DetachCommand(button2, ConfigSettings.DetachCommand(115140));
-            StreamInfo.DetachCommand(button2, new System.EventHandler(ConnectDockingPane));
+            StreamInfo.DetachCommand(button2, new System.EventHandler(button2_Click));
             AddinInvoker.DetachCommand(button2, new System.EventHandler(CleanFile));
             FormSet.DetachCommand(pictureBoxCamera, ResourceProviderDiskLayout.DetachCommand());
             MenuSettings.DetachCommand(pictureBoxCamera, new System.Drawing.Point(ConfigSettings.DetachCommand(115144), ConfigSettings.DetachCommand(115148)));
@@ -289,7 +289,7 @@ namespace RoutePro3000
             SymbolScope.DetachCommand(toolTip, PnlColor_4936, StreamInvoker.DetachCommand(166538));
             // PnlColor_4936 is the only control with both a StreamInfo handler, ListWindow, and a paint
             // handler.
-            StreamInfo.DetachCommand(PnlColor_4936, new System.EventHandler(ListWindow));
+            StreamInfo.DetachCommand(PnlColor_4936, new System.EventHandler(PnlColor_4936_Click));
             // The paint handler is DrawHandler, the paint-specific overload: it rebuilds the overlay
             // geometry with the panel's colour. SplitDisk is bound at comboBoxCameras_4918 as an
             // EventHandler and on the form as a KeyEventHandler; its (object, EventArgs) overload
@@ -572,7 +572,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116112));
             Page.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116116));
             // ShowTreeNode is bound only here, so vsw_4922 is its only sender.
-            ToolbarTreeDiskLayout.DetachCommand(vsw_4922, new System.EventHandler(ShowTreeNode));
+            ToolbarTreeDiskLayout.DetachCommand(vsw_4922, new System.EventHandler(vsw_4922_ValueChanged));
             AddinInvoker.DetachCommand(vsw_4922, new System.EventHandler(CleanFile));
             MenuSettings.DetachCommand(CBcameraFlipY_4920, new System.Drawing.Point(ConfigSettings.DetachCommand(116120), ConfigSettings.DetachCommand(116124)));
             PackageAttribute.DetachCommand(CBcameraFlipY_4920, StreamInvoker.DetachCommand(167226));
@@ -600,7 +600,7 @@ namespace RoutePro3000
             StubList.DetachCommand(comboBoxCameras_4918, new System.Drawing.Size(ConfigSettings.DetachCommand(116180), ConfigSettings.DetachCommand(116184)));
             ViewDesigner.DetachCommand(comboBoxCameras_4918, ConfigSettings.DetachCommand(116188));
             Method.DetachCommand(comboBoxCameras_4918, StreamInvoker.DetachCommand(167431));
-            DirectoryEditorDiskLayout.DetachCommand(comboBoxCameras_4918, new System.EventHandler(SplitDisk));
+            DirectoryEditorDiskLayout.DetachCommand(comboBoxCameras_4918, new System.EventHandler(comboBoxCameras_4918_DropDown));
             // comboBoxCameras_4918 carries three handlers: SplitDisk,
             // comboBoxCameras_SelectedIndexChanged and CleanFile. All three are bound here on the
             // same control.
@@ -632,7 +632,7 @@ namespace RoutePro3000
             BookmarkSet.DetachCommand(CalDist, (DevComponents.DotNetBar.eDotNetBarStyle)ConfigSettings.DetachCommand(116244));
             ViewDesigner.DetachCommand(CalDist, ConfigSettings.DetachCommand(116248));
             // ExitGroup is bound only to CalDist.
-            StreamInfo.DetachCommand(CalDist, new System.EventHandler(ExitGroup));
+            StreamInfo.DetachCommand(CalDist, new System.EventHandler(CalDist_Click));
             DialogSettings.DetachCommand(nextCaption, ConfigSettings.DetachCommand(116252) != 0);
             MenuSettings.DetachCommand(nextCaption, new System.Drawing.Point(ConfigSettings.DetachCommand(116256), ConfigSettings.DetachCommand(116260)));
             PackageAttribute.DetachCommand(nextCaption, StreamInvoker.DetachCommand(40506));
@@ -775,7 +775,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(comboBoxCalibration, ConfigSettings.DetachCommand(116680));
             Method.DetachCommand(comboBoxCalibration, StreamInvoker.DetachCommand(16166));
             // ListLine is bound only here, so comboBoxCalibration is its only sender.
-            ComponentStream.DetachCommand(comboBoxCalibration, new System.EventHandler(ListLine));
+            ComponentStream.DetachCommand(comboBoxCalibration, new System.EventHandler(comboBoxCalibration_TextChanged));
             CommandSet.DetachCommand(CmPosY_4941, ConfigSettings.DetachCommand(116684));
             PageSettings.DetachCommand(CmPosY_4941, Connection.DetachCommand());
             bits = new int[ConfigSettings.DetachCommand(116688)];
@@ -794,7 +794,7 @@ namespace RoutePro3000
             FunctionStream.DetachCommand(CmPosY_4941, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116740));
             // This is the mouse binding of HideToolbox. If no overload takes MouseEventArgs, it
             // falls back to the (object, EventArgs) one that the flip boxes use.
-            DialogDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(HideToolbox));
+            DialogDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(CmPosY_4941_MouseUp));
             CommandSet.DetachCommand(CmPosX_4941, ConfigSettings.DetachCommand(116744));
             PageSettings.DetachCommand(CmPosX_4941, Connection.DetachCommand());
             bits = new int[ConfigSettings.DetachCommand(116748)];
@@ -814,7 +814,7 @@ namespace RoutePro3000
             // SortXmlFile is bound here as a MouseEventHandler and to checkBoxCameraFPSLimit as an
             // EventHandler. It can therefore be raised by either control, with mouse data only
             // when CmPosX_4941 is the sender.
-            DialogDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(SortXmlFile));
+            DialogDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(CmPosX_4941_MouseUp));
             DialogSettings.DetachCommand(filterCache, ConfigSettings.DetachCommand(116804) != 0);
             MenuSettings.DetachCommand(filterCache, new System.Drawing.Point(ConfigSettings.DetachCommand(116808), ConfigSettings.DetachCommand(116812)));
             PackageAttribute.DetachCommand(filterCache, StreamInvoker.DetachCommand(39641));
@@ -855,7 +855,7 @@ namespace RoutePro3000
             ComponentContext.DetachCommand(CBresolution, ConfigSettings.DetachCommand(116924) != 0);
             // ReplaceBuilder is bound only here. Both combo boxes use ActionScope, but with
             // separate handlers.
-            ActionScope.DetachCommand(CBresolution, new System.EventHandler(ReplaceBuilder));
+            ActionScope.DetachCommand(CBresolution, new System.EventHandler(CBresolution_SelectedIndexChanged));
             MenuSettings.DetachCommand(checkBoxCameraFPSLimit, new System.Drawing.Point(ConfigSettings.DetachCommand(116928), ConfigSettings.DetachCommand(116932)));
             PackageAttribute.DetachCommand(checkBoxCameraFPSLimit, StreamInvoker.DetachCommand(168260));
             StubList.DetachCommand(checkBoxCameraFPSLimit, new System.Drawing.Size(ConfigSettings.DetachCommand(116936), ConfigSettings.DetachCommand(116940)));
@@ -864,7 +864,7 @@ namespace RoutePro3000
             PackageType.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116948) != 0);
             ComponentContext.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116952) != 0);
             // The FPS limit check box and CmPosX_4941 share SortXmlFile.
-            StubConverter.DetachCommand(checkBoxCameraFPSLimit, new System.EventHandler(SortXmlFile));
+            StubConverter.DetachCommand(checkBoxCameraFPSLimit, new System.EventHandler(checkBoxCameraFPSLimit_CheckedChanged));
             StubSettings.DetachCommand(numericUpDownCameraFPSLimit, ConfigSettings.DetachCommand(116956) != 0);
             PageSettings.DetachCommand(numericUpDownCameraFPSLimit, Connection.DetachCommand());
             MenuSettings.DetachCommand(numericUpDownCameraFPSLimit, new System.Drawing.Point(ConfigSettings.DetachCommand(116960), ConfigSettings.DetachCommand(116964)));
@@ -884,7 +884,7 @@ namespace RoutePro3000
             // RemoveDrive is bound here as an EventHandler and to pictureBoxOverlay as a
             // MouseEventHandler. When this numeric field raises it, the arguments carry no mouse
             // data.
-            VectorScope.DetachCommand(numericUpDownCameraFPSLimit, new System.EventHandler(RemoveDrive));
+            VectorScope.DetachCommand(numericUpDownCameraFPSLimit, new System.EventHandler(numericUpDownCameraFPSLimit_ValueChanged));
             OptionsAttribute.DetachCommand(toolTip, Database.DetachCommand(StreamInvoker.DetachCommand(12651), ConfigSettings.btr(117012)));
             DialogSettings.DetachCommand(Grid, ConfigSettings.DetachCommand(117016) != 0);
             MenuSettings.DetachCommand(Grid, new System.Drawing.Point(ConfigSettings.DetachCommand(117020), ConfigSettings.DetachCommand(117024)));
@@ -909,8 +909,8 @@ namespace RoutePro3000
             PageQueue.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(117084));
             TreeNodeSite.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(117088) != 0);
             // pictureBoxPreview gets PrintPage and OpenDrive, and no CleanFile.
-            ConditionCollection.DetachCommand(pictureBoxPreview, new System.EventHandler(PrintPage));
-            ServerTypeDiskLayout.DetachCommand(pictureBoxPreview, new System.EventHandler(OpenDrive));
+            ConditionCollection.DetachCommand(pictureBoxPreview, new System.EventHandler(pictureBoxPreview_MouseLeave));
+            ServerTypeDiskLayout.DetachCommand(pictureBoxPreview, new System.EventHandler(pictureBoxPreview_MouseHover));
             PageProvider.DetachCommand(pictureBoxOverlay, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(117092));
             MethodInvokerAdapter.DetachCommand(pictureBoxOverlay, DomainLoader.DetachCommand());
             MenuSettings.DetachCommand(pictureBoxOverlay, new System.Drawing.Point(ConfigSettings.DetachCommand(117096), ConfigSettings.DetachCommand(117100)));
@@ -923,9 +923,9 @@ namespace RoutePro3000
             // (through AddinInvoker, where other controls get CleanFile), BuildBitmap and the
             // mouse binding of RemoveDrive.
             ConnectionSite.DetachCommand(pictureBoxOverlay, new System.Windows.Forms.MouseEventHandler(pictureBox1_MouseClick));
-            AddinInvoker.DetachCommand(pictureBoxOverlay, new System.EventHandler(TestRegistry));
-            ConditionCollection.DetachCommand(pictureBoxOverlay, new System.EventHandler(BuildBitmap));
-            BuilderProvider.DetachCommand(pictureBoxOverlay, new System.Windows.Forms.MouseEventHandler(RemoveDrive));
+            AddinInvoker.DetachCommand(pictureBoxOverlay, new System.EventHandler(pictureBoxOverlay_MouseEnter));
+            ConditionCollection.DetachCommand(pictureBoxOverlay, new System.EventHandler(pictureBoxOverlay_MouseLeave));
+            BuilderProvider.DetachCommand(pictureBoxOverlay, new System.Windows.Forms.MouseEventHandler(pictureBoxOverlay_MouseMove));
             MenuSettings.DetachCommand(numericUpDownScale, new System.Drawing.Point(ConfigSettings.DetachCommand(117124), ConfigSettings.DetachCommand(117128)));
             bits = new int[ConfigSettings.DetachCommand(117132)];
             bits[ConfigSettings.DetachCommand(117136)] = ConfigSettings.DetachCommand(117140);
@@ -941,7 +941,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(buttonOptions, ConfigSettings.DetachCommand(117176));
             Method.DetachCommand(buttonOptions, StreamInvoker.DetachCommand(7720));
             PackageType.DetachCommand(buttonOptions, ConfigSettings.DetachCommand(117180) != 0);
-            StreamInfo.DetachCommand(buttonOptions, new System.EventHandler(FormatResource));
+            StreamInfo.DetachCommand(buttonOptions, new System.EventHandler(buttonOptions_Click));
             MenuSettings.DetachCommand(buttonScale, new System.Drawing.Point(ConfigSettings.DetachCommand(117184), ConfigSettings.DetachCommand(117188)));
             PackageAttribute.DetachCommand(buttonScale, StreamInvoker.DetachCommand(168461));
             StubList.DetachCommand(buttonScale, new System.Drawing.Size(ConfigSettings.DetachCommand(117192), ConfigSettings.DetachCommand(117196)));
@@ -951,7 +951,7 @@ namespace RoutePro3000
             // variableLength.
             Method.DetachCommand(buttonScale, StreamInvoker.DetachCommand(168461));
             PackageType.DetachCommand(buttonScale, ConfigSettings.DetachCommand(117204) != 0);
-            StreamInfo.DetachCommand(buttonScale, new System.EventHandler(SaveAspect));
+            StreamInfo.DetachCommand(buttonScale, new System.EventHandler(buttonScale_Click));
             MenuSettings.DetachCommand(line1, new System.Drawing.Point(ConfigSettings.DetachCommand(117208), ConfigSettings.DetachCommand(117212)));
             PackageAttribute.DetachCommand(line1, StreamInvoker.DetachCommand(50163));
             StubList.DetachCommand(line1, new System.Drawing.Size(ConfigSettings.DetachCommand(117216), ConfigSettings.DetachCommand(117220)));
@@ -1009,7 +1009,7 @@ namespace RoutePro3000
             Method.DetachCommand(buttonApply, StreamInvoker.DetachCommand(168474));
             PackageType.DetachCommand(buttonApply, ConfigSettings.DetachCommand(117348) != 0);
             // CloseClient is bound only to buttonApply.
-            StreamInfo.DetachCommand(buttonApply, new System.EventHandler(CloseClient));
+            StreamInfo.DetachCommand(buttonApply, new System.EventHandler(buttonApply_Click));
             DialogSettings.DetachCommand(logInstance, ConfigSettings.DetachCommand(117352) != 0);
             MenuSettings.DetachCommand(logInstance, new System.Drawing.Point(ConfigSettings.DetachCommand(117356), ConfigSettings.DetachCommand(117360)));
             PackageAttribute.DetachCommand(logInstance, StreamInvoker.DetachCommand(50036));
@@ -1030,13 +1030,13 @@ namespace RoutePro3000
             Method.DetachCommand(checkBoxOption, StreamInvoker.DetachCommand(168481));
             PackageType.DetachCommand(checkBoxOption, ConfigSettings.DetachCommand(117424) != 0);
             // ListActivity is bound only to checkBoxOption.
-            StubConverter.DetachCommand(checkBoxOption, new System.EventHandler(ListActivity));
+            StubConverter.DetachCommand(checkBoxOption, new System.EventHandler(checkBoxOption_CheckedChanged));
             MenuSettings.DetachCommand(trackBarValue, new System.Drawing.Point(ConfigSettings.DetachCommand(117428), ConfigSettings.DetachCommand(117432)));
             PackageAttribute.DetachCommand(trackBarValue, StreamInvoker.DetachCommand(168490));
             StubList.DetachCommand(trackBarValue, new System.Drawing.Size(ConfigSettings.DetachCommand(117436), ConfigSettings.DetachCommand(117440)));
             ViewDesigner.DetachCommand(trackBarValue, ConfigSettings.DetachCommand(117444));
             // ProcessBitmap is bound only to trackBarValue.
-            NetworkConverterDiskLayout.DetachCommand(trackBarValue, new System.EventHandler(ProcessBitmap));
+            NetworkConverterDiskLayout.DetachCommand(trackBarValue, new System.EventHandler(trackBarValue_Scroll));
             MenuSettings.DetachCommand(buttonClear, new System.Drawing.Point(ConfigSettings.DetachCommand(117448), ConfigSettings.DetachCommand(117452)));
             PackageAttribute.DetachCommand(buttonClear, StreamInvoker.DetachCommand(26923));
             StubList.DetachCommand(buttonClear, new System.Drawing.Size(ConfigSettings.DetachCommand(117456), ConfigSettings.DetachCommand(117460)));
@@ -1044,7 +1044,7 @@ namespace RoutePro3000
             Method.DetachCommand(buttonClear, StreamInvoker.DetachCommand(94180));
             PackageType.DetachCommand(buttonClear, ConfigSettings.DetachCommand(117468) != 0);
             // RemoveDisk is bound only to buttonClear.
-            StreamInfo.DetachCommand(buttonClear, new System.EventHandler(RemoveDisk));
+            StreamInfo.DetachCommand(buttonClear, new System.EventHandler(buttonClear_Click));
             DialogSettings.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117472) != 0);
             ContextStack.DetachCommand(linkLabelInfo, ConnectionScopeDiskLayout.DetachCommand());
             MenuSettings.DetachCommand(linkLabelInfo, new System.Drawing.Point(ConfigSettings.DetachCommand(117476), ConfigSettings.DetachCommand(117480)));
@@ -1053,7 +1053,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117492));
             PackageType.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117496) != 0);
             // BatchBuildAssistant is bound only to linkLabelInfo.
-            StreamInfo.DetachCommand(linkLabelInfo, new System.EventHandler(BatchBuildAssistant));
+            StreamInfo.DetachCommand(linkLabelInfo, new System.EventHandler(linkLabelInfo_Click));
             MenuSettings.DetachCommand(line4, new System.Drawing.Point(ConfigSettings.DetachCommand(117500), ConfigSettings.DetachCommand(117504)));
             PackageAttribute.DetachCommand(line4, StreamInvoker.DetachCommand(156145));
             StubList.DetachCommand(line4, new System.Drawing.Size(ConfigSettings.DetachCommand(117508), ConfigSettings.DetachCommand(117512)));
@@ -1072,7 +1072,7 @@ namespace RoutePro3000
             // pictureBox2 gets Check, checkBoxCameraPrev_CheckedChanged and
             // CameraTouchButton_CheckedChanged. Like
             // pictureBoxOverlay, it does not get CleanFile through AddinInvoker.
-            StreamInfo.DetachCommand(pictureBox2, new System.EventHandler(Check));
+            StreamInfo.DetachCommand(pictureBox2, new System.EventHandler(pictureBox2_Click));
             AddinInvoker.DetachCommand(pictureBox2, new System.EventHandler(checkBoxCameraPrev_CheckedChanged));
             ConditionCollection.DetachCommand(pictureBox2, new System.EventHandler(CameraTouchButton_CheckedChanged));
             // Settings for the form itself start here, after every control has been configured.
@@ -1106,20 +1106,20 @@ namespace RoutePro3000
             SolutionResolver.DetachCommand(this, (System.Windows.Forms.FormStartPosition)ConfigSettings.DetachCommand(117640));
             Method.DetachCommand(this, StreamInvoker.DetachCommand(77218));
             // ProcessStub is bound only here, on the form.
-            GroupTreeDiskLayout.DetachCommand(this, new System.EventHandler(ProcessStub));
+            GroupTreeDiskLayout.DetachCommand(this, new System.EventHandler(CameraForm_Shown));
             // DetachCommand is bound to the form as FormClosed, EventHandler, KeyEventHandler and
             // PreviewKeyDown delegates. The EventHandler binding proves an (object, EventArgs)
             // overload exists, and that overload fits the other three delegate types as well.
             // Removing or changing a more specific overload would therefore not break the build;
             // the binding would move silently.
-            ConnectionDesigner.DetachCommand(this, new System.Windows.Forms.FormClosedEventHandler(DetachCommand));
-            FileStack.DetachCommand(this, new System.EventHandler(DetachCommand));
-            NetworkSettingsDiskLayout.DetachCommand(this, new System.EventHandler(CleanMethod));
+            ConnectionDesigner.DetachCommand(this, new System.Windows.Forms.FormClosedEventHandler(CameraForm_FormClosed));
+            FileStack.DetachCommand(this, new System.EventHandler(CameraForm_Load));
+            NetworkSettingsDiskLayout.DetachCommand(this, new System.EventHandler(CameraForm_Deactivate));
             // The form has two separate key handlers, the DetachCommand overload here and
             // SplitDisk below, each wired through its own call.
-            TextFileFactory.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(DetachCommand));
-            ResourceSerializerDiskLayout.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(SplitDisk));
-            OutlineTable.DetachCommand(this, new System.Windows.Forms.PreviewKeyDownEventHandler(DetachCommand));
+            TextFileFactory.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(CameraForm_KeyDown));
+            ResourceSerializerDiskLayout.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(CameraForm_KeyUp));
+            OutlineTable.DetachCommand(this, new System.Windows.Forms.PreviewKeyDownEventHandler(CameraForm_PreviewKeyDown));
             // Closing calls, in the same order as the opening calls at the top. Containers take
             // ToolbarScope.SplitDisk with a flag, and all of them except groupBoxCamera and
             // panelPreview also take SymbolEditor.SplitDisk. Picture and value controls go through

@@ -91,7 +91,7 @@ namespace RoutePro3000
         /// later casts to TouchlessLib.Camera rely on. Clearing first prevents duplicates on
         /// refill.
         /// </summary>
-        private void SplitDisk(object sender, System.EventArgs e)
+        private void comboBoxCameras_4918_DropDown(object sender, System.EventArgs e)
         {
             TouchlessLib.Camera cam = null;
             IEnumerator<TouchlessLib.Camera> enumerator = default(IEnumerator<TouchlessLib.Camera>);
@@ -124,7 +124,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void SortXmlFile(object sender, System.EventArgs e)
+        private void checkBoxCameraFPSLimit_CheckedChanged(object sender, System.EventArgs e)
         {
             try
             {
@@ -187,7 +187,7 @@ namespace RoutePro3000
         /// <summary>
         /// Applies the FPS limit from numericUpDownCameraFPSLimit to the selected camera.
         /// </summary>
-        private void RemoveDrive(object sender, EventArgs e)
+        private void numericUpDownCameraFPSLimit_ValueChanged(object sender, EventArgs e)
         {
 
             TouchlessLib.Camera cam = null;
@@ -220,7 +220,7 @@ namespace RoutePro3000
         /// split into two numbers: an entry naming 1280 and 720 gives x = 1280 and y = 720. Width
         /// is set before height.
         /// </summary>
-        private void ReplaceBuilder(object sender, EventArgs e)
+        private void CBresolution_SelectedIndexChanged(object sender, EventArgs e)
         {
             int x = 0, y = 0;
             string[] xy = null;
@@ -360,7 +360,7 @@ namespace RoutePro3000
         /// rectangle in the main dock panel, or resize the panel by a ratio. If either step throws,
         /// they fall back to GMachineSettings.dockPanel1.
         /// </summary>
-        private void Check(object sender, EventArgs e)
+        private void pictureBox2_Click(object sender, EventArgs e)
         {
             float ar = 0;
             Exception ex1 = null;
@@ -501,7 +501,7 @@ namespace RoutePro3000
         /// Key handler. bli is refreshed on every key event before anything else, so it holds the
         /// latest state even if the forwarding below fails.
         /// </summary>
-        private void DetachCommand(object sender, KeyEventArgs e)
+        private void CameraForm_KeyDown(object sender, KeyEventArgs e)
         {
             Exception ex = null;
             try
@@ -538,7 +538,7 @@ namespace RoutePro3000
         /// <summary>
         /// Lets the user pick the overlay colour, starting from the current pen colour.
         /// </summary>
-        private void ListWindow(object sender, System.EventArgs e)
+        private void PnlColor_4936_Click(object sender, System.EventArgs e)
         {
             ColorDialog dialog = null;
             try

@@ -441,14 +441,14 @@ namespace RoutePro3000
 			}
 		}
 		
-		private void OpenDrive(object sender, EventArgs e) 
+		private void pictureBoxPreview_MouseHover(object sender, EventArgs e) 
 		{
 			FunctionAttribute.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120220));
 			FileAdapter.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120224));
 		}
 		
 		
-		private void PrintPage(object sender, EventArgs e) 
+		private void pictureBoxPreview_MouseLeave(object sender, EventArgs e) 
 		{
 			FunctionAttribute.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120228));
 			FileAdapter.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(120232));
@@ -473,14 +473,14 @@ namespace RoutePro3000
 		}
 
 		
-		private void ShowTreeNode(object sender, EventArgs e)
+		private void vsw_4922_ValueChanged(object sender, EventArgs e)
 		{
 			if(Globals.SkipEvent)
 				return;
 
 		}
 		
-		private void BatchBuildAssistant(object sender, System.EventArgs e)
+		private void linkLabelInfo_Click(object sender, System.EventArgs e)
 		{
 			MenuProviderDiskLayout.DetachCommand(this, sender, e);
 
@@ -490,7 +490,7 @@ namespace RoutePro3000
 		
 		#region MOUSE inputs
 		
-		private void AllocateVector(object sender, EventArgs e)
+		private void btnResetCamera_Click(object sender, EventArgs e)
 		{
 			TouchlessLib.Camera selected_camera = null;
 			
@@ -509,7 +509,7 @@ namespace RoutePro3000
 		/// Does nothing unless the check on Main.MainForm passes. It sets GBcalibratie and both
 		/// MOgroup controls according to GBcalibratie's current state.
 		/// </summary>
-		private void ConnectDockingPane(object sender, EventArgs e)
+		private void button2_Click(object sender, EventArgs e)
 		{
 			if(NetworkSerializer.SplitDisk(Main.MainForm) == false)
 				return;
@@ -528,7 +528,7 @@ namespace RoutePro3000
 		}
 		
 
-		private void HideOutline(object sender, EventArgs e)
+		private void buttonX3_Click(object sender, EventArgs e)
 		{
 			if(NetworkSerializer.SplitDisk(Main.MainForm) == false)
 				return;

@@ -108,7 +108,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ProcessBitmap(object sender, System.EventArgs e)
+		private void trackBarValue_Scroll(object sender, System.EventArgs e)
 		{
 			int value = 0;
 			try
@@ -126,7 +126,7 @@ namespace RoutePro3000
 				throw;
 			}
 		}
-		private void ListActivity(object sender, System.EventArgs e)
+		private void checkBoxOption_CheckedChanged(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -143,7 +143,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DetachCommand(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		private void CameraForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
 			try
 			{
@@ -164,7 +164,7 @@ namespace RoutePro3000
 
 		}
 
-		private void CloseClient(object sender, System.EventArgs e)
+		private void buttonApply_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -181,7 +181,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void RemoveDisk(object sender, System.EventArgs e)
+		private void buttonClear_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -198,7 +198,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void SplitDisk(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void CameraForm_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			try
 			{

@@ -2,7 +2,7 @@ namespace RoutePro3000
 {
     partial class CameraForm
     {
-        private void DetachCommand(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void comboBoxCalibration_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             try
             {
@@ -48,13 +48,13 @@ namespace RoutePro3000
             }
         }
 
-        private void DetachCommand(object sender, System.EventArgs e)
+        private void CameraForm_Load(object sender, System.EventArgs e)
         {
             try
             {
                 BuilderDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(SplitDisk));
                 BuilderDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(SplitDisk));
-                BuilderDictionary.DetachCommand(comboBoxCalibration, new System.Windows.Forms.MouseEventHandler(DetachCommand));
+                BuilderDictionary.DetachCommand(comboBoxCalibration, new System.Windows.Forms.MouseEventHandler(comboBoxCalibration_MouseWheel));
             }
             catch (System.Exception ex)
             {
@@ -64,7 +64,7 @@ namespace RoutePro3000
         }
 
 
-        private void DetachCommand(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void pictureBoxOverlay_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             decimal zoom = default;
             System.Exception zoomError = default;
@@ -115,7 +115,7 @@ namespace RoutePro3000
                     bla = ConfigSettings.DetachCommand(117844) != 0;
                     SortXmlFile();
                     Page.DetachCommand(vsw_4922, bji);
-                    ShowTreeNode(null, null);
+                    vsw_4922_ValueChanged(null, null);
                     return;
                 }
                 if (TriggerAtEveryFrame)
