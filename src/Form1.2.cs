@@ -5,7 +5,7 @@ namespace RoutePro3000
 
     public partial class Form1 : RibbonForm
     {
-        private void ListActivity(object sender, EventArgs e)
+        private void openButton_Click(object sender, EventArgs e)
         {
             // dialogResult starts from this value and is changed beforehand only by the QR branch.
             // The checks at 302 and 310 decide from it whether the file dialog is shown and

@@ -118,7 +118,7 @@ namespace RoutePro3000
         /// <summary>
         /// Resets the rows of the tool changer slot grid.
         /// </summary>
-        private void UnregisterSymbol(object generatorList, EventArgs sessionSet)
+        private void atcSlotsButton_Click(object generatorList, EventArgs sessionSet)
         {
             // The slot is declared outside the try so the failure handler receives the slot
             // reached when the exception happened.
@@ -352,7 +352,7 @@ namespace RoutePro3000
         /// <summary>
         /// Shows or hides the panelize window.
         /// </summary>
-        private void UncheckConnection(object generatorList, EventArgs sessionSet)
+        private void OpenPanelize_4802_Click(object generatorList, EventArgs sessionSet)
         {
             string text = null;
             MessageBoxButtons messageBoxButtons = default(MessageBoxButtons);
@@ -542,7 +542,7 @@ namespace RoutePro3000
         /// <summary>
         /// Handles the X offset field.
         /// </summary>
-        private void RemoveToolbar(object generatorList, EventArgs sessionSet)
+        private void Xoffset_4303_Click(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -590,7 +590,7 @@ namespace RoutePro3000
                 if (LineFactory.DetachCommand(TeachButton_4943))
                 {
                     OptionsLayout.DetachCommand(Main.teach);
-                    ToggleTreeNode(sender, e);
+                    refreshViewerButton_Click(sender, e);
                 }
                 else
                 {
@@ -598,7 +598,7 @@ namespace RoutePro3000
                 }
                 // ToggleTreeNode also runs after both branches, so showing the window calls it
                 // twice and hiding calls it once. Keep that count when changing the branches.
-                ToggleTreeNode(sender, e);
+                refreshViewerButton_Click(sender, e);
             }
             catch (Exception value)
             {
@@ -609,7 +609,7 @@ namespace RoutePro3000
         /// <summary>
         /// Opens or closes the camera view.
         /// </summary>
-        private void OpenMenu(object generatorList, EventArgs sessionSet)
+        private void CameraSelect_4915_Click(object generatorList, EventArgs sessionSet)
         {
             float zoom = 0f;
             try
@@ -719,7 +719,7 @@ namespace RoutePro3000
                 if (LineFactory.DetachCommand(rootCancel))
                 {
                     OptionsLayout.DetachCommand(Main.maintenance);
-                    this.ToggleTreeNode(generatorList, sessionSet);
+                    this.refreshViewerButton_Click(generatorList, sessionSet);
                 }
                 else
                 {
@@ -727,7 +727,7 @@ namespace RoutePro3000
                 }
                 // ToggleTreeNode also runs after both branches, so showing the window calls it
                 // twice and hiding calls it once. Keep that count when changing the branches.
-                this.ToggleTreeNode(generatorList, sessionSet);
+                this.refreshViewerButton_Click(generatorList, sessionSet);
             }
             catch (Exception value)
             {

@@ -26,7 +26,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UpdateMenu(object generatorList, System.EventArgs sessionSet)
+		private void MOchuckOpenClose2_5330_Click(object generatorList, System.EventArgs sessionSet)
 		{
 			try
 			{
@@ -122,7 +122,7 @@ namespace RoutePro3000
 				{
 					this.MOspindleOnOff_4910.Enabled = true;
 					this.MOchuckOpenClose.Checked = false;
-					this.UpdateMenu(sender, e);
+					this.MOchuckOpenClose2_5330_Click(sender, e);
 					Main.ATCSettings.UIenableAfterATCdisable();
 					Main.ATCSettings._flex.Cols[1].AllowEditing = true;
 					Main.ATCSettings._flex.Cols[2].AllowEditing = true;
@@ -150,7 +150,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void CloneDisk(object generatorList, System.EventArgs sessionSet)
+		private void dockPortionButton_Click(object generatorList, System.EventArgs sessionSet)
 		{
 			try
 			{
@@ -167,7 +167,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void TestResource(object generatorList, System.EventArgs sessionSet)
+		private void basePlateThickness_4304_Leave(object generatorList, System.EventArgs sessionSet)
 		{
 			Exception ex = null;
 			try
@@ -195,7 +195,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void TestToolbar(object generatorList, System.EventArgs sessionSet)
+		private void BoardLength_4801_Leave(object generatorList, System.EventArgs sessionSet)
 		{
 			Exception ex = null;
 			try
@@ -221,7 +221,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ReduceCommand(object generatorList, System.EventArgs sessionSet)
+		private void BoardWidth_4801_Leave(object generatorList, System.EventArgs sessionSet)
 		{
 			Exception ex = null;
 			try
@@ -247,7 +247,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ShowForm(object generatorList, System.EventArgs sessionSet)
+		private void BoardThickness_4801_Leave(object generatorList, System.EventArgs sessionSet)
 		{
 			Exception ex = null;
 			try
@@ -286,7 +286,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void EditFunction(object generatorList, System.EventArgs sessionSet)
+		private void ExtraPressButton_Click(object generatorList, System.EventArgs sessionSet)
 		{
 			bool stopHit = false;
 			try
@@ -329,7 +329,7 @@ namespace RoutePro3000
 					return;
 				}
 				this.MOchuckOpenClose2_5330.Checked = false;
-				this.UpdateMenu(generatorList, sessionSet);
+				this.MOchuckOpenClose2_5330_Click(generatorList, sessionSet);
 				if (SE.ATCtoolQuestionAsked)
 				{
 					string text = Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoActivateATC"), 
@@ -347,7 +347,7 @@ namespace RoutePro3000
 				if (this.YmaxButton_5371.Checked)
 				{
 					this.YmaxButton_5371.Checked = false;
-					this.OpenIcon(generatorList, sessionSet);
+					this.YmaxButton_5371_Click(generatorList, sessionSet);
 				}
 			}
 			catch (Exception exception)
@@ -377,7 +377,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ExitDisk(object generatorList, System.EventArgs sessionSet)
+		private void ScaleXY_4309_Leave(object generatorList, System.EventArgs sessionSet)
 		{
 			Exception ex = null;
 			try
@@ -518,7 +518,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UnregisterEditor(object generatorList, System.EventArgs sessionSet)
+		private void CameraModeButton_Click(object generatorList, System.EventArgs sessionSet)
 		{
 			try
 			{
@@ -564,7 +564,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void SplitClient(object generatorList, System.EventArgs sessionSet)
+		private void PresetZoom1_7700_ValueChanged(object generatorList, System.EventArgs sessionSet)
 		{
 			try
 			{
@@ -582,7 +582,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void FreeQueue(object generatorList, System.EventArgs sessionSet)
+		private void SpeedTrackBar_4911_ValueChanged(object generatorList, System.EventArgs sessionSet)
 		{
 			string text = "";
 			int num = 0;

@@ -104,13 +104,13 @@ namespace RoutePro3000
 
 		private void ToggleTreeNode()
 		{
-			ToggleTreeNode(this, EventArgs.Empty);
+			refreshViewerButton_Click(this, EventArgs.Empty);
 		}
 
 		/// <summary>
 		/// The mouse wheel does not change the material offsets.
 		/// </summary>
-		private void SplitDisk(object sender, MouseEventArgs e)
+		private void MaterialOffsetX_MouseWheel(object sender, MouseEventArgs e)
 		{
 			try
 			{
@@ -123,7 +123,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void SortXmlFile(object sender, MouseEventArgs e)
+		private void MaterialOffsetY_MouseWheel(object sender, MouseEventArgs e)
 		{
 			try
 			{
@@ -150,7 +150,7 @@ namespace RoutePro3000
 		private void CopyDisk(object sender, EventArgs e)
 		{
 			CameraModeButton.Checked = false;
-			UnregisterEditor(sender, e);
+			CameraModeButton_Click(sender, e);
 		}
 
 		/// <summary>
@@ -487,7 +487,7 @@ namespace RoutePro3000
 			Globals.HandleEscape = false;
 			if (viewer)
 			{
-				ToggleTreeNode(sender, e);
+				refreshViewerButton_Click(sender, e);
 			}
 		}
 
@@ -552,7 +552,7 @@ namespace RoutePro3000
 		/// <summary>
 		/// The Y max button changed: its state goes to the remote.
 		/// </summary>
-		private void OpenIcon(object sender, EventArgs e)
+		private void YmaxButton_5371_Click(object sender, EventArgs e)
 		{
 			UpdateStatus(0);
 		}
@@ -633,7 +633,7 @@ namespace RoutePro3000
 		/// </summary>
 		private void MOspindleOnOff_Click(object sender, EventArgs e)
 		{
-			FreeQueue(sender, e);
+			SpeedTrackBar_4911_ValueChanged(sender, e);
 			if (!MOspindleOnOff_4910.Checked)
 			{
 				DisableDrive(sender, e);

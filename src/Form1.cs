@@ -31,7 +31,7 @@ namespace RoutePro3000
         /// handed to BitmapSet with every local, then rethrown, so one failing step stops the rest
         /// of the load.
         /// </summary>
-        private void ReplaceBuilder(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             int i = 0;
             Size size = new Size();
@@ -192,8 +192,8 @@ namespace RoutePro3000
                 NoUpdate = ConfigSettings.DetachCommand(67396) != 0;
                 SelectionEditor.DetachCommand(Main.MainForm.UpdateButton_4305, ConfigSettings.DetachCommand(67400) != 0);
 
-                BuilderDictionary.DetachCommand(MaterialOffsetX, new MouseEventHandler(SplitDisk));
-                BuilderDictionary.DetachCommand(MaterialOffsetY, new MouseEventHandler(SortXmlFile));
+                BuilderDictionary.DetachCommand(MaterialOffsetX, new MouseEventHandler(MaterialOffsetX_MouseWheel));
+                BuilderDictionary.DetachCommand(MaterialOffsetY, new MouseEventHandler(MaterialOffsetY_MouseWheel));
                 // Polling is set up only outside demo mode. In demo mode PollTimer and
                 // SE.DoPolling keep their earlier values.
                 if (!Globals.DemoMode)
@@ -353,7 +353,7 @@ namespace RoutePro3000
         /// <summary>
         /// Does nothing unless NetworkSerializer accepts this form.
         /// </summary>
-        private void TestPage(object sender, EventArgs e)
+        private void primaryItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -437,7 +437,7 @@ namespace RoutePro3000
         /// <summary>
         /// Forwards to ListWindow(sender, e), which checks Globals.SkipEvent again.
         /// </summary>
-        private void AllocateDirectory(object sender, EventArgs e)
+        private void CBorigin_4303_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -453,7 +453,7 @@ namespace RoutePro3000
             }
         }
 
-        internal void ToggleTreeNode(object sender, EventArgs e)
+        internal void refreshViewerButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -610,7 +610,7 @@ namespace RoutePro3000
             }
         }
 
-        private void GenerateConnection(object sender, EventArgs e)
+        private void closeAllButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -627,7 +627,7 @@ namespace RoutePro3000
         /// Switches the dock panel's document style. Nothing happens if the style is already the
         /// target.
         /// </summary>
-        private void ListLine(object sender, EventArgs e)
+        private void dockStyleButton_Click(object sender, EventArgs e)
         {
             DocumentStyle oldstyle = DocumentStyle.DockingMdi, newstyle = DocumentStyle.DockingMdi;
             try
@@ -751,7 +751,7 @@ namespace RoutePro3000
         /// Closes the active window. In one document style this is the active form of this form.
         /// Otherwise it is the active dock content, and only when there is one.
         /// </summary>
-        private void ExitGroup(object sender, EventArgs e)
+        private void closeWindowButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -775,7 +775,7 @@ namespace RoutePro3000
         /// <summary>
         /// Closes every window through ListWindow().
         /// </summary>
-        private void BuildBitmap(object sender, EventArgs e)
+        private void closeDocumentsButton_Click(object sender, EventArgs e)
         {
             try
             {

@@ -2745,7 +2745,7 @@ namespace RoutePro3000
     }
     internal sealed class OutlineFactory {
 
-        internal static void DetachCommand(Form1 generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.ToggleTreeNode(sessionSet, pathPosition); }
+        internal static void DetachCommand(Form1 generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.refreshViewerButton_Click(sessionSet, pathPosition); }
     }
     internal sealed class OutlineProvider {
 
@@ -3519,7 +3519,7 @@ namespace RoutePro3000
     }
     internal sealed class OutlineInvoker {
 
-        internal static void DetachCommand(Form1 generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.ToggleTreeNode(sessionSet, pathPosition); }
+        internal static void DetachCommand(Form1 generatorList, object sessionSet, System.EventArgs pathPosition) { generatorList.refreshViewerButton_Click(sessionSet, pathPosition); }
     }
     internal sealed class OutlineLoader {
 
