@@ -444,7 +444,7 @@ namespace RoutePro3000
                 // whose parameters are (object, MouseEventArgs). It does not pick this
                 // parameterless method. Renaming or removing that overload breaks the conversion
                 // at compile time.
-                ConnectionSite.DetachCommand(label2_6901, new MouseEventHandler(DetachCommand));
+                ConnectionSite.DetachCommand(label2_6901, new MouseEventHandler(label2_6901_MouseClick));
                 // CleanMethod is the handler shared across this window. It is attached to
                 // label2_6901 here and, through other registrars, to the application menu, most
                 // tabs, groups and input boxes, and MachineType_6901. A control left out of those
@@ -466,7 +466,7 @@ namespace RoutePro3000
                 PackageType.DetachCommand(c1Button1, ConfigSettings.DetachCommand(864) != 0);
                 // c1Button1 is wired to ProcessStub and c1Button2 to BuildBitmap at 386. Each
                 // button has its own handler.
-                StreamInfo.DetachCommand(c1Button1, new EventHandler(ProcessStub));
+                StreamInfo.DetachCommand(c1Button1, new EventHandler(c1Button1_Click));
                 // 
                 // c1Button2
                 // 
@@ -477,7 +477,7 @@ namespace RoutePro3000
                 ViewDesigner.DetachCommand(c1Button2, ConfigSettings.DetachCommand(900));
                 Method.DetachCommand(c1Button2, StreamInvoker.DetachCommand(3038));
                 PackageType.DetachCommand(c1Button2, ConfigSettings.DetachCommand(904) != 0);
-                StreamInfo.DetachCommand(c1Button2, new EventHandler(BuildBitmap));
+                StreamInfo.DetachCommand(c1Button2, new EventHandler(c1Button2_Click));
                 // 
                 // panel1
                 // 
@@ -567,7 +567,7 @@ namespace RoutePro3000
                 ConnectionInfo.DetachCommand(appMenuButton2, StreamInvoker.DetachCommand(13275));
                 // appMenuButton2 is wired to ToggleTreeNode; appMenuButton1 gets no click handler
                 // in this method.
-                GroupCollection.DetachCommand(appMenuButton2, new EventHandler(ToggleTreeNode));
+                GroupCollection.DetachCommand(appMenuButton2, new EventHandler(appMenuButton2_Click));
                 PackageFactory.DetachCommand(appMenuSeparator2, StreamInvoker.DetachCommand(13326));
                 DeploymentSerializer.DetachCommand(appMenuSeparator2, StreamInvoker.DetachCommand(7457));
                 // childLine gets its image from the IconSet factory, not from resources. Its
@@ -589,7 +589,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(appMenuButton3, StreamInvoker.DetachCommand(7711));
                 ConnectionInfo.DetachCommand(appMenuButton3, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(13632)));
                 // appMenuButton3's click goes to ListEmulator.
-                GroupCollection.DetachCommand(appMenuButton3, new EventHandler(ListEmulator));
+                GroupCollection.DetachCommand(appMenuButton3, new EventHandler(appMenuButton3_Click));
                 // colorEnabled's image comes from OutlineSerializer. It shares ConditionStream key
                 // 7720 with ParamWriteDefault at 489.
                 ConnectionStack.DetachCommand(colorEnabled, OutlineSerializer.DetachCommand());
@@ -615,7 +615,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(ParamWriteDefault, StreamInvoker.DetachCommand(7720));
                 ConnectionInfo.DetachCommand(ParamWriteDefault, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(14057)));
                 // ParamWriteDefault's click goes to AttachDeployment.
-                GroupCollection.DetachCommand(ParamWriteDefault, new EventHandler(AttachDeployment));
+                GroupCollection.DetachCommand(ParamWriteDefault, new EventHandler(ParamWriteDefault_Click));
                 // parametersPdfButton writes the global-parameters report; its click goes to
                 // ParametersPdf_Click.
                 ConnectionStack.DetachCommand(parametersPdfButton, RoutePro3000.Properties.Resources.create_pdf1);
@@ -1000,7 +1000,7 @@ namespace RoutePro3000
                 ConnectionInfo.DetachCommand(NewCCDMSXYSTEPRATE_7002, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(16341)));
                 // The XY step rate list is wired to OpenPackage, while the Z list at 1052 uses
                 // SaveActivity.
-                EditorResolver.DetachCommand(NewCCDMSXYSTEPRATE_7002, new EventHandler(OpenPackage));
+                EditorResolver.DetachCommand(NewCCDMSXYSTEPRATE_7002, new EventHandler(NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged));
                 GroupEditor.DetachCommand(NewCCDMSXYSTEPRATE_7002, new EventHandler(CleanMethod));
                 PackageFactory.DetachCommand(parentValues, StreamInvoker.DetachCommand(16404));
                 ConditionStream.DetachCommand(parentValues, StreamInvoker.DetachCommand(16425));
@@ -1049,7 +1049,7 @@ namespace RoutePro3000
                 PcitureConverter.DetachCommand(NewCCDMSXCORRFACT_7001, new decimal(bits30));
                 // Each correction factor has its own extra handler: FreePartition for X, AddDialog
                 // for Y and UnregisterContext for Z.
-                MemoryProvider.DetachCommand(NewCCDMSXCORRFACT_7001, new EventHandler(FreePartition));
+                MemoryProvider.DetachCommand(NewCCDMSXCORRFACT_7001, new EventHandler(NewCCDMSXCORRFACT_7001_ValueChanged));
                 GroupEditor.DetachCommand(NewCCDMSXCORRFACT_7001, new EventHandler(CleanMethod));
                 AspectQueue.DetachCommand(NewCCDMSYCORRFACT_7001, ConfigSettings.DetachCommand(1640) != 0);
                 bits31 = new int[ConfigSettings.DetachCommand(1644)];
@@ -1068,7 +1068,7 @@ namespace RoutePro3000
                 bits33 = new int[ConfigSettings.DetachCommand(1688)];
                 bits33[ConfigSettings.DetachCommand(1692)] = ConfigSettings.DetachCommand(1696);
                 PcitureConverter.DetachCommand(NewCCDMSYCORRFACT_7001, new decimal(bits33));
-                MemoryProvider.DetachCommand(NewCCDMSYCORRFACT_7001, new EventHandler(AddDialog));
+                MemoryProvider.DetachCommand(NewCCDMSYCORRFACT_7001, new EventHandler(NewCCDMSYCORRFACT_7001_ValueChanged));
                 GroupEditor.DetachCommand(NewCCDMSYCORRFACT_7001, new EventHandler(CleanMethod));
                 AspectQueue.DetachCommand(NewCCDMSXYTORQUE_7001, ConfigSettings.DetachCommand(1700) != 0);
                 PaneToken.DetachCommand(ToolbarManager.DetachCommand(NewCCDMSXYTORQUE_7001), parentAddress);
@@ -1270,7 +1270,7 @@ namespace RoutePro3000
                 AssemblySerializer.DetachCommand(NewCCDMSZSTEPRATE_7002, (HorizontalAlignment)ConfigSettings.DetachCommand(1924));
                 ActionResolver.DetachCommand(NewCCDMSZSTEPRATE_7002, ConfigSettings.DetachCommand(1928));
                 ConnectionInfo.DetachCommand(NewCCDMSZSTEPRATE_7002, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(18256)));
-                EditorResolver.DetachCommand(NewCCDMSZSTEPRATE_7002, new EventHandler(SaveActivity));
+                EditorResolver.DetachCommand(NewCCDMSZSTEPRATE_7002, new EventHandler(NewCCDMSZSTEPRATE_7002_SelectedIndexChanged));
                 GroupEditor.DetachCommand(NewCCDMSZSTEPRATE_7002, new EventHandler(CleanMethod));
                 PackageFactory.DetachCommand(queryID, StreamInvoker.DetachCommand(18317));
                 ConditionStream.DetachCommand(queryID, StreamInvoker.DetachCommand(16425));
@@ -1314,7 +1314,7 @@ namespace RoutePro3000
                 bits = new int[ConfigSettings.DetachCommand(2016)];
                 bits[ConfigSettings.DetachCommand(2020)] = ConfigSettings.DetachCommand(2024);
                 PcitureConverter.DetachCommand(NewCCDMSZCORRFACT_7001, new decimal(bits));
-                MemoryProvider.DetachCommand(NewCCDMSZCORRFACT_7001, new EventHandler(UnregisterContext));
+                MemoryProvider.DetachCommand(NewCCDMSZCORRFACT_7001, new EventHandler(NewCCDMSZCORRFACT_7001_ValueChanged));
                 GroupEditor.DetachCommand(NewCCDMSZCORRFACT_7001, new EventHandler(CleanMethod));
                 AspectQueue.DetachCommand(NewCCDMSZTORQUE_7001, ConfigSettings.DetachCommand(2028) != 0);
                 PaneToken.DetachCommand(ToolbarManager.DetachCommand(NewCCDMSZTORQUE_7001), propStoreHandle);
@@ -1369,7 +1369,7 @@ namespace RoutePro3000
                 ActionResolver.DetachCommand(SpindleType, ConfigSettings.DetachCommand(2052));
                 // UpdateMenuItem handles the list as a whole; each item below also has its own
                 // click handler.
-                EditorResolver.DetachCommand(SpindleType, new EventHandler(UpdateMenuItem));
+                EditorResolver.DetachCommand(SpindleType, new EventHandler(SpindleType_SelectedIndexChanged));
                 PackageFactory.DetachCommand(activeNode, StreamInvoker.DetachCommand(18850));
                 ConditionStream.DetachCommand(activeNode, StreamInvoker.DetachCommand(18875));
                 GroupCollection.DetachCommand(activeNode, new EventHandler(CloseDatabase));
@@ -1455,7 +1455,7 @@ namespace RoutePro3000
                 Toolbox.DetachCommand(CalibrateToolTest, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(19565)));
                 ConnectionInfo.DetachCommand(CalibrateToolTest, StreamInvoker.DetachCommand(19622));
                 // CalibrateToolTest's click goes to FormatResource.
-                GroupCollection.DetachCommand(CalibrateToolTest, new EventHandler(FormatResource));
+                GroupCollection.DetachCommand(CalibrateToolTest, new EventHandler(CalibrateToolTest_Click));
                 // nextGenerator takes fourteen entries in display order and ends with
                 // toolTestSeparator2.
                 PaneToken.DetachCommand(PageStream.DetachCommand(nextGenerator), toolTestButton1);
@@ -1549,7 +1549,7 @@ namespace RoutePro3000
                 ActionResolver.DetachCommand(calibrationComboBox, ConfigSettings.DetachCommand(2208));
                 // FileManager registers SaveAspect, a different event from the EditorResolver used
                 // by the motor lists.
-                FileManager.DetachCommand(calibrationComboBox, new EventHandler(SaveAspect));
+                FileManager.DetachCommand(calibrationComboBox, new EventHandler(calibrationComboBox_TextChanged));
                 PackageFactory.DetachCommand(nextCaption, StreamInvoker.DetachCommand(20748));
                 ConditionStream.DetachCommand(nextCaption, StreamInvoker.DetachCommand(16166));
                 PackageFactory.DetachCommand(firstPropStore, StreamInvoker.DetachCommand(20779));
@@ -1577,7 +1577,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(calibrationCheckBox, StreamInvoker.DetachCommand(4486));
                 // Check boxes register through GroupQueue; calibrationCheckBox goes to
                 // BatchBuildAssistant.
-                GroupQueue.DetachCommand(calibrationCheckBox, new EventHandler(BatchBuildAssistant));
+                GroupQueue.DetachCommand(calibrationCheckBox, new EventHandler(calibrationCheckBox_CheckedChanged));
                 // optionsPosition holds the X, Y and Z test positions, then the goto button.
                 PaneToken.DetachCommand(PageStream.DetachCommand(optionsPosition), ToolTestXPos_6920);
                 PaneToken.DetachCommand(PageStream.DetachCommand(optionsPosition), ToolTestYPos_6920);
@@ -1598,8 +1598,8 @@ namespace RoutePro3000
                 PcitureConverter.DetachCommand(ToolTestXPos_6920, new decimal(bits));
                 // The X position has two extra handlers, CheckPane and OpenDrive. The Y position
                 // uses GenerateSolution and PrintPage at 1352 to 1353.
-                RegistryCollection.DetachCommand(ToolTestXPos_6920, new EventHandler(CheckPane));
-                MemoryProvider.DetachCommand(ToolTestXPos_6920, new EventHandler(OpenDrive));
+                RegistryCollection.DetachCommand(ToolTestXPos_6920, new EventHandler(ToolTestXPos_6920_Leave));
+                MemoryProvider.DetachCommand(ToolTestXPos_6920, new EventHandler(ToolTestXPos_6920_ValueChanged));
                 GroupEditor.DetachCommand(ToolTestXPos_6920, new EventHandler(CleanMethod));
                 DirectoryScope.DetachCommand(ToolTestYPos_6920, StreamInvoker.DetachCommand(4660));
                 PaneTable.DetachCommand(ToolTestYPos_6920, ConfigSettings.DetachCommand(2248));
@@ -1611,8 +1611,8 @@ namespace RoutePro3000
                 WindowSet.DetachCommand(ToolTestYPos_6920, ConfigSettings.DetachCommand(2268));
                 bits = new int[ConfigSettings.DetachCommand(2272)];
                 PcitureConverter.DetachCommand(ToolTestYPos_6920, new decimal(bits));
-                RegistryCollection.DetachCommand(ToolTestYPos_6920, new EventHandler(GenerateSolution));
-                MemoryProvider.DetachCommand(ToolTestYPos_6920, new EventHandler(PrintPage));
+                RegistryCollection.DetachCommand(ToolTestYPos_6920, new EventHandler(ToolTestYPos_6920_Leave));
+                MemoryProvider.DetachCommand(ToolTestYPos_6920, new EventHandler(ToolTestYPos_6920_ValueChanged));
                 GroupEditor.DetachCommand(ToolTestYPos_6920, new EventHandler(CleanMethod));
                 // The Z position gets no XmlFileTree value and reads its ConnectionInfo through
                 // the resource manager.
@@ -1730,7 +1730,7 @@ namespace RoutePro3000
                 AssemblySerializer.DetachCommand(atcComboBox, (HorizontalAlignment)ConfigSettings.DetachCommand(2428));
                 ActionResolver.DetachCommand(atcComboBox, ConfigSettings.DetachCommand(2432));
                 // atcComboBox's FileManager event goes to ListActivity.
-                FileManager.DetachCommand(atcComboBox, new EventHandler(ListActivity));
+                FileManager.DetachCommand(atcComboBox, new EventHandler(atcComboBox_TextChanged));
                 PackageFactory.DetachCommand(colorMap, StreamInvoker.DetachCommand(21951));
                 ConditionStream.DetachCommand(colorMap, StreamInvoker.DetachCommand(21984));
                 PackageFactory.DetachCommand(handlerInitialized, StreamInvoker.DetachCommand(21993));
@@ -1781,13 +1781,13 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(atcCheckBox1, StreamInvoker.DetachCommand(4579));
                 // atcCheckBox1 goes to AllocateVector. atcCheckBox2 gets Node and WindowStack
                 // flags and goes to ConnectDockingPane at 1513.
-                GroupQueue.DetachCommand(atcCheckBox1, new EventHandler(AllocateVector));
+                GroupQueue.DetachCommand(atcCheckBox1, new EventHandler(atcCheckBox1_CheckedChanged));
                 AspectQueue.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(2488) != 0);
                 Node.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(2492) != 0);
                 WindowStack.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(2496) != 0);
                 PackageFactory.DetachCommand(atcCheckBox2, StreamInvoker.DetachCommand(22554));
                 ConditionStream.DetachCommand(atcCheckBox2, StreamInvoker.DetachCommand(4614));
-                GroupQueue.DetachCommand(atcCheckBox2, new EventHandler(ConnectDockingPane));
+                GroupQueue.DetachCommand(atcCheckBox2, new EventHandler(atcCheckBox2_CheckedChanged));
                 PackageFactory.DetachCommand(atcSeparator2, StreamInvoker.DetachCommand(22569));
                 // Each of the three ATC boxes has a RegistryCollection and a MemoryProvider
                 // handler. Boxes 1 and 2 share HideOutline, and box 3 uses ProcessBitmap and also
@@ -1803,7 +1803,7 @@ namespace RoutePro3000
                 WindowSet.DetachCommand(atcNumericBox1, ConfigSettings.DetachCommand(2524));
                 bits = new int[ConfigSettings.DetachCommand(2528)];
                 PcitureConverter.DetachCommand(atcNumericBox1, new decimal(bits));
-                RegistryCollection.DetachCommand(atcNumericBox1, new EventHandler(FindMemory));
+                RegistryCollection.DetachCommand(atcNumericBox1, new EventHandler(atcNumericBox1_Leave));
                 MemoryProvider.DetachCommand(atcNumericBox1, new EventHandler(HideOutline));
                 AspectQueue.DetachCommand(atcNumericBox2, ConfigSettings.DetachCommand(2532) != 0);
                 DirectoryScope.DetachCommand(atcNumericBox2, StreamInvoker.DetachCommand(4660));
@@ -1816,7 +1816,7 @@ namespace RoutePro3000
                 WindowSet.DetachCommand(atcNumericBox2, ConfigSettings.DetachCommand(2556));
                 bits = new int[ConfigSettings.DetachCommand(2560)];
                 PcitureConverter.DetachCommand(atcNumericBox2, new decimal(bits));
-                RegistryCollection.DetachCommand(atcNumericBox2, new EventHandler(RemoveDisk));
+                RegistryCollection.DetachCommand(atcNumericBox2, new EventHandler(atcNumericBox2_Leave));
                 MemoryProvider.DetachCommand(atcNumericBox2, new EventHandler(HideOutline));
                 AspectQueue.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(2564) != 0);
                 WindowStack.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(2568) != 0);
@@ -1827,8 +1827,8 @@ namespace RoutePro3000
                 WindowSet.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(2580));
                 bits = new int[ConfigSettings.DetachCommand(2584)];
                 PcitureConverter.DetachCommand(atcNumericBox3, new decimal(bits));
-                RegistryCollection.DetachCommand(atcNumericBox3, new EventHandler(CloseClient));
-                MemoryProvider.DetachCommand(atcNumericBox3, new EventHandler(ProcessBitmap));
+                RegistryCollection.DetachCommand(atcNumericBox3, new EventHandler(atcNumericBox3_Leave));
+                MemoryProvider.DetachCommand(atcNumericBox3, new EventHandler(atcNumericBox3_ValueChanged));
                 // lineAvailable holds the slot count and the slot increment.
                 PaneToken.DetachCommand(PageStream.DetachCommand(lineAvailable), NrATCslots_6913);
                 PaneToken.DetachCommand(PageStream.DetachCommand(lineAvailable), PlusValueATCslot);
@@ -1855,7 +1855,7 @@ namespace RoutePro3000
                 bits = new int[ConfigSettings.DetachCommand(2632)];
                 bits[ConfigSettings.DetachCommand(2636)] = ConfigSettings.DetachCommand(2640);
                 PcitureConverter.DetachCommand(NrATCslots_6913, new decimal(bits));
-                MemoryProvider.DetachCommand(NrATCslots_6913, new EventHandler(AddAspect));
+                MemoryProvider.DetachCommand(NrATCslots_6913, new EventHandler(NrATCslots_6913_ValueChanged));
                 GroupEditor.DetachCommand(NrATCslots_6913, new EventHandler(CleanMethod));
                 AspectQueue.DetachCommand(PlusValueATCslot, ConfigSettings.DetachCommand(2644) != 0);
                 // PlusValueATCslot sets two slots in each of its four decimals, so every value can
@@ -1892,7 +1892,7 @@ namespace RoutePro3000
                 Toolbox.DetachCommand(atcStartButton, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(23193)));
                 ConnectionInfo.DetachCommand(atcStartButton, StreamInvoker.DetachCommand(5023));
                 // atcStartButton's click goes to ExitGroup.
-                GroupCollection.DetachCommand(atcStartButton, new EventHandler(ExitGroup));
+                GroupCollection.DetachCommand(atcStartButton, new EventHandler(atcStartButton_Click));
                 GroupEditor.DetachCommand(atcStartButton, new EventHandler(CleanMethod));
                 // 
                 // optionsTab
@@ -1901,7 +1901,7 @@ namespace RoutePro3000
                 TreeNodeOptions.DetachCommand(DeploymentInvoker.DetachCommand(optionsTab), logLevelGroup);
                 DatabaseType.DetachCommand(optionsTab, StreamInvoker.DetachCommand(23254));
                 AssistantInfo.DetachCommand(optionsTab, StreamInvoker.DetachCommand(1080));
-                StubHelper.DetachCommand(optionsTab, new EventHandler(AllocateAspect));
+                StubHelper.DetachCommand(optionsTab, new EventHandler(optionsTab_Leave));
                 PaneManager.DetachCommand(optionsTab, new EventHandler(CleanMethod));
                 PaneToken.DetachCommand(PageStream.DetachCommand(namesToken), AutomaticToolChange_7004);
                 PaneToken.DetachCommand(PageStream.DetachCommand(namesToken), ToolTester_7003);
@@ -1917,7 +1917,7 @@ namespace RoutePro3000
                 GroupEditor.DetachCommand(AutomaticToolChange_7004, new EventHandler(CleanMethod));
                 PackageFactory.DetachCommand(ToolTester_7003, StreamInvoker.DetachCommand(23379));
                 ConditionStream.DetachCommand(ToolTester_7003, StreamInvoker.DetachCommand(319));
-                GroupQueue.DetachCommand(ToolTester_7003, new EventHandler(TestRegistry));
+                GroupQueue.DetachCommand(ToolTester_7003, new EventHandler(ToolTester_7003_CheckedChanged));
                 GroupEditor.DetachCommand(ToolTester_7003, new EventHandler(CleanMethod));
                 ReferenceService.DetachCommand(logLevelGroup, ConfigSettings.DetachCommand(2736) != 0);
                 PaneToken.DetachCommand(PageStream.DetachCommand(logLevelGroup), LogLevel_7009);
@@ -1957,7 +1957,7 @@ namespace RoutePro3000
                 Toolbox.DetachCommand(laserToggleButton, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(23650)));
                 ConnectionInfo.DetachCommand(laserToggleButton, StreamInvoker.DetachCommand(23701));
                 // laserToggleButton's click goes to RemoveToolbar.
-                GroupCollection.DetachCommand(laserToggleButton, new EventHandler(RemoveToolbar));
+                GroupCollection.DetachCommand(laserToggleButton, new EventHandler(laserToggleButton_Click));
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserPulseGroup), laserPulseBox1);
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserPulseGroup), laserPulseBox2);
                 PaneLayout.DetachCommand(laserPulseGroup, StreamInvoker.DetachCommand(23736));
@@ -2052,7 +2052,7 @@ namespace RoutePro3000
                 PcitureConverter.DetachCommand(LaserMinWidth, new decimal(bits));
                 // Each laser size box has its own handler: IncreaseConnection, FreeForm at 1776,
                 // UnregisterSymbol at 1799 and UncheckConnection at 1814.
-                MemoryProvider.DetachCommand(LaserMinWidth, new EventHandler(IncreaseConnection));
+                MemoryProvider.DetachCommand(LaserMinWidth, new EventHandler(LaserMinWidth_ValueChanged));
                 AspectQueue.DetachCommand(LaserMaxWidth, ConfigSettings.DetachCommand(3072) != 0);
                 DirectoryScope.DetachCommand(LaserMaxWidth, StreamInvoker.DetachCommand(4830));
                 PaneTable.DetachCommand(LaserMaxWidth, ConfigSettings.DetachCommand(3076));
@@ -2069,7 +2069,7 @@ namespace RoutePro3000
                 bits = new int[ConfigSettings.DetachCommand(3120)];
                 bits[ConfigSettings.DetachCommand(3124)] = ConfigSettings.DetachCommand(3128);
                 PcitureConverter.DetachCommand(LaserMaxWidth, new decimal(bits));
-                MemoryProvider.DetachCommand(LaserMaxWidth, new EventHandler(FreeForm));
+                MemoryProvider.DetachCommand(LaserMaxWidth, new EventHandler(LaserMaxWidth_ValueChanged));
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserHeightGroup), LaserMinHeight);
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserHeightGroup), LaserMaxHeight);
                 PaneLayout.DetachCommand(laserHeightGroup, StreamInvoker.DetachCommand(24028));
@@ -2093,7 +2093,7 @@ namespace RoutePro3000
                 bits[ConfigSettings.DetachCommand(3188)] = ConfigSettings.DetachCommand(3192);
                 bits[ConfigSettings.DetachCommand(3196)] = ConfigSettings.DetachCommand(3200);
                 PcitureConverter.DetachCommand(LaserMinHeight, new decimal(bits));
-                MemoryProvider.DetachCommand(LaserMinHeight, new EventHandler(UnregisterSymbol));
+                MemoryProvider.DetachCommand(LaserMinHeight, new EventHandler(LaserMinHeight_ValueChanged));
                 AspectQueue.DetachCommand(LaserMaxHeight, ConfigSettings.DetachCommand(3204) != 0);
                 PartitionLayout.DetachCommand(LaserMaxHeight, ConfigSettings.DetachCommand(3208));
                 XmlFileManager.DetachCommand(LaserMaxHeight, StreamInvoker.DetachCommand(24067));
@@ -2108,7 +2108,7 @@ namespace RoutePro3000
                 bits = new int[ConfigSettings.DetachCommand(3236)];
                 bits[ConfigSettings.DetachCommand(3240)] = ConfigSettings.DetachCommand(3244);
                 PcitureConverter.DetachCommand(LaserMaxHeight, new decimal(bits));
-                MemoryProvider.DetachCommand(LaserMaxHeight, new EventHandler(UncheckConnection));
+                MemoryProvider.DetachCommand(LaserMaxHeight, new EventHandler(LaserMaxHeight_ValueChanged));
                 // 
                 // RTDispense
                 // 
@@ -2279,7 +2279,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(RCBSMC2014, StreamInvoker.DetachCommand(24713));
                 // RCBSMC2014 registers EnablePciture through GroupQueue, the check-box registrar,
                 // while the licence boxes below use GroupCollection.
-                GroupQueue.DetachCommand(RCBSMC2014, new EventHandler(EnablePciture));
+                GroupQueue.DetachCommand(RCBSMC2014, new EventHandler(RCBSMC2014_CheckedChanged));
                 ReferenceService.DetachCommand(SerialNrGroup, ConfigSettings.DetachCommand(3636) != 0);
                 PaneToken.DetachCommand(PageStream.DetachCommand(SerialNrGroup), SerialNr);
                 PaneLayout.DetachCommand(SerialNrGroup, StreamInvoker.DetachCommand(24728));
@@ -2312,74 +2312,74 @@ namespace RoutePro3000
                 WindowStack.DetachCommand(RCBrouteProExtra, ConfigSettings.DetachCommand(3656) != 0);
                 PackageFactory.DetachCommand(RCBrouteProExtra, StreamInvoker.DetachCommand(24805));
                 ConditionStream.DetachCommand(RCBrouteProExtra, StreamInvoker.DetachCommand(24838));
-                GroupCollection.DetachCommand(RCBrouteProExtra, new EventHandler(LoadBitmap));
+                GroupCollection.DetachCommand(RCBrouteProExtra, new EventHandler(RCBrouteProExtra_Click));
                 Node.DetachCommand(RCBdocumentation, ConfigSettings.DetachCommand(3660) != 0);
                 WindowStack.DetachCommand(RCBdocumentation, ConfigSettings.DetachCommand(3664) != 0);
                 PackageFactory.DetachCommand(RCBdocumentation, StreamInvoker.DetachCommand(24867));
                 ConditionStream.DetachCommand(RCBdocumentation, StreamInvoker.DetachCommand(24900));
-                GroupCollection.DetachCommand(RCBdocumentation, new EventHandler(DisableDrive));
+                GroupCollection.DetachCommand(RCBdocumentation, new EventHandler(RCBdocumentation_Click));
                 Node.DetachCommand(RCBinspection, ConfigSettings.DetachCommand(3668) != 0);
                 WindowStack.DetachCommand(RCBinspection, ConfigSettings.DetachCommand(3672) != 0);
                 PackageFactory.DetachCommand(RCBinspection, StreamInvoker.DetachCommand(24927));
                 ConditionStream.DetachCommand(RCBinspection, StreamInvoker.DetachCommand(24954));
-                GroupCollection.DetachCommand(RCBinspection, new EventHandler(SelectControl));
+                GroupCollection.DetachCommand(RCBinspection, new EventHandler(RCBinspection_Click));
                 Node.DetachCommand(RCBcalibration, ConfigSettings.DetachCommand(3676) != 0);
                 WindowStack.DetachCommand(RCBcalibration, ConfigSettings.DetachCommand(3680) != 0);
                 PackageFactory.DetachCommand(RCBcalibration, StreamInvoker.DetachCommand(24975));
                 ConditionStream.DetachCommand(RCBcalibration, StreamInvoker.DetachCommand(25004));
-                GroupCollection.DetachCommand(RCBcalibration, new EventHandler(AllocatePage));
+                GroupCollection.DetachCommand(RCBcalibration, new EventHandler(RCBcalibration_Click));
                 Node.DetachCommand(RCBlaser, ConfigSettings.DetachCommand(3684) != 0);
                 WindowStack.DetachCommand(RCBlaser, ConfigSettings.DetachCommand(3688) != 0);
                 PackageFactory.DetachCommand(RCBlaser, StreamInvoker.DetachCommand(25027));
                 // RCBlaser shares key 23530 with RTlaser at 1658, and RCBdispense shares 24151
                 // with RTDispense at 1821. RCBqrCode shares 6559 with RTQRcode at 2111.
                 ConditionStream.DetachCommand(RCBlaser, StreamInvoker.DetachCommand(23530));
-                GroupCollection.DetachCommand(RCBlaser, new EventHandler(InsertNode));
+                GroupCollection.DetachCommand(RCBlaser, new EventHandler(RCBlaser_Click));
                 Node.DetachCommand(RCBdispense, ConfigSettings.DetachCommand(3692) != 0);
                 WindowStack.DetachCommand(RCBdispense, ConfigSettings.DetachCommand(3696) != 0);
                 PackageFactory.DetachCommand(RCBdispense, StreamInvoker.DetachCommand(25044));
                 ConditionStream.DetachCommand(RCBdispense, StreamInvoker.DetachCommand(24151));
-                GroupCollection.DetachCommand(RCBdispense, new EventHandler(CopyStub));
+                GroupCollection.DetachCommand(RCBdispense, new EventHandler(RCBdispense_Click));
                 Node.DetachCommand(RCBlanguage, ConfigSettings.DetachCommand(3700) != 0);
                 WindowStack.DetachCommand(RCBlanguage, ConfigSettings.DetachCommand(3704) != 0);
                 PackageFactory.DetachCommand(RCBlanguage, StreamInvoker.DetachCommand(25067));
                 ConditionStream.DetachCommand(RCBlanguage, StreamInvoker.DetachCommand(25090));
-                GroupCollection.DetachCommand(RCBlanguage, new EventHandler(CloseStream));
+                GroupCollection.DetachCommand(RCBlanguage, new EventHandler(RCBlanguage_Click));
                 Node.DetachCommand(RCBmanufacturer, ConfigSettings.DetachCommand(3708) != 0);
                 WindowStack.DetachCommand(RCBmanufacturer, ConfigSettings.DetachCommand(3712) != 0);
                 PackageFactory.DetachCommand(RCBmanufacturer, StreamInvoker.DetachCommand(25107));
                 ConditionStream.DetachCommand(RCBmanufacturer, StreamInvoker.DetachCommand(25138));
-                GroupCollection.DetachCommand(RCBmanufacturer, new EventHandler(CheckIcon));
+                GroupCollection.DetachCommand(RCBmanufacturer, new EventHandler(RCBmanufacturer_Click));
                 Node.DetachCommand(RCBdealer, ConfigSettings.DetachCommand(3716) != 0);
                 WindowStack.DetachCommand(RCBdealer, ConfigSettings.DetachCommand(3720) != 0);
                 PackageFactory.DetachCommand(RCBdealer, StreamInvoker.DetachCommand(25163));
                 ConditionStream.DetachCommand(RCBdealer, StreamInvoker.DetachCommand(5120));
-                GroupCollection.DetachCommand(RCBdealer, new EventHandler(NavigateDockingPane));
+                GroupCollection.DetachCommand(RCBdealer, new EventHandler(RCBdealer_Click));
                 Node.DetachCommand(RCBapi, ConfigSettings.DetachCommand(3724) != 0);
                 WindowStack.DetachCommand(RCBapi, ConfigSettings.DetachCommand(3728) != 0);
                 PackageFactory.DetachCommand(RCBapi, StreamInvoker.DetachCommand(25182));
                 ConditionStream.DetachCommand(RCBapi, StreamInvoker.DetachCommand(25195));
-                GroupCollection.DetachCommand(RCBapi, new EventHandler(DeployDockingPane));
+                GroupCollection.DetachCommand(RCBapi, new EventHandler(RCBapi_Click));
                 Node.DetachCommand(RCBqrCode, ConfigSettings.DetachCommand(3732) != 0);
                 WindowStack.DetachCommand(RCBqrCode, ConfigSettings.DetachCommand(3736) != 0);
                 PackageFactory.DetachCommand(RCBqrCode, StreamInvoker.DetachCommand(25202));
                 ConditionStream.DetachCommand(RCBqrCode, StreamInvoker.DetachCommand(6559));
-                GroupCollection.DetachCommand(RCBqrCode, new EventHandler(ShowFunction));
+                GroupCollection.DetachCommand(RCBqrCode, new EventHandler(RCBqrCode_Click));
                 WindowStack.DetachCommand(RCBwifi, ConfigSettings.DetachCommand(3740) != 0);
                 PackageFactory.DetachCommand(RCBwifi, StreamInvoker.DetachCommand(25221));
                 ConditionStream.DetachCommand(RCBwifi, StreamInvoker.DetachCommand(5733));
                 ReferenceTree.DetachCommand(RCBwifi, ConfigSettings.DetachCommand(3744) != 0);
-                GroupCollection.DetachCommand(RCBwifi, new EventHandler(UpdatePackage));
+                GroupCollection.DetachCommand(RCBwifi, new EventHandler(RCBwifi_Click));
                 WindowStack.DetachCommand(RCBscript, ConfigSettings.DetachCommand(3748) != 0);
                 PackageFactory.DetachCommand(RCBscript, StreamInvoker.DetachCommand(25236));
                 ConditionStream.DetachCommand(RCBscript, StreamInvoker.DetachCommand(25255));
                 ReferenceTree.DetachCommand(RCBscript, ConfigSettings.DetachCommand(3752) != 0);
-                GroupCollection.DetachCommand(RCBscript, new EventHandler(DeployServer));
+                GroupCollection.DetachCommand(RCBscript, new EventHandler(RCBscript_Click));
                 WindowStack.DetachCommand(RCBBarcodeSpecial, ConfigSettings.DetachCommand(3756) != 0);
                 PackageFactory.DetachCommand(RCBBarcodeSpecial, StreamInvoker.DetachCommand(25268));
                 ConditionStream.DetachCommand(RCBBarcodeSpecial, StreamInvoker.DetachCommand(25303));
                 ReferenceTree.DetachCommand(RCBBarcodeSpecial, ConfigSettings.DetachCommand(3760) != 0);
-                GroupCollection.DetachCommand(RCBBarcodeSpecial, new EventHandler(ClearTextFile));
+                GroupCollection.DetachCommand(RCBBarcodeSpecial, new EventHandler(RCBBarcodeSpecial_Click));
                 // 
                 // RTbarcodeSpecial
                 // 
@@ -2471,7 +2471,7 @@ namespace RoutePro3000
                 // at 2158.
                 ConnectionStack.DetachCommand(previousLog, SymbolLoader.DetachCommand());
                 PackageFactory.DetachCommand(previousLog, StreamInvoker.DetachCommand(26685));
-                GroupCollection.DetachCommand(previousLog, new EventHandler(CleanXmlFile));
+                GroupCollection.DetachCommand(previousLog, new EventHandler(previousLog_Click));
                 // 
                 // machineNameLabel
                 // 
@@ -2525,7 +2525,7 @@ namespace RoutePro3000
                 ActionScope.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
                 QueueType.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
                 // ListLine is the selector's third handler, then CleanMethod at 2199.
-                DirectoryInfoAdapter.DetachCommand(MachineType_6901, new EventHandler(ListLine));
+                DirectoryInfoAdapter.DetachCommand(MachineType_6901, new EventHandler(MachineType_6901_Leave));
                 AddinInvoker.DetachCommand(MachineType_6901, new EventHandler(CleanMethod));
                 // 
                 // machineStartButton
@@ -2638,11 +2638,11 @@ namespace RoutePro3000
                 // Three more DetachCommand overloads are chosen by delegate type here and below:
                 // one for FormClosed, one for KeyEventArgs and one for PreviewKeyDownEventArgs.
                 // Each must keep its exact signature for the conversion to compile.
-                ConnectionDesigner.DetachCommand(this, new FormClosedEventHandler(DetachCommand));
+                ConnectionDesigner.DetachCommand(this, new FormClosedEventHandler(GlobalMachineSettings_FormClosed));
                 // test_Load is the form's load handler, registered through FileStack.
                 FileStack.DetachCommand(this, new EventHandler(test_Load));
-                TextFileFactory.DetachCommand(this, new KeyEventHandler(DetachCommand));
-                OutlineTable.DetachCommand(this, new PreviewKeyDownEventHandler(DetachCommand));
+                TextFileFactory.DetachCommand(this, new KeyEventHandler(GlobalMachineSettings_KeyDown));
+                OutlineTable.DetachCommand(this, new PreviewKeyDownEventHandler(GlobalMachineSettings_PreviewKeyDown));
                 // Closes the bracket opened at 341 for panel1, the ribbon and the form, in that
                 // order. Both panel1 calls come before the ribbon and the form calls, mirroring
                 // the opening order.

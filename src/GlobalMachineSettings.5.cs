@@ -262,7 +262,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void ToggleTreeNode( object generatorList, System.EventArgs sessionSet ) {
+        private void appMenuButton2_Click( object generatorList, System.EventArgs sessionSet ) {
             try {
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4664)!=0);
                 WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(4668)!=0);
@@ -367,7 +367,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void DetachCommand( object generatorList, MouseEventArgs sessionSet ) {
+        private void label2_6901_MouseClick( object generatorList, MouseEventArgs sessionSet ) {
             try {
                 // label2_6901 feeds MachineType_6901 here. CleanFile links them in the opposite
                 // direction, and ListLine switches the MachineType_6901 state back.
@@ -381,7 +381,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void ListLine( object generatorList, System.EventArgs sessionSet ) {
+        private void MachineType_6901_Leave( object generatorList, System.EventArgs sessionSet ) {
             try {
                 ComponentContext.DetachCommand(MachineType_6901,ConfigSettings.DetachCommand(4756)!=0);
             }
@@ -471,14 +471,14 @@ namespace RoutePro3000 {
         }
 
 
-        private void ProcessStub( object generatorList, System.EventArgs sessionSet ) {
+        private void c1Button1_Click( object generatorList, System.EventArgs sessionSet ) {
             try {
                 // If tool-test calibration is active, it is switched off and FormatResource runs
                 // before the settings are saved and the controls are reset.
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4808)!=0);
 
-                    FormatResource( generatorList, sessionSet );
+                    CalibrateToolTest_Click( generatorList, sessionSet );
                 }
 
                 // Here the ATC settings call runs after calibration is ended; BuildBitmap runs it
@@ -510,7 +510,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void ExitGroup( object generatorList, System.EventArgs sessionSet ) {
+        private void atcStartButton_Click( object generatorList, System.EventArgs sessionSet ) {
             // Declared outside the try so that the handler receives the slot index reached when a
             // failure happened.
             int c = 0;
@@ -591,7 +591,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void BuildBitmap( object generatorList, System.EventArgs sessionSet ) {
+        private void c1Button2_Click( object generatorList, System.EventArgs sessionSet ) {
             System.Exception c = null;
 
             try {
@@ -602,7 +602,7 @@ namespace RoutePro3000 {
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4924)!=0);
 
-                    FormatResource( generatorList, sessionSet );
+                    CalibrateToolTest_Click( generatorList, sessionSet );
                 }
 
                 try {

@@ -218,7 +218,7 @@ namespace RoutePro3000
         /// The tool-tester option shows its panel. CBmeasure is shown only on RoutePro3000Extra
         /// machines.
         /// </summary>
-        private void TestRegistry(object generatorList, EventArgs sessionSet)
+        private void ToolTester_7003_CheckedChanged(object generatorList, EventArgs sessionSet)
         {
             try
             {
@@ -270,7 +270,7 @@ namespace RoutePro3000
         /// <summary>
         /// Key handler passed on to Form1_KeyDown.
         /// </summary>
-        private void DetachCommand(object generatorList, KeyEventArgs sessionSet)
+        private void GlobalMachineSettings_KeyDown(object generatorList, KeyEventArgs sessionSet)
         {
             try
             {
@@ -303,7 +303,7 @@ namespace RoutePro3000
         /// Handles the calibrate checkbox. Checking it moves toward the test point, and unchecking
         /// it returns to the table position.
         /// </summary>
-        private void FormatResource(object generatorList, EventArgs sessionSet)
+        private void CalibrateToolTest_Click(object generatorList, EventArgs sessionSet)
         {
             decimal num = 0;
             decimal num2 = 0;
@@ -398,7 +398,7 @@ namespace RoutePro3000
             }
         }
 
-        private void SaveAspect(object generatorList, EventArgs sessionSet)
+        private void calibrationComboBox_TextChanged(object generatorList, EventArgs sessionSet)
         {
             Exception ex = null;
             decimal num = 0;
@@ -429,7 +429,7 @@ namespace RoutePro3000
         /// An X edit moves the gantry unless SkipEvent is set. During calibration the view is also
         /// refreshed.
         /// </summary>
-        private void OpenDrive(object generatorList, EventArgs sessionSet)
+        private void ToolTestXPos_6920_ValueChanged(object generatorList, EventArgs sessionSet)
         {
             Exception ex = null;
             try
@@ -469,7 +469,7 @@ namespace RoutePro3000
         /// <summary>
         /// The Y counterpart of OpenDrive, with the same SkipEvent and calibration rules.
         /// </summary>
-        private void PrintPage(object generatorList, EventArgs sessionSet)
+        private void ToolTestYPos_6920_ValueChanged(object generatorList, EventArgs sessionSet)
         {
             Exception ex = null;
             try

@@ -12,7 +12,7 @@ namespace RoutePro3000
 		/// then updates visibility and status. When it is off, it only re-enables the calibration
 		/// controls and groups.
 		/// </summary>
-		private void BatchBuildAssistant(object generatorList, EventArgs sessionSet)
+		private void calibrationCheckBox_CheckedChanged(object generatorList, EventArgs sessionSet)
 		{
 			Exception positionError = null;
 			decimal positionX = default(decimal);
@@ -100,7 +100,7 @@ namespace RoutePro3000
 		/// are updated, the cam1 steps run, and Z is set to the stroke limit before the move. When
 		/// it is off, Z is restored to the stroke limit and the tool-test state is re-applied.
 		/// </summary>
-		private void AllocateVector(object generatorList, EventArgs sessionSet)
+		private void atcCheckBox1_CheckedChanged(object generatorList, EventArgs sessionSet)
 		{
 			decimal strokeLimit = default(decimal);
 			decimal zValue = default(decimal);
@@ -138,7 +138,7 @@ namespace RoutePro3000
 				OptionsLayout.DetachCommand(Main.cam1);
 				// Re-running the tool-test handler restores X/Y and the control states that this
 				// toggle changed.
-				BatchBuildAssistant(generatorList, sessionSet);
+				calibrationCheckBox_CheckedChanged(generatorList, sessionSet);
 			}
 			catch (Exception ex)
 			{
@@ -151,7 +151,7 @@ namespace RoutePro3000
 		/// Toggle handler for ATC calibration. The current ribbon positions become the reference
 		/// slot. Every further slot row is derived from it using CBXdist and CBYdist.
 		/// </summary>
-		private void ConnectDockingPane(object generatorList, EventArgs sessionSet)
+		private void atcCheckBox2_CheckedChanged(object generatorList, EventArgs sessionSet)
 		{
 			int num = default(int);
 			try
@@ -205,7 +205,7 @@ namespace RoutePro3000
 					return;
 				}
 				OptionsLayout.DetachCommand(Main.cam1);
-				BatchBuildAssistant(generatorList, sessionSet);
+				calibrationCheckBox_CheckedChanged(generatorList, sessionSet);
 			}
 			catch (Exception ex)
 			{
@@ -246,7 +246,7 @@ namespace RoutePro3000
 		/// <summary>
 		/// The Z counterpart of HideOutline, with the same Globals.SkipEvent guard.
 		/// </summary>
-		private void ProcessBitmap(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox3_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -274,7 +274,7 @@ namespace RoutePro3000
 		/// Copies one value from atcComboBox into all three ribbon boxes, writing Z first,
 		/// then Y, then X.
 		/// </summary>
-		private void ListActivity(object generatorList, EventArgs sessionSet)
+		private void atcComboBox_TextChanged(object generatorList, EventArgs sessionSet)
 		{
 			Exception readError = null;
 			decimal num = default(decimal);
@@ -309,7 +309,7 @@ namespace RoutePro3000
 		/// becomes whatever ActionInvoker returns for it. The next four handlers do the same for
 		/// other boxes.
 		/// </summary>
-		private void CloseClient(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox3_Leave(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -322,7 +322,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void RemoveDisk(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox2_Leave(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -335,7 +335,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void FindMemory(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox1_Leave(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -348,7 +348,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void CheckPane(object generatorList, EventArgs sessionSet)
+		private void ToolTestXPos_6920_Leave(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -361,7 +361,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void GenerateSolution(object generatorList, EventArgs sessionSet)
+		private void ToolTestYPos_6920_Leave(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -410,11 +410,11 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DetachCommand(object generatorList, PreviewKeyDownEventArgs sessionSet)
+		private void GlobalMachineSettings_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
 		{
 		}
 
-		private void AddAspect(object generatorList, EventArgs sessionSet)
+		private void NrATCslots_6913_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			int num = default(int);
 			try
@@ -454,7 +454,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void FreePartition(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSXCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -469,7 +469,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void AddDialog(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSYCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -482,7 +482,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UnregisterContext(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSZCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -600,7 +600,7 @@ namespace RoutePro3000
 		/// The mirror of SaveActivity: this one copies the XY step rate into Z, and that one copies
 		/// Z into XY.
 		/// </summary>
-		private void OpenPackage(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -630,7 +630,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void SaveActivity(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSZSTEPRATE_7002_SelectedIndexChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -692,7 +692,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void LoadBitmap(object generatorList, EventArgs sessionSet)
+		private void RCBrouteProExtra_Click(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{

@@ -16,7 +16,7 @@ namespace RoutePro3000
 {
 	public partial class GlobalMachineSettings : C1.Win.C1Ribbon.C1RibbonForm
 	{
-		private void DisableDrive(object sender, EventArgs e)
+		private void RCBdocumentation_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -37,7 +37,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void SelectControl(object sender, EventArgs e)
+		private void RCBinspection_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -52,7 +52,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void AllocatePage(object sender, EventArgs e)
+		private void RCBcalibration_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -67,7 +67,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void InsertNode(object sender, EventArgs e)
+		private void RCBlaser_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -82,7 +82,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void CopyStub(object sender, EventArgs e)
+		private void RCBdispense_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -97,7 +97,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void CloseStream(object sender, EventArgs e)
+		private void RCBlanguage_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -112,7 +112,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DeployDockingPane(object sender, EventArgs e)
+		private void RCBapi_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -127,7 +127,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ShowFunction(object sender, EventArgs e)
+		private void RCBqrCode_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -142,7 +142,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UpdatePackage(object sender, EventArgs e)
+		private void RCBwifi_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -157,7 +157,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DeployServer(object sender, EventArgs e)
+		private void RCBscript_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -172,7 +172,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void CheckIcon(object sender, EventArgs e)
+		private void RCBmanufacturer_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -187,7 +187,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void NavigateDockingPane(object sender, EventArgs e)
+		private void RCBdealer_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -202,7 +202,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void AllocateAspect(object sender, EventArgs e)
+		private void optionsTab_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -218,7 +218,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UpdateMenuItem(object sender, EventArgs e)
+		private void SpindleType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Int32 spindleIndex=default(Int32);
 
@@ -279,7 +279,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ClearTextFile(object sender, EventArgs e)
+		private void RCBBarcodeSpecial_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -316,7 +316,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DetachCommand(object sender, FormClosedEventArgs e)
+		private void GlobalMachineSettings_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			try
 			{
@@ -526,7 +526,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void AttachDeployment(object sender, EventArgs e)
+		private void ParamWriteDefault_Click(object sender, EventArgs e)
 		{
 			String settingsPath=default(String), backupPath=default(String);
 			Exception copyError=default(Exception);
@@ -564,7 +564,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ListEmulator(object sender, EventArgs e)
+		private void appMenuButton3_Click(object sender, EventArgs e)
 		{
 			String sourcePath=default(String), settingsPath=default(String);
 			Exception copyError=default(Exception);

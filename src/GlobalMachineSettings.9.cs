@@ -10,7 +10,7 @@ namespace RoutePro3000
 
     public partial class GlobalMachineSettings : C1RibbonForm
     {
-        private void CleanXmlFile(object sender, EventArgs e)
+        private void previousLog_Click(object sender, EventArgs e)
         {
             C1FlexGrid flex = null;
             Globals.SkipEvent = false;

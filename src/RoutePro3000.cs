@@ -13,7 +13,7 @@ namespace RoutePro3000
 {
 	public partial class GlobalMachineSettings : C1RibbonForm
 	{
-		private void EnablePciture(object generatorList, EventArgs sessionSet)
+		private void RCBSMC2014_CheckedChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -34,7 +34,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void FreeForm(object generatorList, EventArgs sessionSet)
+		private void LaserMaxWidth_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -49,7 +49,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void IncreaseConnection(object generatorList, EventArgs sessionSet)
+		private void LaserMinWidth_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -63,7 +63,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UnregisterSymbol(object generatorList, EventArgs sessionSet)
+		private void LaserMinHeight_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -76,7 +76,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void UncheckConnection(object generatorList, EventArgs sessionSet)
+		private void LaserMaxHeight_ValueChanged(object generatorList, EventArgs sessionSet)
 		{
 			try
 			{
@@ -109,7 +109,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void RemoveToolbar(object generatorList, EventArgs sessionSet)
+		private void laserToggleButton_Click(object generatorList, EventArgs sessionSet)
 		{
 			// Declared outside the try so the catch can report it; it is still null if the first
 			// call throws.
