@@ -266,8 +266,8 @@ namespace RoutePro3000
             this.checkBoxX27.AutoSize = true;
             this.groupPanel12.Controls.AddRange(new Control[] { this.btnTestGrid, this.buttonX3, this.checkBoxX27 });
             this.superTabControlPanel3.Controls.AddRange(new Control[] { this.groupPanel9, this.groupPanel10, this.groupPanel11, this.groupPanel12 });
-            this.btnTestGrid.Click += new System.EventHandler(this.ToggleTreeNode);
-            this.chkLargeGrid.CheckedChanged += new System.EventHandler(this.GenerateConnection);
+            this.btnTestGrid.Click += new System.EventHandler(this.btnTestGrid_Click);
+            this.chkLargeGrid.CheckedChanged += new System.EventHandler(this.chkLargeGrid_CheckedChanged);
             this.radioButton9.CheckedChanged += new System.EventHandler(this.ListLine);
             this.radioButton10.CheckedChanged += new System.EventHandler(this.ListLine);
 

@@ -15,7 +15,7 @@ namespace RoutePro3000
         /// pathPosition is 0, it also fills the tool and material lists and selects the entries of
         /// the first matching layer row.
         /// </summary>
-        void SplitDisk(object sender, EventArgs e)
+        void ProjectWizard_Load(object sender, EventArgs e)
         {
             // All locals are assigned before the try because the catch block reads every one of
             // them, and C# needs them definitely assigned there. Any local the failure happened
@@ -242,7 +242,7 @@ namespace RoutePro3000
         /// Validates the job name, prepares the job folder, refreshes the layer views and moves the
         /// wizard to the next tab.
         /// </summary>
-        void HideToolbox(object sender, EventArgs e)
+        void c1Button2_Click(object sender, EventArgs e)
         {
             string message = null;
             string caption = null;

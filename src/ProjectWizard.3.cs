@@ -280,7 +280,7 @@ namespace RoutePro3000
             }
         }
 
-        private void BuildBitmap(object sender, System.EventArgs e)
+        private void tabPage4_Enter(object sender, System.EventArgs e)
         {
             try
             {

@@ -641,7 +641,7 @@ namespace RoutePro3000
 			}
 		}
 
-		private void ListActivity(object sender, EventArgs e)
+		private void PCBsubTabs_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{

@@ -249,7 +249,7 @@ namespace RoutePro3000
         /// Rebuilds rp from Main.Layerform2._flex. rp is first reset to a configured row count,
         /// then one row is appended per source row.
         /// </summary>
-        private void CloseDatabase(object sender, System.EventArgs e)
+        private void UpdateProjectButton_Click(object sender, System.EventArgs e)
         {
             int rowIndex = default;
             try

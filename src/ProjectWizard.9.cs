@@ -5,7 +5,7 @@ namespace RoutePro3000
 {
     public partial class ProjectWizard : DockFloat.Docking.DockContent
     {
-        private void FormatEmulator(object sender, EventArgs e)
+        private void ProjectWizard_VisibleChanged(object sender, EventArgs e)
         {
             try
             {
@@ -18,7 +18,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void DetachCommand(object sender, KeyEventArgs e)
+        private void ProjectWizard_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
@@ -30,7 +30,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void DeleteProject(object sender, EventArgs e)
+        private void c1TextBox3_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -41,7 +41,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void UpdatePage(object sender, EventArgs e)
+        private void ProjectWizardTabs_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void EnableTextFile(object sender, EventArgs e)
+        private void c1TextBox1_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -63,7 +63,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        private void OpenPackage(object sender, EventArgs e)
+        private void c1TextBox2_TextChanged(object sender, EventArgs e)
         {
             try
             {

@@ -318,8 +318,8 @@ namespace RoutePro3000
             this.PCBsubTabs.Controls.Add(this.tabPage13);
             this.PCBsubTabs.Controls.Add(this.tabPage14);
             this.PCBsubTabs.Controls.Add(this.tabPage15);
-            this.ProjectWizardTabs.SelectedIndexChanged += new System.EventHandler(this.UpdatePage);
-            this.PCBsubTabs.SelectedIndexChanged += new System.EventHandler(this.ListActivity);
+            this.ProjectWizardTabs.SelectedIndexChanged += new System.EventHandler(this.ProjectWizardTabs_SelectedIndexChanged);
+            this.PCBsubTabs.SelectedIndexChanged += new System.EventHandler(this.PCBsubTabs_SelectedIndexChanged);
             // 
             // na
             // 
@@ -407,34 +407,34 @@ namespace RoutePro3000
             // 
             this.c1TextBox3.Name = "c1TextBox3";
             this.c1TextBox3.Size = new System.Drawing.Size(200, 20);
-            this.c1TextBox3.TextChanged += new System.EventHandler(this.DeleteProject);
+            this.c1TextBox3.TextChanged += new System.EventHandler(this.c1TextBox3_TextChanged);
             // 
             // c1TextBox1
             // 
             this.c1TextBox1.Name = "c1TextBox1";
             this.c1TextBox1.Size = new System.Drawing.Size(200, 20);
-            this.c1TextBox1.TextChanged += new System.EventHandler(this.EnableTextFile);
+            this.c1TextBox1.TextChanged += new System.EventHandler(this.c1TextBox1_TextChanged);
             // 
             // c1TextBox2
             // 
             this.c1TextBox2.Name = "c1TextBox2";
             this.c1TextBox2.Size = new System.Drawing.Size(200, 20);
-            this.c1TextBox2.TextChanged += new System.EventHandler(this.OpenPackage);
+            this.c1TextBox2.TextChanged += new System.EventHandler(this.c1TextBox2_TextChanged);
             // 
             // c1Button1
             // 
             this.c1Button1.Name = "c1Button1";
-            this.c1Button1.Click += new System.EventHandler(this.DetachCommand);
+            this.c1Button1.Click += new System.EventHandler(this.c1Button1_Click);
             // 
             // UpdateProjectButton
             // 
             this.UpdateProjectButton.Name = "UpdateProjectButton";
-            this.UpdateProjectButton.Click += new System.EventHandler(this.CloseDatabase);
+            this.UpdateProjectButton.Click += new System.EventHandler(this.UpdateProjectButton_Click);
             // 
             // c1Button2
             // 
             this.c1Button2.Name = "c1Button2";
-            this.c1Button2.Click += new System.EventHandler(this.HideToolbox);
+            this.c1Button2.Click += new System.EventHandler(this.c1Button2_Click);
             // 
             // nw
             // 
@@ -680,7 +680,7 @@ namespace RoutePro3000
             this.tabPage4.Name = "tabPage4";
             PlaceControls(this.tabPage4, this.ol, this.nn, this.ne, this.oh, this.ov, this.ro, this.rr, this.rs, this.rz, this.rw, this.rt, this.sh, this.si, this.sc, this.rv, this.ru, this.sa, this.sb, this.oi);
             PlaceButtons(this.tabPage4, this.pr, this.pj, this.nm);
-            this.tabPage4.Enter += new System.EventHandler(this.BuildBitmap);
+            this.tabPage4.Enter += new System.EventHandler(this.tabPage4_Enter);
             // 
             // tabPage5
             // 
@@ -1714,9 +1714,9 @@ namespace RoutePro3000
             this.Controls.Add(this.ProjectWizardTabs);
             this.KeyPreview = true;
             this.Name = "ProjectWizard";
-            this.Load += new System.EventHandler(this.SplitDisk);
-            this.VisibleChanged += new System.EventHandler(this.FormatEmulator);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DetachCommand);
+            this.Load += new System.EventHandler(this.ProjectWizard_Load);
+            this.VisibleChanged += new System.EventHandler(this.ProjectWizard_VisibleChanged);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProjectWizard_KeyDown);
             this.PCBsubTabs.ResumeLayout(false);
             this.ProjectWizardTabs.ResumeLayout(false);
             this.ResumeLayout(false);

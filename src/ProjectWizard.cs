@@ -1045,7 +1045,7 @@ namespace RoutePro3000
             }
         }
 
-        private void DetachCommand(object sender, EventArgs e)
+        private void c1Button1_Click(object sender, EventArgs e)
         {
             try
             {

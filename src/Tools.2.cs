@@ -14,7 +14,7 @@ namespace RoutePro3000
         /// This is an event-handler signature. Both arguments are passed through unchanged to
         /// HideToolbox at the end, and both are also recorded in the catch.
         /// </summary>
-        private void DetachCommand(object generatorList, EventArgs sessionSet)
+        private void Tools_Load(object generatorList, EventArgs sessionSet)
         {
             // These locals are declared and nulled outside the try so the catch can read them. A
             // column the setup never reached is still null in the state array, which shows how far

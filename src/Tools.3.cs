@@ -21,7 +21,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        void DetachCommand(object generatorList, C1.Win.C1FlexGrid.OwnerDrawCellEventArgs sessionSet)
+        void _flex_OwnerDrawCell(object generatorList, C1.Win.C1FlexGrid.OwnerDrawCellEventArgs sessionSet)
         {
             try
             {
@@ -37,7 +37,7 @@ namespace RoutePro3000
         /// <summary>
         /// Sets the grid's SuperTooltip text from the column under the mouse.
         /// </summary>
-        void DetachCommand(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
+        void _flex_MouseMove(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
         {
             // Declared outside the try so the catch can report which column was reached. It stays
             // 0 if the hit test itself fails.
@@ -166,7 +166,7 @@ namespace RoutePro3000
         /// Click handler. Depending on the column it applies the row to the map, confirms a value
         /// reset, or confirms a row action.
         /// </summary>
-        void SplitDisk(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
+        void _flex_MouseDown(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
         {
             // Held outside the try so the catch passes it to BitmapSet. It is 0 when the failure
             // happens before the hit test sets it.
@@ -336,7 +336,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        void SplitDisk(object generatorList, System.EventArgs sessionSet)
+        void _flex_RowColChange(object generatorList, System.EventArgs sessionSet)
         {
             int ftm = 0;
 
@@ -385,7 +385,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        void SortXmlFile(object generatorList, System.EventArgs sessionSet)
+        void Tools_Shown(object generatorList, System.EventArgs sessionSet)
         {
             try
             {

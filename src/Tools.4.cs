@@ -19,7 +19,7 @@ namespace RoutePro3000
 		/// The locals are declared before the try so the catch can pass their last values to
 		/// BitmapSet.Check before rethrowing.
 		/// </summary>
-		private void RemoveDrive(object sender, System.EventArgs e)
+		private void toolBarButton_Click(object sender, System.EventArgs e)
 		{
 			C1.Win.C1FlexGrid.Column c = null;
 			string[] F = null;

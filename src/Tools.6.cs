@@ -51,7 +51,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				DetachCommand(sender, e);
+				Tools_Load(sender, e);
 			}
 			catch (Exception ex)
 			{

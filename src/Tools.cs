@@ -341,10 +341,10 @@ namespace RoutePro3000
 				ViewDesigner.DetachCommand(this._flex, ConfigSettings.DetachCommand(89444));
 				PcitureInfo.DetachCommand(this._flex, (C1.Win.C1FlexGrid.VisualStyle)ConfigSettings.DetachCommand(89448));
 				CommandDictionary.DetachCommand(this._flex, new C1.Win.C1FlexGrid.RowColEventHandler(this._Flex_RowColChange));
-				ProjectSite.DetachCommand(this._flex, new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this.DetachCommand));
-				TextFileInfo.DetachCommand(this._flex, new System.EventHandler(this.SplitDisk));
-				AddinTable.DetachCommand(this._flex, new System.Windows.Forms.MouseEventHandler(this.SplitDisk));
-				BuilderProvider.DetachCommand(this._flex, new System.Windows.Forms.MouseEventHandler(this.DetachCommand));
+				ProjectSite.DetachCommand(this._flex, new C1.Win.C1FlexGrid.OwnerDrawCellEventHandler(this._flex_OwnerDrawCell));
+				TextFileInfo.DetachCommand(this._flex, new System.EventHandler(this._flex_RowColChange));
+				AddinTable.DetachCommand(this._flex, new System.Windows.Forms.MouseEventHandler(this._flex_MouseDown));
+				BuilderProvider.DetachCommand(this._flex, new System.Windows.Forms.MouseEventHandler(this._flex_MouseMove));
 				// 
 				// toolCombo
 				// 
@@ -426,7 +426,7 @@ namespace RoutePro3000
 				ToolboxStack.DetachCommand(this.toolBarButton, NodeFactory.DetachCommand());
 				ContextList.DetachCommand(this.toolBarButton, StreamInvoker.DetachCommand(139453));
 				QueueConverter.DetachCommand(this.toolBarButton, ConfigSettings.DetachCommand(89652) != 0);
-				FormList.DetachCommand(this.toolBarButton, new System.EventHandler(this.RemoveDrive));
+				FormList.DetachCommand(this.toolBarButton, new System.EventHandler(this.toolBarButton_Click));
 				// 
 				// flexTextBox
 				// 
@@ -459,8 +459,8 @@ namespace RoutePro3000
 				PackageAttribute.SplitDisk(this, StreamInvoker.DetachCommand(77616));
 				DatabaseTable.DetachCommand(this, StreamInvoker.DetachCommand(77616));
 				Method.DetachCommand(this, StreamInvoker.DetachCommand(77616));
-				FileStack.DetachCommand(this, new System.EventHandler(this.DetachCommand));
-				PackageStream.DetachCommand(this, new System.EventHandler(this.SortXmlFile));
+				FileStack.DetachCommand(this, new System.EventHandler(this.Tools_Load));
+				PackageStream.DetachCommand(this, new System.EventHandler(this.Tools_Shown));
 				EmulatorStream.DetachCommand(this._flex);
 				EmulatorStream.DetachCommand(this.toolCombo);
 				EmulatorStream.DetachCommand(this.numericEdit);

@@ -10,7 +10,7 @@ namespace RoutePro3000
         /// Burns the test pattern in two passes over the same square index range: a grid of circles
         /// first, then a grid of dots. Both passes use the bound in num for rows and columns alike.
         /// </summary>
-        private void ToggleTreeNode(object sender, EventArgs e)
+        private void btnTestGrid_Click(object sender, EventArgs e)
         {
             int num = 0;
             int num2 = 0;
@@ -186,7 +186,7 @@ namespace RoutePro3000
         /// Shows the grid panel and sets all sixteen grid items, each from its own value. This uses
         /// the same large-grid choice as ToggleTreeNode.
         /// </summary>
-        private void GenerateConnection(object sender, EventArgs e)
+        private void chkLargeGrid_CheckedChanged(object sender, EventArgs e)
         {
             this.groupPanel9.Visible = ConfigSettings.DetachCommand(101676) != 0;
             if (this.chkLargeGrid.Checked)
