@@ -10,11 +10,9 @@ namespace RoutePro3000
         /// container and value control is then opened. After that, each control in turn gets its
         /// properties, children and handlers. Last, the opened controls are closed again in the
         /// order they were opened. Any control used by a later step must be created in the first
-        /// block, or that step runs against a null field. This parameterless DetachCommand is only
-        /// the builder. The DetachCommand handlers bound near the end are other overloads, picked
-        /// by the delegate type each one is wrapped in.
+        /// block, or that step runs against a null field.
         /// </summary>
-        private void DetachCommand()
+        private void InitializeComponent()
         {
             // Scratch value rebuilt for every decimal setting below. Each block assigns it before
             // use, so no block depends on what the block before it left behind.
@@ -186,7 +184,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(buttonX3, ConfigSettings.DetachCommand(115072));
             ComponentContext.DetachCommand(buttonX3, ConfigSettings.DetachCommand(115076) != 0);
             // Each of the three camera buttons gets its own handler through StreamInfo:
-            // HideOutline here, AllocateVector and ConnectDockingPane below. All three also share
+            // buttonX3_Click here, btnResetCamera_Click and button2_Click below. All three also share
             // CleanFile through AddinInvoker.
             StreamInfo.DetachCommand(buttonX3, new System.EventHandler(buttonX3_Click));
             // CleanFile is bound through AddinInvoker to most controls in this window, so any
@@ -287,13 +285,11 @@ namespace RoutePro3000
             StubList.DetachCommand(PnlColor_4936, new System.Drawing.Size(ConfigSettings.DetachCommand(115312), ConfigSettings.DetachCommand(115316)));
             ViewDesigner.DetachCommand(PnlColor_4936, ConfigSettings.DetachCommand(115320));
             SymbolScope.DetachCommand(toolTip, PnlColor_4936, StreamInvoker.DetachCommand(166538));
-            // PnlColor_4936 is the only control with both a StreamInfo handler, ListWindow, and a paint
+            // PnlColor_4936 is the only control with both a StreamInfo handler, PnlColor_4936_Click, and a paint
             // handler.
             StreamInfo.DetachCommand(PnlColor_4936, new System.EventHandler(PnlColor_4936_Click));
-            // The paint handler is DrawHandler, the paint-specific overload: it rebuilds the overlay
-            // geometry with the panel's colour. SplitDisk is bound at comboBoxCameras_4918 as an
-            // EventHandler and on the form as a KeyEventHandler; its (object, EventArgs) overload
-            // would also fit a paint delegate and quietly refill the camera list on every repaint.
+            // The paint handler is DrawHandler: it rebuilds the overlay geometry with the panel's
+            // colour.
             NodeTable.SplitDisk(PnlColor_4936, new System.Windows.Forms.PaintEventHandler(DrawHandler));
             AddinInvoker.DetachCommand(PnlColor_4936, new System.EventHandler(CleanFile));
             // Children of groupBoxArc2. The arc 1 group below is built the same way from its own
@@ -571,7 +567,7 @@ namespace RoutePro3000
             StubList.DetachCommand(vsw_4922, new System.Drawing.Size(ConfigSettings.DetachCommand(116104), ConfigSettings.DetachCommand(116108)));
             ViewDesigner.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116112));
             Page.DetachCommand(vsw_4922, ConfigSettings.DetachCommand(116116));
-            // ShowTreeNode is bound only here, so vsw_4922 is its only sender.
+            // vsw_4922_ValueChanged is bound only here, so vsw_4922 is its only sender.
             ToolbarTreeDiskLayout.DetachCommand(vsw_4922, new System.EventHandler(vsw_4922_ValueChanged));
             AddinInvoker.DetachCommand(vsw_4922, new System.EventHandler(CleanFile));
             MenuSettings.DetachCommand(CBcameraFlipY_4920, new System.Drawing.Point(ConfigSettings.DetachCommand(116120), ConfigSettings.DetachCommand(116124)));
@@ -580,9 +576,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(CBcameraFlipY_4920, ConfigSettings.DetachCommand(116136));
             Method.DetachCommand(CBcameraFlipY_4920, StreamInvoker.DetachCommand(167263));
             PackageType.DetachCommand(CBcameraFlipY_4920, ConfigSettings.DetachCommand(116140) != 0);
-            // HideToolbox is bound to both flip boxes and also, as a MouseEventHandler, to CmPosY_4941.
-            // Its sender may be either check box or CmPosY_4941, and when a check box raises it the
-            // arguments are not MouseEventArgs.
+            // HideToolbox is bound to both flip boxes, so its sender may be either check box.
             StubConverter.DetachCommand(CBcameraFlipY_4920, new System.EventHandler(HideToolbox));
             AddinInvoker.DetachCommand(CBcameraFlipY_4920, new System.EventHandler(CleanFile));
             MenuSettings.DetachCommand(CBcameraFlipX_4921, new System.Drawing.Point(ConfigSettings.DetachCommand(116144), ConfigSettings.DetachCommand(116148)));
@@ -601,7 +595,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(comboBoxCameras_4918, ConfigSettings.DetachCommand(116188));
             Method.DetachCommand(comboBoxCameras_4918, StreamInvoker.DetachCommand(167431));
             DirectoryEditorDiskLayout.DetachCommand(comboBoxCameras_4918, new System.EventHandler(comboBoxCameras_4918_DropDown));
-            // comboBoxCameras_4918 carries three handlers: SplitDisk,
+            // comboBoxCameras_4918 carries three handlers: comboBoxCameras_4918_DropDown,
             // comboBoxCameras_SelectedIndexChanged and CleanFile. All three are bound here on the
             // same control.
             ActionScope.DetachCommand(comboBoxCameras_4918, new System.EventHandler(comboBoxCameras_SelectedIndexChanged));
@@ -631,7 +625,7 @@ namespace RoutePro3000
             StubList.DetachCommand(CalDist, new System.Drawing.Size(ConfigSettings.DetachCommand(116236), ConfigSettings.DetachCommand(116240)));
             BookmarkSet.DetachCommand(CalDist, (DevComponents.DotNetBar.eDotNetBarStyle)ConfigSettings.DetachCommand(116244));
             ViewDesigner.DetachCommand(CalDist, ConfigSettings.DetachCommand(116248));
-            // ExitGroup is bound only to CalDist.
+            // CalDist_Click is bound only to CalDist.
             StreamInfo.DetachCommand(CalDist, new System.EventHandler(CalDist_Click));
             DialogSettings.DetachCommand(nextCaption, ConfigSettings.DetachCommand(116252) != 0);
             MenuSettings.DetachCommand(nextCaption, new System.Drawing.Point(ConfigSettings.DetachCommand(116256), ConfigSettings.DetachCommand(116260)));
@@ -774,7 +768,7 @@ namespace RoutePro3000
             StubList.DetachCommand(comboBoxCalibration, new System.Drawing.Size(ConfigSettings.DetachCommand(116672), ConfigSettings.DetachCommand(116676)));
             ViewDesigner.DetachCommand(comboBoxCalibration, ConfigSettings.DetachCommand(116680));
             Method.DetachCommand(comboBoxCalibration, StreamInvoker.DetachCommand(16166));
-            // ListLine is bound only here, so comboBoxCalibration is its only sender.
+            // comboBoxCalibration_TextChanged is bound only here, so comboBoxCalibration is its only sender.
             ComponentStream.DetachCommand(comboBoxCalibration, new System.EventHandler(comboBoxCalibration_TextChanged));
             CommandSet.DetachCommand(CmPosY_4941, ConfigSettings.DetachCommand(116684));
             PageSettings.DetachCommand(CmPosY_4941, Connection.DetachCommand());
@@ -792,8 +786,6 @@ namespace RoutePro3000
             StubList.DetachCommand(CmPosY_4941, new System.Drawing.Size(ConfigSettings.DetachCommand(116728), ConfigSettings.DetachCommand(116732)));
             ViewDesigner.DetachCommand(CmPosY_4941, ConfigSettings.DetachCommand(116736));
             FunctionStream.DetachCommand(CmPosY_4941, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116740));
-            // This is the mouse binding of HideToolbox. If no overload takes MouseEventArgs, it
-            // falls back to the (object, EventArgs) one that the flip boxes use.
             DialogDictionary.DetachCommand(CmPosY_4941, new System.Windows.Forms.MouseEventHandler(CmPosY_4941_MouseUp));
             CommandSet.DetachCommand(CmPosX_4941, ConfigSettings.DetachCommand(116744));
             PageSettings.DetachCommand(CmPosX_4941, Connection.DetachCommand());
@@ -811,9 +803,6 @@ namespace RoutePro3000
             StubList.DetachCommand(CmPosX_4941, new System.Drawing.Size(ConfigSettings.DetachCommand(116788), ConfigSettings.DetachCommand(116792)));
             ViewDesigner.DetachCommand(CmPosX_4941, ConfigSettings.DetachCommand(116796));
             FunctionStream.DetachCommand(CmPosX_4941, (System.Windows.Forms.HorizontalAlignment)ConfigSettings.DetachCommand(116800));
-            // SortXmlFile is bound here as a MouseEventHandler and to checkBoxCameraFPSLimit as an
-            // EventHandler. It can therefore be raised by either control, with mouse data only
-            // when CmPosX_4941 is the sender.
             DialogDictionary.DetachCommand(CmPosX_4941, new System.Windows.Forms.MouseEventHandler(CmPosX_4941_MouseUp));
             DialogSettings.DetachCommand(filterCache, ConfigSettings.DetachCommand(116804) != 0);
             MenuSettings.DetachCommand(filterCache, new System.Drawing.Point(ConfigSettings.DetachCommand(116808), ConfigSettings.DetachCommand(116812)));
@@ -853,7 +842,7 @@ namespace RoutePro3000
             // both keep that id.
             Method.DetachCommand(CBresolution, StreamInvoker.DetachCommand(168154));
             ComponentContext.DetachCommand(CBresolution, ConfigSettings.DetachCommand(116924) != 0);
-            // ReplaceBuilder is bound only here. Both combo boxes use ActionScope, but with
+            // CBresolution_SelectedIndexChanged is bound only here. Both combo boxes use ActionScope, but with
             // separate handlers.
             ActionScope.DetachCommand(CBresolution, new System.EventHandler(CBresolution_SelectedIndexChanged));
             MenuSettings.DetachCommand(checkBoxCameraFPSLimit, new System.Drawing.Point(ConfigSettings.DetachCommand(116928), ConfigSettings.DetachCommand(116932)));
@@ -863,7 +852,6 @@ namespace RoutePro3000
             Method.DetachCommand(checkBoxCameraFPSLimit, StreamInvoker.DetachCommand(168305));
             PackageType.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116948) != 0);
             ComponentContext.DetachCommand(checkBoxCameraFPSLimit, ConfigSettings.DetachCommand(116952) != 0);
-            // The FPS limit check box and CmPosX_4941 share SortXmlFile.
             StubConverter.DetachCommand(checkBoxCameraFPSLimit, new System.EventHandler(checkBoxCameraFPSLimit_CheckedChanged));
             StubSettings.DetachCommand(numericUpDownCameraFPSLimit, ConfigSettings.DetachCommand(116956) != 0);
             PageSettings.DetachCommand(numericUpDownCameraFPSLimit, Connection.DetachCommand());
@@ -881,9 +869,6 @@ namespace RoutePro3000
             d = new System.Decimal(bits);
             OutlineConverter.DetachCommand(numericUpDownCameraFPSLimit, d);
             ComponentContext.DetachCommand(numericUpDownCameraFPSLimit, ConfigSettings.DetachCommand(117008) != 0);
-            // RemoveDrive is bound here as an EventHandler and to pictureBoxOverlay as a
-            // MouseEventHandler. When this numeric field raises it, the arguments carry no mouse
-            // data.
             VectorScope.DetachCommand(numericUpDownCameraFPSLimit, new System.EventHandler(numericUpDownCameraFPSLimit_ValueChanged));
             OptionsAttribute.DetachCommand(toolTip, Database.DetachCommand(StreamInvoker.DetachCommand(12651), ConfigSettings.btr(117012)));
             DialogSettings.DetachCommand(Grid, ConfigSettings.DetachCommand(117016) != 0);
@@ -908,7 +893,7 @@ namespace RoutePro3000
             DriveSettings.DetachCommand(pictureBoxPreview, (System.Windows.Forms.PictureBoxSizeMode)ConfigSettings.DetachCommand(117080));
             PageQueue.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(117084));
             TreeNodeSite.DetachCommand(pictureBoxPreview, ConfigSettings.DetachCommand(117088) != 0);
-            // pictureBoxPreview gets PrintPage and OpenDrive, and no CleanFile.
+            // pictureBoxPreview gets pictureBoxPreview_MouseLeave and pictureBoxPreview_MouseHover, and no CleanFile.
             ConditionCollection.DetachCommand(pictureBoxPreview, new System.EventHandler(pictureBoxPreview_MouseLeave));
             ServerTypeDiskLayout.DetachCommand(pictureBoxPreview, new System.EventHandler(pictureBoxPreview_MouseHover));
             PageProvider.DetachCommand(pictureBoxOverlay, (System.Windows.Forms.ImageLayout)ConfigSettings.DetachCommand(117092));
@@ -919,9 +904,9 @@ namespace RoutePro3000
             StubList.DetachCommand(pictureBoxOverlay, new System.Drawing.Size(ConfigSettings.DetachCommand(117108), ConfigSettings.DetachCommand(117112)));
             PageQueue.DetachCommand(pictureBoxOverlay, ConfigSettings.DetachCommand(117116));
             TreeNodeSite.DetachCommand(pictureBoxOverlay, ConfigSettings.DetachCommand(117120) != 0);
-            // pictureBoxOverlay carries four handlers: pictureBox1_MouseClick, TestRegistry
-            // (through AddinInvoker, where other controls get CleanFile), BuildBitmap and the
-            // mouse binding of RemoveDrive.
+            // pictureBoxOverlay carries four handlers: pictureBox1_MouseClick, pictureBoxOverlay_MouseEnter
+            // (through AddinInvoker, where other controls get CleanFile), pictureBoxOverlay_MouseLeave and
+            // pictureBoxOverlay_MouseMove.
             ConnectionSite.DetachCommand(pictureBoxOverlay, new System.Windows.Forms.MouseEventHandler(pictureBox1_MouseClick));
             AddinInvoker.DetachCommand(pictureBoxOverlay, new System.EventHandler(pictureBoxOverlay_MouseEnter));
             ConditionCollection.DetachCommand(pictureBoxOverlay, new System.EventHandler(pictureBoxOverlay_MouseLeave));
@@ -1008,7 +993,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(buttonApply, ConfigSettings.DetachCommand(117344));
             Method.DetachCommand(buttonApply, StreamInvoker.DetachCommand(168474));
             PackageType.DetachCommand(buttonApply, ConfigSettings.DetachCommand(117348) != 0);
-            // CloseClient is bound only to buttonApply.
+            // buttonApply_Click is bound only to buttonApply.
             StreamInfo.DetachCommand(buttonApply, new System.EventHandler(buttonApply_Click));
             DialogSettings.DetachCommand(logInstance, ConfigSettings.DetachCommand(117352) != 0);
             MenuSettings.DetachCommand(logInstance, new System.Drawing.Point(ConfigSettings.DetachCommand(117356), ConfigSettings.DetachCommand(117360)));
@@ -1029,13 +1014,13 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(checkBoxOption, ConfigSettings.DetachCommand(117420));
             Method.DetachCommand(checkBoxOption, StreamInvoker.DetachCommand(168481));
             PackageType.DetachCommand(checkBoxOption, ConfigSettings.DetachCommand(117424) != 0);
-            // ListActivity is bound only to checkBoxOption.
+            // checkBoxOption_CheckedChanged is bound only to checkBoxOption.
             StubConverter.DetachCommand(checkBoxOption, new System.EventHandler(checkBoxOption_CheckedChanged));
             MenuSettings.DetachCommand(trackBarValue, new System.Drawing.Point(ConfigSettings.DetachCommand(117428), ConfigSettings.DetachCommand(117432)));
             PackageAttribute.DetachCommand(trackBarValue, StreamInvoker.DetachCommand(168490));
             StubList.DetachCommand(trackBarValue, new System.Drawing.Size(ConfigSettings.DetachCommand(117436), ConfigSettings.DetachCommand(117440)));
             ViewDesigner.DetachCommand(trackBarValue, ConfigSettings.DetachCommand(117444));
-            // ProcessBitmap is bound only to trackBarValue.
+            // trackBarValue_Scroll is bound only to trackBarValue.
             NetworkConverterDiskLayout.DetachCommand(trackBarValue, new System.EventHandler(trackBarValue_Scroll));
             MenuSettings.DetachCommand(buttonClear, new System.Drawing.Point(ConfigSettings.DetachCommand(117448), ConfigSettings.DetachCommand(117452)));
             PackageAttribute.DetachCommand(buttonClear, StreamInvoker.DetachCommand(26923));
@@ -1043,7 +1028,7 @@ namespace RoutePro3000
             ViewDesigner.DetachCommand(buttonClear, ConfigSettings.DetachCommand(117464));
             Method.DetachCommand(buttonClear, StreamInvoker.DetachCommand(94180));
             PackageType.DetachCommand(buttonClear, ConfigSettings.DetachCommand(117468) != 0);
-            // RemoveDisk is bound only to buttonClear.
+            // buttonClear_Click is bound only to buttonClear.
             StreamInfo.DetachCommand(buttonClear, new System.EventHandler(buttonClear_Click));
             DialogSettings.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117472) != 0);
             ContextStack.DetachCommand(linkLabelInfo, ConnectionScopeDiskLayout.DetachCommand());
@@ -1052,7 +1037,7 @@ namespace RoutePro3000
             StubList.DetachCommand(linkLabelInfo, new System.Drawing.Size(ConfigSettings.DetachCommand(117484), ConfigSettings.DetachCommand(117488)));
             ViewDesigner.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117492));
             PackageType.DetachCommand(linkLabelInfo, ConfigSettings.DetachCommand(117496) != 0);
-            // BatchBuildAssistant is bound only to linkLabelInfo.
+            // linkLabelInfo_Click is bound only to linkLabelInfo.
             StreamInfo.DetachCommand(linkLabelInfo, new System.EventHandler(linkLabelInfo_Click));
             MenuSettings.DetachCommand(line4, new System.Drawing.Point(ConfigSettings.DetachCommand(117500), ConfigSettings.DetachCommand(117504)));
             PackageAttribute.DetachCommand(line4, StreamInvoker.DetachCommand(156145));
@@ -1069,7 +1054,7 @@ namespace RoutePro3000
             StubList.DetachCommand(pictureBox2, new System.Drawing.Size(ConfigSettings.DetachCommand(117532), ConfigSettings.DetachCommand(117536)));
             PageQueue.DetachCommand(pictureBox2, ConfigSettings.DetachCommand(117540));
             TreeNodeSite.DetachCommand(pictureBox2, ConfigSettings.DetachCommand(117544) != 0);
-            // pictureBox2 gets Check, checkBoxCameraPrev_CheckedChanged and
+            // pictureBox2 gets pictureBox2_Click, checkBoxCameraPrev_CheckedChanged and
             // CameraTouchButton_CheckedChanged. Like
             // pictureBoxOverlay, it does not get CleanFile through AddinInvoker.
             StreamInfo.DetachCommand(pictureBox2, new System.EventHandler(pictureBox2_Click));
@@ -1105,18 +1090,11 @@ namespace RoutePro3000
             PackageAttribute.SplitDisk(this, StreamInvoker.DetachCommand(168607));
             SolutionResolver.DetachCommand(this, (System.Windows.Forms.FormStartPosition)ConfigSettings.DetachCommand(117640));
             Method.DetachCommand(this, StreamInvoker.DetachCommand(77218));
-            // ProcessStub is bound only here, on the form.
             GroupTreeDiskLayout.DetachCommand(this, new System.EventHandler(CameraForm_Shown));
-            // DetachCommand is bound to the form as FormClosed, EventHandler, KeyEventHandler and
-            // PreviewKeyDown delegates. The EventHandler binding proves an (object, EventArgs)
-            // overload exists, and that overload fits the other three delegate types as well.
-            // Removing or changing a more specific overload would therefore not break the build;
-            // the binding would move silently.
             ConnectionDesigner.DetachCommand(this, new System.Windows.Forms.FormClosedEventHandler(CameraForm_FormClosed));
             FileStack.DetachCommand(this, new System.EventHandler(CameraForm_Load));
             NetworkSettingsDiskLayout.DetachCommand(this, new System.EventHandler(CameraForm_Deactivate));
-            // The form has two separate key handlers, the DetachCommand overload here and
-            // SplitDisk below, each wired through its own call.
+            // The form has two separate key handlers, each wired through its own call.
             TextFileFactory.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(CameraForm_KeyDown));
             ResourceSerializerDiskLayout.DetachCommand(this, new System.Windows.Forms.KeyEventHandler(CameraForm_KeyUp));
             OutlineTable.DetachCommand(this, new System.Windows.Forms.PreviewKeyDownEventHandler(CameraForm_PreviewKeyDown));

@@ -465,7 +465,7 @@ namespace RoutePro3000
 
         /// <summary>
         /// Shows the camera view floating over the given dock panel at the given bounds, the way
-        /// Check places it; the machine settings use it for the tool-test calibration.
+        /// pictureBox2_Click places it; the machine settings use it for the tool-test calibration.
         /// </summary>
         public void GetVert(DockFloat.Docking.DockPanel panel, Rectangle bounds)
         {

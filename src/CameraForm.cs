@@ -338,8 +338,8 @@ namespace RoutePro3000
 			this.blk = new System.Drawing.Rectangle(ConfigSettings.DetachCommand(120444), ConfigSettings.DetachCommand(120448), ConfigSettings.DetachCommand(120452), ConfigSettings.DetachCommand(120456));
 			// Everything above only touches fields, so it can run before the designer code.
 			// Everything below reads controls such as cmLength and pictureBoxPreview, which stay null
-			// until the builder DetachCommand has created them.
-			this.DetachCommand();
+			// until InitializeComponent has created them.
+			this.InitializeComponent();
 			// Each flag is true for any nonzero configuration value, not only for 1.
 			ComponentContext.DetachCommand(this.pictureBoxPreview, ConfigSettings.DetachCommand(120460) != 0);
 			ComponentContext.DetachCommand(this.buttonScale, ConfigSettings.DetachCommand(120464) != 0);

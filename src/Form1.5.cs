@@ -596,7 +596,7 @@ namespace RoutePro3000
                 {
                     EditorStack.DetachCommand(Main.teach);
                 }
-                // ToggleTreeNode also runs after both branches, so showing the window calls it
+                // refreshViewerButton_Click also runs after both branches, so showing the window calls it
                 // twice and hiding calls it once. Keep that count when changing the branches.
                 refreshViewerButton_Click(sender, e);
             }
@@ -725,7 +725,7 @@ namespace RoutePro3000
                 {
                     EditorStack.DetachCommand(Main.maintenance);
                 }
-                // ToggleTreeNode also runs after both branches, so showing the window calls it
+                // refreshViewerButton_Click also runs after both branches, so showing the window calls it
                 // twice and hiding calls it once. Keep that count when changing the branches.
                 this.refreshViewerButton_Click(generatorList, sessionSet);
             }

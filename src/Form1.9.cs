@@ -45,7 +45,7 @@ namespace RoutePro3000
 		private readonly string MESSAGES = "RoutePro3000";
 
 		/// <summary>
-		/// The key handler that ReplaceBuilder hands to the main window once.
+		/// The key handler that Form1_Load hands to the main window once.
 		/// </summary>
 		private KeyEventHandler onkeydown;
 
@@ -628,7 +628,7 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The spindle button: FreeQueue sends the spindle request with the slider's speed while
+		/// The spindle button: SpeedTrackBar_4911_ValueChanged sends the spindle request with the slider's speed while
 		/// the button is on; switched off, DisableDrive sends the spindle-off request.
 		/// </summary>
 		private void MOspindleOnOff_Click(object sender, EventArgs e)

@@ -57,7 +57,7 @@ namespace RoutePro3000
                 if (onkeydown == null)
                     onkeydown = Form1_KeyDown;
                 MenuInfo.DetachCommand(onkeydown);
-                // Check, ListWindow and AllocateDirectory return at once while Globals.SkipEvent
+                // Check, ListWindow and CBorigin_4303_SelectedIndexChanged return at once while Globals.SkipEvent
                 // is true. The flag is set again near the end of this method, and that later value
                 // is what those handlers see once loading is done.
                 Globals.SkipEvent = ConfigSettings.DetachCommand(67204) != 0;

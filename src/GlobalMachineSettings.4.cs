@@ -20,7 +20,7 @@ namespace RoutePro3000
         /// therefore stays tied to its key wherever its line is moved. Because every key is a
         /// literal, a new setting needs its own key rather than a shifted position.
         /// </summary>
-        private void DetachCommand()
+        private void InitializeComponent()
         {
             // Every local the catch reports is declared outside the try and set to null first.
             // Without that, C# would reject reading them in the catch as not definitely assigned.
@@ -440,10 +440,6 @@ namespace RoutePro3000
                 Method.DetachCommand(label2_6901, StreamInvoker.DetachCommand(12728));
                 FormConverter.DetachCommand(label2_6901, (ContentAlignment)ConfigSettings.DetachCommand(824));
                 SymbolScope.DetachCommand(superTooltip, label2_6901, StreamInvoker.DetachCommand(3051));
-                // A method group converted to MouseEventHandler picks the DetachCommand overload
-                // whose parameters are (object, MouseEventArgs). It does not pick this
-                // parameterless method. Renaming or removing that overload breaks the conversion
-                // at compile time.
                 ConnectionSite.DetachCommand(label2_6901, new MouseEventHandler(label2_6901_MouseClick));
                 // CleanMethod is the handler shared across this window. It is attached to
                 // label2_6901 here and, through other registrars, to the application menu, most
@@ -464,7 +460,7 @@ namespace RoutePro3000
                 // any other value, such as 1, 2 or -1, is true. The same test is used for every
                 // flag read in this method.
                 PackageType.DetachCommand(c1Button1, ConfigSettings.DetachCommand(864) != 0);
-                // c1Button1 is wired to ProcessStub and c1Button2 to BuildBitmap at 386. Each
+                // c1Button1 is wired to c1Button1_Click and c1Button2 to c1Button2_Click at 386. Each
                 // button has its own handler.
                 StreamInfo.DetachCommand(c1Button1, new EventHandler(c1Button1_Click));
                 // 
@@ -565,7 +561,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(appMenuButton2, StreamInvoker.DetachCommand(13246));
                 ConditionStream.DetachCommand(appMenuButton2, StreamInvoker.DetachCommand(1));
                 ConnectionInfo.DetachCommand(appMenuButton2, StreamInvoker.DetachCommand(13275));
-                // appMenuButton2 is wired to ToggleTreeNode; appMenuButton1 gets no click handler
+                // appMenuButton2 is wired to appMenuButton2_Click; appMenuButton1 gets no click handler
                 // in this method.
                 GroupCollection.DetachCommand(appMenuButton2, new EventHandler(appMenuButton2_Click));
                 PackageFactory.DetachCommand(appMenuSeparator2, StreamInvoker.DetachCommand(13326));
@@ -588,7 +584,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(appMenuButton3, StreamInvoker.DetachCommand(13589));
                 ConditionStream.DetachCommand(appMenuButton3, StreamInvoker.DetachCommand(7711));
                 ConnectionInfo.DetachCommand(appMenuButton3, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(13632)));
-                // appMenuButton3's click goes to ListEmulator.
+                // appMenuButton3's click goes to appMenuButton3_Click.
                 GroupCollection.DetachCommand(appMenuButton3, new EventHandler(appMenuButton3_Click));
                 // colorEnabled's image comes from OutlineSerializer. It shares ConditionStream key
                 // 7720 with ParamWriteDefault at 489.
@@ -614,7 +610,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(ParamWriteDefault, StreamInvoker.DetachCommand(14022));
                 ConditionStream.DetachCommand(ParamWriteDefault, StreamInvoker.DetachCommand(7720));
                 ConnectionInfo.DetachCommand(ParamWriteDefault, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(14057)));
-                // ParamWriteDefault's click goes to AttachDeployment.
+                // ParamWriteDefault's click goes to ParamWriteDefault_Click.
                 GroupCollection.DetachCommand(ParamWriteDefault, new EventHandler(ParamWriteDefault_Click));
                 // parametersPdfButton writes the global-parameters report; its click goes to
                 // ParametersPdf_Click.
@@ -998,8 +994,8 @@ namespace RoutePro3000
                 // The step rate list reads its ConnectionInfo string through the resource manager,
                 // not directly.
                 ConnectionInfo.DetachCommand(NewCCDMSXYSTEPRATE_7002, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(16341)));
-                // The XY step rate list is wired to OpenPackage, while the Z list at 1052 uses
-                // SaveActivity.
+                // The XY step rate list is wired to NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged, while the Z list at 1052 uses
+                // NewCCDMSZSTEPRATE_7002_SelectedIndexChanged.
                 EditorResolver.DetachCommand(NewCCDMSXYSTEPRATE_7002, new EventHandler(NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged));
                 GroupEditor.DetachCommand(NewCCDMSXYSTEPRATE_7002, new EventHandler(CleanMethod));
                 PackageFactory.DetachCommand(parentValues, StreamInvoker.DetachCommand(16404));
@@ -1047,8 +1043,8 @@ namespace RoutePro3000
                 bits30 = new int[ConfigSettings.DetachCommand(1628)];
                 bits30[ConfigSettings.DetachCommand(1632)] = ConfigSettings.DetachCommand(1636);
                 PcitureConverter.DetachCommand(NewCCDMSXCORRFACT_7001, new decimal(bits30));
-                // Each correction factor has its own extra handler: FreePartition for X, AddDialog
-                // for Y and UnregisterContext for Z.
+                // Each correction factor has its own extra handler: NewCCDMSXCORRFACT_7001_ValueChanged for X, NewCCDMSYCORRFACT_7001_ValueChanged
+                // for Y and NewCCDMSZCORRFACT_7001_ValueChanged for Z.
                 MemoryProvider.DetachCommand(NewCCDMSXCORRFACT_7001, new EventHandler(NewCCDMSXCORRFACT_7001_ValueChanged));
                 GroupEditor.DetachCommand(NewCCDMSXCORRFACT_7001, new EventHandler(CleanMethod));
                 AspectQueue.DetachCommand(NewCCDMSYCORRFACT_7001, ConfigSettings.DetachCommand(1640) != 0);
@@ -1367,7 +1363,7 @@ namespace RoutePro3000
                 // Key 18807 matches syncObjectSet's ConditionStream key at 1152.
                 GroupConverter.DetachCommand(SpindleType, StreamInvoker.DetachCommand(18807));
                 ActionResolver.DetachCommand(SpindleType, ConfigSettings.DetachCommand(2052));
-                // UpdateMenuItem handles the list as a whole; each item below also has its own
+                // SpindleType_SelectedIndexChanged handles the list as a whole; each item below also has its own
                 // click handler.
                 EditorResolver.DetachCommand(SpindleType, new EventHandler(SpindleType_SelectedIndexChanged));
                 PackageFactory.DetachCommand(activeNode, StreamInvoker.DetachCommand(18850));
@@ -1454,7 +1450,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(CalibrateToolTest, StreamInvoker.DetachCommand(19530));
                 Toolbox.DetachCommand(CalibrateToolTest, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(19565)));
                 ConnectionInfo.DetachCommand(CalibrateToolTest, StreamInvoker.DetachCommand(19622));
-                // CalibrateToolTest's click goes to FormatResource.
+                // CalibrateToolTest's click goes to CalibrateToolTest_Click.
                 GroupCollection.DetachCommand(CalibrateToolTest, new EventHandler(CalibrateToolTest_Click));
                 // nextGenerator takes fourteen entries in display order and ends with
                 // toolTestSeparator2.
@@ -1547,7 +1543,7 @@ namespace RoutePro3000
                 GroupConverter.DetachCommand(calibrationComboBox, StreamInvoker.DetachCommand(15412));
                 AssemblySerializer.DetachCommand(calibrationComboBox, (HorizontalAlignment)ConfigSettings.DetachCommand(2204));
                 ActionResolver.DetachCommand(calibrationComboBox, ConfigSettings.DetachCommand(2208));
-                // FileManager registers SaveAspect, a different event from the EditorResolver used
+                // FileManager registers calibrationComboBox_TextChanged, a different event from the EditorResolver used
                 // by the motor lists.
                 FileManager.DetachCommand(calibrationComboBox, new EventHandler(calibrationComboBox_TextChanged));
                 PackageFactory.DetachCommand(nextCaption, StreamInvoker.DetachCommand(20748));
@@ -1576,7 +1572,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(calibrationCheckBox, StreamInvoker.DetachCommand(21162));
                 ConditionStream.DetachCommand(calibrationCheckBox, StreamInvoker.DetachCommand(4486));
                 // Check boxes register through GroupQueue; calibrationCheckBox goes to
-                // BatchBuildAssistant.
+                // calibrationCheckBox_CheckedChanged.
                 GroupQueue.DetachCommand(calibrationCheckBox, new EventHandler(calibrationCheckBox_CheckedChanged));
                 // optionsPosition holds the X, Y and Z test positions, then the goto button.
                 PaneToken.DetachCommand(PageStream.DetachCommand(optionsPosition), ToolTestXPos_6920);
@@ -1596,8 +1592,8 @@ namespace RoutePro3000
                 WindowSet.DetachCommand(ToolTestXPos_6920, ConfigSettings.DetachCommand(2240));
                 bits = new int[ConfigSettings.DetachCommand(2244)];
                 PcitureConverter.DetachCommand(ToolTestXPos_6920, new decimal(bits));
-                // The X position has two extra handlers, CheckPane and OpenDrive. The Y position
-                // uses GenerateSolution and PrintPage at 1352 to 1353.
+                // The X position has two extra handlers, ToolTestXPos_6920_Leave and ToolTestXPos_6920_ValueChanged. The Y position
+                // uses ToolTestYPos_6920_Leave and ToolTestYPos_6920_ValueChanged at 1352 to 1353.
                 RegistryCollection.DetachCommand(ToolTestXPos_6920, new EventHandler(ToolTestXPos_6920_Leave));
                 MemoryProvider.DetachCommand(ToolTestXPos_6920, new EventHandler(ToolTestXPos_6920_ValueChanged));
                 GroupEditor.DetachCommand(ToolTestXPos_6920, new EventHandler(CleanMethod));
@@ -1729,7 +1725,7 @@ namespace RoutePro3000
                 GroupConverter.DetachCommand(atcComboBox, StreamInvoker.DetachCommand(15412));
                 AssemblySerializer.DetachCommand(atcComboBox, (HorizontalAlignment)ConfigSettings.DetachCommand(2428));
                 ActionResolver.DetachCommand(atcComboBox, ConfigSettings.DetachCommand(2432));
-                // atcComboBox's FileManager event goes to ListActivity.
+                // atcComboBox's FileManager event goes to atcComboBox_TextChanged.
                 FileManager.DetachCommand(atcComboBox, new EventHandler(atcComboBox_TextChanged));
                 PackageFactory.DetachCommand(colorMap, StreamInvoker.DetachCommand(21951));
                 ConditionStream.DetachCommand(colorMap, StreamInvoker.DetachCommand(21984));
@@ -1779,8 +1775,8 @@ namespace RoutePro3000
                 AspectQueue.DetachCommand(atcCheckBox1, ConfigSettings.DetachCommand(2484) != 0);
                 PackageFactory.DetachCommand(atcCheckBox1, StreamInvoker.DetachCommand(22537));
                 ConditionStream.DetachCommand(atcCheckBox1, StreamInvoker.DetachCommand(4579));
-                // atcCheckBox1 goes to AllocateVector. atcCheckBox2 gets Node and WindowStack
-                // flags and goes to ConnectDockingPane at 1513.
+                // atcCheckBox1 goes to atcCheckBox1_CheckedChanged. atcCheckBox2 gets Node and WindowStack
+                // flags and goes to atcCheckBox2_CheckedChanged at 1513.
                 GroupQueue.DetachCommand(atcCheckBox1, new EventHandler(atcCheckBox1_CheckedChanged));
                 AspectQueue.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(2488) != 0);
                 Node.DetachCommand(atcCheckBox2, ConfigSettings.DetachCommand(2492) != 0);
@@ -1790,7 +1786,7 @@ namespace RoutePro3000
                 GroupQueue.DetachCommand(atcCheckBox2, new EventHandler(atcCheckBox2_CheckedChanged));
                 PackageFactory.DetachCommand(atcSeparator2, StreamInvoker.DetachCommand(22569));
                 // Each of the three ATC boxes has a RegistryCollection and a MemoryProvider
-                // handler. Boxes 1 and 2 share HideOutline, and box 3 uses ProcessBitmap and also
+                // handler. Boxes 1 and 2 share HideOutline, and box 3 uses atcNumericBox3_ValueChanged and also
                 // gets a WindowStack flag.
                 AspectQueue.DetachCommand(atcNumericBox1, ConfigSettings.DetachCommand(2500) != 0);
                 DirectoryScope.DetachCommand(atcNumericBox1, StreamInvoker.DetachCommand(4639));
@@ -1891,7 +1887,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(atcStartButton, StreamInvoker.DetachCommand(23154));
                 Toolbox.DetachCommand(atcStartButton, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(23193)));
                 ConnectionInfo.DetachCommand(atcStartButton, StreamInvoker.DetachCommand(5023));
-                // atcStartButton's click goes to ExitGroup.
+                // atcStartButton's click goes to atcStartButton_Click.
                 GroupCollection.DetachCommand(atcStartButton, new EventHandler(atcStartButton_Click));
                 GroupEditor.DetachCommand(atcStartButton, new EventHandler(CleanMethod));
                 // 
@@ -1912,7 +1908,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(AutomaticToolChange_7004, StreamInvoker.DetachCommand(1142));
                 ConnectionInfo.DetachCommand(AutomaticToolChange_7004, StreamInvoker.DetachCommand(4731));
                 // The automatic tool change box goes to AutomaticToolChange_CheckedChanged;
-                // ToolTester_7003 goes to TestRegistry at 1631.
+                // ToolTester_7003 goes to ToolTester_7003_CheckedChanged at 1631.
                 GroupQueue.DetachCommand(AutomaticToolChange_7004, new EventHandler(AutomaticToolChange_CheckedChanged));
                 GroupEditor.DetachCommand(AutomaticToolChange_7004, new EventHandler(CleanMethod));
                 PackageFactory.DetachCommand(ToolTester_7003, StreamInvoker.DetachCommand(23379));
@@ -1956,7 +1952,7 @@ namespace RoutePro3000
                 PackageFactory.DetachCommand(laserToggleButton, StreamInvoker.DetachCommand(23621));
                 Toolbox.DetachCommand(laserToggleButton, (Image)EmulatorLayout.DetachCommand(resources, StreamInvoker.DetachCommand(23650)));
                 ConnectionInfo.DetachCommand(laserToggleButton, StreamInvoker.DetachCommand(23701));
-                // laserToggleButton's click goes to RemoveToolbar.
+                // laserToggleButton's click goes to laserToggleButton_Click.
                 GroupCollection.DetachCommand(laserToggleButton, new EventHandler(laserToggleButton_Click));
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserPulseGroup), laserPulseBox1);
                 PaneToken.DetachCommand(PageStream.DetachCommand(laserPulseGroup), laserPulseBox2);
@@ -2050,8 +2046,8 @@ namespace RoutePro3000
                 bits[ConfigSettings.DetachCommand(3056)] = ConfigSettings.DetachCommand(3060);
                 bits[ConfigSettings.DetachCommand(3064)] = ConfigSettings.DetachCommand(3068);
                 PcitureConverter.DetachCommand(LaserMinWidth, new decimal(bits));
-                // Each laser size box has its own handler: IncreaseConnection, FreeForm at 1776,
-                // UnregisterSymbol at 1799 and UncheckConnection at 1814.
+                // Each laser size box has its own handler: LaserMinWidth_ValueChanged, LaserMaxWidth_ValueChanged at 1776,
+                // LaserMinHeight_ValueChanged at 1799 and LaserMaxHeight_ValueChanged at 1814.
                 MemoryProvider.DetachCommand(LaserMinWidth, new EventHandler(LaserMinWidth_ValueChanged));
                 AspectQueue.DetachCommand(LaserMaxWidth, ConfigSettings.DetachCommand(3072) != 0);
                 DirectoryScope.DetachCommand(LaserMaxWidth, StreamInvoker.DetachCommand(4830));
@@ -2277,7 +2273,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(RCBrepeatDemo, StreamInvoker.DetachCommand(5827));
                 PackageFactory.DetachCommand(RCBSMC2014, StreamInvoker.DetachCommand(24692));
                 ConditionStream.DetachCommand(RCBSMC2014, StreamInvoker.DetachCommand(24713));
-                // RCBSMC2014 registers EnablePciture through GroupQueue, the check-box registrar,
+                // RCBSMC2014 registers RCBSMC2014_CheckedChanged through GroupQueue, the check-box registrar,
                 // while the licence boxes below use GroupCollection.
                 GroupQueue.DetachCommand(RCBSMC2014, new EventHandler(RCBSMC2014_CheckedChanged));
                 ReferenceService.DetachCommand(SerialNrGroup, ConfigSettings.DetachCommand(3636) != 0);
@@ -2467,7 +2463,7 @@ namespace RoutePro3000
                 ConditionStream.DetachCommand(scannerCheckBox2, StreamInvoker.DetachCommand(7442));
                 ConnectionInfo.DetachCommand(scannerCheckBox2, ServerManager.DetachCommand(resources, StreamInvoker.DetachCommand(26593)));
                 PackageFactory.DetachCommand(scannerSeparator2, StreamInvoker.DetachCommand(26650));
-                // previousLog's image comes from SymbolLoader, and its click goes to CleanXmlFile
+                // previousLog's image comes from SymbolLoader, and its click goes to previousLog_Click
                 // at 2158.
                 ConnectionStack.DetachCommand(previousLog, SymbolLoader.DetachCommand());
                 PackageFactory.DetachCommand(previousLog, StreamInvoker.DetachCommand(26685));
@@ -2524,7 +2520,7 @@ namespace RoutePro3000
                 // two different events of the selector.
                 ActionScope.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
                 QueueType.DetachCommand(MachineType_6901, new EventHandler(CleanFile));
-                // ListLine is the selector's third handler, then CleanMethod at 2199.
+                // MachineType_6901_Leave is the selector's third handler, then CleanMethod at 2199.
                 DirectoryInfoAdapter.DetachCommand(MachineType_6901, new EventHandler(MachineType_6901_Leave));
                 AddinInvoker.DetachCommand(MachineType_6901, new EventHandler(CleanMethod));
                 // 
@@ -2635,9 +2631,6 @@ namespace RoutePro3000
                 PackageAttribute.SplitDisk(this, StreamInvoker.DetachCommand(27143));
                 SolutionResolver.DetachCommand(this, (FormStartPosition)ConfigSettings.DetachCommand(4056));
                 Method.DetachCommand(this, StreamInvoker.DetachCommand(1399));
-                // Three more DetachCommand overloads are chosen by delegate type here and below:
-                // one for FormClosed, one for KeyEventArgs and one for PreviewKeyDownEventArgs.
-                // Each must keep its exact signature for the conversion to compile.
                 ConnectionDesigner.DetachCommand(this, new FormClosedEventHandler(GlobalMachineSettings_FormClosed));
                 // test_Load is the form's load handler, registered through FileStack.
                 FileStack.DetachCommand(this, new EventHandler(test_Load));

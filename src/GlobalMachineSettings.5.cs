@@ -370,7 +370,7 @@ namespace RoutePro3000 {
         private void label2_6901_MouseClick( object generatorList, MouseEventArgs sessionSet ) {
             try {
                 // label2_6901 feeds MachineType_6901 here. CleanFile links them in the opposite
-                // direction, and ListLine switches the MachineType_6901 state back.
+                // direction, and MachineType_6901_Leave switches the MachineType_6901 state back.
                 Method.DetachCommand(MachineType_6901,VectorStack.DetachCommand(label2_6901));
                 ComponentContext.DetachCommand(MachineType_6901,ConfigSettings.DetachCommand(4752)!=0);
             }
@@ -473,7 +473,7 @@ namespace RoutePro3000 {
 
         private void c1Button1_Click( object generatorList, System.EventArgs sessionSet ) {
             try {
-                // If tool-test calibration is active, it is switched off and FormatResource runs
+                // If tool-test calibration is active, it is switched off and CalibrateToolTest_Click runs
                 // before the settings are saved and the controls are reset.
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4808)!=0);
@@ -481,7 +481,7 @@ namespace RoutePro3000 {
                     CalibrateToolTest_Click( generatorList, sessionSet );
                 }
 
-                // Here the ATC settings call runs after calibration is ended; BuildBitmap runs it
+                // Here the ATC settings call runs after calibration is ended; c1Button2_Click runs it
                 // before.
                 SymbolFactory.DetachCommand(Main.ATCSettings);
 
@@ -597,7 +597,7 @@ namespace RoutePro3000 {
             try {
                 SymbolFactory.DetachCommand(Main.ATCSettings);
 
-                // Same calibration shutdown as ProcessStub. It runs before the Addin saves so that
+                // Same calibration shutdown as c1Button1_Click. It runs before the Addin saves so that
                 // calibration is not left active while they run.
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4924)!=0);
@@ -622,7 +622,7 @@ namespace RoutePro3000 {
                 }
 
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4980)!=0);
-                // This path skips the profile reload that ProcessStub performs before this call.
+                // This path skips the profile reload that c1Button1_Click performs before this call.
                 ActivityScope.DetachCommand(Main.MainForm,generatorList,sessionSet);
 
                 Node.DetachCommand(calibrationCheckBox,ConfigSettings.DetachCommand(4984)!=0);

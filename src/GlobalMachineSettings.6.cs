@@ -313,7 +313,7 @@ namespace RoutePro3000
                 if (CalibrateToolTest.Checked)
                 {
                     Main.cam1.GetVert(dockPanel1, new Rectangle(0, 50, 800, 500));
-                    // SkipEvent makes OpenDrive and PrintPage return early, so setting positions
+                    // SkipEvent makes ToolTestXPos_6920_ValueChanged and ToolTestYPos_6920_ValueChanged return early, so setting positions
                     // in code does not start moves of its own.
                     Globals.SkipEvent = true;
                     if (!Globals.Camerafound)
@@ -467,7 +467,7 @@ namespace RoutePro3000
         }
 
         /// <summary>
-        /// The Y counterpart of OpenDrive, with the same SkipEvent and calibration rules.
+        /// The Y counterpart of ToolTestXPos_6920_ValueChanged, with the same SkipEvent and calibration rules.
         /// </summary>
         private void ToolTestYPos_6920_ValueChanged(object generatorList, EventArgs sessionSet)
         {

@@ -29,7 +29,7 @@ namespace RoutePro3000
 					try
 					{
 						// The writes below are bracketed by two assignments to Globals.SkipEvent.
-						// Handlers that test that flag, such as HideOutline and ProcessBitmap,
+						// Handlers that test that flag, such as HideOutline and atcNumericBox3_ValueChanged,
 						// return at once while it is true. The flag's value during these writes
 						// therefore decides whether setting the boxes re-enters them.
 						Globals.SkipEvent = ConfigSettings.DetachCommand(5632) != 0;
@@ -459,7 +459,7 @@ namespace RoutePro3000
 			try
 			{
 				// The decimal correction factor is converted to float for SE.XCF, which may round
-				// it. AddDialog and UnregisterContext do the same for Y and Z.
+				// it. NewCCDMSYCORRFACT_7001_ValueChanged and NewCCDMSZCORRFACT_7001_ValueChanged do the same for Y and Z.
 				SE.XCF = (float)DialogTable.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.NewCCDMSXCORRFACT_7001));
 			}
 			catch (Exception ex)
@@ -597,7 +597,7 @@ namespace RoutePro3000
 		}
 
 		/// <summary>
-		/// The mirror of SaveActivity: this one copies the XY step rate into Z, and that one copies
+		/// The mirror of NewCCDMSZSTEPRATE_7002_SelectedIndexChanged: this one copies the XY step rate into Z, and that one copies
 		/// Z into XY.
 		/// </summary>
 		private void NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged(object generatorList, EventArgs sessionSet)

@@ -21,7 +21,7 @@ namespace RoutePro3000
 			try
 			{
 				// Globals.SkipEvent is written both before and after the module call.
-				// UpdateMenuItem returns at once while it is true, so these two writes decide
+				// SpindleType_SelectedIndexChanged returns at once while it is true, so these two writes decide
 				// whether it reacts to changes the call makes. The same pattern repeats in the
 				// handlers below, each with its own pair of lookups.
 				Globals.SkipEvent=ConfigSettings.DetachCommand(6140)!=0;
@@ -207,7 +207,7 @@ namespace RoutePro3000
 			try
 			{
 				// This handler does not touch Globals.SkipEvent. It sets RCBmanufacturer from a
-				// looked-up flag and then makes the same call as CheckIcon.
+				// looked-up flag and then makes the same call as RCBmanufacturer_Click.
 				Node.DetachCommand(RCBmanufacturer,ConfigSettings.DetachCommand(6236)!=0);
 				ActivityContext.DetachCommand(Main.MainForm,Globals.Manufacturer);
 			}
@@ -484,7 +484,7 @@ namespace RoutePro3000
 				if (LineQueue.DetachCommand(StreamInvoker.DetachCommand(29469),ClientService.DetachCommand(Main.MainForm,ProjectInfo.DetachCommand(Main.LT,ConfigSettings.DetachCommand(6476),StreamInvoker.DetachCommand(29476)),StreamInvoker.DetachCommand(28001),(MessageBoxButtons)ConfigSettings.DetachCommand(6480),(MessageBoxExIcon)ConfigSettings.DetachCommand(6484),ConfigSettings.DetachCommand(6488),ConfigSettings.DetachCommand(6492) != 0,ConfigSettings.DetachCommand(6496) != 0)))
 				{
 					// This restores from the fixed backup. The source uses the same name (29595)
-					// that AttachDeployment writes its backup to, and the target uses the settings
+					// that ParamWriteDefault_Click writes its backup to, and the target uses the settings
 					// file name (29664). Swapping the two would overwrite the backup with the
 					// current settings.
 					sourcePath=PathQueue.DetachCommand(ConditionQueue.DetachCommand(PackageTree.DetachCommand()),StreamInvoker.DetachCommand(29595));
@@ -678,8 +678,8 @@ namespace RoutePro3000
 				// characters come from ConfigSettings.
 				fileName=DirectoryType.DetachCommand(fileName, (char)ConfigSettings.DetachCommand(6652), (char)ConfigSettings.DetachCommand(6656));
 				settingsPath=PathQueue.DetachCommand(ConditionQueue.DetachCommand(PackageTree.DetachCommand()),StreamInvoker.DetachCommand(29664));
-				// Timestamped backups go into Globals.BU, the folder ListEmulator offers first,
-				// not to the fixed backup used by ClearFunction and AttachDeployment.
+				// Timestamped backups go into Globals.BU, the folder appMenuButton3_Click offers first,
+				// not to the fixed backup used by ClearFunction and ParamWriteDefault_Click.
 				backupPath=PathQueue.DetachCommand(Globals.BU,fileName);
 
 				// dd is configured before the copy starts, so its state does not depend on whether
@@ -690,7 +690,7 @@ namespace RoutePro3000
 
 				try
 				{
-					// As in AttachDeployment, these run before the copy, so their writes to the
+					// As in ParamWriteDefault_Click, these run before the copy, so their writes to the
 					// settings file become part of the backup.
 					MethodStream.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(6668)]));
 					PaneFactory.DetachCommand(Main.Paramet,"");

@@ -313,7 +313,7 @@ namespace RoutePro3000
         public bool SkipMachineReading;
 
         /// <summary>
-        /// The builder (DetachCommand, the lost InitializeComponent) must run before the panel,
+        /// InitializeComponent must run before the panel,
         /// combo box, label and ribbon groups are touched below, because it builds them. The
         /// hot-spot control is added last, after the designer controls.
         /// </summary>
@@ -322,7 +322,7 @@ namespace RoutePro3000
             // The (int) casts drop any fraction if these settings are stored as floating point,
             // e.g. 812.7 becomes 812.
             this.hotSpotMouseWheelVelocity = new Size((int) Settings.Default.GlobalMachineSettingsFormSizeWidth, (int) Settings.Default.GlobalMachineSettingsFormSizeHeight);
-            this.DetachCommand();
+            this.InitializeComponent();
             this.panel1.AutoScroll =  Settings.Default.GlobalMachineSettingsAutoScroll;
             // The enum cast does no range check on the stored number. Control.Dock rejects values
             // outside DockStyle with an InvalidEnumArgumentException, which would abort

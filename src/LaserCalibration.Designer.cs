@@ -133,7 +133,7 @@ namespace RoutePro3000
             this.radioButton10 = radios[9];
 
             // The 5 x 5 grid of marks, row by row: the sixteen outer ones are the grid items that
-            // GenerateConnection shows or hides, the nine inner ones stay.
+            // chkLargeGrid_CheckedChanged shows or hides, the nine inner ones stay.
             DevComponents.DotNetBar.Controls.CheckBoxX[] grid = new DevComponents.DotNetBar.Controls.CheckBoxX[25];
             for (int i = 0; i < grid.Length; i++)
                 grid[i] = new DevComponents.DotNetBar.Controls.CheckBoxX { AutoCheck = false, Size = new Size(20, 20), Location = new Point(10 + i % 5 * 24, 20 + i / 5 * 24) };

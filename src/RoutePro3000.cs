@@ -53,7 +53,7 @@ namespace RoutePro3000
 		{
 			try
 			{
-				// Same as FreeForm with a different setting.
+				// Same as LaserMaxWidth_ValueChanged with a different setting.
 				SelectionEditor.DetachCommand(Main.MainForm.UpdateButton_4305, ConfigSettings.DetachCommand(7820) != 0);
 			}
 			catch (Exception exception)

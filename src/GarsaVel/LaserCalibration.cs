@@ -22,7 +22,7 @@ namespace RoutePro3000
             num = ConfigSettings.DetachCommand(101380);
             num2 = ConfigSettings.DetachCommand(101384);
             // Large-grid mode swaps in a different bound and a different centre index.
-            // GenerateConnection branches on the same checkbox, so the grid items shown match the
+            // chkLargeGrid_CheckedChanged branches on the same checkbox, so the grid items shown match the
             // grid that is burned.
             if (this.chkLargeGrid.Checked)
             {
@@ -184,7 +184,7 @@ namespace RoutePro3000
 
         /// <summary>
         /// Shows the grid panel and sets all sixteen grid items, each from its own value. This uses
-        /// the same large-grid choice as ToggleTreeNode.
+        /// the same large-grid choice as btnTestGrid_Click.
         /// </summary>
         private void chkLargeGrid_CheckedChanged(object sender, EventArgs e)
         {
