@@ -770,7 +770,8 @@ namespace RoutePro3000
 				string cacheExport;
 				if (DomainStack.DetachCommand(Stage, ""))
 				{
-					// The name is built from a fixed prefix followed by the stage name.
+					// The helper (InvokeStringMethod) runs the stage: the method of that name on the
+					// type named by the fixed string.
 					cacheExport = SolutionTypeDiskLayout.DetachCommand(StreamInvoker.DetachCommand(174773), Stage);
 				}
 				else if (DomainStack.DetachCommand(NextStage, ""))
