@@ -99,7 +99,7 @@ namespace RoutePro3000
 					// SE.IntReq is assigned before AdvantechSpindleOnOff is called.
 					SE.IntReq = "BM0="; //  SPINDLE OFF
 					DoTraceTime(2); AdvantechSpindleOnOff();
-					if (++SE.ATCtool > 30) e = e;
+					++SE.ATCtool;
 					// The slider and spindle button stay disabled only while the request is sent.
 					SpeedTrackBar_4911.Enabled = true;
 					MOspindleOnOff_4910.Enabled = true;
@@ -146,7 +146,7 @@ namespace RoutePro3000
 					// Update spindle speed
 					tB_SpindleSpeed.Value = 0;
 					Pbar1.Value = 0;
-					if (++SE.ATCtool > 30) e = e;
+					++SE.ATCtool;
 					SpeedTrackBar_4911.Enabled = false;
 					MOspindleOnOff_4910.Enabled = false;
 
