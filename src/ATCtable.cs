@@ -243,16 +243,16 @@ namespace RoutePro3000
                     EmulatorSet.DetachCommand(rows, OutlineSite.DetachCommand(rows) + ConfigSettings.DetachCommand(98952));
 
                     AddinHelper.DetachCommand
-                        (_flex, i + ConfigSettings.DetachCommand(98956), ConfigSettings.DetachCommand(98960), (object)i);
+                        (_flex, i + ConfigSettings.DetachCommand(98956), ConfigSettings.DetachCommand(98960), i);
                     
                     AddinHelper.DetachCommand
-                        (_flex, i + ConfigSettings.DetachCommand(98964), ConfigSettings.DetachCommand(98968), (object)ConfigSettings.btr(98972));
+                        (_flex, i + ConfigSettings.DetachCommand(98964), ConfigSettings.DetachCommand(98968), ConfigSettings.btr(98972));
                     
                     AddinHelper.DetachCommand
-                        (_flex, i + ConfigSettings.DetachCommand(98976), ConfigSettings.DetachCommand(98980), (object)ConfigSettings.btr(98984));
+                        (_flex, i + ConfigSettings.DetachCommand(98976), ConfigSettings.DetachCommand(98980), ConfigSettings.btr(98984));
                     
                     AddinHelper.DetachCommand
-                        (_flex, i + ConfigSettings.DetachCommand(98988), ConfigSettings.DetachCommand(98992), (object)ConfigSettings.btr(98996));
+                        (_flex, i + ConfigSettings.DetachCommand(98988), ConfigSettings.DetachCommand(98992), ConfigSettings.btr(98996));
 
                     i += ConfigSettings.DetachCommand(99000);
                 }
@@ -281,7 +281,7 @@ namespace RoutePro3000
 				state[ConfigSettings.DetachCommand(99056)] = coordHeader;
 				state[ConfigSettings.DetachCommand(99060)] = coordHeaderSet;
 				state[ConfigSettings.DetachCommand(99064)] = statusHeader;
-				BitmapSet.DetachCommand((Exception)chx, state);
+				BitmapSet.DetachCommand(chx, state);
 				throw;
 			}
         }
@@ -1342,7 +1342,7 @@ namespace RoutePro3000
                 numIncrement = new int[ConfigSettings.DetachCommand(100108)];
                 numIncrement[ConfigSettings.DetachCommand(100112)] = ConfigSettings.DetachCommand(100116);
                 numIncrement[ConfigSettings.DetachCommand(100120)] = ConfigSettings.DetachCommand(100124);
-                QueueSite.DetachCommand(_num, (object)new decimal(numIncrement));
+                QueueSite.DetachCommand(_num, new decimal(numIncrement));
 				MenuSettings.DetachCommand(_num, new System.Drawing.Point(ConfigSettings.DetachCommand(100128), ConfigSettings.DetachCommand(100132)));
 				PackageAttribute.DetachCommand(_num, StreamInvoker.DetachCommand(63472));
 				WindowInfo.DetachCommand(_num, StreamInvoker.DetachCommand(26713));
@@ -1350,7 +1350,7 @@ namespace RoutePro3000
                 ViewDesigner.DetachCommand(_num, ConfigSettings.DetachCommand(100144));
 				RegistryContext.DetachCommand(_num, null);
 				numValue = new int[ConfigSettings.DetachCommand(100148)];
-                XmlFileInfo.DetachCommand(_num, (object)new decimal(numValue));
+                XmlFileInfo.DetachCommand(_num, new decimal(numValue));
                 StubSite.DetachCommand(_num, (C1.Win.C1Input.DropDownControlButtonFlags)ConfigSettings.DetachCommand(100152));
                 ViewList.DetachCommand(commandHolder1, this);
                 PartitionScope.DetachCommand(c1Button1, (System.Windows.Forms.DialogResult)ConfigSettings.DetachCommand(100156));

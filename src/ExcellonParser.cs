@@ -299,7 +299,7 @@ namespace RoutePro3000
 			Metric = false;
 			ZeroType = 0;
 
-			SplitCmd = ((String)s).Split(chars);
+			SplitCmd = s.Split(chars);
 		
 			// Fewer than four T-separated parts leaves ZeroType at 0 and RESOLUTION_EXCELLON
 			// unchanged.
@@ -358,7 +358,7 @@ namespace RoutePro3000
 			Metric = true;
 			ZeroType = 0;
 
-			SplitCmd = ((String)s).Split(chars);
+			SplitCmd = s.Split(chars);
 		
 			if (SplitCmd.Length > 3)
 			{

@@ -38,17 +38,17 @@ namespace RoutePro3000
                     // That limit also bounds how far the layer index found below can go.
                     if (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(this._flex)) < ConfigSettings.DetachCommand(37352))
                     {
-                        StreamSettings.DetachCommand(this.xf, ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37356), (object) StreamInvoker.DetachCommand(60456)));
+                        StreamSettings.DetachCommand(this.xf, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37356), StreamInvoker.DetachCommand(60456)));
                         OpenFileDialog dialog = this.xf;
                         // Entries alternate between a translated description and its pattern,
                         // because the dialog filter takes pairs. The array length must match the
                         // highest slot written.
                         filters = new string[ConfigSettings.DetachCommand(37360)];
-                        filters[ConfigSettings.DetachCommand(37364)] = ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37368), (object) StreamInvoker.DetachCommand(43023));
+                        filters[ConfigSettings.DetachCommand(37364)] = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37368), StreamInvoker.DetachCommand(43023));
                         filters[ConfigSettings.DetachCommand(37372)] = StreamInvoker.DetachCommand(43048);
-                        filters[ConfigSettings.DetachCommand(37376)] = ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37380), (object) StreamInvoker.DetachCommand(43079));
+                        filters[ConfigSettings.DetachCommand(37376)] = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37380), StreamInvoker.DetachCommand(43079));
                         filters[ConfigSettings.DetachCommand(37384)] = StreamInvoker.DetachCommand(43102);
-                        filters[ConfigSettings.DetachCommand(37388)] = ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37392), (object) StreamInvoker.DetachCommand(43153));
+                        filters[ConfigSettings.DetachCommand(37388)] = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37392), StreamInvoker.DetachCommand(43153));
                         filters[ConfigSettings.DetachCommand(37396)] = StreamInvoker.DetachCommand(43172);
                         ConnectionTable.DetachCommand(dialog, FunctionFactory.DetachCommand(filters));
                         SelectionOptions.DetachCommand(this.xf, "");
@@ -86,8 +86,8 @@ namespace RoutePro3000
                                     // grid.
                                     RowCollection rowsToTrim = ConnectionDictionary.DetachCommand(Main.Layerform2._flex);
                                     EmulatorSet.DetachCommand(rowsToTrim, OutlineSite.DetachCommand(rowsToTrim) - ConfigSettings.DetachCommand(37440));
-                                    caption = ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37444), (object) StreamInvoker.DetachCommand(42354));
-                                    message = ProjectInfo.DetachCommand(Main.LT, (object) ConfigSettings.DetachCommand(37448), (object) StreamInvoker.DetachCommand(60499));
+                                    caption = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37444), StreamInvoker.DetachCommand(42354));
+                                    message = ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(37448), StreamInvoker.DetachCommand(60499));
                                     buttons = (MessageBoxButtons)ConfigSettings.DetachCommand(37452);
                                     MessageBoxExIcon icon = (MessageBoxExIcon)ConfigSettings.DetachCommand(37456);
                                     string result = ClientService.DetachCommand(Main.MainForm, caption, message, buttons, icon, ConfigSettings.DetachCommand(37460), ConfigSettings.DetachCommand(37464) != 0, ConfigSettings.DetachCommand(37468) != 0);
@@ -99,26 +99,26 @@ namespace RoutePro3000
                                 // The style is named from the current row count, so each added row
                                 // gets its own style and its colour can differ from its
                                 // neighbours.
-                                cellStyle = GroupToken.DetachCommand(ViewSettings.DetachCommand(Main.Layerform2._flex), Device.DetachCommand(StreamInvoker.DetachCommand(42502), (object) OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex))));
+                                cellStyle = GroupToken.DetachCommand(ViewSettings.DetachCommand(Main.Layerform2._flex), Device.DetachCommand(StreamInvoker.DetachCommand(42502), OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex))));
                                 // Each write below addresses the last row, which is the one
                                 // appended above, by recomputing the row count every time.
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37476)), ConfigSettings.DetachCommand(37480), AssistantFactory.DetachCommand(ServerHelper.DetachCommand(), StreamInvoker.DetachCommand(34085), ReferenceSettings.DetachCommand()));
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37484)), ConfigSettings.DetachCommand(37488), AspectStack.DetachCommand());
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37492)), ConfigSettings.DetachCommand(37496), (object) (ConfigSettings.DetachCommand(37500) != 0));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37504)), ConfigSettings.DetachCommand(37508), (object) (ConfigSettings.DetachCommand(37512) != 0));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37492)), ConfigSettings.DetachCommand(37496), (ConfigSettings.DetachCommand(37500) != 0));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37504)), ConfigSettings.DetachCommand(37508), (ConfigSettings.DetachCommand(37512) != 0));
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37516)), ConfigSettings.DetachCommand(37520), "");
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37524)), ConfigSettings.DetachCommand(37528), (object) ConfigSettings.DetachCommand(37532));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37536)), ConfigSettings.DetachCommand(37540), (object) ConfigSettings.DetachCommand(37544));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37548)), ConfigSettings.DetachCommand(37552), (object) ConfigSettings.DetachCommand(37556));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37560)), ConfigSettings.DetachCommand(37564), (object) ConfigSettings.DetachCommand(37568));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37524)), ConfigSettings.DetachCommand(37528), ConfigSettings.DetachCommand(37532));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37536)), ConfigSettings.DetachCommand(37540), ConfigSettings.DetachCommand(37544));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37548)), ConfigSettings.DetachCommand(37552), ConfigSettings.DetachCommand(37556));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37560)), ConfigSettings.DetachCommand(37564), ConfigSettings.DetachCommand(37568));
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37572)), ConfigSettings.DetachCommand(37576), StreamInvoker.DetachCommand(26713));
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37580)), ConfigSettings.DetachCommand(37584), StreamInvoker.DetachCommand(27911));
                                 AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37588)), ConfigSettings.DetachCommand(37592), ConfigEventArgs.DetachCommand());
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37596)), ConfigSettings.DetachCommand(37600), (object) ConfigSettings.DetachCommand(37604));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37608)), ConfigSettings.DetachCommand(37612), (object) ConfigSettings.DetachCommand(37616));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37620)), ConfigSettings.DetachCommand(37624), (object) ConfigSettings.DetachCommand(37628));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37632)), ConfigSettings.DetachCommand(37636), (object) ConfigSettings.DetachCommand(37640));
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37644)), ConfigSettings.DetachCommand(37648), (object) (ConfigSettings.DetachCommand(37652) != 0));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37596)), ConfigSettings.DetachCommand(37600), ConfigSettings.DetachCommand(37604));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37608)), ConfigSettings.DetachCommand(37612), ConfigSettings.DetachCommand(37616));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37620)), ConfigSettings.DetachCommand(37624), ConfigSettings.DetachCommand(37628));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37632)), ConfigSettings.DetachCommand(37636), ConfigSettings.DetachCommand(37640));
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37644)), ConfigSettings.DetachCommand(37648), (ConfigSettings.DetachCommand(37652) != 0));
                                 // Searches for a layer index that no existing row uses.
                                 layerIndex = ConfigSettings.DetachCommand(37656);
                                 row = ConfigSettings.DetachCommand(37660);
@@ -140,7 +140,7 @@ namespace RoutePro3000
                                 // The index must be stored before the colour lookup, because the
                                 // default colour and the viewer slot are both chosen by this
                                 // index.
-                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37684)), ConfigSettings.DetachCommand(37688), (object) layerIndex);
+                                AddinHelper.DetachCommand(Main.Layerform2._flex, (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(37684)), ConfigSettings.DetachCommand(37688), layerIndex);
                                 // The index has to stay within DefLayerColors and the viewer
                                 // array. It is kept there only through the row limit checked at
                                 // the top.

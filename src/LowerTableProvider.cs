@@ -80,7 +80,7 @@ namespace RoutePro3000 {
                     return this.wrapperInstance;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -95,7 +95,7 @@ namespace RoutePro3000 {
                     }
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -128,7 +128,7 @@ namespace RoutePro3000 {
                 return null;
             }
             catch (Exception ex) {
-                BitmapSet.ReplaceBuilder(((Exception)(ex)), this, key, value, data);
+                BitmapSet.ReplaceBuilder(((ex)), this, key, value, data);
 
                 throw;
             }
@@ -153,7 +153,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.SplitDisk(((Exception)(ex)), this, generatorList, key);
+                BitmapSet.SplitDisk(((ex)), this, generatorList, key);
 
                 throw;
             }
@@ -199,7 +199,7 @@ namespace RoutePro3000 {
                 return key;
             }
             catch (Exception ex) {
-                BitmapSet.ReplaceBuilder(((Exception)(ex)), this, generatorList, path, key);
+                BitmapSet.ReplaceBuilder(((ex)), this, generatorList, path, key);
 
                 throw;
             }
@@ -227,7 +227,7 @@ namespace RoutePro3000 {
                 return null;
             }
             catch (Exception ex) {
-                BitmapSet.ReplaceBuilder(((Exception)(ex)), this, key, value, data);
+                BitmapSet.ReplaceBuilder(((ex)), this, key, value, data);
 
                 throw;
             }
@@ -249,7 +249,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.SplitDisk(((Exception)(ex)), this, generatorList, key);
+                BitmapSet.SplitDisk(((ex)), this, generatorList, key);
 
                 throw;
             }
@@ -289,7 +289,7 @@ namespace RoutePro3000 {
                 return key;
             }
             catch (Exception ex) {
-                BitmapSet.ReplaceBuilder(((Exception)(ex)), this, generatorList, path, key);
+                BitmapSet.ReplaceBuilder(((ex)), this, generatorList, path, key);
 
                 throw;
             }
@@ -302,7 +302,7 @@ namespace RoutePro3000 {
                     return this.rootLock;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -328,7 +328,7 @@ namespace RoutePro3000 {
                     this.jp = ((ControlProvider)((uint)this.jp & (uint)ConfigSettings.DetachCommand(152080)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -342,7 +342,7 @@ namespace RoutePro3000 {
                     return (((((uint)this.jp & (uint)ConfigSettings.DetachCommand(152084)) == (uint)ConfigSettings.DetachCommand(152088)) ? 1 : 0) == ConfigSettings.DetachCommand(152092));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -356,7 +356,7 @@ namespace RoutePro3000 {
                     return (((((uint)this.jp & (uint)ConfigSettings.DetachCommand(152096)) == (uint)ConfigSettings.DetachCommand(152100)) ? 1 : 0) == ConfigSettings.DetachCommand(152104));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -374,7 +374,7 @@ namespace RoutePro3000 {
                     this.jp = ((ControlProvider)((uint)this.jp & (uint)ConfigSettings.DetachCommand(152112)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -388,7 +388,7 @@ namespace RoutePro3000 {
                     return (((((uint)this.jp & (uint)ConfigSettings.DetachCommand(152116)) == (uint)ConfigSettings.DetachCommand(152120)) ? 1 : 0) == ConfigSettings.DetachCommand(152124));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -406,7 +406,7 @@ namespace RoutePro3000 {
                     this.jp = ((ControlProvider)((uint)this.jp & (uint)ConfigSettings.DetachCommand(152132)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -421,7 +421,7 @@ namespace RoutePro3000 {
                     return (((((uint)this.jp & (uint)ConfigSettings.DetachCommand(152136)) == (uint)ConfigSettings.DetachCommand(152140)) ? 1 : 0) == ConfigSettings.DetachCommand(152144));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -439,7 +439,7 @@ namespace RoutePro3000 {
                     this.jp = ((ControlProvider)((uint)this.jp | (uint)ConfigSettings.DetachCommand(152152)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -459,7 +459,7 @@ namespace RoutePro3000 {
                 RoutePro3000.BatchBuildAssistant.TestPage();
             }
             catch (Exception ex) {
-                BitmapSet.SplitDisk(((Exception)(ex)), this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(((ex)), this, generatorList, sessionSet);
 
                 throw;
             }
@@ -484,7 +484,7 @@ namespace RoutePro3000 {
                 return (ConfigSettings.DetachCommand(152160) != 0);
             }
             catch (Exception ex) {
-                BitmapSet.SplitDisk(((Exception)(ex)), this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(((ex)), this, generatorList, sessionSet);
 
                 throw;
             }
@@ -498,7 +498,7 @@ namespace RoutePro3000 {
                 TreeNodeConverterDiskLayout.DetachCommand(RoutePro3000.BatchBuildAssistant.xy, generatorList);
             }
             catch (Exception ex) {
-                BitmapSet.RemoveDrive(((Exception)(ex)), this, generatorList);
+                BitmapSet.RemoveDrive(((ex)), this, generatorList);
 
                 throw;
             }
@@ -510,7 +510,7 @@ namespace RoutePro3000 {
                 RoutePro3000.BatchBuildAssistant.TestPage();
             }
             catch (Exception ex) {
-                BitmapSet.DetachCommand(((Exception)(ex)), this);
+                BitmapSet.DetachCommand(((ex)), this);
 
                 throw;
             }
@@ -525,7 +525,7 @@ namespace RoutePro3000 {
                     this.la = ((QueueAttribute)(Delegate.Combine(this.la, value)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -536,7 +536,7 @@ namespace RoutePro3000 {
                     this.la = ((QueueAttribute)(Delegate.Remove(this.la, value)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -554,7 +554,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.RemoveDrive(((Exception)(ex)), this, generatorList);
+                BitmapSet.RemoveDrive(((ex)), this, generatorList);
 
                 throw;
             }
@@ -567,7 +567,7 @@ namespace RoutePro3000 {
                     return this.lb;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -594,7 +594,7 @@ namespace RoutePro3000 {
                     this.jp = ((ControlProvider)((uint)this.jp | (uint)ConfigSettings.DetachCommand(152176)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -608,7 +608,7 @@ namespace RoutePro3000 {
                     return (((((uint)this.jp & (uint)ConfigSettings.DetachCommand(152180)) == (uint)ConfigSettings.DetachCommand(152184)) ? 1 : 0) == ConfigSettings.DetachCommand(152188));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -629,7 +629,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.DetachCommand(((Exception)(ex)), this);
+                BitmapSet.DetachCommand(((ex)), this);
 
                 throw;
             }
@@ -703,7 +703,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.RemoveDrive(((Exception)(ex)), this, args, interval, random, jitter, lastStatus, wait, error, now);
+                BitmapSet.RemoveDrive(((ex)), this, args, interval, random, jitter, lastStatus, wait, error, now);
 
                 throw;
             }
@@ -716,7 +716,7 @@ namespace RoutePro3000 {
                     return (((((int)this.jr & ConfigSettings.DetachCommand(152224)) == ConfigSettings.DetachCommand(152228)) ? 1 : 0) == ConfigSettings.DetachCommand(152232));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -734,7 +734,7 @@ namespace RoutePro3000 {
                     this.jr = ((ServerQueue)((int)this.jr & ConfigSettings.DetachCommand(152240)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -759,7 +759,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.RemoveDrive(((Exception)(ex)), this, generatorList);
+                BitmapSet.RemoveDrive(((ex)), this, generatorList);
 
                 throw;
             }
@@ -775,7 +775,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.DetachCommand(((Exception)(ex)), this);
+                BitmapSet.DetachCommand(((ex)), this);
 
                 throw;
             }
@@ -788,7 +788,7 @@ namespace RoutePro3000 {
                     this.lf = ((EventHandler)(Delegate.Combine(this.lf, value)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -799,7 +799,7 @@ namespace RoutePro3000 {
                     this.lf = ((EventHandler)(Delegate.Remove(this.lf, value)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -847,7 +847,7 @@ namespace RoutePro3000 {
                 }
             }
             catch (Exception ex) {
-                BitmapSet.SplitDisk(((Exception)(ex)), this, waitMilliseconds, remaining);
+                BitmapSet.SplitDisk(((ex)), this, waitMilliseconds, remaining);
 
                 throw;
             }
@@ -860,7 +860,7 @@ namespace RoutePro3000 {
                     return this.le;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -881,7 +881,7 @@ namespace RoutePro3000 {
                     this.jr = ((ServerQueue)((int)this.jr & ConfigSettings.DetachCommand(152264)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -895,7 +895,7 @@ namespace RoutePro3000 {
                     return (((((int)this.jr & ConfigSettings.DetachCommand(152268)) == ConfigSettings.DetachCommand(152272)) ? 1 : 0) == ConfigSettings.DetachCommand(152276));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -907,7 +907,7 @@ namespace RoutePro3000 {
                 return CommandSiteDiskLayout.DetachCommand(this.ExpirationDate, FunctionManager.DetachCommand());
             }
             catch (Exception ex) {
-                BitmapSet.DetachCommand(((Exception)(ex)), this);
+                BitmapSet.DetachCommand(((ex)), this);
 
                 throw;
             }
@@ -920,7 +920,7 @@ namespace RoutePro3000 {
                     return this.li;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -943,7 +943,7 @@ namespace RoutePro3000 {
                     this.jr = ((ServerQueue)((int)this.jr | ConfigSettings.DetachCommand(152284)));
                 }
                 catch (Exception ex) {
-                    BitmapSet.RemoveDrive(((Exception)(ex)), this, value);
+                    BitmapSet.RemoveDrive(((ex)), this, value);
 
                     throw;
                 }
@@ -962,7 +962,7 @@ namespace RoutePro3000 {
                     return string.Empty;
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -984,7 +984,7 @@ namespace RoutePro3000 {
                     this.Signature = bytes;
                 }
                 catch (Exception ex) {
-                    BitmapSet.SplitDisk(((Exception)(ex)), this, value, bytes);
+                    BitmapSet.SplitDisk(((ex)), this, value, bytes);
 
                     throw;
                 }
@@ -998,7 +998,7 @@ namespace RoutePro3000 {
                     return (((((int)this.jr & ConfigSettings.DetachCommand(152288)) == ConfigSettings.DetachCommand(152292)) ? 1 : 0) == ConfigSettings.DetachCommand(152296));
                 }
                 catch (Exception ex) {
-                    BitmapSet.DetachCommand(((Exception)(ex)), this);
+                    BitmapSet.DetachCommand(((ex)), this);
 
                     throw;
                 }
@@ -1041,7 +1041,7 @@ namespace RoutePro3000 {
                 return result;
             }
             catch (Exception ex) {
-                BitmapSet.ReplaceBuilder(((Exception)(ex)), this, expected, index, result);
+                BitmapSet.ReplaceBuilder(((ex)), this, expected, index, result);
 
                 throw;
             }
@@ -1110,11 +1110,11 @@ namespace RoutePro3000 {
             num = (int)RoutePro3000.ConfigSettings.generatorList[sessionSet];
             sessionSet++;
           } else if ((RoutePro3000.ConfigSettings.generatorList[sessionSet] & 64) == 0) {
-            num = (int)(RoutePro3000.ConfigSettings.generatorList[sessionSet] & ~128) << 8;
+            num = (RoutePro3000.ConfigSettings.generatorList[sessionSet] & ~128) << 8;
             num |= (int)RoutePro3000.ConfigSettings.generatorList[sessionSet + 1];
             sessionSet += 2;
           } else {
-            num = (int)(RoutePro3000.ConfigSettings.generatorList[sessionSet] & ~(128 + 64)) << 24;
+            num = (RoutePro3000.ConfigSettings.generatorList[sessionSet] & ~(128 + 64)) << 24;
             num |= (int)RoutePro3000.ConfigSettings.generatorList[sessionSet + 1] << 16;
             num |= (int)RoutePro3000.ConfigSettings.generatorList[sessionSet + 2] << 8;
             num |= (int)RoutePro3000.ConfigSettings.generatorList[sessionSet + 3];

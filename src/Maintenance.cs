@@ -272,7 +272,7 @@ namespace RoutePro3000
         this.CloseButtonVisible = false;
         this.Controls.Add(this.groupBox3);
         this.Controls.Add(this.groupBox2);
-        this.DockAreas = ((DockFloat.Docking.DockAreas)(((DockFloat.Docking.DockAreas.Float | DockFloat.Docking.DockAreas.DockLeft)
+        this.DockAreas = ((((DockFloat.Docking.DockAreas.Float | DockFloat.Docking.DockAreas.DockLeft)
             | DockFloat.Docking.DockAreas.DockRight)));
         this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;

@@ -462,7 +462,7 @@ namespace RoutePro3000
 			this.Controls.Add(this.button1);
 			this.Controls.Add(this.PCBGenerate);
 			this.Controls.Add(this.PCBpos);
-			this.DockAreas = ((DockFloat.Docking.DockAreas)((((DockFloat.Docking.DockAreas.Float | DockFloat.Docking.DockAreas.DockLeft) 
+			this.DockAreas = (((((DockFloat.Docking.DockAreas.Float | DockFloat.Docking.DockAreas.DockLeft) 
             | DockFloat.Docking.DockAreas.DockRight) 
             | DockFloat.Docking.DockAreas.Document)));
 			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

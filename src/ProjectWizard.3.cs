@@ -36,7 +36,7 @@ namespace RoutePro3000
                         C1.Win.C1FlexGrid.RowCollection rows = ConnectionDictionary.DetachCommand(Main.Layerform2._flex);
                         EmulatorSet.DetachCommand(rows, OutlineSite.DetachCommand(rows) + ConfigSettings.DetachCommand(15836));
                     }
-                    layerStyle = GroupToken.DetachCommand(ViewSettings.DetachCommand(Main.Layerform2._flex), Device.DetachCommand(StreamInvoker.DetachCommand(42502), (object)OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex))));
+                    layerStyle = GroupToken.DetachCommand(ViewSettings.DetachCommand(Main.Layerform2._flex), Device.DetachCommand(StreamInvoker.DetachCommand(42502), OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex))));
                     materialColumn = AssistantStack.DetachCommand(TreeNodeDictionary.DetachCommand(Main.Layerform2._flex), ConfigSettings.DetachCommand(15840));
                     StubService.DetachCommand(materialColumn, Tools.RouteMaterialTypes);
                     // Each cell write recomputes its row from the live row count. No row may be
@@ -47,21 +47,21 @@ namespace RoutePro3000
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15860), ConfigSettings.DetachCommand(15864), ml);
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15868), ConfigSettings.DetachCommand(15872), VectorStack.DetachCommand(sj));
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15876), ConfigSettings.DetachCommand(15880), VectorStack.DetachCommand(sk));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15884), ConfigSettings.DetachCommand(15888), (object)(ConfigSettings.DetachCommand(15892) != 0));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15896), ConfigSettings.DetachCommand(15900), (object)(ConfigSettings.DetachCommand(15904) != 0));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15884), ConfigSettings.DetachCommand(15888), (ConfigSettings.DetachCommand(15892) != 0));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15896), ConfigSettings.DetachCommand(15900), (ConfigSettings.DetachCommand(15904) != 0));
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15908), ConfigSettings.DetachCommand(15912), VectorStack.DetachCommand(rx));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15916), ConfigSettings.DetachCommand(15920), (object)ConfigSettings.DetachCommand(15924));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15928), ConfigSettings.DetachCommand(15932), (object)ConfigSettings.DetachCommand(15936));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15940), ConfigSettings.DetachCommand(15944), (object)ConfigSettings.DetachCommand(15948));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15952), ConfigSettings.DetachCommand(15956), (object)ConfigSettings.DetachCommand(15960));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15916), ConfigSettings.DetachCommand(15920), ConfigSettings.DetachCommand(15924));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15928), ConfigSettings.DetachCommand(15932), ConfigSettings.DetachCommand(15936));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15940), ConfigSettings.DetachCommand(15944), ConfigSettings.DetachCommand(15948));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15952), ConfigSettings.DetachCommand(15956), ConfigSettings.DetachCommand(15960));
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15964), ConfigSettings.DetachCommand(15968), StreamInvoker.DetachCommand(26713));
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15972), ConfigSettings.DetachCommand(15976), StreamInvoker.DetachCommand(27911));
                     AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15980), ConfigSettings.DetachCommand(15984), ConfigEventArgs.DetachCommand());
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15988), ConfigSettings.DetachCommand(15992), (object)ConfigSettings.DetachCommand(15996));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16000), ConfigSettings.DetachCommand(16004), (object)ConfigSettings.DetachCommand(16008));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16012), ConfigSettings.DetachCommand(16016), (object)ConfigSettings.DetachCommand(16020));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16024), ConfigSettings.DetachCommand(16028), (object)ConfigSettings.DetachCommand(16032));
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16036), ConfigSettings.DetachCommand(16040), (object)(ConfigSettings.DetachCommand(16044) != 0));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(15988), ConfigSettings.DetachCommand(15992), ConfigSettings.DetachCommand(15996));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16000), ConfigSettings.DetachCommand(16004), ConfigSettings.DetachCommand(16008));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16012), ConfigSettings.DetachCommand(16016), ConfigSettings.DetachCommand(16020));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16024), ConfigSettings.DetachCommand(16028), ConfigSettings.DetachCommand(16032));
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16036), ConfigSettings.DetachCommand(16040), (ConfigSettings.DetachCommand(16044) != 0));
                     // Exactly one of the two side values is written to the same cell, depending on
                     // sb.
                     if (ServerTree.DetachCommand(sb))
@@ -90,12 +90,12 @@ namespace RoutePro3000
                             ConditionSettings.DetachCommand(VectorAttribute.DetachCommand() + ConfigSettings.DetachCommand(16080));
                         }
                     }
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16092), ConfigSettings.DetachCommand(16096), (object)VectorAttribute.DetachCommand());
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16092), ConfigSettings.DetachCommand(16096), VectorAttribute.DetachCommand());
                     // The value found above is used as an index into DefLayerColors. A value past
                     // the end of that array throws here and is reported by the inner catch,
                     // leaving the row partly filled.
                     DomainTree.DetachCommand(layerStyle, Main.m_viewer.DefLayerColors[VectorAttribute.DetachCommand()]);
-                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16100), ConfigSettings.DetachCommand(16104), (object)Main.m_viewer.DefLayerColors[VectorAttribute.DetachCommand()]);
+                    AddinHelper.DetachCommand(Main.Layerform2._flex, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(Main.Layerform2._flex)) - ConfigSettings.DetachCommand(16100), ConfigSettings.DetachCommand(16104), Main.m_viewer.DefLayerColors[VectorAttribute.DetachCommand()]);
                     BuilderLayout.DetachCommand(Main.MainForm.dockPanel, ConfigSettings.DetachCommand(16108) != 0);
                     ComponentProvider.DetachCommand(Main.MainForm, VectorAttribute.DetachCommand(), optionsPosition, ConfigSettings.DetachCommand(16112) != 0);
                     EditorStack.DetachCommand(SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]);
@@ -155,7 +155,7 @@ namespace RoutePro3000
                 // inside the inner handler. The locals are passed as they stood at that moment;
                 // for example, row still holds the last index scanned. The bare throw rethrows
                 // with the original stack trace.
-                BitmapSet.HideToolbox((Exception)outerEx, (object)this, (object)layerStyle, (object)materialColumn, (object)row, (object)error, (object)result, (object)option);
+                BitmapSet.HideToolbox(outerEx, (object)this, (object)layerStyle, (object)materialColumn, (object)row, (object)error, (object)result, (object)option);
                 throw;
             }
         }
@@ -184,7 +184,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk((Exception)ex, (object)this, sender, (object)e);
+                BitmapSet.SplitDisk(ex, (object)this, sender, (object)e);
                 throw;
             }
         }
@@ -197,7 +197,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk((Exception)ex, (object)this, sender, (object)e);
+                BitmapSet.SplitDisk(ex, (object)this, sender, (object)e);
                 throw;
             }
         }
@@ -239,7 +239,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.HideToolbox((Exception)ex, (object)this, sender, (object)e, (object)caption, (object)text, (object)buttons, (object)answer);
+                BitmapSet.HideToolbox(ex, (object)this, sender, (object)e, (object)caption, (object)text, (object)buttons, (object)answer);
                 throw;
             }
         }
@@ -275,7 +275,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk((Exception)ex, (object)this, sender, (object)e);
+                BitmapSet.SplitDisk(ex, (object)this, sender, (object)e);
                 throw;
             }
         }
@@ -288,7 +288,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk((Exception)ex, (object)this, sender, (object)e);
+                BitmapSet.SplitDisk(ex, (object)this, sender, (object)e);
                 throw;
             }
         }
@@ -319,7 +319,7 @@ namespace RoutePro3000
                 // opens.
                 if (OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) > PathLoader.DetachCommand())
                 {
-                    string answer = ClientService.DetachCommand(Main.MainForm, Device.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16272), StreamInvoker.DetachCommand(42816)), (object)PathLoader.DetachCommand()), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(16276), (MessageBoxExIcon)ConfigSettings.DetachCommand(16280), ConfigSettings.DetachCommand(16284), ConfigSettings.DetachCommand(16288) != 0, ConfigSettings.DetachCommand(16292) != 0);
+                    string answer = ClientService.DetachCommand(Main.MainForm, Device.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16272), StreamInvoker.DetachCommand(42816)), PathLoader.DetachCommand()), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(16276), (MessageBoxExIcon)ConfigSettings.DetachCommand(16280), ConfigSettings.DetachCommand(16284), ConfigSettings.DetachCommand(16288) != 0, ConfigSettings.DetachCommand(16292) != 0);
                     return;
                 }
                 StreamSettings.DetachCommand(pk, SolutionHelper.DetachCommand());
@@ -345,7 +345,7 @@ namespace RoutePro3000
                     // its files are added.
                     if (StreamSerializer.DetachCommand(pk).Length > remaining)
                     {
-                        string answer = ClientService.DetachCommand(Main.MainForm, Store.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16356), StreamInvoker.DetachCommand(43193)), (object)remaining, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16360), StreamInvoker.DetachCommand(43270))), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(16364), (MessageBoxExIcon)ConfigSettings.DetachCommand(16368), ConfigSettings.DetachCommand(16372), ConfigSettings.DetachCommand(16376) != 0, ConfigSettings.DetachCommand(16380) != 0);
+                        string answer = ClientService.DetachCommand(Main.MainForm, Store.DetachCommand(ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16356), StreamInvoker.DetachCommand(43193)), remaining, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(16360), StreamInvoker.DetachCommand(43270))), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(16364), (MessageBoxExIcon)ConfigSettings.DetachCommand(16368), ConfigSettings.DetachCommand(16372), ConfigSettings.DetachCommand(16376) != 0, ConfigSettings.DetachCommand(16380) != 0);
                         StubSettings.DetachCommand(rm, ConfigSettings.DetachCommand(16384) != 0);
                         ClientSet.DetachCommand(PCBsubTabs, ConfigSettings.DetachCommand(16388));
                         // Calls itself to show the dialog again. Each rejected selection adds one
@@ -389,7 +389,7 @@ namespace RoutePro3000
                             AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16420), ConfigSettings.DetachCommand(16424), BuilderScope.DetachCommand(fileName, ConfigSettings.DetachCommand(16428)));
                             AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16432), ConfigSettings.DetachCommand(16436), fileName);
                             AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16440), ConfigSettings.DetachCommand(16444), ml);
-                            AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16448), ConfigSettings.DetachCommand(16452), (object)(ConfigSettings.DetachCommand(16456) != 0));
+                            AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16448), ConfigSettings.DetachCommand(16452), (ConfigSettings.DetachCommand(16456) != 0));
                             AddinHelper.DetachCommand(rp, OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(rp)) - ConfigSettings.DetachCommand(16460), ConfigSettings.DetachCommand(16464), ConfigEventArgs.DetachCommand());
                         }
                     }

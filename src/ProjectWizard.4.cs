@@ -34,7 +34,7 @@ namespace RoutePro3000
                     {
                         // This writes back to the matched row before any loading step. If a later
                         // step throws, the write has already happened.
-                        AddinHelper.DetachCommand(this.rp, row, ConfigSettings.DetachCommand(16480), (object)(ConfigSettings.DetachCommand(16484) != 0));
+                        AddinHelper.DetachCommand(this.rp, row, ConfigSettings.DetachCommand(16480), (ConfigSettings.DetachCommand(16484) != 0));
                         // This call on the main form is paired with the one at the end of the
                         // load. An exception skips the second call.
                         MethodInvokerAdapter.DetachCommand(Main.MainForm, DockingPaneSettings.DetachCommand());

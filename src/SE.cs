@@ -654,7 +654,7 @@ namespace RoutePro3000
 									{
 										streamWriter = PaneLoaderDiskLayout.DetachCommand(Globals.LOG);
 									}
-									PackageTable.DetachCommand(streamWriter, Store.DetachCommand((object)FunctionManager.DetachCommand(), StreamInvoker.DetachCommand(34106), w1));
+									PackageTable.DetachCommand(streamWriter, Store.DetachCommand(FunctionManager.DetachCommand(), StreamInvoker.DetachCommand(34106), w1));
 									DeviceProvider.DetachCommand(streamWriter);
 								}
 								catch (Exception ex)
@@ -904,7 +904,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(174975), ConfigSettings.DetachCommand(126204));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126208) != 0);
 				CurrStage = StreamInvoker.DetachCommand(136817);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126212));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126212));
 				NextStage = StreamInvoker.DetachCommand(175024);
 				try
 				{
@@ -1085,7 +1085,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(175697), ConfigSettings.DetachCommand(126448));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126452) != 0);
 				CurrStage = StreamInvoker.DetachCommand(174916);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126456));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126456));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(126460), (byte)ConfigSettings.DetachCommand(126464), (byte)ConfigSettings.DetachCommand(126468), (byte)ConfigSettings.DetachCommand(126472), (byte)ConfigSettings.DetachCommand(126476), (byte)ConfigSettings.DetachCommand(126480), (byte)ConfigSettings.DetachCommand(126484), (byte)ConfigSettings.DetachCommand(126488), (byte)ConfigSettings.DetachCommand(126492), (byte)ConfigSettings.DetachCommand(126496));
 			}
@@ -1104,7 +1104,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126504) != 0);
 				// NextStage is the stage CCDgetBootLoadVersion10 takes as CurrStage.
 				CurrStage = StreamInvoker.DetachCommand(175790);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126508));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126508));
 				NextStage = StreamInvoker.DetachCommand(175833);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(126512), (byte)ConfigSettings.DetachCommand(126516), (byte)ConfigSettings.DetachCommand(126520), (byte)ConfigSettings.DetachCommand(126524), (byte)ConfigSettings.DetachCommand(126528), (byte)ConfigSettings.DetachCommand(126532), (byte)ConfigSettings.DetachCommand(126536), (byte)ConfigSettings.DetachCommand(126540), (byte)ConfigSettings.DetachCommand(126544), (byte)ConfigSettings.DetachCommand(126548));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(126552));
@@ -1123,7 +1123,7 @@ namespace RoutePro3000
 			{
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126560) != 0);
 				CurrStage = StreamInvoker.DetachCommand(175833);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126564));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126564));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// str1 is stored as the bootloader version exactly as received; no check is made
 				// here.
@@ -1234,7 +1234,7 @@ namespace RoutePro3000
 				ComPortSettings.SerialBufferOut[cnt] = CRC;
 				cnt += ConfigSettings.DetachCommand(126712);
 				CurrStage = StreamInvoker.DetachCommand(175933);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126716));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126716));
 				// NextStage is the stage CCDsendFlashData10 takes as CurrStage, so the reply to
 				// this frame is handled there.
 				NextStage = StreamInvoker.DetachCommand(175966);
@@ -1351,7 +1351,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176168), ConfigSettings.DetachCommand(126820));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126824) != 0);
 				CurrStage = StreamInvoker.DetachCommand(176195);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126828));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126828));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(126832), (byte)ConfigSettings.DetachCommand(126836), (byte)ConfigSettings.DetachCommand(126840), (byte)ConfigSettings.DetachCommand(126844), (byte)ConfigSettings.DetachCommand(126848), (byte)ConfigSettings.DetachCommand(126852), (byte)ConfigSettings.DetachCommand(126856), (byte)ConfigSettings.DetachCommand(126860), (byte)ConfigSettings.DetachCommand(126864), (byte)ConfigSettings.DetachCommand(126868));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(126872));
@@ -1382,7 +1382,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126880) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176220), ConfigSettings.DetachCommand(126884));
 				CurrStage = StreamInvoker.DetachCommand(176251);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126888));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126888));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -1423,7 +1423,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(126980) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176280), ConfigSettings.DetachCommand(126984));
 				CurrStage = StreamInvoker.DetachCommand(176307);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(126988));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(126988));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The table limits and stroke limit each get a fixed margin. Each value is then
 				// split into three bytes by the same helpers the move stages use.
@@ -1448,7 +1448,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127016) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176330), ConfigSettings.DetachCommand(127020));
 				CurrStage = StreamInvoker.DetachCommand(176365);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127024));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127024));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(127028), (byte)ConfigSettings.DetachCommand(127032), (byte)ConfigSettings.DetachCommand(127036), (byte)ConfigSettings.DetachCommand(127040), (byte)ConfigSettings.DetachCommand(127044), (byte)ConfigSettings.DetachCommand(127048), (byte)ConfigSettings.DetachCommand(127052), (byte)ConfigSettings.DetachCommand(127056), (byte)ConfigSettings.DetachCommand(127060), (byte)ConfigSettings.DetachCommand(127064));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(127068));
@@ -1474,7 +1474,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127076) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176384), ConfigSettings.DetachCommand(127080));
 				CurrStage = StreamInvoker.DetachCommand(136709);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127084));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127084));
 				Main.MainForm.StopHit = (ConfigSettings.DetachCommand(127088) != 0);
 				try
 				{
@@ -1566,7 +1566,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176669), ConfigSettings.DetachCommand(127172));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127176) != 0);
 				CurrStage = StreamInvoker.DetachCommand(176706);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127180));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127180));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(127184), (byte)ConfigSettings.DetachCommand(127188), (byte)ConfigSettings.DetachCommand(127192), (byte)ConfigSettings.DetachCommand(127196), (byte)ConfigSettings.DetachCommand(127200), (byte)ConfigSettings.DetachCommand(127204), (byte)ConfigSettings.DetachCommand(127208), (byte)ConfigSettings.DetachCommand(127212), (byte)ConfigSettings.DetachCommand(127216), (byte)ConfigSettings.DetachCommand(127220));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(127224));
@@ -1586,7 +1586,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176731), ConfigSettings.DetachCommand(127232));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127236) != 0);
 				CurrStage = StreamInvoker.DetachCommand(95381);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127240));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127240));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(127244), (byte)ConfigSettings.DetachCommand(127248), (byte)ConfigSettings.DetachCommand(127252), (byte)ConfigSettings.DetachCommand(127256), (byte)ConfigSettings.DetachCommand(127260), (byte)ConfigSettings.DetachCommand(127264), (byte)ConfigSettings.DetachCommand(127268), (byte)ConfigSettings.DetachCommand(127272), (byte)ConfigSettings.DetachCommand(127276), (byte)ConfigSettings.DetachCommand(127280));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(127284));
@@ -1617,7 +1617,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176754), ConfigSettings.DetachCommand(127292));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127296) != 0);
 				CurrStage = StreamInvoker.DetachCommand(176805);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127300));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127300));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -1672,7 +1672,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176840), ConfigSettings.DetachCommand(127420));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127424) != 0);
 				CurrStage = StreamInvoker.DetachCommand(176893);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127428));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127428));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -1729,7 +1729,7 @@ namespace RoutePro3000
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(176939), ConfigSettings.DetachCommand(127552));
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127556) != 0);
 				CurrStage = StreamInvoker.DetachCommand(176992);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127560));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127560));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -1769,7 +1769,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127680) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177029), ConfigSettings.DetachCommand(127684));
 				CurrStage = StreamInvoker.DetachCommand(177082);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127688));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127688));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// ccdLevel2 is reset on both board types, but only the old-board frame carries it.
 				ccdLevel2 = ccdLevel2AllOff;
@@ -1798,7 +1798,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127776) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177113), ConfigSettings.DetachCommand(127780));
 				CurrStage = StreamInvoker.DetachCommand(177198);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127784));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127784));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// This rebuilds ccdLevel3 from ccdLevel3AllOff and the step-rate setting, dropping
 				// any relay, laser or brake bits set earlier.
@@ -1832,7 +1832,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127884) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177229), ConfigSettings.DetachCommand(127888));
 				CurrStage = StreamInvoker.DetachCommand(177324);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127892));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127892));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -1865,7 +1865,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(127976) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177357), ConfigSettings.DetachCommand(127980));
 				CurrStage = StreamInvoker.DetachCommand(177412);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(127984));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(127984));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				SMextra = SM;
 				if (Globals.XtraReq)
@@ -1895,7 +1895,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128016) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177439), ConfigSettings.DetachCommand(128020));
 				CurrStage = StreamInvoker.DetachCommand(177476);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128024));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128024));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// XX and YY go out as they are, with no AddRPX or AddRPY. Each is split into three
 				// bytes by the same three helpers every move stage uses.
@@ -1917,7 +1917,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128052) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177507), ConfigSettings.DetachCommand(128056));
 				CurrStage = StreamInvoker.DetachCommand(177540);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128060));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128060));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// AddRPX and AddRPY are added into XX and YY in place. A target must therefore be
 				// reloaded before each move stage; running this stage twice with the same XX adds
@@ -1951,7 +1951,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128104) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177567), ConfigSettings.DetachCommand(128108));
 				CurrStage = StreamInvoker.DetachCommand(177652);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128112));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128112));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The same in-place offset and lower bound as in CCDgotoXYFast. XX and YY keep the
 				// offset afterwards.
@@ -1983,7 +1983,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128156) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177671), ConfigSettings.DetachCommand(128160));
 				CurrStage = StreamInvoker.DetachCommand(177704);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128164));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128164));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The same in-place offset and lower bound. This frame's last byte comes from
 				// XYtoolSpeed.
@@ -2015,7 +2015,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128208) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177731), ConfigSettings.DetachCommand(128212));
 				CurrStage = StreamInvoker.DetachCommand(177786);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128216));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128216));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// XX and YY go out without the reversal offsets.
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(128220), SymbolService.DetachCommand(XX), ActivityDesigner.DetachCommand(XX), ConnectionHelper.DetachCommand(XX), SymbolService.DetachCommand(YY), ActivityDesigner.DetachCommand(YY), ConnectionHelper.DetachCommand(YY), (byte)ConfigSettings.DetachCommand(128224), (byte)ConfigSettings.DetachCommand(128228), (byte)ConfigSettings.DetachCommand(128232));
@@ -2036,7 +2036,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128244) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177821), ConfigSettings.DetachCommand(128248));
 				CurrStage = StreamInvoker.DetachCommand(177870);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128252));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128252));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// Uses XXt and YYt, not XX and YY, so the main target is left untouched.
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(128256), SymbolService.DetachCommand(XXt), ActivityDesigner.DetachCommand(XXt), ConnectionHelper.DetachCommand(XXt), SymbolService.DetachCommand(YYt), ActivityDesigner.DetachCommand(YYt), ConnectionHelper.DetachCommand(YYt), (byte)ConfigSettings.DetachCommand(128260), (byte)ConfigSettings.DetachCommand(128264), (byte)ConfigSettings.DetachCommand(128268));
@@ -2057,7 +2057,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128280) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177915), ConfigSettings.DetachCommand(128284));
 				CurrStage = StreamInvoker.DetachCommand(177962);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128288));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128288));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// ZZ fills the last three bytes; the first seven are fixed values.
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(128292), (byte)ConfigSettings.DetachCommand(128296), (byte)ConfigSettings.DetachCommand(128300), (byte)ConfigSettings.DetachCommand(128304), (byte)ConfigSettings.DetachCommand(128308), (byte)ConfigSettings.DetachCommand(128312), (byte)ConfigSettings.DetachCommand(128316), SymbolService.DetachCommand(ZZ), ActivityDesigner.DetachCommand(ZZ), ConnectionHelper.DetachCommand(ZZ));
@@ -2078,7 +2078,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128328) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(177995), ConfigSettings.DetachCommand(128332));
 				CurrStage = StreamInvoker.DetachCommand(178036);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128336));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128336));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// XX and YY go out without the reversal offsets; it is up to the caller to
 				// position them.
@@ -2100,7 +2100,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128364) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178061), ConfigSettings.DetachCommand(128368));
 				CurrStage = StreamInvoker.DetachCommand(178096);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128372));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128372));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(128376), (byte)ConfigSettings.DetachCommand(128380), (byte)ConfigSettings.DetachCommand(128384), (byte)ConfigSettings.DetachCommand(128388), (byte)ConfigSettings.DetachCommand(128392), (byte)ConfigSettings.DetachCommand(128396), (byte)ConfigSettings.DetachCommand(128400), SymbolService.DetachCommand(ZZ), ActivityDesigner.DetachCommand(ZZ), ConnectionHelper.DetachCommand(ZZ));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(128404));
@@ -2125,7 +2125,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128412) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178125), ConfigSettings.DetachCommand(128416));
 				CurrStage = StreamInvoker.DetachCommand(178182);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128420));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128420));
 				// NextStage is the stage CCDSpindleStart10 takes as CurrStage.
 				NextStage = StreamInvoker.DetachCommand(178213);
 				ccdLevel2 &= ccdSpindleOff;
@@ -2175,7 +2175,7 @@ namespace RoutePro3000
 			{
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128524) != 0);
 				CurrStage = StreamInvoker.DetachCommand(178213);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128528));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128528));
 				// NextStage names this same stage, which makes the old-board ramp repeat. Only the
 				// two early returns clear it.
 				NextStage = StreamInvoker.DetachCommand(178213);
@@ -2245,7 +2245,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128628) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178125), ConfigSettings.DetachCommand(128632));
 				CurrStage = StreamInvoker.DetachCommand(178321);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128636));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128636));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				CurrentSpindleSpeed = (byte)(CurrentSpindleSpeed & ConfigSettings.DetachCommand(128640));
 				// & binds tighter than |, so this clears the field in ccdLevel2 and then ORs the
@@ -2289,7 +2289,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128740) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178352), ConfigSettings.DetachCommand(128744));
 				CurrStage = StreamInvoker.DetachCommand(178399);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128748));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128748));
 				ccdLevel3 = (byte)(ccdLevel3 | ccdSpindleBrakeOn | ccdMotorCurrOn);
 				if (Globals.NewCCDtype)
 				{
@@ -2342,7 +2342,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128904) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178557), ConfigSettings.DetachCommand(128908));
 				CurrStage = StreamInvoker.DetachCommand(178399);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128912));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128912));
 				NextStage = StreamInvoker.DetachCommand(178590);
 				FunctionTokenDiskLayout.DetachCommand(Main.MainForm);
 				DriveConverter.DetachCommand(ConfigSettings.DetachCommand(128916));
@@ -2365,7 +2365,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(128964) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178623), ConfigSettings.DetachCommand(128968));
 				CurrStage = StreamInvoker.DetachCommand(178590);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(128972));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(128972));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// Clearing the brake bit here depends on ccdLevel3 still holding what
 				// CCDSpindleStop set. Only the bit selected by ccdSpindleBrakeOff is cleared; the
@@ -2393,7 +2393,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129020) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178668), ConfigSettings.DetachCommand(129024));
 				CurrStage = StreamInvoker.DetachCommand(178428);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129028));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129028));
 				DriveConverter.DetachCommand(ConfigSettings.DetachCommand(129032));
 				ProjectLoaderDiskLayout.DetachCommand();
 			}
@@ -2414,7 +2414,7 @@ namespace RoutePro3000
 				// send fails.
 				EmergencyStop = (ConfigSettings.DetachCommand(129044) != 0);
 				CurrStage = StreamInvoker.DetachCommand(178754);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129048));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129048));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -2509,7 +2509,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129188) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178787), ConfigSettings.DetachCommand(129192));
 				CurrStage = StreamInvoker.DetachCommand(178818);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129196));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129196));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The relay bit stays set in ccdLevel3 and goes out again with every later
 				// old-board ccdLevel3 frame.
@@ -2539,7 +2539,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129284) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178843), ConfigSettings.DetachCommand(129288));
 				CurrStage = StreamInvoker.DetachCommand(178876);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129292));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129292));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				ccdLevel3 &= ccdRelais1Off;
 				if (Globals.NewCCDtype)
@@ -2567,7 +2567,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129380) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178903), ConfigSettings.DetachCommand(129384));
 				CurrStage = StreamInvoker.DetachCommand(178934);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129388));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129388));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				ccdLevel3 |= ccdRelais2On;
 				if (Globals.NewCCDtype)
@@ -2595,7 +2595,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129476) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(178959), ConfigSettings.DetachCommand(129480));
 				CurrStage = StreamInvoker.DetachCommand(178992);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129484));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129484));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				ccdLevel3 &= ccdRelais2Off;
 				if (Globals.NewCCDtype)
@@ -2632,7 +2632,7 @@ namespace RoutePro3000
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179019), ConfigSettings.DetachCommand(129576));
 				CurrStage = StreamInvoker.DetachCommand(179050);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129580));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129580));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(129584), (byte)ConfigSettings.DetachCommand(129588), (byte)ConfigSettings.DetachCommand(129592), (byte)ConfigSettings.DetachCommand(129596), (byte)ConfigSettings.DetachCommand(129600), (byte)ConfigSettings.DetachCommand(129604), (byte)ConfigSettings.DetachCommand(129608), (byte)ConfigSettings.DetachCommand(129612), (byte)ConfigSettings.DetachCommand(129616), (byte)ConfigSettings.DetachCommand(129620));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(129624));
@@ -2659,7 +2659,7 @@ namespace RoutePro3000
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179075), ConfigSettings.DetachCommand(129636));
 				CurrStage = StreamInvoker.DetachCommand(179108);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129640));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129640));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				DriveConverter.DetachCommand(ConfigSettings.DetachCommand(129644));
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(129648), (byte)ConfigSettings.DetachCommand(129652), (byte)ConfigSettings.DetachCommand(129656), (byte)ConfigSettings.DetachCommand(129660), (byte)ConfigSettings.DetachCommand(129664), (byte)ConfigSettings.DetachCommand(129668), (byte)ConfigSettings.DetachCommand(129672), (byte)ConfigSettings.DetachCommand(129676), (byte)ConfigSettings.DetachCommand(129680), (byte)ConfigSettings.DetachCommand(129684));
@@ -2687,7 +2687,7 @@ namespace RoutePro3000
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179135), ConfigSettings.DetachCommand(129700));
 				CurrStage = StreamInvoker.DetachCommand(179166);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129704));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129704));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(129708), (byte)ConfigSettings.DetachCommand(129712), (byte)ConfigSettings.DetachCommand(129716), (byte)ConfigSettings.DetachCommand(129720), (byte)ConfigSettings.DetachCommand(129724), (byte)ConfigSettings.DetachCommand(129728), (byte)ConfigSettings.DetachCommand(129732), (byte)ConfigSettings.DetachCommand(129736), (byte)ConfigSettings.DetachCommand(129740), (byte)ConfigSettings.DetachCommand(129744));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(129748));
@@ -2714,7 +2714,7 @@ namespace RoutePro3000
 				}
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179191), ConfigSettings.DetachCommand(129760));
 				CurrStage = StreamInvoker.DetachCommand(179224);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129764));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129764));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				DriveConverter.DetachCommand(ConfigSettings.DetachCommand(129768));
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(129772), (byte)ConfigSettings.DetachCommand(129776), (byte)ConfigSettings.DetachCommand(129780), (byte)ConfigSettings.DetachCommand(129784), (byte)ConfigSettings.DetachCommand(129788), (byte)ConfigSettings.DetachCommand(129792), (byte)ConfigSettings.DetachCommand(129796), (byte)ConfigSettings.DetachCommand(129800), (byte)ConfigSettings.DetachCommand(129804), (byte)ConfigSettings.DetachCommand(129808));
@@ -2735,7 +2735,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129820) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179251), ConfigSettings.DetachCommand(129824));
 				CurrStage = StreamInvoker.DetachCommand(179280);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129828));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129828));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// ccdLevel2 is replaced, not patched. Every bit except ccdChuckOpen goes back to
 				// ccdLevel2AllOff, and that includes the spindle bits.
@@ -2765,7 +2765,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(129916) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179305), ConfigSettings.DetachCommand(129920));
 				CurrStage = StreamInvoker.DetachCommand(179336);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(129924));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(129924));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// As with opening the chuck, the whole of ccdLevel2 is reset.
 				ccdLevel2 = ccdLevel2AllOff;
@@ -2794,7 +2794,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130012) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179363), ConfigSettings.DetachCommand(130016));
 				CurrStage = StreamInvoker.DetachCommand(179406);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130020));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130020));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// On the old board no frame goes out, but the stage names are set and WDtim gets
 				// its closing calls as on the new board.
@@ -2819,7 +2819,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130072) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179429), ConfigSettings.DetachCommand(130076));
 				CurrStage = StreamInvoker.DetachCommand(179474);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130080));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130080));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// As in CCDVacuumOn, the old board gets no frame but the stage still names the
 				// follow-on stage.
@@ -2845,7 +2845,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130132) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179499), ConfigSettings.DetachCommand(130136));
 				CurrStage = StreamInvoker.DetachCommand(179618);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130140));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130140));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The delay itself is a fixed value split into three bytes. CL follows as two
 				// bytes, split by the same pair used for FCaddress.
@@ -2868,7 +2868,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130176) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179641), ConfigSettings.DetachCommand(130180));
 				CurrStage = StreamInvoker.DetachCommand(179696);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130184));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130184));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (Globals.NewCCDtype)
 				{
@@ -2896,7 +2896,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130268) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179725), ConfigSettings.DetachCommand(130272));
 				CurrStage = StreamInvoker.DetachCommand(179752);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130276));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130276));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The laser bit and the motor-current bit are set in ccdLevel3 on both board
 				// types.
@@ -2926,7 +2926,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130360) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179773), ConfigSettings.DetachCommand(130364));
 				CurrStage = StreamInvoker.DetachCommand(179798);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130368));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130368));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// & binds tighter than |, so the laser bit is cleared and the motor-current bit is
 				// set.
@@ -2956,7 +2956,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130456) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179821), ConfigSettings.DetachCommand(130460));
 				CurrStage = StreamInvoker.DetachCommand(179880);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130464));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130464));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The same in-place offset and lower bound as the other slow moves.
 				XX += AddRPX;
@@ -2987,7 +2987,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130508) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179909), ConfigSettings.DetachCommand(130512));
 				CurrStage = StreamInvoker.DetachCommand(179944);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130516));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130516));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(130520), SymbolService.DetachCommand(XX), ActivityDesigner.DetachCommand(XX), ConnectionHelper.DetachCommand(XX), SymbolService.DetachCommand(YY), ActivityDesigner.DetachCommand(YY), ConnectionHelper.DetachCommand(YY), (byte)ConfigSettings.DetachCommand(130524), (byte)ConfigSettings.DetachCommand(130528), LineToken.DetachCommand(XYtoolSpeed, ConfigSettings.DetachCommand(130532) != 0));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(130536));
@@ -3007,7 +3007,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130544) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(179965), ConfigSettings.DetachCommand(130548));
 				CurrStage = StreamInvoker.DetachCommand(180018);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130552));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130552));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// The same in-place offset and lower bound as the other slow moves.
 				XX += AddRPX;
@@ -3038,7 +3038,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130596) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(180047), ConfigSettings.DetachCommand(130600));
 				CurrStage = StreamInvoker.DetachCommand(180076);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130604));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130604));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				bool flag = NodeOptionsDiskLayout.DetachCommand((byte)ConfigSettings.DetachCommand(130608), SymbolService.DetachCommand(XX), ActivityDesigner.DetachCommand(XX), ConnectionHelper.DetachCommand(XX), SymbolService.DetachCommand(YY), ActivityDesigner.DetachCommand(YY), ConnectionHelper.DetachCommand(YY), (byte)ConfigSettings.DetachCommand(130612), (byte)ConfigSettings.DetachCommand(130616), LineToken.DetachCommand(XYtoolSpeed, ConfigSettings.DetachCommand(130620) != 0));
 				DiskResolver.DetachCommand(WDtim, ConfigSettings.DetachCommand(130624));
@@ -3059,7 +3059,7 @@ namespace RoutePro3000
 				OutlineDictionary.DetachCommand(WDtim, ConfigSettings.DetachCommand(130632) != 0);
 				FunctionInvoker.DetachCommand(StreamInvoker.DetachCommand(180099), ConfigSettings.DetachCommand(130636));
 				CurrStage = StreamInvoker.DetachCommand(180134);
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130640));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130640));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				// size becomes a byte array through OptionsManager, and four elements at fixed
 				// indexes are sent. A shorter array throws while the arguments are built, before
@@ -3085,7 +3085,7 @@ namespace RoutePro3000
 				// CurrStage is left empty here, so a later log of CurrStage shows nothing for this
 				// stage. Only the old board gets a frame.
 				CurrStage = string.Empty;
-				NetworkContextDiskLayout.DetachCommand(WDtim, (object)ConfigSettings.DetachCommand(130712));
+				NetworkContextDiskLayout.DetachCommand(WDtim, ConfigSettings.DetachCommand(130712));
 				NextStage = StreamInvoker.DetachCommand(175714);
 				if (!Globals.NewCCDtype)
 				{

@@ -351,12 +351,12 @@ namespace RoutePro3000
           BookmarkInvoker.DetachCommand(Main.m_viewer, VectorAttribute.DetachCommand(), VectorAttribute.DetachCommand(), layerColor, ConfigSettings.DetachCommand(107764) != 0, ConfigSettings.DetachCommand(107768) != 0);
               
           // 绘图区坐标范围
-          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107772), (object)viewer.VP_MinX);  
+          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107772), viewer.VP_MinX);  
           // The bounds are read after the layer refresh above, so the grid stores the viewer's
           // extents at this point.
-          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107776), (object)viewer.VP_MinY);
-          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107780), (object)viewer.VP_MaxX);
-          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107784), (object)viewer.VP_MaxY);
+          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107776), viewer.VP_MinY);
+          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107780), viewer.VP_MaxX);
+          AddinHelper.DetachCommand(Main.Layerform2._flex, k, ConfigSettings.DetachCommand(107784), viewer.VP_MaxY);
         }
         // The layer is restored only on the normal path. The catch below rethrows without
         // switching back.

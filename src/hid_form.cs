@@ -599,7 +599,7 @@ namespace RoutePro3000
                 {
                     for (i = ConfigSettings.DetachCommand(11312); i < inputReportBuffer[ConfigSettings.DetachCommand(11320)] + ConfigSettings.DetachCommand(11324); i += ConfigSettings.DetachCommand(11316))
                     {
-                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), (object)inputReportBuffer[i]);
+                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), inputReportBuffer[i]);
                         serial_string = PathQueue.DetachCommand(serial_string, hexByte);
                     }
 
@@ -662,9 +662,9 @@ namespace RoutePro3000
                 {
                     for (i = ConfigSettings.DetachCommand(11348); i < inputReportBuffer[ConfigSettings.DetachCommand(11356)] + ConfigSettings.DetachCommand(11360); i += ConfigSettings.DetachCommand(11352))
                     {
-                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), (object)inputReportBuffer[i]);
+                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), inputReportBuffer[i]);
                         hexString = PathQueue.DetachCommand(hexString, hexByte);
-                        name_in_fw = Device.DetachCommand(name_in_fw, (object)(char)inputReportBuffer[i]);
+                        name_in_fw = Device.DetachCommand(name_in_fw, (char)inputReportBuffer[i]);
                     }
 
                     Method.DetachCommand(txtFirmwareName, name_in_fw);
@@ -700,9 +700,9 @@ namespace RoutePro3000
                 {
                     for (i = ConfigSettings.DetachCommand(11368); i < inputReportBuffer[ConfigSettings.DetachCommand(11376)] + ConfigSettings.DetachCommand(11380); i += ConfigSettings.DetachCommand(11372))
                     {
-                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), (object)inputReportBuffer[i]);
+                        hexByte = StubResolver.DetachCommand(StreamInvoker.DetachCommand(37931), inputReportBuffer[i]);
                         hexString = PathQueue.DetachCommand(hexString, hexByte);
-                        version_in_fw = Device.DetachCommand(version_in_fw, (object)(char)inputReportBuffer[i]);
+                        version_in_fw = Device.DetachCommand(version_in_fw, (char)inputReportBuffer[i]);
                     }
                     Method.DetachCommand(txtFirmwareVersion, version_in_fw);
                 }
@@ -862,7 +862,7 @@ namespace RoutePro3000
                 for (i = ConfigSettings.DetachCommand(11448); i < ConfigSettings.DetachCommand(11460); i += ConfigSettings.DetachCommand(11456))
                 {
                     ComPortSettings.SerialBufferIn[i] = inputReportBuffer[ConfigSettings.DetachCommand(11452) + i];
-                    text = Device.DetachCommand(text, (object)CommandType.DetachCommand(ComPortSettings.SerialBufferIn[i]));
+                    text = Device.DetachCommand(text, CommandType.DetachCommand(ComPortSettings.SerialBufferIn[i]));
                 }
 
                 AddinConverter.DetachCommand(Main.ComSettings, null, CommandEventArgs.DetachCommand(text));
@@ -1149,7 +1149,7 @@ namespace RoutePro3000
                             // for process type 0.
                             distance = (float)ClientEventArgs.DetachCommand(ToolbarProvider.DetachCommand(endX - startX, ConfigSettings.bts(11972)) + ToolbarProvider.DetachCommand(endY - startY, ConfigSettings.bts(11980)));
                             distance *= (float)DialogTable.DetachCommand(TextFileContext.DetachCommand(Main.MainForm.ScaleXY_4309));
-                            AddinHelper.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(11988), (object)(Bookmark.DetachCommand(ConditionEditor.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(11992))) + distance));
+                            AddinHelper.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(11988), (Bookmark.DetachCommand(ConditionEditor.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(11992))) + distance));
 
                             // distance is reused to hold the tool's new total, which is then shown
                             // in InfoToolUsage.
@@ -1168,7 +1168,7 @@ namespace RoutePro3000
                         // usage. The next test picks the drawing call by process type.
                         if (Globals.ToolsToProcess[(int)Globals.TTPP].CurrentProcessType == ConfigSettings.DetachCommand(12000))
                         {
-                            AddinHelper.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(12004), (object)(ActivityManager.DetachCommand(ConditionEditor.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(12008))) + ConfigSettings.DetachCommand(12012)));
+                            AddinHelper.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(12004), (ActivityManager.DetachCommand(ConditionEditor.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(12008))) + ConfigSettings.DetachCommand(12012)));
 
                             SelectionCollection.DetachCommand(Main.MainForm.InfoToolUsage_5323, RegistryAttribute.DetachCommand(ConditionEditor.DetachCommand(Globals.ToolsToProcess[(int)Globals.TTPP].Tool, Globals.ToolsToProcess[(int)Globals.TTPP].t, ConfigSettings.DetachCommand(12016))));
 
@@ -1404,7 +1404,7 @@ namespace RoutePro3000
                                 // the slot number plus a fixed offset for the grid's header rows.
                                 while (ControlSet.DetachCommand(PackageInvoker.DetachCommand(slot), FileList.DetachCommand(ServerOptions.DetachCommand(Main.GMachineSettings.NrATCslots_6913))))
                                 {
-                                    AddinHelper.DetachCommand(Main.ATCSettings._flex, slot + ConfigSettings.DetachCommand(12280), ConfigSettings.DetachCommand(12284), (object)slot);
+                                    AddinHelper.DetachCommand(Main.ATCSettings._flex, slot + ConfigSettings.DetachCommand(12280), ConfigSettings.DetachCommand(12284), slot);
                                     slot += ConfigSettings.DetachCommand(12288);
                                 }
 
@@ -1670,7 +1670,7 @@ namespace RoutePro3000
                     // Attempts after the first are logged with their number.
                     if (attempt > ConfigSettings.DetachCommand(12712))
                     {
-                        FunctionInvoker.DetachCommand(Device.DetachCommand(StreamInvoker.DetachCommand(38630), (object)(attempt + ConfigSettings.DetachCommand(12716))), ConfigSettings.DetachCommand(12720));
+                        FunctionInvoker.DetachCommand(Device.DetachCommand(StreamInvoker.DetachCommand(38630), (attempt + ConfigSettings.DetachCommand(12716))), ConfigSettings.DetachCommand(12720));
                     }
 
                     rec_ok = ConfigSettings.DetachCommand(12724) != 0;
@@ -2529,7 +2529,7 @@ namespace RoutePro3000
                 tempStr = "";
 
                 for (i = ConfigSettings.DetachCommand(13144); i < fileRecord[ConfigSettings.DetachCommand(13152)] + ConfigSettings.DetachCommand(13156); i += ConfigSettings.DetachCommand(13148))
-                    tempStr = Device.DetachCommand(tempStr, (object)(char)fileRecord[i]);
+                    tempStr = Device.DetachCommand(tempStr, (char)fileRecord[i]);
 
                 return tempStr;
             }

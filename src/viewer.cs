@@ -360,7 +360,7 @@ namespace RoutePro3000
 				hMapFile = VectorLayoutDiskLayout.DetachCommand((FileMapAccess)ConfigSettings.DetachCommand(110696), ConfigSettings.DetachCommand(110700) != 0, text);
 				if (ActivatorInfo.DetachCommand(hMapFile, IntPtr.Zero))
 				{
-					MethodSettingsDiskLayout.DetachCommand(StreamInvoker.DetachCommand(163583), (object)WindowInvokerDiskLayout.DetachCommand());
+					MethodSettingsDiskLayout.DetachCommand(StreamInvoker.DetachCommand(163583), WindowInvokerDiskLayout.DetachCommand());
 					return;
 				}
 				// The whole buffer, CMD_TOTAL_BUFFER long, is mapped at once. All later reads and
@@ -368,7 +368,7 @@ namespace RoutePro3000
 				pBuf = XmlFileProviderDiskLayout.DetachCommand(hMapFile, (FileMapAccess)ConfigSettings.DetachCommand(110704), (uint)ConfigSettings.DetachCommand(110708), (uint)ConfigSettings.DetachCommand(110712), (uint)CMD_TOTAL_BUFFER);
 				if (ActivatorInfo.DetachCommand(pBuf, IntPtr.Zero))
 				{
-					MethodSettingsDiskLayout.DetachCommand(StreamInvoker.DetachCommand(163680), (object)WindowInvokerDiskLayout.DetachCommand());
+					MethodSettingsDiskLayout.DetachCommand(StreamInvoker.DetachCommand(163680), WindowInvokerDiskLayout.DetachCommand());
 					// When mapping the view fails, hMapFile is closed again with the same call
 					// used at form closing. hMapFile still holds the old value afterwards.
 					bool flag4 = LineEditor.DetachCommand(hMapFile);
@@ -1558,7 +1558,7 @@ namespace RoutePro3000
 					if (ConditionEventArgsDiskLayout.DetachCommand(type))
 					{
 						value = default(T);
-						size = ControlOptions.DetachCommand((object)value);
+						size = ControlOptions.DetachCommand(value);
 					}
 					else
 					{
