@@ -285,8 +285,8 @@ namespace RoutePro3000
         private void flex_DoubleClick(object sender, EventArgs e)
         {
             // hti is the last position hit-tested by MouseMove or MouseDown, so this reads the
-            // cell under the pointer. Column 1 is fileColumn.
-            if (hti.Column == 1)
+            // cell under the pointer.
+            if (hti.Column == fileColumn)
             {
                 // Starts the dialog at the cell's current path.
                 this.OpenFileDialog.FileName = this.flex[hti.Row, fileColumn] as string;
