@@ -140,7 +140,7 @@ namespace RoutePro3000
         /// The same computed value goes to both CmPosX and CmPosY. It is assigned inside the first
         /// call so the catch can report it. It stays zero if the read fails before the assignment.
         /// </summary>
-        private void comboBoxCalibration_TextChanged(object generatorList, EventArgs sessionSet)
+        private void comboBoxCalibration_TextChanged(object sender, EventArgs e)
         {
             decimal position = default(decimal);
             try
@@ -150,46 +150,46 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.ReplaceBuilder(ex, this, generatorList, sessionSet, position);
+                BitmapSet.ReplaceBuilder(ex, this, sender, e, position);
                 throw;
             }
         }
 
-        private void CmPosX_4941_MouseUp(object generatorList, MouseEventArgs sessionSet)
+        private void CmPosX_4941_MouseUp(object sender, MouseEventArgs e)
         {
             try
             {
-                BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+                BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
 
-        private void CmPosY_4941_MouseUp(object generatorList, MouseEventArgs sessionSet)
+        private void CmPosY_4941_MouseUp(object sender, MouseEventArgs e)
         {
             try
             {
-                BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+                BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
 
-        private void CleanFile(object generatorList, EventArgs sessionSet)
+        private void CleanFile(object sender, EventArgs e)
         {
             try
             {
-                Stub.DetachCommand(Main.MainForm, generatorList, sessionSet);
+                Stub.DetachCommand(Main.MainForm, sender, e);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -198,7 +198,7 @@ namespace RoutePro3000
         /// Rebuilds the camera list and selects a camera. The list is cleared and bku prepared
         /// before enumeration, so the combo box holds only cameras from this pass.
         /// </summary>
-        private void CameraForm_Shown(object generatorList, EventArgs sessionSet)
+        private void CameraForm_Shown(object sender, EventArgs e)
         {
             Camera camera = null;
             IEnumerator<Camera> enumerator = null;
@@ -207,7 +207,7 @@ namespace RoutePro3000
                 Globals.Camerafound = ConfigSettings.DetachCommand(119296) != 0;
                 FormLayout.DetachCommand(OptionsDictionary.DetachCommand(comboBoxCameras_4918));
                 DeploymentSerializerDiskLayout.DetachCommand(bku);
-                AllocateDirectory(generatorList, sessionSet);
+                AllocateDirectory(sender, e);
                 enumerator = ActivityQueueDiskLayout.DetachCommand(ClientQueueDiskLayout.DetachCommand(bku));
                 try
                 {
@@ -258,16 +258,16 @@ namespace RoutePro3000
                 GetStartWaardes();
                 PathResolverDiskLayout.DetachCommand(pictureBoxOverlay, new PaintEventHandler(pictureBoxOverlay_Paint));
                 NodeTable.SplitDisk(pictureBoxOverlay, new PaintEventHandler(pictureBoxOverlay_Paint));
-                CBresolution_SelectedIndexChanged(generatorList, sessionSet);
+                CBresolution_SelectedIndexChanged(sender, e);
                 // "as" yields null when the event args are not MouseEventArgs, and then null is
                 // what these two handlers receive.
-                CmPosY_4941_MouseUp(generatorList, sessionSet as MouseEventArgs);
-                pictureBoxOverlay_MouseMove(generatorList, sessionSet as MouseEventArgs);
+                CmPosY_4941_MouseUp(sender, e as MouseEventArgs);
+                pictureBoxOverlay_MouseMove(sender, e as MouseEventArgs);
                 TestPage();
             }
             catch (Exception ex)
             {
-                BitmapSet.SortXmlFile(ex, this, generatorList, sessionSet, camera, enumerator);
+                BitmapSet.SortXmlFile(ex, this, sender, e, camera, enumerator);
                 throw;
             }
         }
@@ -380,15 +380,15 @@ namespace RoutePro3000
             }
         }
 
-        private void CameraForm_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
+        private void CameraForm_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
             try
             {
-                PcitureScopeDiskLayout.DetachCommand(sessionSet, ConfigSettings.DetachCommand(119392) != 0);
+                PcitureScopeDiskLayout.DetachCommand(e, ConfigSettings.DetachCommand(119392) != 0);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -397,7 +397,7 @@ namespace RoutePro3000
         /// Repeats the tail of the click handler without updating bji. It ends by setting bkz where
         /// the click handler sets bla.
         /// </summary>
-        private void CalDist_Click(object generatorList, EventArgs sessionSet)
+        private void CalDist_Click(object sender, EventArgs e)
         {
             try
             {
@@ -410,7 +410,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -419,7 +419,7 @@ namespace RoutePro3000
         /// Records bjp and the two click values in bjz, but only under the same MouseMovInCam and
         /// ribbon condition used by the click guards.
         /// </summary>
-        private void pictureBoxOverlay_MouseMove(object generatorList, MouseEventArgs sessionSet)
+        private void pictureBoxOverlay_MouseMove(object sender, MouseEventArgs e)
         {
             try
             {
@@ -428,19 +428,19 @@ namespace RoutePro3000
                     if (ReferenceEquals(ReferenceHelper.DetachCommand(ViewConverter.DetachCommand(Main.MainForm.ribbonControl1), StreamInvoker.DetachCommand(89277)), ProcessOptions.DetachCommand(Main.MainForm.ribbonControl1)))
                     {
                         bjz.p = bjp;
-                        bjz.xs = Solution.DetachCommand(sessionSet);
-                        bjz.ys = PcitureDictionary.DetachCommand(sessionSet);
+                        bjz.xs = Solution.DetachCommand(e);
+                        bjz.ys = PcitureDictionary.DetachCommand(e);
                     }
                 }
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
 
-        private void pictureBoxOverlay_MouseLeave(object generatorList, EventArgs sessionSet)
+        private void pictureBoxOverlay_MouseLeave(object sender, EventArgs e)
         {
             try
             {
@@ -448,7 +448,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -456,7 +456,7 @@ namespace RoutePro3000
         /// <summary>
         /// The pictureBox2 call runs on every call. Only the second call is guarded.
         /// </summary>
-        private void pictureBoxOverlay_MouseEnter(object generatorList, EventArgs sessionSet)
+        private void pictureBoxOverlay_MouseEnter(object sender, EventArgs e)
         {
             try
             {
@@ -471,7 +471,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -479,7 +479,7 @@ namespace RoutePro3000
         /// <summary>
         /// Sets blj and vsw_4922 before CalDist is given its new value.
         /// </summary>
-        private void CameraForm_Deactivate(object generatorList, EventArgs sessionSet)
+        private void CameraForm_Deactivate(object sender, EventArgs e)
         {
             try
             {
@@ -489,12 +489,12 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
 
-        private void buttonOptions_Click(object generatorList, EventArgs sessionSet)
+        private void buttonOptions_Click(object sender, EventArgs e)
         {
             try
             {
@@ -504,12 +504,12 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
 
-        private void buttonScale_Click(object generatorList, EventArgs sessionSet)
+        private void buttonScale_Click(object sender, EventArgs e)
         {
             try
             {
@@ -517,7 +517,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }

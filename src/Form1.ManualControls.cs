@@ -8,7 +8,7 @@ namespace RoutePro3000
 	public partial class Form1 : RibbonForm
 	{
 		[STAThread]
-		private void RegisterXmlFile(object generatorList, System.EventArgs sessionSet)
+		private void RegisterXmlFile(object sender, System.EventArgs e)
 		{
 			StackTrace stackTrace = null;
 			StackFrame[] frames = null;
@@ -21,12 +21,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, stackTrace, frames);
+				Program.ShowException(exception, this, sender, e, stackTrace, frames);
 				throw;
 			}
 		}
 
-		private void MOchuckOpenClose2_5330_Click(object generatorList, System.EventArgs sessionSet)
+		private void MOchuckOpenClose2_5330_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -64,7 +64,7 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
@@ -138,19 +138,19 @@ namespace RoutePro3000
 			}
 		}
 
-		private void DetachGroup(object generatorList, System.EventArgs sessionSet)
+		private void DetachGroup(object sender, System.EventArgs e)
 		{
 			try
 			{
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void dockPortionButton_Click(object generatorList, System.EventArgs sessionSet)
+		private void dockPortionButton_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -162,12 +162,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void basePlateThickness_4304_Leave(object generatorList, System.EventArgs sessionSet)
+		private void basePlateThickness_4304_Leave(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -190,12 +190,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
 
-		private void BoardLength_4801_Leave(object generatorList, System.EventArgs sessionSet)
+		private void BoardLength_4801_Leave(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -216,12 +216,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
 
-		private void BoardWidth_4801_Leave(object generatorList, System.EventArgs sessionSet)
+		private void BoardWidth_4801_Leave(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -242,12 +242,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
 
-		private void BoardThickness_4801_Leave(object generatorList, System.EventArgs sessionSet)
+		private void BoardThickness_4801_Leave(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -268,12 +268,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
 
-		private void DisposeImage(object generatorList, System.EventArgs sessionSet)
+		private void DisposeImage(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -281,12 +281,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
 
-		private void ExtraPressButton_Click(object generatorList, System.EventArgs sessionSet)
+		private void ExtraPressButton_Click(object sender, System.EventArgs e)
 		{
 			bool stopHit = false;
 			try
@@ -307,7 +307,7 @@ namespace RoutePro3000
 					this.DisableHidTools();
 					Main.MainForm.TBtable_5504.SelectedIndex = 0;
 					this.CBselectToolsOrData.SelectedIndex = 0;
-					this.FindToolbox(generatorList, sessionSet);
+					this.FindToolbox(sender, e);
 					stopHit = false;
 					this.StopHit = stopHit;
 					this.PauseHit = stopHit;
@@ -319,9 +319,9 @@ namespace RoutePro3000
 				{
 					return;
 				}
-				this.restart(generatorList, sessionSet);
+				this.restart(sender, e);
 				this.ManuellLooseTools.Checked = false;
-				this.SortAction(generatorList, sessionSet);
+				this.SortAction(sender, e);
 				// A pending escape is consumed here and stops the rest of this handler once.
 				if (Globals.HandleEscape)
 				{
@@ -329,7 +329,7 @@ namespace RoutePro3000
 					return;
 				}
 				this.MOchuckOpenClose2_5330.Checked = false;
-				this.MOchuckOpenClose2_5330_Click(generatorList, sessionSet);
+				this.MOchuckOpenClose2_5330_Click(sender, e);
 				if (SE.ATCtoolQuestionAsked)
 				{
 					string text = Main.MainForm.NewMsgBox(DataBase.instance.languageReader.Read("WishtoActivateATC"), 
@@ -337,27 +337,27 @@ namespace RoutePro3000
 						MessageBoxExIcon.Question, 18000, false, false);
 					if (text == "OK")
 					{
-						this.Init_LaserAlign(generatorList, sessionSet);
+						this.Init_LaserAlign(sender, e);
 					}
 				}
 				else
 				{
-					Main.MainForm.ResumeEditing(generatorList, sessionSet);
+					Main.MainForm.ResumeEditing(sender, e);
 				}
 				if (this.YmaxButton_5371.Checked)
 				{
 					this.YmaxButton_5371.Checked = false;
-					this.YmaxButton_5371_Click(generatorList, sessionSet);
+					this.YmaxButton_5371_Click(sender, e);
 				}
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, stopHit);
+				Program.ShowException(exception, this, sender, e, stopHit);
 				throw;
 			}
 		}
 
-		private void AllocateBitmap(object generatorList, System.EventArgs sessionSet)
+		private void AllocateBitmap(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -372,12 +372,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void ScaleXY_4309_Leave(object generatorList, System.EventArgs sessionSet)
+		private void ScaleXY_4309_Leave(object sender, System.EventArgs e)
 		{
 			Exception ex = null;
 			try
@@ -400,7 +400,7 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, ex);
+				Program.ShowException(exception, this, sender, e, ex);
 				throw;
 			}
 		}
@@ -506,19 +506,19 @@ namespace RoutePro3000
 			}
 		}
 
-		private void Form1_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
+		private void Form1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 			try
 			{
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void CameraModeButton_Click(object generatorList, System.EventArgs sessionSet)
+		private void CameraModeButton_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -559,12 +559,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void PresetZoom1_7700_ValueChanged(object generatorList, System.EventArgs sessionSet)
+		private void PresetZoom1_7700_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -572,17 +572,17 @@ namespace RoutePro3000
 				{
 					return;
 				}
-				this.AllocateBitmap(generatorList, sessionSet);
+				this.AllocateBitmap(sender, e);
 				this.UpdateStatus(0);
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet);
+				Program.ShowException(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void SpeedTrackBar_4911_ValueChanged(object generatorList, System.EventArgs sessionSet)
+		private void SpeedTrackBar_4911_ValueChanged(object sender, System.EventArgs e)
 		{
 			string text = "";
 			int num = 0;
@@ -672,7 +672,7 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				Program.ShowException(exception, this, generatorList, sessionSet, text, num, rpm0, rpm1, rpm4, rpm5, rpmDefault);
+				Program.ShowException(exception, this, sender, e, text, num, rpm0, rpm1, rpm4, rpm5, rpmDefault);
 				throw;
 			}
 		}

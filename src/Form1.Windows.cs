@@ -118,7 +118,7 @@ namespace RoutePro3000
         /// <summary>
         /// Resets the rows of the tool changer slot grid.
         /// </summary>
-        private void atcSlotsButton_Click(object generatorList, EventArgs sessionSet)
+        private void atcSlotsButton_Click(object sender, EventArgs e)
         {
             // The slot is declared outside the try so the failure handler receives the slot
             // reached when the exception happened.
@@ -145,7 +145,7 @@ namespace RoutePro3000
             }
             catch (Exception value)
             {
-                BitmapSet.ReplaceBuilder(value, this, generatorList, sessionSet, slot);
+                BitmapSet.ReplaceBuilder(value, this, sender, e, slot);
                 throw;
             }
         }
@@ -352,7 +352,7 @@ namespace RoutePro3000
         /// <summary>
         /// Shows or hides the panelize window.
         /// </summary>
-        private void OpenPanelize_4802_Click(object generatorList, EventArgs sessionSet)
+        private void OpenPanelize_4802_Click(object sender, EventArgs e)
         {
             string text = null;
             MessageBoxButtons messageBoxButtons = default(MessageBoxButtons);
@@ -397,7 +397,7 @@ namespace RoutePro3000
             }
             catch (Exception value)
             {
-                BitmapSet.SortXmlFile(value, this, generatorList, sessionSet, text, messageBoxButtons);
+                BitmapSet.SortXmlFile(value, this, sender, e, text, messageBoxButtons);
                 throw;
             }
         }
@@ -505,7 +505,7 @@ namespace RoutePro3000
         /// <summary>
         /// Switches between the update mode and the panelize window.
         /// </summary>
-        private void QuoteFunction(object generatorList, EventArgs sessionSet)
+        private void QuoteFunction(object sender, EventArgs e)
         {
             try
             {
@@ -521,7 +521,7 @@ namespace RoutePro3000
                     Globals.keeptab = ProcessOptions.DetachCommand(ribbonControl1);
                     ResourceLoader.DetachCommand(YmaxButton_5371, ConfigSettings.DetachCommand(78296) != 0);
                     SelectionEditor.DetachCommand(Main.MainForm.UpdateButton_4305, ConfigSettings.DetachCommand(78300) != 0);
-                    OutlineFactory.DetachCommand(this, generatorList, sessionSet);
+                    OutlineFactory.DetachCommand(this, sender, e);
                     ProcessDesigner.DetachCommand(this);
                     FunctionTable.DetachCommand(this, ConfigSettings.DetachCommand(78304));
                     return;
@@ -529,20 +529,20 @@ namespace RoutePro3000
                 // Unchecking goes through the same OutlineFactory call and also closes the
                 // panelize window.
                 SelectionEditor.DetachCommand(Main.MainForm.UpdateButton_4305, ConfigSettings.DetachCommand(78308) != 0);
-                OutlineFactory.DetachCommand(this, generatorList, sessionSet);
+                OutlineFactory.DetachCommand(this, sender, e);
                 ResourceLoader.DetachCommand(OpenPanelize_4802, ConfigSettings.DetachCommand(78312) != 0);
                 EditorStack.DetachCommand(Main.panelize);
             }
             catch (Exception value)
             {
-                BitmapSet.SplitDisk(value, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(value, this, sender, e);
                 throw;
             }
         }
         /// <summary>
         /// Handles the X offset field.
         /// </summary>
-        private void Xoffset_4303_Click(object generatorList, EventArgs sessionSet)
+        private void Xoffset_4303_Click(object sender, EventArgs e)
         {
             try
             {
@@ -550,7 +550,7 @@ namespace RoutePro3000
             }
             catch (Exception value)
             {
-                BitmapSet.SplitDisk(value, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(value, this, sender, e);
                 throw;
             }
         }
@@ -609,7 +609,7 @@ namespace RoutePro3000
         /// <summary>
         /// Opens or closes the camera view.
         /// </summary>
-        private void CameraSelect_4915_Click(object generatorList, EventArgs sessionSet)
+        private void CameraSelect_4915_Click(object sender, EventArgs e)
         {
             float zoom = 0f;
             try
@@ -666,7 +666,7 @@ namespace RoutePro3000
                         EditorStack.DetachCommand(Main.cam1);
                         ResourceLoader.DetachCommand(CameraSelect_4915, ConfigSettings.DetachCommand(78388) != 0);
                         ClientService.DetachCommand(Main.MainForm, ProjectInfo.DetachCommand(Main.LT, ConfigSettings.DetachCommand(78392), StreamInvoker.DetachCommand(28806)), StreamInvoker.DetachCommand(28001), (MessageBoxButtons)ConfigSettings.DetachCommand(78396), (MessageBoxExIcon)ConfigSettings.DetachCommand(78400), ConfigSettings.DetachCommand(78404), ConfigSettings.DetachCommand(78408) != 0, ConfigSettings.DetachCommand(78412) != 0);
-                        CopyDisk(generatorList, sessionSet);
+                        CopyDisk(sender, e);
                         return;
                     }
                     ViewScope.DetachCommand(Main.cam1, dockPanel, (DockFloat.Docking.DockState)ConfigSettings.DetachCommand(78416));
@@ -680,7 +680,7 @@ namespace RoutePro3000
                     SelectionEditor.DetachCommand(MOchuckOpenClose2_5330, ConfigSettings.DetachCommand(78432) != 0);
                     SelectionEditor.DetachCommand(MOchuckOpenClose, ConfigSettings.DetachCommand(78436) != 0);
                     SelectionEditor.DetachCommand(SpeedTrackBar_4911, ConfigSettings.DetachCommand(78440) != 0);
-                    BitmapDictionary.SplitDisk(this, generatorList, sessionSet);
+                    BitmapDictionary.SplitDisk(this, sender, e);
                     return;
                 }
                 // Closing puts the table position back into the position fields, without the
@@ -700,26 +700,26 @@ namespace RoutePro3000
                 // runs.
                 if (Globals.HomePosDone)
                 {
-                    BitmapDictionary.SplitDisk(this, generatorList, sessionSet);
+                    BitmapDictionary.SplitDisk(this, sender, e);
                 }
             }
             catch (Exception value)
             {
-                BitmapSet.ReplaceBuilder(value, this, generatorList, sessionSet, zoom);
+                BitmapSet.ReplaceBuilder(value, this, sender, e, zoom);
                 throw;
             }
         }
         /// <summary>
         /// Shows or hides the maintenance window.
         /// </summary>
-        private void DeleteClient(object generatorList, EventArgs sessionSet)
+        private void DeleteClient(object sender, EventArgs e)
         {
             try
             {
                 if (LineFactory.DetachCommand(rootCancel))
                 {
                     OptionsLayout.DetachCommand(Main.maintenance);
-                    this.refreshViewerButton_Click(generatorList, sessionSet);
+                    this.refreshViewerButton_Click(sender, e);
                 }
                 else
                 {
@@ -727,18 +727,18 @@ namespace RoutePro3000
                 }
                 // refreshViewerButton_Click also runs after both branches, so showing the window calls it
                 // twice and hiding calls it once. Keep that count when changing the branches.
-                this.refreshViewerButton_Click(generatorList, sessionSet);
+                this.refreshViewerButton_Click(sender, e);
             }
             catch (Exception value)
             {
-                BitmapSet.SplitDisk(value, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(value, this, sender, e);
                 throw;
             }
         }
         /// <summary>
         /// Opens or closes the view according to the check state.
         /// </summary>
-        private void SortAction(object generatorList, EventArgs sessionSet)
+        private void SortAction(object sender, EventArgs e)
         {
             Exception ex = null;
             try
@@ -763,7 +763,7 @@ namespace RoutePro3000
             }
             catch (Exception value)
             {
-                BitmapSet.ReplaceBuilder(value, this, generatorList, sessionSet, ex);
+                BitmapSet.ReplaceBuilder(value, this, sender, e, ex);
                 throw;
             }
         }

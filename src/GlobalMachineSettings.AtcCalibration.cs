@@ -12,7 +12,7 @@ namespace RoutePro3000
 		/// then updates visibility and status. When it is off, it only re-enables the calibration
 		/// controls and groups.
 		/// </summary>
-		private void calibrationCheckBox_CheckedChanged(object generatorList, EventArgs sessionSet)
+		private void calibrationCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			Exception positionError = null;
 			decimal positionX = default(decimal);
@@ -69,7 +69,7 @@ namespace RoutePro3000
 					WindowStack.DetachCommand(atcNumericBox2, ConfigSettings.DetachCommand(5688) != 0);
 					WindowStack.DetachCommand(atcNumericBox3, ConfigSettings.DetachCommand(5692) != 0);
 					// The move is issued only after the position boxes hold the new values.
-					BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+					BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
 					// The status flag is set again only when this check does not exceed the
 					// threshold. The other handlers use the same test inverted, as an early
 					// return.
@@ -90,7 +90,7 @@ namespace RoutePro3000
 				// Every handler in this class follows this pattern. The exception and the
 				// handler's locals are passed to BitmapSet, and then the exception is rethrown. A
 				// bare throw keeps the original stack trace.
-				BitmapSet.HideToolbox(ex, this, generatorList, sessionSet, positionError, positionX, positionY, positionZ);
+				BitmapSet.HideToolbox(ex, this, sender, e, positionError, positionX, positionY, positionZ);
 				throw;
 			}
 		}
@@ -100,7 +100,7 @@ namespace RoutePro3000
 		/// are updated, the cam1 steps run, and Z is set to the stroke limit before the move. When
 		/// it is off, Z is restored to the stroke limit and the tool-test state is re-applied.
 		/// </summary>
-		private void atcCheckBox1_CheckedChanged(object generatorList, EventArgs sessionSet)
+		private void atcCheckBox1_CheckedChanged(object sender, EventArgs e)
 		{
 			decimal strokeLimit = default(decimal);
 			decimal zValue = default(decimal);
@@ -124,7 +124,7 @@ namespace RoutePro3000
 					zValue = strokeLimit;
 					PcitureConverter.DetachCommand(atcNumericBox3, zValue);
 					OutlineConverter.DetachCommand(currentZBox, zValue);
-					BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+					BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
 					if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5752), ConfigSettings.DetachCommand(5756)) > ConfigSettings.DetachCommand(5760))
 					{
 						return;
@@ -138,11 +138,11 @@ namespace RoutePro3000
 				OptionsLayout.DetachCommand(Main.cam1);
 				// Re-running the tool-test handler restores X/Y and the control states that this
 				// toggle changed.
-				calibrationCheckBox_CheckedChanged(generatorList, sessionSet);
+				calibrationCheckBox_CheckedChanged(sender, e);
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.TestPage(ex, this, generatorList, sessionSet, strokeLimit, zValue, currentZ);
+				BitmapSet.TestPage(ex, this, sender, e, strokeLimit, zValue, currentZ);
 				throw;
 			}
 		}
@@ -151,7 +151,7 @@ namespace RoutePro3000
 		/// Toggle handler for ATC calibration. The current ribbon positions become the reference
 		/// slot. Every further slot row is derived from it using CBXdist and CBYdist.
 		/// </summary>
-		private void atcCheckBox2_CheckedChanged(object generatorList, EventArgs sessionSet)
+		private void atcCheckBox2_CheckedChanged(object sender, EventArgs e)
 		{
 			int num = default(int);
 			try
@@ -192,7 +192,7 @@ namespace RoutePro3000
 					SelectionDesigner.DetachCommand(ToolTestCalibrationGroup, ConfigSettings.DetachCommand(5860) != 0);
 					SelectionDesigner.DetachCommand(atcGroup, ConfigSettings.DetachCommand(5864) != 0);
 					StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5868) != 0);
-					ActivityScope.DetachCommand(Main.MainForm, generatorList, sessionSet);
+					ActivityScope.DetachCommand(Main.MainForm, sender, e);
 					if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5872), ConfigSettings.DetachCommand(5876)) > ConfigSettings.DetachCommand(5880))
 					{
 						return;
@@ -205,11 +205,11 @@ namespace RoutePro3000
 					return;
 				}
 				OptionsLayout.DetachCommand(Main.cam1);
-				calibrationCheckBox_CheckedChanged(generatorList, sessionSet);
+				calibrationCheckBox_CheckedChanged(sender, e);
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.ReplaceBuilder(ex, this, generatorList, sessionSet, num);
+				BitmapSet.ReplaceBuilder(ex, this, sender, e, num);
 				throw;
 			}
 		}
@@ -218,7 +218,7 @@ namespace RoutePro3000
 		/// Reflects ribbon X/Y edits onto the main-form position boxes and then issues the move.
 		/// While Globals.SkipEvent is true, it returns without doing anything.
 		/// </summary>
-		private void HideOutline(object generatorList, EventArgs sessionSet)
+		private void HideOutline(object sender, EventArgs e)
 		{
 			try
 			{
@@ -229,7 +229,7 @@ namespace RoutePro3000
 				OutlineConverter.DetachCommand(Main.MainForm.CurXpos_4907, ServerOptions.DetachCommand(atcNumericBox1));
 				OutlineConverter.DetachCommand(Main.MainForm.CurYpos_4907, ServerOptions.DetachCommand(atcNumericBox2));
 				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5888) != 0);
-				BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+				BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
 				if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5892), ConfigSettings.DetachCommand(5896)) > ConfigSettings.DetachCommand(5900))
 				{
 					return;
@@ -238,7 +238,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -246,7 +246,7 @@ namespace RoutePro3000
 		/// <summary>
 		/// The Z counterpart of HideOutline, with the same Globals.SkipEvent guard.
 		/// </summary>
-		private void atcNumericBox3_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox3_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -256,7 +256,7 @@ namespace RoutePro3000
 				}
 				OutlineConverter.DetachCommand(Main.MainForm.CurZpos_4907, ServerOptions.DetachCommand(atcNumericBox3));
 				StubSettings.DetachCommand(ribbon, ConfigSettings.DetachCommand(5908) != 0);
-				BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+				BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
 				if (TextFileQueue.DetachCommand(Main.MainForm, ConfigSettings.DetachCommand(5912), ConfigSettings.DetachCommand(5916)) > ConfigSettings.DetachCommand(5920))
 				{
 					return;
@@ -265,7 +265,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -274,7 +274,7 @@ namespace RoutePro3000
 		/// Copies one value from atcComboBox into all three ribbon boxes, writing Z first,
 		/// then Y, then X.
 		/// </summary>
-		private void atcComboBox_TextChanged(object generatorList, EventArgs sessionSet)
+		private void atcComboBox_TextChanged(object sender, EventArgs e)
 		{
 			Exception readError = null;
 			decimal num = default(decimal);
@@ -299,7 +299,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.TestPage(ex, this, generatorList, sessionSet, readError, num, val);
+				BitmapSet.TestPage(ex, this, sender, e, readError, num, val);
 				throw;
 			}
 		}
@@ -309,7 +309,7 @@ namespace RoutePro3000
 		/// becomes whatever ActionInvoker returns for it. The next four handlers do the same for
 		/// other boxes.
 		/// </summary>
-		private void atcNumericBox3_Leave(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox3_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -317,12 +317,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void atcNumericBox2_Leave(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox2_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -330,12 +330,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void atcNumericBox1_Leave(object generatorList, EventArgs sessionSet)
+		private void atcNumericBox1_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -343,12 +343,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void ToolTestXPos_6920_Leave(object generatorList, EventArgs sessionSet)
+		private void ToolTestXPos_6920_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -356,12 +356,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void ToolTestYPos_6920_Leave(object generatorList, EventArgs sessionSet)
+		private void ToolTestYPos_6920_Leave(object sender, EventArgs e)
 		{
 			try
 			{
@@ -369,7 +369,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -379,7 +379,7 @@ namespace RoutePro3000
 		/// current Z box. Each axis's main-form box is written before the tool-test and ribbon
 		/// boxes.
 		/// </summary>
-		private void ReduceView(object generatorList, EventArgs sessionSet)
+		private void ReduceView(object sender, EventArgs e)
 		{
 			decimal val = default(decimal);
 			decimal num = default(decimal);
@@ -405,16 +405,16 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.Check(ex, this, generatorList, sessionSet, val, num, y, num2, val2);
+				BitmapSet.Check(ex, this, sender, e, val, num, y, num2, val2);
 				throw;
 			}
 		}
 
-		private void GlobalMachineSettings_PreviewKeyDown(object generatorList, PreviewKeyDownEventArgs sessionSet)
+		private void GlobalMachineSettings_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 		}
 
-		private void NrATCslots_6913_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void NrATCslots_6913_ValueChanged(object sender, EventArgs e)
 		{
 			int num = default(int);
 			try
@@ -445,16 +445,16 @@ namespace RoutePro3000
 					AddinHelper.DetachCommand(Main.ATCSettings._flex, num + ConfigSettings.DetachCommand(6020), ConfigSettings.DetachCommand(6024), num);
 					num += ConfigSettings.DetachCommand(6028);
 				}
-				DirectoryProvider.DetachCommand(Main.ATCSettings, generatorList, sessionSet, "");
+				DirectoryProvider.DetachCommand(Main.ATCSettings, sender, e, "");
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.ReplaceBuilder(ex, this, generatorList, sessionSet, num);
+				BitmapSet.ReplaceBuilder(ex, this, sender, e, num);
 				throw;
 			}
 		}
 
-		private void NewCCDMSXCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSXCORRFACT_7001_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -464,12 +464,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void NewCCDMSYCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSYCORRFACT_7001_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -477,12 +477,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void NewCCDMSZCORRFACT_7001_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSZCORRFACT_7001_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -490,7 +490,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -500,7 +500,7 @@ namespace RoutePro3000
 		/// text, max text, track bar and Pbar1. Presets share some strings, so changing one string
 		/// may change several presets.
 		/// </summary>
-		private void CloseDatabase(object generatorList, EventArgs sessionSet)
+		private void CloseDatabase(object sender, EventArgs e)
 		{
 			try
 			{
@@ -511,12 +511,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void FreeDrive(object generatorList, EventArgs sessionSet)
+		private void FreeDrive(object sender, EventArgs e)
 		{
 			try
 			{
@@ -527,12 +527,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void FormatEmulator(object generatorList, EventArgs sessionSet)
+		private void FormatEmulator(object sender, EventArgs e)
 		{
 			try
 			{
@@ -543,12 +543,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void DeleteProject(object generatorList, EventArgs sessionSet)
+		private void DeleteProject(object sender, EventArgs e)
 		{
 			try
 			{
@@ -559,12 +559,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void UpdatePage(object generatorList, EventArgs sessionSet)
+		private void UpdatePage(object sender, EventArgs e)
 		{
 			try
 			{
@@ -575,12 +575,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void EnableTextFile(object generatorList, EventArgs sessionSet)
+		private void EnableTextFile(object sender, EventArgs e)
 		{
 			try
 			{
@@ -591,7 +591,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -600,7 +600,7 @@ namespace RoutePro3000
 		/// The mirror of NewCCDMSZSTEPRATE_7002_SelectedIndexChanged: this one copies the XY step rate into Z, and that one copies
 		/// Z into XY.
 		/// </summary>
-		private void NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSXYSTEPRATE_7002_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -625,12 +625,12 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void NewCCDMSZSTEPRATE_7002_SelectedIndexChanged(object generatorList, EventArgs sessionSet)
+		private void NewCCDMSZSTEPRATE_7002_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -651,7 +651,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
@@ -660,7 +660,7 @@ namespace RoutePro3000
 		/// The main-form boxes go through PcitureSerializer first. X/Y are then set to fixed values
 		/// and Z to the stroke limit.
 		/// </summary>
-		private void RemoveLine(object generatorList, EventArgs sessionSet)
+		private void RemoveLine(object sender, EventArgs e)
 		{
 			try
 			{
@@ -673,26 +673,26 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void DisableConnection(object generatorList, EventArgs sessionSet)
+		private void DisableConnection(object sender, EventArgs e)
 		{
 			try
 			{
 				OutlineConverter.DetachCommand(Main.MainForm.CurYpos_4907, new decimal(ConfigSettings.DetachCommand(6128)));
-				BitmapDictionary.DetachCommand(Main.MainForm, generatorList, sessionSet);
+				BitmapDictionary.DetachCommand(Main.MainForm, sender, e);
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}
 
-		private void RCBrouteProExtra_Click(object generatorList, EventArgs sessionSet)
+		private void RCBrouteProExtra_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -704,7 +704,7 @@ namespace RoutePro3000
 			}
 			catch (Exception ex)
 			{
-				BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(ex, this, sender, e);
 				throw;
 			}
 		}

@@ -12,61 +12,61 @@ namespace RoutePro3000 {
 
     public partial class GlobalMachineSettings : C1.Win.C1Ribbon.C1RibbonForm {
         [System.STAThread]
-        private void DetachCommand( object generatorList, System.EventArgs sessionSet ) {
+        private void DetachCommand( object sender, System.EventArgs e ) {
             try {
             }
             catch( System.Exception c ) {
                 // Every handler in this window hands the exception, the form, the sender and the
                 // event args to BitmapSet, then uses a bare throw so the original stack trace is
                 // kept.
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void SplitDisk( object generatorList, System.EventArgs sessionSet ) {
+        private void SplitDisk( object sender, System.EventArgs e ) {
             try {
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void SortXmlFile( object generatorList, System.EventArgs sessionSet ) {
+        private void SortXmlFile( object sender, System.EventArgs e ) {
             try {
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void DetachCommand( object generatorList, C1.Win.C1Ribbon.RibbonEventArgs sessionSet ) {
+        private void DetachCommand( object sender, C1.Win.C1Ribbon.RibbonEventArgs e ) {
             try {
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void HideToolbox( object generatorList, System.EventArgs sessionSet ) {
+        private void HideToolbox( object sender, System.EventArgs e ) {
             try {
                 NetworkLoader.DetachCommand(ribbon,ConfigSettings.DetachCommand(4324)!=0);
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void RemoveDrive( object generatorList, System.EventArgs sessionSet ) {
+        private void RemoveDrive( object sender, System.EventArgs e ) {
             try {
                 NetworkLoader.DetachCommand(ribbon,ConfigSettings.DetachCommand(4328)!=0);
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
@@ -137,7 +137,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void ReplaceBuilder( object generatorList, System.EventArgs sessionSet ) {
+        private void ReplaceBuilder( object sender, System.EventArgs e ) {
             // Declared outside the try so that the outer handler can report an earlier failure
             // together with the one that escaped.
             System.Exception c = null;
@@ -173,7 +173,7 @@ namespace RoutePro3000 {
                 BitmapService.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(4528)]));
             }
             catch( System.Exception ay ) {
-                BitmapSet.ReplaceBuilder( ay, this, generatorList, sessionSet, c ); throw ;
+                BitmapSet.ReplaceBuilder( ay, this, sender, e, c ); throw ;
             }
         }
 
@@ -182,7 +182,7 @@ namespace RoutePro3000 {
         /// Same sequence as ReplaceBuilder, without the panel step, and with SymbolStack instead of
         /// PaneFactory on Paramet.
         /// </summary>
-        private void TestPage( object generatorList, System.EventArgs sessionSet ) {
+        private void TestPage( object sender, System.EventArgs e ) {
             System.Exception c = null;
 
             try {
@@ -207,12 +207,12 @@ namespace RoutePro3000 {
                 BitmapService.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(4588)]));
             }
             catch( System.Exception ay ) {
-                BitmapSet.ReplaceBuilder( ay, this, generatorList, sessionSet, c ); throw ;
+                BitmapSet.ReplaceBuilder( ay, this, sender, e, c ); throw ;
             }
         }
 
 
-        private void Check( object generatorList, System.EventArgs sessionSet ) {
+        private void Check( object sender, System.EventArgs e ) {
             try {
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4592)!=0);
                 WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(4596)!=0);
@@ -234,22 +234,22 @@ namespace RoutePro3000 {
                 WindowOptions.DetachCommand(scannerTab,ConfigSettings.DetachCommand(4652)!=0);
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void ListWindow( object generatorList, System.EventArgs sessionSet ) {
+        private void ListWindow( object sender, System.EventArgs e ) {
             try {
                 FileInfoAdapter.DetachCommand(Main.Paramet,StreamInvoker.DetachCommand(27186));                
             }
             catch( System.Exception g ) {
-                BitmapSet.SplitDisk( g, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( g, this, sender, e ); throw ;
             }
         }
 
 
-        private void AllocateDirectory( object generatorList, System.EventArgs sessionSet ) {
+        private void AllocateDirectory( object sender, System.EventArgs e ) {
             try {
                 MethodStream.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(4656)]));
 
@@ -257,12 +257,12 @@ namespace RoutePro3000 {
                 BitmapService.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(4660)]));
             }
             catch( System.Exception r ) {
-                BitmapSet.SplitDisk( r, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( r, this, sender, e ); throw ;
             }
         }
 
 
-        private void appMenuButton2_Click( object generatorList, System.EventArgs sessionSet ) {
+        private void appMenuButton2_Click( object sender, System.EventArgs e ) {
             try {
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4664)!=0);
                 WindowOptions.DetachCommand(RTxyMotor_6904,ConfigSettings.DetachCommand(4668)!=0);
@@ -353,21 +353,21 @@ namespace RoutePro3000 {
                 GroupOptions.DetachCommand(panel1,(System.Windows.Forms.DockStyle)ConfigSettings.DetachCommand(4748));
             }
             catch( System.Exception r ) {
-                BitmapSet.SplitDisk( r, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( r, this, sender, e ); throw ;
             }
         }
 
 
-        private void GenerateConnection( object generatorList, System.EventArgs sessionSet ) {
+        private void GenerateConnection( object sender, System.EventArgs e ) {
             try {
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
 
-        private void label2_6901_MouseClick( object generatorList, MouseEventArgs sessionSet ) {
+        private void label2_6901_MouseClick( object sender, MouseEventArgs e ) {
             try {
                 // label2_6901 feeds MachineType_6901 here. CleanFile links them in the opposite
                 // direction, and MachineType_6901_Leave switches the MachineType_6901 state back.
@@ -375,18 +375,18 @@ namespace RoutePro3000 {
                 ComponentContext.DetachCommand(MachineType_6901,ConfigSettings.DetachCommand(4752)!=0);
             }
             catch( System.Exception g ) {
-                BitmapSet.SplitDisk( g, this, generatorList, sessionSet );
+                BitmapSet.SplitDisk( g, this, sender, e );
                 throw;
             }
         }
 
 
-        private void MachineType_6901_Leave( object generatorList, System.EventArgs sessionSet ) {
+        private void MachineType_6901_Leave( object sender, System.EventArgs e ) {
             try {
                 ComponentContext.DetachCommand(MachineType_6901,ConfigSettings.DetachCommand(4756)!=0);
             }
             catch( System.Exception c ) {
-                BitmapSet.SplitDisk( c, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( c, this, sender, e ); throw ;
             }
         }
 
@@ -471,14 +471,14 @@ namespace RoutePro3000 {
         }
 
 
-        private void c1Button1_Click( object generatorList, System.EventArgs sessionSet ) {
+        private void c1Button1_Click( object sender, System.EventArgs e ) {
             try {
                 // If tool-test calibration is active, it is switched off and CalibrateToolTest_Click runs
                 // before the settings are saved and the controls are reset.
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4808)!=0);
 
-                    CalibrateToolTest_Click( generatorList, sessionSet );
+                    CalibrateToolTest_Click( sender, e );
                 }
 
                 // Here the ATC settings call runs after calibration is ended; c1Button2_Click runs it
@@ -489,7 +489,7 @@ namespace RoutePro3000 {
                 PaneFactory.DetachCommand(Main.Paramet,"");
                 BitmapService.DetachCommand(Main.Cxml,DomainInvoker.DetachCommand(Main.m_profiles[ConfigSettings.DetachCommand(4816)]));
                 // Runs after the profile sequence, so the main form sees the reloaded parameters.
-                ActivityScope.DetachCommand(Main.MainForm,generatorList,sessionSet);
+                ActivityScope.DetachCommand(Main.MainForm,sender,e);
 
                 Node.DetachCommand(calibrationCheckBox,ConfigSettings.DetachCommand(4820)!=0);
                 SelectionDesigner.DetachCommand(atcGroup,ConfigSettings.DetachCommand(4824)!=0);
@@ -505,12 +505,12 @@ namespace RoutePro3000 {
                 ControlConverter.DetachCommand(this);
             }
             catch( System.Exception p ) {
-                BitmapSet.SplitDisk( p, this, generatorList, sessionSet ); throw ;
+                BitmapSet.SplitDisk( p, this, sender, e ); throw ;
             }
         }
 
 
-        private void atcStartButton_Click( object generatorList, System.EventArgs sessionSet ) {
+        private void atcStartButton_Click( object sender, System.EventArgs e ) {
             // Declared outside the try so that the handler receives the slot index reached when a
             // failure happened.
             int c = 0;
@@ -538,7 +538,7 @@ namespace RoutePro3000 {
                 ComponentContext.DetachCommand(Main.ATCSettings.c1Button2,ConfigSettings.DetachCommand(4896)!=0);
             }
             catch( System.Exception ax ) {
-                BitmapSet.ReplaceBuilder( ax, this, generatorList, sessionSet, c ); throw ;
+                BitmapSet.ReplaceBuilder( ax, this, sender, e, c ); throw ;
             }
         }
 
@@ -591,7 +591,7 @@ namespace RoutePro3000 {
         }
 
 
-        private void c1Button2_Click( object generatorList, System.EventArgs sessionSet ) {
+        private void c1Button2_Click( object sender, System.EventArgs e ) {
             System.Exception c = null;
 
             try {
@@ -602,7 +602,7 @@ namespace RoutePro3000 {
                 if( ControlEditor.DetachCommand(CalibrateToolTest) ) {
                     OptionsInfo.DetachCommand(CalibrateToolTest,ConfigSettings.DetachCommand(4924)!=0);
 
-                    CalibrateToolTest_Click( generatorList, sessionSet );
+                    CalibrateToolTest_Click( sender, e );
                 }
 
                 try {
@@ -623,7 +623,7 @@ namespace RoutePro3000 {
 
                 ComponentContext.DetachCommand(panel1,ConfigSettings.DetachCommand(4980)!=0);
                 // This path skips the profile reload that c1Button1_Click performs before this call.
-                ActivityScope.DetachCommand(Main.MainForm,generatorList,sessionSet);
+                ActivityScope.DetachCommand(Main.MainForm,sender,e);
 
                 Node.DetachCommand(calibrationCheckBox,ConfigSettings.DetachCommand(4984)!=0);
                 SelectionDesigner.DetachCommand(atcGroup,ConfigSettings.DetachCommand(4988)!=0);
@@ -638,7 +638,7 @@ namespace RoutePro3000 {
             }
 
             catch( System.Exception y ) {
-                BitmapSet.ReplaceBuilder( y, this, generatorList, sessionSet, c ); throw ;
+                BitmapSet.ReplaceBuilder( y, this, sender, e, c ); throw ;
             }
         }
 

@@ -218,7 +218,7 @@ namespace RoutePro3000
         /// The tool-tester option shows its panel. CBmeasure is shown only on RoutePro3000Extra
         /// machines.
         /// </summary>
-        private void ToolTester_7003_CheckedChanged(object generatorList, EventArgs sessionSet)
+        private void ToolTester_7003_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -240,7 +240,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -270,15 +270,15 @@ namespace RoutePro3000
         /// <summary>
         /// Key handler passed on to Form1_KeyDown.
         /// </summary>
-        private void GlobalMachineSettings_KeyDown(object generatorList, KeyEventArgs sessionSet)
+        private void GlobalMachineSettings_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
-                Main.MainForm.Form1_KeyDown(generatorList, sessionSet);
+                Main.MainForm.Form1_KeyDown(sender, e);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -286,15 +286,15 @@ namespace RoutePro3000
         /// <summary>
         /// Passed on to CleanFile.
         /// </summary>
-        private void CleanMethod(object generatorList, EventArgs sessionSet)
+        private void CleanMethod(object sender, EventArgs e)
         {
             try
             {
-                Main.MainForm.CleanFile(generatorList, sessionSet);
+                Main.MainForm.CleanFile(sender, e);
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -303,7 +303,7 @@ namespace RoutePro3000
         /// Handles the calibrate checkbox. Checking it moves toward the test point, and unchecking
         /// it returns to the table position.
         /// </summary>
-        private void CalibrateToolTest_Click(object generatorList, EventArgs sessionSet)
+        private void CalibrateToolTest_Click(object sender, EventArgs e)
         {
             decimal num = 0;
             decimal num2 = 0;
@@ -367,7 +367,7 @@ namespace RoutePro3000
                             // SkipEvent is left true on exit, so X/Y edits do not move the gantry
                             // until it is cleared.
                             Globals.SkipEvent = true;
-                            Main.MainForm.zoomArea(generatorList, sessionSet);
+                            Main.MainForm.zoomArea(sender, e);
                             if (Main.MainForm.WaitForReply(900, 500) > 0)
                             {
                                 return;
@@ -382,7 +382,7 @@ namespace RoutePro3000
                 ToolTestCalibrationGroup.Visible = false;
                 nextGenerator.Visible = false;
                 ribbon.Visible = false;
-                ActivityScope.DetachCommand(Main.MainForm, generatorList, sessionSet);
+                ActivityScope.DetachCommand(Main.MainForm, sender, e);
                 if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
@@ -393,12 +393,12 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SortXmlFile(ex, this, generatorList, sessionSet, num, num2);
+                BitmapSet.SortXmlFile(ex, this, sender, e, num, num2);
                 throw;
             }
         }
 
-        private void calibrationComboBox_TextChanged(object generatorList, EventArgs sessionSet)
+        private void calibrationComboBox_TextChanged(object sender, EventArgs e)
         {
             Exception ex = null;
             decimal num = 0;
@@ -420,7 +420,7 @@ namespace RoutePro3000
             }
             catch (Exception ex3)
             {
-                BitmapSet.SortXmlFile(ex3, this, generatorList, sessionSet, ex, num);
+                BitmapSet.SortXmlFile(ex3, this, sender, e, ex, num);
                 throw;
             }
         }
@@ -429,7 +429,7 @@ namespace RoutePro3000
         /// An X edit moves the gantry unless SkipEvent is set. During calibration the view is also
         /// refreshed.
         /// </summary>
-        private void ToolTestXPos_6920_ValueChanged(object generatorList, EventArgs sessionSet)
+        private void ToolTestXPos_6920_ValueChanged(object sender, EventArgs e)
         {
             Exception ex = null;
             try
@@ -451,7 +451,7 @@ namespace RoutePro3000
                 if (CalibrateToolTest.Checked)
                 {
                     ribbon.Visible = false;
-                    Main.MainForm.zoomArea(generatorList, sessionSet);
+                    Main.MainForm.zoomArea(sender, e);
                     if (Main.MainForm.WaitForReply(900, 500) > 0)
                     {
                         return;
@@ -461,7 +461,7 @@ namespace RoutePro3000
             }
             catch (Exception ex3)
             {
-                BitmapSet.ReplaceBuilder(ex3, this, generatorList, sessionSet, ex);
+                BitmapSet.ReplaceBuilder(ex3, this, sender, e, ex);
                 throw;
             }
         }
@@ -469,7 +469,7 @@ namespace RoutePro3000
         /// <summary>
         /// The Y counterpart of ToolTestXPos_6920_ValueChanged, with the same SkipEvent and calibration rules.
         /// </summary>
-        private void ToolTestYPos_6920_ValueChanged(object generatorList, EventArgs sessionSet)
+        private void ToolTestYPos_6920_ValueChanged(object sender, EventArgs e)
         {
             Exception ex = null;
             try
@@ -490,7 +490,7 @@ namespace RoutePro3000
                 if (CalibrateToolTest.Checked)
                 {
                     ribbon.Visible = false;
-                    Main.MainForm.zoomArea(generatorList, sessionSet);
+                    Main.MainForm.zoomArea(sender, e);
                     if (Main.MainForm.WaitForReply(900, 500) > 0)
                     {
                         return;
@@ -500,7 +500,7 @@ namespace RoutePro3000
             }
             catch (Exception ex3)
             {
-                BitmapSet.ReplaceBuilder(ex3, this, generatorList, sessionSet, ex);
+                BitmapSet.ReplaceBuilder(ex3, this, sender, e, ex);
                 throw;
             }
         }
@@ -509,7 +509,7 @@ namespace RoutePro3000
         /// Moves to the stored X/Y test point, runs the Z move and takes the sensed Z as the new
         /// reference height.
         /// </summary>
-        private void ShowTreeNode(object generatorList, EventArgs sessionSet)
+        private void ShowTreeNode(object sender, EventArgs e)
         {
             Exception ex = null;
             try
@@ -520,7 +520,7 @@ namespace RoutePro3000
                 {
                     Main.MainForm.CurXpos_4907.Value = ToolTestXPos_6920.ValueInt;
                     Main.MainForm.CurYpos_4907.Value = ToolTestYPos_6920.ValueInt;
-                    Main.MainForm.zoomArea(generatorList, sessionSet);
+                    Main.MainForm.zoomArea(sender, e);
                 }
                 catch (Exception ex2)
                 {
@@ -553,7 +553,7 @@ namespace RoutePro3000
                     string id = Main.MainForm.NewMsgBox("CAUTION! NO SENSOR FOUND - Retract Z with caution !", "ATC", MessageBoxButtons.OK, MessageBoxExIcon.Warning, -1, true, false);
                 }
                 Main.cam1.GetStartWaardes();
-                Main.MainForm.zoomArea(generatorList, sessionSet);
+                Main.MainForm.zoomArea(sender, e);
                 if (Main.MainForm.WaitForReply(900, 500) > 0)
                 {
                     return;
@@ -562,7 +562,7 @@ namespace RoutePro3000
             }
             catch (Exception ex3)
             {
-                BitmapSet.ReplaceBuilder(ex3, this, generatorList, sessionSet, ex);
+                BitmapSet.ReplaceBuilder(ex3, this, sender, e, ex);
                 throw;
             }
         }

@@ -19,7 +19,7 @@ namespace RoutePro3000
         /// reported with a snapshot of the locals and then rethrown, so the caller still sees the
         /// exception.
         /// </summary>
-        private void DetachCommand( object generatorList, EventArgs sessionSet )
+        private void DetachCommand( object sender, EventArgs e )
         {
             // Every column, style, flag and caption is declared here, outside the try block, and
             // starts as null or false so the catch block can read it. If a step throws, the
@@ -374,8 +374,8 @@ namespace RoutePro3000
                 // The form, the sender and the event arguments come first, followed by the locals
                 // in declaration order.
                 errorState[ConfigSettings.DetachCommand( 36616 )] = this ;
-                errorState[ConfigSettings.DetachCommand( 36620 )] = generatorList ;
-                errorState[ConfigSettings.DetachCommand( 36624 )] = sessionSet ;
+                errorState[ConfigSettings.DetachCommand( 36620 )] = sender ;
+                errorState[ConfigSettings.DetachCommand( 36624 )] = e ;
                 // Any local that was not reached before the failure is stored as null. This is
                 // what shows how far setup got.
                 errorState[ConfigSettings.DetachCommand( 36628 )] = textColumnA ;

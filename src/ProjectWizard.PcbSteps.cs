@@ -14,7 +14,7 @@ namespace RoutePro3000 {
         /// that has to survive from one call to the next lives in fields (me, mh, mf, mg), not in
         /// these locals.
         /// </summary>
-        private void CleanMethod(object generatorList, System.EventArgs sessionSet) {
+        private void CleanMethod(object sender, System.EventArgs e) {
             // All locals are declared here, outside the try, only so the outer catch can still
             // read them.
             string warnCaption = default;
@@ -299,7 +299,7 @@ namespace RoutePro3000 {
                                         // The two SuspendRepaintViewer assignments bracket the
                                         // ProjectSet call. Keep both of them, in this order.
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(16872) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(16876) != 0);
                                         // ControlConverter gets this form only after the layer
                                         // form has received the same sender and event argument.
@@ -392,7 +392,7 @@ namespace RoutePro3000 {
                                     }
                                     else {
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17032) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17036) != 0);
                                         ControlConverter.DetachCommand(this);
                                     }
@@ -439,7 +439,7 @@ namespace RoutePro3000 {
                                     }
                                     else {
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17136) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17140) != 0);
                                         ControlConverter.DetachCommand(this);
                                     }
@@ -518,7 +518,7 @@ namespace RoutePro3000 {
                                     }
                                     else {
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17280) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17284) != 0);
                                         ControlConverter.DetachCommand(this);
                                     }
@@ -592,7 +592,7 @@ namespace RoutePro3000 {
                                     }
                                     else {
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17420) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17424) != 0);
                                         ControlConverter.DetachCommand(this);
                                     }
@@ -669,7 +669,7 @@ namespace RoutePro3000 {
                                     }
                                     else {
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17564) != 0);
-                                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17568) != 0);
                                         ControlConverter.DetachCommand(this);
                                     }
@@ -797,7 +797,7 @@ namespace RoutePro3000 {
                         // instead of returning first.
                         if ((mf > ConfigSettings.DetachCommand(17824))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(17828));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         // When no more rows are pending: pathPosition 0 either ends the method
@@ -813,7 +813,7 @@ namespace RoutePro3000 {
                         // The same SuspendRepaintViewer bracket as on tab 2. Keep both assignments
                         // around the call.
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17836) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(17840) != 0);
                         ControlConverter.DetachCommand(this);
                         return;
@@ -901,7 +901,7 @@ namespace RoutePro3000 {
                         // threshold.
                         if ((mf > ConfigSettings.DetachCommand(18084))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(18088));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         if ((pathPosition == 0)) {
@@ -912,7 +912,7 @@ namespace RoutePro3000 {
                             return;
                         }
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18096) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18100) != 0);
                         ControlConverter.DetachCommand(this);
                         return;
@@ -921,7 +921,7 @@ namespace RoutePro3000 {
                     case 5:
                         if ((mf > ConfigSettings.DetachCommand(18104))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(18108));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         if ((pathPosition == 0)) {
@@ -932,7 +932,7 @@ namespace RoutePro3000 {
                             return;
                         }
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18116) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18120) != 0);
                         ControlConverter.DetachCommand(this);
                         return;
@@ -1023,7 +1023,7 @@ namespace RoutePro3000 {
                         }
                         if ((mf > ConfigSettings.DetachCommand(18368))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(18372));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         if ((pathPosition == 0)) {
@@ -1034,7 +1034,7 @@ namespace RoutePro3000 {
                             return;
                         }
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18380) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18384) != 0);
                         ControlConverter.DetachCommand(this);
                         return;
@@ -1120,7 +1120,7 @@ namespace RoutePro3000 {
                         }
                         if ((mf > ConfigSettings.DetachCommand(18620))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(18624));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         if ((pathPosition == 0)) {
@@ -1131,7 +1131,7 @@ namespace RoutePro3000 {
                             return;
                         }
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18632) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18636) != 0);
                         ControlConverter.DetachCommand(this);
                         return;
@@ -1219,7 +1219,7 @@ namespace RoutePro3000 {
                         // stays above the threshold.
                         if ((mf > ConfigSettings.DetachCommand(18872))) {
                             ClientSet.DetachCommand(this.PCBsubTabs, ConfigSettings.DetachCommand(18876));
-                            this.CleanMethod(generatorList, sessionSet);
+                            this.CleanMethod(sender, e);
                             return;
                         }
                         if ((pathPosition == 0)) {
@@ -1230,7 +1230,7 @@ namespace RoutePro3000 {
                             return;
                         }
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18884) != 0);
-                        ProjectSet.DetachCommand(Main.Layerform2, generatorList, sessionSet);
+                        ProjectSet.DetachCommand(Main.Layerform2, sender, e);
                         Layers2.SuspendRepaintViewer = (ConfigSettings.DetachCommand(18888) != 0);
                         ControlConverter.DetachCommand(this);
                         break;
@@ -1244,8 +1244,8 @@ namespace RoutePro3000 {
                 // shows the failure came before that local was assigned.
                 object[] errorState = new object[ConfigSettings.DetachCommand(18892)];
                 errorState[ConfigSettings.DetachCommand(18896)] = this;
-                errorState[ConfigSettings.DetachCommand(18900)] = generatorList;
-                errorState[ConfigSettings.DetachCommand(18904)] = sessionSet;
+                errorState[ConfigSettings.DetachCommand(18900)] = sender;
+                errorState[ConfigSettings.DetachCommand(18904)] = e;
                 errorState[ConfigSettings.DetachCommand(18908)] = warnCaption;
                 errorState[ConfigSettings.DetachCommand(18912)] = warnText;
                 errorState[ConfigSettings.DetachCommand(18916)] = ((object)(warnButtons));

@@ -13,7 +13,7 @@ namespace RoutePro3000
 {
 	public partial class GlobalMachineSettings : C1RibbonForm
 	{
-		private void RCBSMC2014_CheckedChanged(object generatorList, EventArgs sessionSet)
+		private void RCBSMC2014_CheckedChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -23,18 +23,18 @@ namespace RoutePro3000
 				{
 					return;
 				}
-				TemplateTable.DetachCommand(this, generatorList, sessionSet);
+				TemplateTable.DetachCommand(this, sender, e);
 			}
 			catch (Exception exception)
 			{
 				// The exception is reported with the form and the event arguments, then rethrown
 				// with throw; so the original stack trace is kept.
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void LaserMaxWidth_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void LaserMaxWidth_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -44,12 +44,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void LaserMinWidth_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void LaserMinWidth_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -58,12 +58,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void LaserMinHeight_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void LaserMinHeight_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -71,12 +71,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void LaserMaxHeight_ValueChanged(object generatorList, EventArgs sessionSet)
+		private void LaserMaxHeight_ValueChanged(object sender, EventArgs e)
 		{
 			try
 			{
@@ -84,12 +84,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void QuoteFunction(object generatorList, EventArgs sessionSet)
+		private void QuoteFunction(object sender, EventArgs e)
 		{
 			try
 			{
@@ -104,12 +104,12 @@ namespace RoutePro3000
 			}
 			catch (Exception exception)
 			{
-				BitmapSet.SplitDisk(exception, this, generatorList, sessionSet);
+				BitmapSet.SplitDisk(exception, this, sender, e);
 				throw;
 			}
 		}
 
-		private void laserToggleButton_Click(object generatorList, EventArgs sessionSet)
+		private void laserToggleButton_Click(object sender, EventArgs e)
 		{
 			// Declared outside the try so the catch can report it; it is still null if the first
 			// call throws.
@@ -124,7 +124,7 @@ namespace RoutePro3000
 			{
 				// The calibration object, possibly null, goes into the report along with the form
 				// and event data.
-				BitmapSet.ReplaceBuilder(exception, this, generatorList, sessionSet, laserCalibration);
+				BitmapSet.ReplaceBuilder(exception, this, sender, e, laserCalibration);
 				throw;
 			}
 		}
@@ -552,7 +552,7 @@ namespace RoutePro3000
 		{
 		}
 
-		private static Assembly DetachCommand(object generatorList, ResolveEventArgs sessionSet)
+		private static Assembly DetachCommand(object sender, ResolveEventArgs e)
 		{
 			Assembly assembly = null;
 			string text = null;
@@ -562,7 +562,7 @@ namespace RoutePro3000
 			text = DetachCommand(assembly);
 			// Only the request whose name starts with this assembly's own trimmed name is served; any
 			// other request returns null so other handlers or normal probing can answer it.
-			if (ToolbarDiskLayout.DetachCommand(StubResolverDiskLayout.DetachCommand(sessionSet), text))
+			if (ToolbarDiskLayout.DetachCommand(StubResolverDiskLayout.DetachCommand(e), text))
 			{
 				// The resource is looked up under the same trimmed name that was compared.
 				stream = ToolbarInfo.DetachCommand(assembly, text);
@@ -583,7 +583,7 @@ namespace RoutePro3000
 			return Device.DetachCommand(text, '&');
 		}
 
-		private static Assembly SplitDisk(object generatorList, ResolveEventArgs sessionSet)
+		private static Assembly SplitDisk(object sender, ResolveEventArgs e)
 		{
 			string text = null;
 			Assembly result = null;
@@ -596,7 +596,7 @@ namespace RoutePro3000
 				for (int i = 0; i < array.Length; i++)
 				{
 					text = array[i];
-					if (LineQueue.DetachCommand(text, StubResolverDiskLayout.DetachCommand(sessionSet)))
+					if (LineQueue.DetachCommand(text, StubResolverDiskLayout.DetachCommand(e)))
 					{
 						result = TemplateHelper.embeddedAssembly;
 						break;

@@ -9,27 +9,27 @@ namespace RoutePro3000
     public partial class Tools : DockFloat.Docking.DockContent
     {
         #region 预排SiteEtiSetting
-        void DetachCommand(object generatorList, C1.Win.C1FlexGrid.RowColEventArgs sessionSet)
+        void DetachCommand(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
         {
             try
             {
-                int row = sessionSet.Row;
+                int row = e.Row;
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
-        void _flex_OwnerDrawCell(object generatorList, C1.Win.C1FlexGrid.OwnerDrawCellEventArgs sessionSet)
+        void _flex_OwnerDrawCell(object sender, C1.Win.C1FlexGrid.OwnerDrawCellEventArgs e)
         {
             try
             {
-                int row = sessionSet.Row;
+                int row = e.Row;
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }
@@ -37,7 +37,7 @@ namespace RoutePro3000
         /// <summary>
         /// Sets the grid's SuperTooltip text from the column under the mouse.
         /// </summary>
-        void _flex_MouseMove(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
+        void _flex_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // Declared outside the try so the catch can report which column was reached. It stays
             // 0 if the hit test itself fails.
@@ -47,7 +47,7 @@ namespace RoutePro3000
             {
                 // Maps the mouse position to a grid cell and stores it in ayz, which the EventArgs
                 // handler below reads later.
-                ayz = LineStream.DetachCommand(_flex, Solution.DetachCommand(sessionSet), PcitureDictionary.DetachCommand(sessionSet));
+                ayz = LineStream.DetachCommand(_flex, Solution.DetachCommand(e), PcitureDictionary.DetachCommand(e));
                 // A negative row clears the tooltip so no hint from an earlier cell stays visible.
                 if (ayz.Row < 0)
                 {
@@ -158,7 +158,7 @@ namespace RoutePro3000
             {
                 // The handler reports the exception with its context and then uses throw; so the
                 // original stack trace is kept.
-                BitmapSet.ReplaceBuilder(ex, this, generatorList, sessionSet, ftm);
+                BitmapSet.ReplaceBuilder(ex, this, sender, e, ftm);
                 throw;
             }
         }
@@ -166,7 +166,7 @@ namespace RoutePro3000
         /// Click handler. Depending on the column it applies the row to the map, confirms a value
         /// reset, or confirms a row action.
         /// </summary>
-        void _flex_MouseDown(object generatorList, System.Windows.Forms.MouseEventArgs sessionSet)
+        void _flex_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // Held outside the try so the catch passes it to BitmapSet. It is 0 when the failure
             // happens before the hit test sets it.
@@ -176,7 +176,7 @@ namespace RoutePro3000
             {
                 // Same hit test as the tooltip handler. A click outside any row returns before any
                 // dialog or map update.
-                ayz = LineStream.DetachCommand(_flex, Solution.DetachCommand(sessionSet), PcitureDictionary.DetachCommand(sessionSet));
+                ayz = LineStream.DetachCommand(_flex, Solution.DetachCommand(e), PcitureDictionary.DetachCommand(e));
                 if (ayz.Row < 0)
                 {
                     return;
@@ -299,7 +299,7 @@ namespace RoutePro3000
             {
                 // Unlike the other handlers, the context goes to BitmapSet as an object array,
                 // with the column last.
-                BitmapSet.DetachCommand(ex, new object[] { this, generatorList, sessionSet, column });
+                BitmapSet.DetachCommand(ex, new object[] { this, sender, e, column });
                 throw;
             }
         }
@@ -336,7 +336,7 @@ namespace RoutePro3000
                 throw;
             }
         }
-        void _flex_RowColChange(object generatorList, System.EventArgs sessionSet)
+        void _flex_RowColChange(object sender, System.EventArgs e)
         {
             int ftm = 0;
 
@@ -381,11 +381,11 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.ReplaceBuilder(ex, this, generatorList, sessionSet, ftm);
+                BitmapSet.ReplaceBuilder(ex, this, sender, e, ftm);
                 throw;
             }
         }
-        void Tools_Shown(object generatorList, System.EventArgs sessionSet)
+        void Tools_Shown(object sender, System.EventArgs e)
         {
             try
             {
@@ -393,7 +393,7 @@ namespace RoutePro3000
             }
             catch (Exception ex)
             {
-                BitmapSet.SplitDisk(ex, this, generatorList, sessionSet);
+                BitmapSet.SplitDisk(ex, this, sender, e);
                 throw;
             }
         }

@@ -14,7 +14,7 @@ namespace RoutePro3000
         /// This is an event-handler signature. Both arguments are passed through unchanged to
         /// HideToolbox at the end, and both are also recorded in the catch.
         /// </summary>
-        private void Tools_Load(object generatorList, EventArgs sessionSet)
+        private void Tools_Load(object sender, EventArgs e)
         {
             // These locals are declared and nulled outside the try so the catch can read them. A
             // column the setup never reached is still null in the state array, which shows how far
@@ -348,7 +348,7 @@ namespace RoutePro3000
                 OutlineService.DetachCommand(ToolBoxType, ProcessType);
                 // Hiding the toolbox is the last step, so it happens only after the whole grid has
                 // been configured.
-                HideToolbox(generatorList, sessionSet);
+                HideToolbox(sender, e);
             } catch (Exception ex) {
                 // The catch writes 58 slots: this, both arguments, columns 3 to 32, both flags and
                 // all 23 captions. The length read from ConfigSettings must cover every index used
@@ -357,8 +357,8 @@ namespace RoutePro3000
                 // original exception, and the rethrow never runs.
                 object[] array = new object[ConfigSettings.DetachCommand(91152)];
                 array[ConfigSettings.DetachCommand(91156)] = this;
-                array[ConfigSettings.DetachCommand(91160)] = generatorList;
-                array[ConfigSettings.DetachCommand(91164)] = sessionSet;
+                array[ConfigSettings.DetachCommand(91160)] = sender;
+                array[ConfigSettings.DetachCommand(91164)] = e;
                 array[ConfigSettings.DetachCommand(91168)] = column3;
                 array[ConfigSettings.DetachCommand(91172)] = column4;
                 array[ConfigSettings.DetachCommand(91176)] = column5;
