@@ -264,8 +264,7 @@ namespace RoutePro3000
 			if (CBselectProcessLayer_5306.InvokeRequired)
 			{
 				Form1.TreeNodeInfo dsd = new Form1.TreeNodeInfo(AskForTool);
-				this.Invoke(dsd, new Object[] { sender, e, Tool, t, mode, buffer_handling });
-				return 0;
+				return (int)this.Invoke(dsd, new Object[] { sender, e, Tool, t, mode, buffer_handling });
 			}
 			return SetToolParameters(sender, e, Tool, t, mode);
 		}

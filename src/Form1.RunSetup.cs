@@ -78,8 +78,8 @@ namespace RoutePro3000
             else
                 SE.XYtoolSpeed = Main.GMachineSettings.NewCCDMSXYREFSPEED_6912.Text;
 
-            // Camera view forces both strokes to 50000 after the calculation, so the range check
-            // below then returns 1 whenever StrokeLimit is below 50000.
+            // Camera view forces both strokes to 50000 after the calculation; the range check
+            // below is for the calculated stroke only, so it is skipped in camera view.
             if (CamViewMode.Checked)
             {
                 SE.SF = 50000;
@@ -91,7 +91,7 @@ namespace RoutePro3000
             Application.DoEvents();
 
             // Returns 1 when the computed stroke falls outside 0..StrokeLimit and 0 otherwise.
-            if (SE.SM < 0 || SE.SM > int.Parse(Main.GMachineSettings.StrokeLimit_6910.Text))
+            if (!CamViewMode.Checked && (SE.SM < 0 || SE.SM > int.Parse(Main.GMachineSettings.StrokeLimit_6910.Text)))
             {
                 return 1;
             }
@@ -104,10 +104,8 @@ namespace RoutePro3000
             if (CBselectProcessLayer_5306.InvokeRequired)
             {
                 Form1.MemoryToken dsd = new Form1.MemoryToken(AskForToolForLaserOrDispense);
-                // The call is replayed on the UI thread, but this path always returns 0 whatever
-                // the marshalled call returned.
-                this.Invoke(dsd, new Object[] { sender, e, Tool, t, laser, mode, buffer_handling });
-                return 0;
+                // The call is replayed on the UI thread and its result is handed back.
+                return (int)this.Invoke(dsd, new Object[] { sender, e, Tool, t, laser, mode, buffer_handling });
             }
 
             int mess_boi = 0;
@@ -328,6 +326,8 @@ namespace RoutePro3000
             MOchuckOpenClose2_5330.Enabled = true;
             YmaxButton_5371.Enabled = true;
 
+            BlankTest.Enabled = btnVerLoadSetup.Enabled = btnRecalibrate.Enabled = true;
+
             ChangeDesignToLayer.Enabled = true;
             DesignTab.Enabled = true;
             ToolTab.Enabled = true;
@@ -338,7 +338,7 @@ namespace RoutePro3000
             ServiceTab.Enabled = true;
             SimulationTab.Enabled = true;
 
-            Main.cam1.pictureBox2.Enabled = true;
+            Main.cam1.groupBoxCamera.Enabled = true;
 
             SetDesignEditable(true);  //Makes part of design editable
 
