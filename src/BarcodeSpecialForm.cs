@@ -257,7 +257,7 @@ namespace RoutePro3000
 				this.bypassButton.TabIndex = 6;
 				this.bypassButton.Text = "Bypass";
 				this.bypassButton.UseVisualStyleBackColor = true;
-				this.bypassButton.Click += new System.EventHandler(this.ProcessBarcode);
+				this.bypassButton.Click += new System.EventHandler(this.bypassButton_Click);
 				// 
 				// promptLabel 
 				// 
@@ -321,10 +321,6 @@ namespace RoutePro3000
 		}
 		#endregion
 
-		/// <summary>
-		/// Also wired to the Bypass button's Click, so that button runs the same file check as
-		/// Enter.
-		/// </summary>
 		private void ProcessBarcode(object sender, System.EventArgs e)
 		{
 			string readCode = null;
@@ -436,6 +432,21 @@ namespace RoutePro3000
 				Globals.BarcodeText = "";
 				// Cancel
 				Globals.BarcodeReadOK = 3;
+				this.Close();
+			}
+			catch (Exception ex)
+			{
+				Program.ShowException(ex, "sender = " + sender.ToString() + ", " + "e = " + e.ToString() + "\r\n");
+				throw;
+			};
+		}
+
+		private void bypassButton_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// Bypass
+				Globals.BarcodeReadOK = 4;
 				this.Close();
 			}
 			catch (Exception ex)

@@ -19,6 +19,9 @@ namespace RoutePro3000
 			int hr = 0;
 			try
 			{
+				// A camera without a camera control has no focus to set.
+				if(bln == null)
+					return;
 				if(checkBoxOption.Checked)
 				{
 					hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Auto);
@@ -45,6 +48,8 @@ namespace RoutePro3000
 			CameraControlFlags flags = 0;
 			try
 			{
+				if(bln == null)
+					return;
 				int getResult = bln.Get(CameraControlProperty.Focus, out value, out flags);
 				hr = bln.GetRange(CameraControlProperty.Focus, out min, out max, out step, out defaultValue, out rangeFlags);
 				trackBarValue.Minimum = min;
@@ -118,7 +123,10 @@ namespace RoutePro3000
 				Label valueLabel = categoryCollection;
 				value = trackBarValue.Value;
 				valueLabel.Text	 = System.Convert.ToString(value);
-				int hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Manual);
+				if(bln != null)
+				{
+					int hr = bln.Set(CameraControlProperty.Focus, trackBarValue.Value, CameraControlFlags.Manual);
+				}
 			}
 			catch(Exception ex)
 			{

@@ -320,8 +320,8 @@ namespace RoutePro3000
 
 				if (SplitCmd.Length == 4)
 				{
-					SplitCmd[3] = SplitCmd[3].Replace('.', ',');
-					fTemp = (float)Convert.ToDouble(SplitCmd[3]);
+					SplitCmd[3] = SplitCmd[3].Replace(',', '.');
+					fTemp = (float)Convert.ToDouble(SplitCmd[3], System.Globalization.CultureInfo.InvariantCulture);
 					// fTemp in 10^-3 Inch from format Exxx 
 					// resolution is in 10^-1 mm 
 					RESOLUTION_EXCELLON = fTemp * (0.0254f/1000);
@@ -375,8 +375,8 @@ namespace RoutePro3000
 
 				if (SplitCmd.Length == 4)
 				{
-					SplitCmd[3] = SplitCmd[3].Replace('.', ',');
-					fTemp = (float)Convert.ToDouble(SplitCmd[3]);
+					SplitCmd[3] = SplitCmd[3].Replace(',', '.');
+					fTemp = (float)Convert.ToDouble(SplitCmd[3], System.Globalization.CultureInfo.InvariantCulture);
 					// Example: a value of 1 gives 1e-5.
 					RESOLUTION_EXCELLON = fTemp * (0.00001f);
 				}

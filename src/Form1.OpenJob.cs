@@ -218,9 +218,7 @@ namespace RoutePro3000
                         try
                         {
                             // The tool fields are declared outside this loop and are reassigned
-                            // only inside the check below. A row that fails the check is written
-                            // with whatever the previous row left, or with the starting values
-                            // from the block above for rows before the first match.
+                            // and written only inside the check below.
                             int toolRow = ConfigSettings.DetachCommand(68676);
                             while (toolRow < OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(SymbolDesigner.DetachCommand()[VectorAttribute.DetachCommand()]._flex)))
                             {
@@ -301,21 +299,20 @@ namespace RoutePro3000
                                             }
                                         }
                                     }
+                                    // Only a row that passed the check is written, so the
+                                    // other rows keep their own tools.
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68800), toolName);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68804), ConfigSettings.DetachCommand(68808) != 0);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68812), StreamInvoker.DetachCommand(98012));
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68816), toolDiameter);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68820), toolFeed);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68824), toolUnit);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68828), toolSpeed);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68832), toolId);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68836), toolNumber);
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68840), ConfigSettings.DetachCommand(68844));
+                                    AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68848), ConfigSettings.DetachCommand(68852));
                                 }
-                                // Every layer-tool row is rewritten here, whether or not it passed
-                                // the check above, so the whole table is overwritten on each
-                                // barcode load.
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68800), toolName);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68804), ConfigSettings.DetachCommand(68808) != 0);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68812), StreamInvoker.DetachCommand(98012));
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68816), toolDiameter);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68820), toolFeed);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68824), toolUnit);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68828), toolSpeed);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68832), toolId);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68836), toolNumber);
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68840), ConfigSettings.DetachCommand(68844));
-                                AddinHelper.DetachCommand(layerToolGrid, toolRow, ConfigSettings.DetachCommand(68848), ConfigSettings.DetachCommand(68852));
                                 toolRow += ConfigSettings.DetachCommand(68856);
                             }
                         }

@@ -19,8 +19,8 @@ namespace RoutePro3000
             // 14:05:09 becomes 14-05-09 after the colon replacement below.
             string[] strArray = new string[] { "ATCTable_", now.ToShortDateString(), " ", now.ToLongTimeString(), " " };
             string fileName = string.Concat(strArray);
-            // Colons are not allowed in Windows file names.
-            fileName = fileName.Replace(':', '-');
+            // Colons are not allowed in Windows file names, and a date's slashes would name folders.
+            fileName = fileName.Replace(':', '-').Replace('/', '-');
             string sourceFile = Directory.GetParent(Application.StartupPath).FullName + "\\ATCTable.xml";
             string backupFile = Globals.BU + fileName;
             string toolLengthLimit = "";

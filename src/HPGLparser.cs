@@ -26,8 +26,9 @@ namespace RoutePro3000
         private static bool plotRelative;
         /// <summary>
         /// CurrentPosition follows every drawn point, including each segment end of an arc or
-        /// circle. KeepCurrentPosition changes only in ParseHPGLFile, PU and the vector commands,
-        /// so after an arc it still holds the point where the arc started.
+        /// circle; after a circle it is back at the centre. KeepCurrentPosition changes only in
+        /// ParseHPGLFile, PU and the vector commands, so after an arc it still holds the point
+        /// where the arc started.
         /// </summary>
         private static Point CurrentPosition;
         private static Point KeepCurrentPosition;
@@ -553,6 +554,8 @@ namespace RoutePro3000
                         CurrentPosition.X = Convert.ToInt32(x4);
                         CurrentPosition.Y = Convert.ToInt32(y4);
                     } 
+                    // The pen goes back to the centre after the circle.
+                    CurrentPosition = KeepCurrentPosition;
                 } //if CurrentPen	
                 return StreamInvoker.DetachCommand(144765); // command successful
             }

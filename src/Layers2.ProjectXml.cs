@@ -195,7 +195,6 @@ namespace RoutePro3000
                     while (i < OutlineSite.DetachCommand(ConnectionDictionary.DetachCommand(_flex)))   // skip header
 					{
 						layerNr = (int)ConditionEditor.DetachCommand(_flex, i, ConfigSettings.DetachCommand(37792));
-                        int type = FileLayout.DetachCommand(SymbolDesigner.DetachCommand()[layerNr].ToolBoxType);
                         // The element name ends in the layer number taken from the grid, so two
                         // rows with the same number give two elements with the same name.
                         cmd = StreamInvoker.DetachCommand(61789) + layerNr.ToString();
@@ -204,6 +203,7 @@ namespace RoutePro3000
 						// Empty layer slots get no element at all.
 						if (SymbolDesigner.DetachCommand()[layerNr] != null)
 						{
+                            int type = FileLayout.DetachCommand(SymbolDesigner.DetachCommand()[layerNr].ToolBoxType);
 							
                             writer.WriteStartElement(cmd);
                             ViewLayout.DetachCommand (

@@ -65,6 +65,21 @@ namespace RoutePro3000.Tests
 			// Trailing zeros win when both zero fields are given.
 			Assert.Equal(2, ExcellonParser.ZeroType);
 			Assert.Equal(5 * (0.0254 / 1000), ExcellonParser.RESOLUTION_EXCELLON, 9);
+
+			// A decimal format reads the same where the comma groups digits.
+			System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+			try
+			{
+				Excellon("INCH", "INCHT000T0000T0.5");
+				Assert.Equal(0.5 * (0.0254 / 1000), ExcellonParser.RESOLUTION_EXCELLON, 9);
+				Excellon("METRIC", "METRICT0000T2.5");
+				Assert.Equal(2.5 * 0.00001, ExcellonParser.RESOLUTION_EXCELLON, 9);
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]
