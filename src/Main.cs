@@ -143,14 +143,12 @@ namespace RoutePro3000
             if (usb_hid.myDeviceDetected)
             {
                 // rec_ok is cleared before every request. A true value left over from the last
-                // exchange would otherwise end the wait before the reply arrives. The wait has no
-                // time limit: it ends only when rec_ok becomes true.
+                // exchange would otherwise end the wait before the reply arrives. The wait ends
+                // when rec_ok becomes true or after hid_form.REPLY_TIMEOUT; with no reply,
+                // serial_ok stays false and the bad-serial exit below is taken.
                 usb_hid.rec_ok = false;
                 ProjectHelper.SplitDisk(usb_hid, sender, e);
-                while (!usb_hid.rec_ok)
-                {
-                    PageType.DetachCommand();
-                }
+                usb_hid.WaitForReply();
 
                 // A bad serial leaves through usbErrorTimer, which shows the message and closes
                 // after a further delay. It doesn't return through the shared exit at the end of
@@ -175,10 +173,7 @@ namespace RoutePro3000
 
                 usb_hid.rec_ok = false;
                 EditorSerializer.SplitDisk(usb_hid, sender, e);
-                while (!usb_hid.rec_ok)
-                {
-                    PageType.DetachCommand();
-                }
+                usb_hid.WaitForReply();
 
                 // The checksum result is checked only after the second exchange, which is the one
                 // that sets application_crc.
@@ -192,17 +187,11 @@ namespace RoutePro3000
 
                 usb_hid.rec_ok = false;
                 MethodContext.SplitDisk(usb_hid, sender, e);
-                while (!usb_hid.rec_ok)
-                {
-                    PageType.DetachCommand();
-                }
+                usb_hid.WaitForReply();
 
                 usb_hid.rec_ok = false;
                 ClientSettings.SplitDisk(usb_hid, sender, e);
-                while (!usb_hid.rec_ok)
-                {
-                    PageType.DetachCommand();
-                }
+                usb_hid.WaitForReply();
 
                 // name_in_fw and version_in_fw are read only after the third and fourth exchanges.
                 Globals.FirmwareVersion = DockingPaneToken.DetachCommand(StreamInvoker.DetachCommand(164248), usb_hid.name_in_fw, StreamInvoker.DetachCommand(164285), usb_hid.version_in_fw);
@@ -230,10 +219,7 @@ namespace RoutePro3000
 
                 usb_hid.rec_ok = false;
                 ConfigQueueDiskLayout.DetachCommand(usb_hid, sender, e);
-                while (!usb_hid.rec_ok)
-                {
-                    PageType.DetachCommand();
-                }
+                usb_hid.WaitForReply();
 
                 // This is set before the settings below are reloaded, so the reload sees the new
                 // value.

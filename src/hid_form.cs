@@ -54,6 +54,11 @@ namespace RoutePro3000
         public const int ACTION_ATC_TEST_TESTTOOL = 6;
         public const int ACTION_ATC_TEST_TOOL = 7;
 
+        /// <summary>
+        /// How long WaitForReply waits for a reply, in milliseconds.
+        /// </summary>
+        public const int REPLY_TIMEOUT = 2000;
+
         private const int STEP_0 = 0;
         private const int STEP_1 = 1;
         private const int STEP_2 = 2;
@@ -1662,9 +1667,9 @@ namespace RoutePro3000
                 // including the CRC. A byte set after this line would not be covered.
                 featureReportBuffer[ConfigSettings.DetachCommand(12704)] = WindowHelper.DetachCommand(this, featureReportBuffer);
 
-                // Each try clears rec_ok, sends the report and spins on PageType until
-                // ProcessInputReport sets rec_ok. There is no timeout, so the wait ends only when
-                // a reply arrives. The loop leaves early once a reply leaves rec_result true.
+                // Each try clears rec_ok and rec_result, sends the report and waits until
+                // ProcessInputReport sets rec_ok or REPLY_TIMEOUT has passed; a try without a reply
+                // leaves rec_result false. The loop leaves early once a reply leaves rec_result true.
                 for (attempt = ConfigSettings.DetachCommand(12708); attempt < ConfigSettings.DetachCommand(12732); attempt += ConfigSettings.DetachCommand(12728))
                 {
                     // Attempts after the first are logged with their number.
@@ -1674,11 +1679,11 @@ namespace RoutePro3000
                     }
 
                     rec_ok = ConfigSettings.DetachCommand(12724) != 0;
+                    rec_result = false;
 
                     ConfigOptions.DetachCommand(this);
 
-                    while (!rec_ok)
-                        PageType.DetachCommand();
+                    WaitForReply();
 
                     if (rec_result)
                         break;
@@ -2245,6 +2250,19 @@ namespace RoutePro3000
             {
                 BitmapSet.DetachCommand(ex, this);
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Pumps messages until a reply sets rec_ok, for at most REPLY_TIMEOUT milliseconds.
+        /// </summary>
+        public void WaitForReply()
+        {
+            DateTime deadline = DateTime.Now.AddMilliseconds(REPLY_TIMEOUT);
+            while (!rec_ok && DateTime.Now < deadline)
+            {
+                PageType.DetachCommand();
+                DriveConverter.DetachCommand(1);
             }
         }
 
